@@ -1,0 +1,148 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehaviour
+{
+    [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude= true)] public bool wDbg = false;
+    public bool cCall = false;
+    /// <summary>
+    /// Inspector-editable radius that defaults to 1 world unit when not set on the prefab.
+    /// </summary>
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    public GameObject lookNozzle;
+    public bool attackFollowsPlayer = false;
+    public float attackFollowSpeed = 1f;
+    public bool attackWhileMoving = false;
+    public bool isHalloweenMother = false;
+    private QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab QUAREFEN_66c64840415a330cedae8f3f830fe172ce953ddc;
+    public bool isFrostbiteSiren = false;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    int QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13;
+    int QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2;
+    private QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 QUAREFEN_082385deef2d40c3bd1af17c54bb759f4426dc50;
+    private QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380;
+    private ParticleEmitter QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af;
+    private float QUAREFEN_27b495c44487f4a55be2acaad44f19a4b7a039d2 = 1f;
+    /// <summary>
+    /// NonSerialized keeps this public radius out of the Inspector and out of saved scenes and
+    /// prefabs. It restarts at 1 on every load, and only code can change it.
+    /// </summary>
+    [System.NonSerialized]
+    public float theVomitRadius = 1f;
+    private Transform QUAREFEN_0a5bb5289fba6ec3802a9a96976034a717a1bee5;
+    private bool QUAREFEN_f82d550ac947be75bf9a6fcd16e162591f3c1e0d;
+    int QUAREFEN_d314d32fe5b9a3a48a8c8afc0cf043e5784b4c28;
+    bool QUAREFEN_2668d4ba44cfc6dc45a409346d70ac0f1e735180;
+    int QUAREFEN_329bd9b9df7a918b4982e375be781e9098980d2c;
+    float QUAREFEN_e15d36ea30f5ab3945ea7acc4c1d8538d191b76c;
+    int QUAREFEN_c5376ac56d6226975da6de1b8170aa034cc27764;
+    int QUAREFEN_428416efc518016a6fed1c8ac0bbbfedc5663f5f;
+    float QUAREFEN_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3;
+    string QUAREFEN_1e9eebcbfe29d8dfd3356ca6ade8b681b7717ec2 = string.Empty;
+    int QUAREFEN_0e6f662bb6187f4a71c5e4b70aa94d2edad75d54;
+    string QUAREFEN_ed35b26e011a9367527366e7d5c86968132393fb = "a";
+    int QUAREFEN_a7f55c231e3ee4fb14c2afa8fcb81e76ad152f91;
+    int QUAREFEN_8f737a7f058c38c347232b8f3a175edf8083a698;
+    int QUAREFEN_ee28c4e3f93028d05054b722d3dd8b011ac06c6a;
+    int QUAREFEN_088e0ebe61da73da314ec75901cc4713198e5694;
+    int QUAREFEN_175662d2b0509f80f5cbc1450a2a62acbaa416f3;
+    int QUAREFEN_253d5fb8ae5378b6671826e8e9c17a3ab5021e11;
+    int QUAREFEN_b32a51b4abdb58c3507d3297c2eaf3cfebe006c8;
+    int QUAREFEN_6e6e779751f1d5277d22d3b433e7603eb189c1a6;
+    int QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568;
+    int QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd;
+    int QUAREFEN_e3f0020649397673e0c543240f1b263eb93f1247;
+    int QUAREFEN_610706eb55bc13ba87bb3519c61b6d4d63f0b30b;
+    int QUAREFEN_e1e5150b42c0820d08c46bd7abddaf5bc1333b97;
+    int QUAREFEN_03abfe53edca96a18bd6f7255e2614218e0d1508;
+    int QUAREFEN_ef03f9b081fef6b2fb793e6ea5e8e57b03993ce1;
+    int QUAREFEN_47375deb28e67c4791378d9f57864d7dc40d7ee3;
+    int QUAREFEN_3aa259d43055e5cfc1b275bca33497faeab87c15;
+    int QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28;
+    /// <summary>
+    /// Because this is NonSerialized, an Inspector value is never kept. The starting 30 comes only
+    /// from this initializer until code assigns another value.
+    /// </summary>
+    [System.NonSerialized] public int screamRatio = 30;
+    [System.NonSerialized] public float screamRate;
+    /// <summary>
+    /// Starts at 1 so that, if this is used as a factor, the attack rate is unchanged until code
+    /// sets another value.
+    /// </summary>
+    [System.NonSerialized] public float attackRateMulti = 1f;
+    public float attAnimWait;
+    object QUAREFEN_cb5b09f553c1db5005c1412189b56742bef16bd2;
+    /// <summary>
+    /// This is never filled from the scene, so it stays null until code sets it at runtime.
+    /// </summary>
+    [System.NonSerialized] public GameObject targetPlayer;
+    /// <summary>
+    /// This is the only int field here that starts at -1; every other int starts at the default 0.
+    /// </summary>
+    int QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
+    /// <summary>
+    /// Starts at 1, so the creature begins fully opaque and only a later change to this value fades
+    /// it.
+    /// </summary>
+    float fadeAlpha = 1f;
+    /// <summary>
+    /// Starts at 0, the default for int.
+    /// </summary>
+    int fadeDirection;
+    bool QUAREFEN_1449da56df57e1eba045ccdeb8a762966ef6b5bf = true;
+    bool QUAREFEN_ce602ada3556e6535d8fe298cfe01f160d22c780;
+    [System.NonSerialized] public float QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf;
+    [System.NonSerialized] public float QUAREFEN_921973fba2b70ef2369c8e34bbe8a61579e52b19;
+    [System.NonSerialized] public float QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6;
+    [System.NonSerialized] public float QUAREFEN_2340c5c700d4d79207543acb834aa88766fb71f1;
+    float QUAREFEN_c97453910fb498bd0f4aa8b4ad66661fe81b26c8;
+    float QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c;
+    float QUAREFEN_16a5e5ce8f70278161707ddb09bb392171aa2ab0;
+    float QUAREFEN_fee5caf7748346d8b5afca73120f9f17d6d692e3;
+    float QUAREFEN_cd6ac6909f22262cfd3205acfc223c27693aebbb;
+    [System.NonSerialized] public bool QUAREFEN_491c481b19a2ea0b1b4afa989f8c895ee6805335;
+    [System.NonSerialized] public bool QUAREFEN_9bd441be36063c07b7cd65076df67bfac7073343;
+    [System.NonSerialized] public bool QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b;
+    [System.NonSerialized] public bool QUAREFEN_f0dc97778741873356ae8741718e392889ab0ef9;
+    [System.NonSerialized] public bool QUAREFEN_a9d56ec9bc8b32247ef9e50ae3b2caf5f3a5fed6;
+    [System.NonSerialized] public bool QUAREFEN_f082647aa4e7c8bd542de43554cea6c42c102252;
+    [System.NonSerialized] public bool QUAREFEN_085430efaf10259a9d645fc8a58b73e721ebbf54;
+    [System.NonSerialized] public bool QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff;
+    [System.NonSerialized] public bool QUAREFEN_cd12ed6e23c7a9fbe57bfbb1ff890a41d5402c2a;
+    [System.NonSerialized] public bool QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa;
+    [System.NonSerialized] public bool QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871;
+    /// <summary>
+    /// Declared as object, so any member access needs a cast or late binding first.
+    /// </summary>
+    [System.NonSerialized] public object mainPlayer;
+    /// <summary>
+    /// NonSerialized, so this is empty after load until code assigns it; an Inspector reference
+    /// would not be kept.
+    /// </summary>
+    [System.NonSerialized] public Animation animationMesh;
+    /// <summary>
+    /// Public and serialized, so a value set in the Inspector overrides this 1 on load.
+    /// </summary>
+    public float QUAREFEN_62162e22f2b3aa3072c5b5176440252efb71fa4c = 1f;
+    float QUAREFEN_9b578acda64b0abc70cd85dd2cfab99886620329 = 10f;
+    float QUAREFEN_a31b4dc8535c524a513b5af666b1d6cba4875f64;
+    /// <summary>
+    /// This initializer runs when Unity constructs the component, which can happen during
+    /// deserialization or off the main thread. The static method it calls must not touch the Unity
+    /// API, or construction throws.
+    /// </summary>
+    string QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cb22b7587a5dc7f17d8ed673fb7f77b2ee24900ff();
+    bool QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
+    int QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4;
+    bool QUAREFEN_0b5a820893bb9e6670cd051f61365314f6834b50;
+    QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392;
+    QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+    QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
+    QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 QUAREFEN_eb0b949326bb11ca246ac68b69038d51a77eccb3;
+    Rigidbody QUAREFEN_12c2233a9b658991883e29dbc74d3567f01744d2;
+}
