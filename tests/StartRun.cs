@@ -1,0 +1,29 @@
+// Runs the start as a person would, in a data folder of its own, and hands back what it printed.
+using System;
+using System.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    public static class StartRun
+    {
+        public static string Run(params string[] args)
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "program-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("PROGRAM_DATA_DIR", dir);
+            var output = new StringWriter();
+            Assert.Equal(0, Start.Host.Run(args, output));
+            return output.ToString();
+        }
+
+        public static string InputFile(params string[] lines)
+        {
+            var path = Path.Combine(Path.GetTempPath(), "program-input-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+    }
+}
