@@ -183,12 +183,9 @@ namespace Boo.Lang.Runtime
         static bool TryUserOperator(string op, object lhs, object rhs, out object result)
         {
             var candidates = new List<MethodBase>();
-            foreach (object side in new[] { lhs, rhs })
-            {
-                if (side == null) continue;
-                foreach (MethodInfo m in side.GetType().GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy))
-                    if (m.Name == op && m.GetParameters().Length == 2 && !candidates.Contains(m)) candidates.Add(m);
-            }
+            if (lhs != null) candidates.AddRange(Operators(lhs.GetType(), op));
+            if (rhs != null && (lhs == null || rhs.GetType() != lhs.GetType())) candidates.AddRange(Operators(rhs.GetType(), op));
+            if (candidates.Count == 0) { result = null; return false; }
             MethodBase best = Pick(candidates, new[] { lhs, rhs }, out object[] args);
             result = best == null ? null : Call(best, null, args);
             return best != null;
@@ -295,8 +292,21 @@ namespace Boo.Lang.Runtime
         // ------------------------------------------------------------------ reflection helpers
 
         static readonly ConcurrentDictionary<(Type, string, bool), List<MethodBase>> methodCache = new();
+        static readonly ConcurrentDictionary<(Type, string, bool), List<MethodBase>> operatorCache = new();
         static readonly ConcurrentDictionary<(Type, string, bool), MemberInfo> memberCache = new();
         static readonly ConcurrentDictionary<(Type, Type), MethodInfo> conversionCache = new();
+
+        /// <summary>A type's (and its bases') public two-operand operator methods of that name.</summary>
+        static List<MethodBase> Operators(Type type, string op)
+        {
+            return operatorCache.GetOrAdd((type, op, true), key =>
+            {
+                var result = new List<MethodBase>();
+                foreach (MethodInfo m in type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy))
+                    if (m.Name == op && m.GetParameters().Length == 2) result.Add(m);
+                return result;
+            });
+        }
 
         /// <summary>Methods of that name, most derived first, public before non-public.</summary>
         static List<MethodBase> Methods(Type type, string name, bool isStatic)

@@ -17,7 +17,7 @@ namespace UnityScript.Lang
             bool negative = false;
             if (i < value.Length && (value[i] == '-' || value[i] == '+')) negative = value[i++] == '-';
             long result = 0;
-            for (; i < value.Length && value[i] >= '0' && value[i] <= '9'; i++)
+            for (; i < value.Length && IsDigit(value[i]); i++)
             {
                 result = result * 10 + (value[i] - '0');
                 if (result > (long)int.MaxValue + 1) break;
@@ -28,20 +28,6 @@ namespace UnityScript.Lang
 
         public static int parseInt(int value) => value;
         public static int parseInt(float value) => (int)value;
-        public static int parseInt(double value) => (int)value;
-
-        public static int parseInt(object value)
-        {
-            switch (value)
-            {
-                case null: return 0;
-                case string s: return parseInt(s);
-                case float f: return (int)f;
-                case double d: return (int)d;
-                case IConvertible c when !(value is bool) && !(value is char): return (int)Convert.ToDouble(c, CultureInfo.InvariantCulture);
-                default: return parseInt(value.ToString());
-            }
-        }
 
         public static float parseFloat(string value)
         {
@@ -51,11 +37,11 @@ namespace UnityScript.Lang
             int i = start;
             if (i < value.Length && (value[i] == '-' || value[i] == '+')) i++;
             int digits = 0;
-            while (i < value.Length && char.IsDigit(value[i])) { i++; digits++; }
+            while (i < value.Length && IsDigit(value[i])) { i++; digits++; }
             if (i < value.Length && value[i] == '.')
             {
                 i++;
-                while (i < value.Length && char.IsDigit(value[i])) { i++; digits++; }
+                while (i < value.Length && IsDigit(value[i])) { i++; digits++; }
             }
             if (digits == 0)
             {
@@ -70,7 +56,7 @@ namespace UnityScript.Lang
                 int j = i + 1;
                 if (j < value.Length && (value[j] == '-' || value[j] == '+')) j++;
                 int expDigits = 0;
-                while (j < value.Length && char.IsDigit(value[j])) { j++; expDigits++; }
+                while (j < value.Length && IsDigit(value[j])) { j++; expDigits++; }
                 if (expDigits > 0) end = j;
             }
             return float.Parse(value.Substring(start, end - start), NumberStyles.Float, CultureInfo.InvariantCulture);
@@ -78,17 +64,7 @@ namespace UnityScript.Lang
 
         public static float parseFloat(int value) => value;
         public static float parseFloat(float value) => value;
-        public static float parseFloat(double value) => (float)value;
 
-        public static float parseFloat(object value)
-        {
-            switch (value)
-            {
-                case null: return 0f;
-                case string s: return parseFloat(s);
-                case IConvertible c when !(value is bool) && !(value is char): return Convert.ToSingle(c, CultureInfo.InvariantCulture);
-                default: return parseFloat(value.ToString());
-            }
-        }
+        static bool IsDigit(char c) => c >= '0' && c <= '9';
     }
 }

@@ -1,0 +1,87 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The misc part's components, reached only through the engine's loop (a scene holds them).</summary>
+    public class MiscTests
+    {
+        static void NewRun() { StartRun.Run("--frames", "0"); }
+
+        [Fact]
+        public void MissionStarsAreSavedAsJsonAndReadBackFromTheSlot()
+        {
+            NewRun();
+            PlayerPrefs.SetString(sData.getSlot(), "[{\"level\":4,\"Nlevel\":2,\"Ndetails\":-1,\"VoteStars\":\"\",\"ids\":\"\"}]");
+            Details.AddVoteStar(4, "m1");
+            Details.AddVoteStar(4, "m1");   // a mission already present is not added again
+            Details.AddVoteStar(4, "m2");
+            Details.AddVoteStar(9, "m3");   // a level without a record is ignored
+            Details.SaveMissions(false);
+            var saved = LevelStore.ReadRecords(sData.getSlot());
+            Assert.Single(saved);
+            Assert.Equal(4, saved[0].level);
+            Assert.Equal(2, saved[0].Nlevel);
+            Assert.Equal("_m1_,_m2_", saved[0].VoteStars);
+        }
+
+        [Fact]
+        public void HandManagerUpdatesOnlyTheFirstHandOfEachType()
+        {
+            NewRun();
+            new GameObject("hands").AddComponent<HandManager>();
+            var a = new GameObject("a").AddComponent<Hand>(); a.hType = "left";
+            var b = new GameObject("b").AddComponent<Hand>(); b.hType = "left";
+            var c = new GameObject("c").AddComponent<Hand>(); c.hType = "right";
+            Engine.Run(5);
+            Assert.True(a.updates > 0);
+            Assert.Equal(0, b.updates);
+            Assert.Equal(a.updates, c.updates);
+            a.enabled = false;   // once the first leaves, the next of its type is updated
+            Engine.Run(3);
+            Assert.True(b.updates > 0);
+        }
+
+        [Fact]
+        public void UnitsAndObjectsRegisterOnAwakeAndUnitsLeaveOnDestroy()
+        {
+            NewRun();
+            var unit = new GameObject("unit").AddComponent<ManagedUnit>();
+            var reg = new GameObject("registered").AddComponent<RegisterOnAwake>();
+            Assert.Contains(unit, UnitManager.instance.units);
+            Assert.Contains(reg.gameObject, GameObjectRegistry.objects);
+            Object.Destroy(unit.gameObject);
+            Engine.Run(1);
+            Assert.DoesNotContain(unit, UnitManager.instance.units);
+        }
+
+        [Fact]
+        public void EntityHealthStaysWithinZeroAndMaximum()
+        {
+            NewRun();
+            var e = new GameObject("entity").AddComponent<EntityAttributes>();
+            Assert.Equal(0f, e.GetHealthPercentage());   // before Start
+            Engine.Run(1);
+            e.TakeDamage(75f);
+            Assert.Equal(25f, e.GetHealthPercentage());
+            e.TakeDamage(-500f);
+            Assert.Equal(100f, e.GetHealthPercentage());
+            e.TakeDamage(1000f);
+            Assert.Equal(0f, e.GetHealthPercentage());
+        }
+
+        [Fact]
+        public void SmallBehavioursRunFromTheLoop()
+        {
+            NewRun();
+            var counter = new GameObject("counter").AddComponent<UpdateCounter>();
+            var car = new GameObject("car").AddComponent<CarController>();
+            var display = new GameObject("display").AddComponent<Display>();
+            Engine.Run(4);
+            Assert.Equal(4, counter.fixedUpdateCount);
+            Assert.Equal(Vector3.zero, car.transform.position);   // nothing sets its amounts
+            Assert.False(display.gameObject.activeSelf);          // it turns itself off when enabled
+        }
+    }
+}
