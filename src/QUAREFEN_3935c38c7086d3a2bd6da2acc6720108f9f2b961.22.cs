@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityScript.Lang;
 
-[Serializable]
 public partial class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour
 {
 	/// <summary>

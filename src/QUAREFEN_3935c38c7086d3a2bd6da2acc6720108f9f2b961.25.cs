@@ -3,7 +3,6 @@ using UnityEngine;
 
 #pragma warning disable 1591
 
-[Serializable]
 
 public partial class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour
 {

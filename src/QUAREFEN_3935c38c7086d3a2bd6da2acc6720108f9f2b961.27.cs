@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-[Serializable]
 public partial class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
 	/// <summary>
 	/// Returns one of the 28 texts. It is joined from ten fragments on first need and cached in a

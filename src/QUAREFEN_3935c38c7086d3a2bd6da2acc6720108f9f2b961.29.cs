@@ -2,18 +2,16 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Joins two to seven strings through static buffers that are never allocated here, so each array
-/// must be set up elsewhere before its method runs, or the first write throws
-/// NullReferenceException.
+/// Joins two to seven strings through static buffers, each allocated with the length its method
+/// writes.
 /// </summary>
-[Serializable]
-public class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
+public partial class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
     /// <summary>
     /// NonSerialized keeps Unity from touching these buffers; being static, they are shared by
     /// every caller, so concurrent calls to the same method can overwrite each other's slots.
     /// </summary>
     [NonSerialized]
-    public static string[] QUAREFEN_63d2321297edfc67f843e9d1cbdc846353a19c4c;
+    public static string[] QUAREFEN_63d2321297edfc67f843e9d1cbdc846353a19c4c = new string[2];
     /// <summary>
     /// Buffer needs length of at least 2; a shorter array throws IndexOutOfRangeException on the
     /// writes.
@@ -30,7 +28,7 @@ public class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
     }
 
     [NonSerialized]
-    public static string[] QUAREFEN_9bf74d7855d3fb42164f6d59b5a36065336c5940;
+    public static string[] QUAREFEN_9bf74d7855d3fb42164f6d59b5a36065336c5940 = new string[3];
     /// <summary>
     /// Buffer needs length of at least 3.
     /// </summary>
@@ -42,7 +40,7 @@ public class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
     }
 
     [NonSerialized]
-    public static string[] QUAREFEN_d7b031cdb61de021f01c5279e711e21adefd9a83;
+    public static string[] QUAREFEN_d7b031cdb61de021f01c5279e711e21adefd9a83 = new string[4];
     /// <summary>
     /// Buffer needs length of at least 4.
     /// </summary>
@@ -55,7 +53,7 @@ public class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
     }
 
     [NonSerialized]
-    public static string[] QUAREFEN_65ca49977d2e730d35dbd9dde89c71f29b98017a;
+    public static string[] QUAREFEN_65ca49977d2e730d35dbd9dde89c71f29b98017a = new string[5];
     /// <summary>
     /// Buffer needs length of at least 5.
     /// </summary>
@@ -69,7 +67,7 @@ public class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
     }
 
     [NonSerialized]
-    public static string[] QUAREFEN_d62370c25aeeea4f11dc1c648fa2414c42b79890;
+    public static string[] QUAREFEN_d62370c25aeeea4f11dc1c648fa2414c42b79890 = new string[6];
     /// <summary>
     /// Buffer needs length of at least 6.
     /// </summary>
@@ -84,7 +82,7 @@ public class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour {
     }
 
     [NonSerialized]
-    public static string[] QUAREFEN_cc6f000a051db5264346a86a0644473fe971641e;
+    public static string[] QUAREFEN_cc6f000a051db5264346a86a0644473fe971641e = new string[7];
     /// <summary>
     /// Buffer needs length of at least 7.
     /// </summary>

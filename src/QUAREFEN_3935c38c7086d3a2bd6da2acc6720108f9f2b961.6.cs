@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : MonoBehaviour
 {
 	/// <summary>

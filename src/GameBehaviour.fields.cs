@@ -1,0 +1,43 @@
+public partial class GameBehaviour : UnityEngine.MonoBehaviour
+{
+    static string[] joinParts = new string[7];
+    static int value01;
+    static int value02;
+    static float value03;
+    static float value04;
+    static int value05;
+    static float value06;
+    static float value07;
+    static float value08;
+    static float value09;
+    static float value10;
+    static float value11;
+    static int value12;
+    static int value13;
+    static int value14;
+    static int value15;
+    static int value16;
+    static int value17;
+    static int value18;
+    static int value19;
+    static int value20;
+    static float value21;
+    static int value22;
+    static int value23;
+    static int value24;
+    static int value25;
+    static float value26;
+    static int value27;
+    static float value28;
+    static int value29;
+    static int value30;
+    static int value31;
+    static float value32;
+    static int value33;
+    static int value34;
+    static float value35;
+    static int value36;
+    static float value37;
+    static int value38;
+    static int value39;
+}

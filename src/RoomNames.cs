@@ -1,0 +1,9 @@
+/// <summary>
+/// Hidden text whose table is not in the project: each member gives its own name, so callers
+/// get a distinct, stable value; joiners join their arguments.
+/// </summary>
+public static class RoomNames
+{
+    public static string Bathroom() { return "Bathroom"; }
+    public static string Prefix() { return "Prefix"; }
+}

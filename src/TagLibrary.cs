@@ -1,0 +1,9 @@
+/// <summary>
+/// Hidden text whose table is not in the project: each member gives its own name, so callers
+/// get a distinct, stable value; joiners join their arguments.
+/// </summary>
+public static class TagLibrary
+{
+    public static string MobTag() { return "MobTag"; }
+    public static string PlayerTag() { return "PlayerTag"; }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// Hidden text whose table is not in the project: each member gives its own name, so callers
+/// get a distinct, stable value; joiners join their arguments.
+/// </summary>
+public static class Tags
+{
+    public static string EnemyTag() { return "EnemyTag"; }
+    public static string Player() { return "Player"; }
+    public static string PlayerTag() { return "PlayerTag"; }
+}
