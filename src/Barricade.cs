@@ -3,7 +3,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Barricade : MonoBehaviour
+public partial class Barricade : MonoBehaviour
 {
 	public AudioClip sound_barricadeBuild, sound_barricadeFinish, sound_barricadeHit, sound_barricadeBreak;
 

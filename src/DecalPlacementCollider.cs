@@ -2,7 +2,7 @@ using UnityEngine;
 
 
 [System.Serializable]
-public class DecalPlacementCollider : MonoBehaviour
+public partial class DecalPlacementCollider : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public int isActive;

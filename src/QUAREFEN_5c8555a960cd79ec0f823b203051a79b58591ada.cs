@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 [System.Serializable]
-public class QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada : MonoBehaviour {
+public partial class QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada : MonoBehaviour {
 
 	public static QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada instance;
 

@@ -10,7 +10,7 @@ public partial class QUAREFEN_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d : UnityEn
 	/// <summary>
 	/// Main is left empty, so this component has no behaviour of its own.
 	/// </summary>
-	public override void Main() {
+	public virtual void Main() {
 	}
 	
 }

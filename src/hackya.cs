@@ -7,12 +7,12 @@ using Object = UnityEngine.Object;
 using Component = UnityEngine.Component;
 
 [Serializable]
-public class CoroutineWrapper
+public class QUAREFEN_eafd2e722327363916ba20a1e31fcec2837f6561
 {
     public Coroutine coroutineObject;
     public object res;
     public IEnumerator targetFunction;
-    public  CoroutineWrapper( MonoBehaviour owner, IEnumerator target )
+    public  QUAREFEN_eafd2e722327363916ba20a1e31fcec2837f6561( MonoBehaviour owner, IEnumerator target )
     {
         targetFunction = target;
         // targetFunction must be assigned first, because StartCoroutine runs Run up to its first

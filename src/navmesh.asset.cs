@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
+public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
 {
     [NonSerialized]
     static float range;

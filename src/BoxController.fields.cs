@@ -1,0 +1,32 @@
+// Fields of BoxController that its code uses and no file declares.
+public partial class BoxController
+{
+	private UnityEngine.Animation animationMesh;
+	private float attackDamage;
+	private bool attacking;
+	private bool attackInProgress;
+	private float attackRange;
+	private bool attackWhileMoving;
+	private float attAnimSpeed;
+	private float attAnimWait;
+	private int blockStagger;
+	private UnityEngine.Rigidbody body;
+	private int chipDamage;
+	private int comboCount;
+	private int comboIndex;
+	private bool dead;
+	private bool enemyData;
+	private int fightState;
+	private bool firstAttackDone;
+	private int flowCounter;
+	private bool gameManager;
+	private int grabbedPlayer;
+	private bool isFrostbiteSiren;
+	private UnityEngine.GameObject lookNozzle;
+	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+	private bool powerStrike;
+	private bool targetInSight;
+	private int targetName;
+	private UnityEngine.GameObject targetPlayer;
+	private bool wDbg;
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of DamageTrigger, from their use in its methods.
+public partial class DamageTrigger
+{
+	[System.NonSerialized] public float damage;
+	[System.NonSerialized] public float hitIndex;
+	[System.NonSerialized] public GameObject[] hitObjects;
+	[System.NonSerialized] public bool isActive;
+	static string[] joinParts = new string[7];
+	[System.NonSerialized] public object owner;
+	[System.NonSerialized] public object ownerBase;
+	[System.NonSerialized] public int stateCounter;
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of HitboxEffect, from their use in its methods.
+public partial class HitboxEffect
+{
+	[System.NonSerialized] public Vector3 init;
+	[System.NonSerialized] public float lifeFrames;
+	[System.NonSerialized] public Vector3 max;
+	[System.NonSerialized] public object playerNum;
+	[System.NonSerialized] public int pvpStatus;
+}

@@ -1,0 +1,35 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of MagicBolt, from their use in its methods.
+public partial class MagicBolt
+{
+	[System.NonSerialized] public float damage;
+	[System.NonSerialized] public object damageController;
+	[System.NonSerialized] public float hitIndex;
+	[System.NonSerialized] public GameObject[] hitObjects;
+	[System.NonSerialized] public bool isActive;
+	[System.NonSerialized] public object soundController;
+	static string[] stringParts = new string[7];
+	public static int valueA;
+	public static float valueB;
+	public static float valueC;
+	public static int valueD;
+	public static object valueE;
+	public static float valueF;
+	public static int valueG;
+	public static int valueH;
+	public static float valueI;
+	[System.NonSerialized] public object valueJ;
+	[System.NonSerialized] public object valueK;
+	[System.NonSerialized] public int valueL;
+	[System.NonSerialized] public int valueM;
+	[System.NonSerialized] public int valueN;
+	[System.NonSerialized] public float valueO;
+	[System.NonSerialized] public int valueP;
+	[System.NonSerialized] public int valueQ;
+	[System.NonSerialized] public int valueR;
+	[System.NonSerialized] public int valueS;
+	[System.NonSerialized] public object valueT;
+	[System.NonSerialized] public int valueU;
+}

@@ -1,0 +1,5 @@
+// The type of GlobalExteriorManifest's unused vBx slot: the five-slot damage zone
+// (QUAREFEN_4ce2d23b…) under the name GlobalExteriorManifest gives it.
+public class MirrorMoltenGlass : QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938
+{
+}

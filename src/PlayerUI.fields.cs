@@ -1,0 +1,68 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of PlayerUI, from their use in its methods.
+public partial class PlayerUI
+{
+	[System.NonSerialized] public int memberID;
+	[System.NonSerialized] public int playerNum;
+	[System.NonSerialized] public int pvpStatus;
+	public static int QUAREFEN_06a1c01dda4b2f42c1eadfb4396a183c8a0ce4f2;
+	public static object QUAREFEN_07e61e987775a79572c99850608d5aa706d93e36;
+	[System.NonSerialized] public object QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9;
+	[System.NonSerialized] public int QUAREFEN_0e758d526afea399b00d31397e128cbdd88729bc;
+	public static float QUAREFEN_10914ff964946eb7ae69b63ca821305e693286ce;
+	public static float QUAREFEN_1958fbdf0638121ab3c88e955e4a614b0cab6512;
+	[System.NonSerialized] public List<GameObject> QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38;
+	public static float QUAREFEN_28bc8acf7b5c6e8e8d2dbea16f10e5c9e9cf9f0a;
+	public static float QUAREFEN_2b71917c7bb495412f59cae3d9afd7d7f1da7b6e;
+	[System.NonSerialized] public int QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca;
+	public static float QUAREFEN_32d65ee7a55b4314568d4ed3ecba65fb0daf6049;
+	public static int QUAREFEN_3de3db9f77ee1393e37b49d3e4e32ae26f90ff5e;
+	[System.NonSerialized] public Vector3 QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
+	[System.NonSerialized] public int QUAREFEN_4a5f3994b4ab93e3db7db76520ce28a26b4615b3;
+	public static int QUAREFEN_4a953e255966e98f14fc92ee383a78765e22724e;
+	[System.NonSerialized] public Vector3 QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+	public static int QUAREFEN_5095ee8cd51edcfb4b85ec5e1e8a26afa44786a8;
+	[System.NonSerialized] public float QUAREFEN_5312270b3144bea3e49d31777c9b7c7910362f09;
+	public static int QUAREFEN_53f7471ff8f0fe750b813847b87f709d80a87715;
+	[System.NonSerialized] public bool QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4;
+	public static int QUAREFEN_5870f8556395bcabba7489674f0f7eb287f699d4;
+	[System.NonSerialized] public int QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7;
+	[System.NonSerialized] public int QUAREFEN_632c60dec667ae0dd4479ec197d29044dfb10f33;
+	[System.NonSerialized] public List<bool> QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
+	[System.NonSerialized] public float QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908;
+	public static object QUAREFEN_794ea296bb41b3189a6970567cb740ef7ad1977a;
+	public static float QUAREFEN_81cb70390a65c99792e262e349d578d598f48144;
+	public static int QUAREFEN_83fc305f1aeb18dd38c609e3583f995179aab286;
+	[System.NonSerialized] public float QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a;
+	[System.NonSerialized] public float QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60;
+	[System.NonSerialized] public object QUAREFEN_92ab96bf78edbb5fff63da645b44b012761343b1;
+	public static int QUAREFEN_9d6cfe1e52dd00c0016bdfd3e3cf9d1c32981ae3;
+	public static int QUAREFEN_a04fdd3fd5282af60a9fa23b9885f80e9515a768;
+	public static int QUAREFEN_a65969cd92a781ff64397946504049f75c642394;
+	[System.NonSerialized] public float QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15;
+	public static float QUAREFEN_b51a66df4a7f2e39d449750e7d670179f20d9b31;
+	public static object QUAREFEN_bb6f5096cf14a3ce9b92ecd7947022f3ece3a03c;
+	[System.NonSerialized] public int QUAREFEN_c5fe04691af8fc16fdc93e3c295793cfe06443c9;
+	[System.NonSerialized] public object QUAREFEN_c8895d5d4c9df66ceb609f7a56111a2de70abb8c;
+	[System.NonSerialized] public float QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
+	public static float QUAREFEN_cc9200eca37b2618758d0abec8f5f2b1f0d8984d;
+	public static float QUAREFEN_ce66ba3184af1c987daea482727bf4f1174148af;
+	public static float QUAREFEN_cff6651e39ff44abe823eb12874b61742d597bf4;
+	[System.NonSerialized] public int QUAREFEN_d59f4b5eedf3e618631874e8247ccdce01603027;
+	[System.NonSerialized] public Vector3 QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+	public static int QUAREFEN_db8e595764b4acf2fd778393e212d0f44629104b;
+	public static float QUAREFEN_e16259017e1509d72b12f35628b3fc88d8166e2f;
+	public static int QUAREFEN_e6b546ecf6404010b0f5c04260b0139c52c3e8f9;
+	[System.NonSerialized] public int QUAREFEN_e76c334a333c48a58465fbb2a35c0ff3fe0fa728;
+	public static float QUAREFEN_e8606fc3e94337a0eed51c4849e029501df9cbf1;
+	[System.NonSerialized] public int QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
+	[System.NonSerialized] public bool QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
+	public static float QUAREFEN_fb15d4d7876219118c48817759d2e6ea46727ea8;
+	public static int QUAREFEN_fcbce37a17357de44deee98c567f54bd1046a014;
+	[System.NonSerialized] public object QUAREFEN_fedc2a45bc1873bccfc121092b620c36da193b9c;
+	[System.NonSerialized] public int willGrantExp;
+	[System.NonSerialized] public int wSelected;
+	[System.NonSerialized] public object[] wUniqueAttributes;
+}

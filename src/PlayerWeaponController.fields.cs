@@ -1,0 +1,60 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of PlayerWeaponController, from their use in its methods.
+public partial class PlayerWeaponController
+{
+	public static int attackDelay;
+	[System.NonSerialized] public int attackRange;
+	[System.NonSerialized] public int autoFireCompensationTimer;
+	[System.NonSerialized] public object bulletDespawnDistance;
+	[System.NonSerialized] public int bulletLifeTime;
+	public static object bulletMaxUnitySpeed;
+	public static float bulletMinUnitySpeed;
+	[System.NonSerialized] public object bulletSize;
+	[System.NonSerialized] public object clipSize;
+	[System.NonSerialized] public float creepyFactor;
+	[System.NonSerialized] public int decalRotation;
+	[System.NonSerialized] public bool equipBlocked;
+	public static float fireHeight;
+	public static int fireOffset;
+	[System.NonSerialized] public object fireRange;
+	public static float fireRate;
+	public static int fireSoundPitch;
+	public static int fireSpeed;
+	[System.NonSerialized] public int gunLaserRange;
+	[System.NonSerialized] public object gunRestRotation;
+	public static float gunTranslateAmount;
+	[System.NonSerialized] public GameObject[] magDisplayGOs;
+	[System.NonSerialized] public float noiseLevel;
+	public static float pelletSpread;
+	[System.NonSerialized] public int playerNum;
+	public static object recoilDecay;
+	public static int recoilDefaultTrans;
+	public static float recoilMaxRot;
+	[System.NonSerialized] public object[] recoilMaxTrans;
+	public static float recoilRotateBias;
+	public static object recoilSpread;
+	public static object recoilThreshold;
+	public static float recoilToRotateGunAmount;
+	public static int recoilToRotateGunSpeed;
+	[System.NonSerialized] public object recoilTransBias;
+	[System.NonSerialized] public object[] remRecoilTrans;
+	[System.NonSerialized] public float rotateGunAmount;
+	public static float rotateGunSpeed;
+	public static int shotPushBackPower;
+	public static float shotRangeBias;
+	public static object shotTimeBias;
+	public static int spreadRate;
+	public static float swayAmount;
+	[System.NonSerialized] public object wCyberTech;
+	public static object weaponChannel;
+	[System.NonSerialized] public bool weaponIsReloading;
+	public static float weaponTimer;
+	[System.NonSerialized] public object wMeleeWeapon;
+	[System.NonSerialized] public object wRecoilAmount;
+	[System.NonSerialized] public object wShotTime;
+	[System.NonSerialized] public object[] wUniqueAttributes;
+	[System.NonSerialized] public object wUnlimitedAmmo;
+	[System.NonSerialized] public object wWeaponID;
+}

@@ -1,0 +1,54 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60, from their use in its methods.
+public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
+{
+	public static float QUAREFEN_0105569bd35ba0d01ee1b858002a570546a75cca;
+	public static float QUAREFEN_0bf4a927beff46425be13aac7fa0e3f0b88b50bb;
+	[System.NonSerialized] public object QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9;
+	public static float QUAREFEN_1c7a4921031c58b0adec0d882b413054fc492421;
+	[System.NonSerialized] public List<GameObject> QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38;
+	public static float QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1;
+	public static float QUAREFEN_2a666c25f6e538cfa924d3c6ad43d6580b0dd879;
+	[System.NonSerialized] public int QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca;
+	public static float QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0;
+	public static float QUAREFEN_3901aa8df33b44457e74ddce47b5f60ac9b4c5ee;
+	public static float QUAREFEN_3b43398cd63b8ea7cef9487df28900f7c9c3439f;
+	[System.NonSerialized] public Vector3 QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
+	[System.NonSerialized] public Vector3 QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+	public static int QUAREFEN_4d75b19cf4b571591d4bfcf494ac85e9fcd4b263;
+	[System.NonSerialized] public bool QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4;
+	[System.NonSerialized] public int QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7;
+	public static float QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7;
+	public static float QUAREFEN_60ec523230f52818300a40c7665419553b038a87;
+	public static float QUAREFEN_6267983f2467cbca7e8d4d3e0b471cf311f83d50;
+	[System.NonSerialized] public List<bool> QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
+	public static float QUAREFEN_64dc54012f52cd7b345bbae229b1b01f283f5c58;
+	public static float QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff;
+	public static float QUAREFEN_65b43774485d0032d652090a49961d72ade898ae;
+	public static float QUAREFEN_675e16d6ee17e1b6bcbd0b6e89afd6b2c4a80152;
+	[System.NonSerialized] public float QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908;
+	[System.NonSerialized] public float QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a;
+	public static int QUAREFEN_8d64c32d378f822e0f0ca913d3a89e59010cca5c;
+	public static float QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002;
+	public static float QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+	public static int QUAREFEN_92461039a8ab20810d517d2be722f3ca649ed4f8;
+	public static float QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5;
+	public static int QUAREFEN_a084999fdab419f5101a5b930bf09424edf794dc;
+	public static System.Array QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
+	public static int QUAREFEN_a7a5c13660169118c3238b3a7475efa33fdb518c;
+	public static float QUAREFEN_aeed710400263793daa2b74f0b1ae628babbdfcc;
+	[System.NonSerialized] public float QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15;
+	public static float QUAREFEN_b1839b3ef80a0a56ab77dca93028a588259e357f;
+	public static float QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221;
+	public static float QUAREFEN_bf88f972f642f9100648db665bd51643b2240642;
+	[System.NonSerialized] public float QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
+	public static float QUAREFEN_d36be3d9651da3656e9cd9e4965272cdb01a9c5e;
+	[System.NonSerialized] public Vector3 QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+	public static float QUAREFEN_e5e9dd741368f5ebaec11f85d31193aedaa89542;
+	public static float QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29;
+	[System.NonSerialized] public int QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
+	public static float QUAREFEN_f40ed7032258419ccc5f761531704e9b17e7326e;
+	[System.NonSerialized] public bool QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
+}

@@ -1,0 +1,66 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5, from their use in its methods.
+public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5
+{
+	public static int QUAREFEN_06a1c01dda4b2f42c1eadfb4396a183c8a0ce4f2;
+	public static float QUAREFEN_07e61e987775a79572c99850608d5aa706d93e36;
+	public static int QUAREFEN_095380e9ae72e76ef91be5b48e3f9965e42a10f4;
+	public static float QUAREFEN_0a70bfcc96205c4760946d6811748cfe15893d06;
+	[System.NonSerialized] public object QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9;
+	public static int QUAREFEN_0e758d526afea399b00d31397e128cbdd88729bc;
+	public static int QUAREFEN_10914ff964946eb7ae69b63ca821305e693286ce;
+	[System.NonSerialized] public int QUAREFEN_13b2f9ba8aff484d68f55b6d3525d19f569aecb3;
+	public static float QUAREFEN_1958fbdf0638121ab3c88e955e4a614b0cab6512;
+	[System.NonSerialized] public GameObject[] QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38;
+	public static float QUAREFEN_28bc8acf7b5c6e8e8d2dbea16f10e5c9e9cf9f0a;
+	public static float QUAREFEN_2b71917c7bb495412f59cae3d9afd7d7f1da7b6e;
+	public static float QUAREFEN_32d65ee7a55b4314568d4ed3ecba65fb0daf6049;
+	public static int QUAREFEN_3de3db9f77ee1393e37b49d3e4e32ae26f90ff5e;
+	public static float QUAREFEN_405acd4dbe086927909a35f6176e469ceb8614c0;
+	public static int QUAREFEN_40ffd94968cfbdad69ba969c4faf83ba711613e0;
+	[System.NonSerialized] public object QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
+	public static int QUAREFEN_4a5f3994b4ab93e3db7db76520ce28a26b4615b3;
+	public static int QUAREFEN_4a953e255966e98f14fc92ee383a78765e22724e;
+	public static float QUAREFEN_5095ee8cd51edcfb4b85ec5e1e8a26afa44786a8;
+	public static int QUAREFEN_5312270b3144bea3e49d31777c9b7c7910362f09;
+	public static int QUAREFEN_53f7471ff8f0fe750b813847b87f709d80a87715;
+	[System.NonSerialized] public bool QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4;
+	public static float QUAREFEN_5870f8556395bcabba7489674f0f7eb287f699d4;
+	public static object QUAREFEN_632c60dec667ae0dd4479ec197d29044dfb10f33;
+	[System.NonSerialized] public bool[] QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
+	public static float QUAREFEN_686f59bd5a6106b9694d9011bcbedaad9e3540bd;
+	[System.NonSerialized] public object QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908;
+	public static int QUAREFEN_794ea296bb41b3189a6970567cb740ef7ad1977a;
+	public static float QUAREFEN_81cb70390a65c99792e262e349d578d598f48144;
+	public static object QUAREFEN_83fc305f1aeb18dd38c609e3583f995179aab286;
+	public static float QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60;
+	public static float QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+	public static float QUAREFEN_92ab96bf78edbb5fff63da645b44b012761343b1;
+	public static float QUAREFEN_9d6cfe1e52dd00c0016bdfd3e3cf9d1c32981ae3;
+	public static int QUAREFEN_a04fdd3fd5282af60a9fa23b9885f80e9515a768;
+	public static int[] QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
+	public static int QUAREFEN_a65969cd92a781ff64397946504049f75c642394;
+	public static int QUAREFEN_aa5410c73132d9771fb675075645f4168f83e9f3;
+	[System.NonSerialized] public float QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15;
+	public static object QUAREFEN_b51a66df4a7f2e39d449750e7d670179f20d9b31;
+	public static float QUAREFEN_bb2b7989e972fdd66e27ef3156fec73cbb74f4c1;
+	public static int QUAREFEN_bb6f5096cf14a3ce9b92ecd7947022f3ece3a03c;
+	public static int QUAREFEN_c5fe04691af8fc16fdc93e3c295793cfe06443c9;
+	public static object QUAREFEN_c8895d5d4c9df66ceb609f7a56111a2de70abb8c;
+	[System.NonSerialized] public object QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
+	public static object QUAREFEN_ce66ba3184af1c987daea482727bf4f1174148af;
+	public static object QUAREFEN_cff6651e39ff44abe823eb12874b61742d597bf4;
+	[System.NonSerialized] public int QUAREFEN_d59f4b5eedf3e618631874e8247ccdce01603027;
+	public static object QUAREFEN_db8e595764b4acf2fd778393e212d0f44629104b;
+	public static object QUAREFEN_e16259017e1509d72b12f35628b3fc88d8166e2f;
+	public static int QUAREFEN_e6b546ecf6404010b0f5c04260b0139c52c3e8f9;
+	public static float QUAREFEN_e76c334a333c48a58465fbb2a35c0ff3fe0fa728;
+	public static float QUAREFEN_e8606fc3e94337a0eed51c4849e029501df9cbf1;
+	[System.NonSerialized] public int QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
+	[System.NonSerialized] public object QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
+	public static int QUAREFEN_fb15d4d7876219118c48817759d2e6ea46727ea8;
+	public static int QUAREFEN_fcbce37a17357de44deee98c567f54bd1046a014;
+	public static float QUAREFEN_fedc2a45bc1873bccfc121092b620c36da193b9c;
+}

@@ -1,0 +1,35 @@
+// Fields of QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 that its code uses and no file declares.
+public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941
+{
+	public static float QUAREFEN_04a7136ed4fff3abab175438218943e2b15408cf;
+	public static float QUAREFEN_0c5b224a9844f5500692d9d430b0b1cc25f0718d;
+	public static float QUAREFEN_222509ba9fdf38fd2e06467d241ad77307e05b73;
+	public static int QUAREFEN_22e5fc90c370ea8201c04dcebb5ac5ded039039a;
+	private static float QUAREFEN_236aeb888fd45d4cd4bdc046229ff47232b15e75;
+	public static float QUAREFEN_2507280f7e3ae19117dc399123184295ebca54f7;
+	public static float QUAREFEN_26c349db68767cea73a54b6c79181cb0f6546f6e;
+	public static float QUAREFEN_2c01524bbe77858d30c6ec68215cca49aa294c13;
+	public static float QUAREFEN_3322e1e8108b7686a4fa91bc75925c843385e1a7;
+	public static float QUAREFEN_485929e1e0619459e266f401aabc8c333c5a08c5;
+	public static float QUAREFEN_4d65ad3bd0c10363426ad6dd2069945f69ea7610;
+	public static float QUAREFEN_5448345a5a3a2298b98950511d02f69048b88e91;
+	public static float QUAREFEN_5510524baf308803ee1489f7d10c335bef6d43dd;
+	public static float QUAREFEN_5ea49eea052df2a8966e82eeb1a31546ad9cf94b;
+	public static int QUAREFEN_650a3933f575e7c473e7bb2a76c0cc0ca0211aee;
+	public static float QUAREFEN_805600a1352d1eea73b3477a64e21d1fd0c71c88;
+	private static int QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+	public static float QUAREFEN_92058a71aba89f18cff91cb943b9da3e2268b2e4;
+	private static int QUAREFEN_9387dc6c9a88ed28d25a045a5879aaffaf7f9dbf;
+	private static int[] QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
+	public static float QUAREFEN_a6e72f0593c679666107e85289859a091dca293e;
+	private static float QUAREFEN_b07d42fd87b075caf6557f17c9962bd059d90b00;
+	public static int QUAREFEN_b0846f06818cf87479b769b8bda0c2843d77f03b;
+	public static int QUAREFEN_b1db27151857596a73b2faad28b726db1a959615;
+	private static float QUAREFEN_b4ba7cc8ed94840d31db8e99306eefcf9be4a900;
+	public static float QUAREFEN_cda58253c8c7cbea1d0622971bf5a4e5ca1ff27b;
+	public static float QUAREFEN_d019b0ac1bea9fd6da3e26ea6267c956154a6008;
+	public static float QUAREFEN_d3047d7a7fc26a55f693c7d8a7a4aee654703176;
+	public static float QUAREFEN_d3e465b171a8c4d7acb07a9bb38e5b186a8c5337;
+	public static float QUAREFEN_dd8b17dbb75f39b667ff4a35ecd745ef5112878a;
+	public static int QUAREFEN_fcf8bb326318da5b8129a040a5613d0a671aebb7;
+}

@@ -1,0 +1,61 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of QUAREFEN_a2e77ab9722a58664f1e062218e3223a9f61c747, from their use in its methods.
+public partial class QUAREFEN_a2e77ab9722a58664f1e062218e3223a9f61c747
+{
+	[System.NonSerialized] public AudioSource audioComponent;
+	[System.NonSerialized] public int doHitTimes;
+	[System.NonSerialized] public bool explodeAltFire;
+	[System.NonSerialized] public Vector3 explodeDirection;
+	[System.NonSerialized] public float explosionDamage;
+	[System.NonSerialized] public object gKnockbackMulti;
+	[System.NonSerialized] public object maxDamStamp;
+	[System.NonSerialized] public object memberID;
+	[System.NonSerialized] public int playerNum;
+	[System.NonSerialized] public object pWeapon;
+	public static float QUAREFEN_05c64831f8117ea8907f21b40ac483e86457a329;
+	[System.NonSerialized] public object QUAREFEN_0c217ec346fe42ebbdcdfebfc24786e8a759222e;
+	public static float QUAREFEN_0e90d5de08763107389bc1156fdd2246db19f68c;
+	[System.NonSerialized] public GameObject[] QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38;
+	public static float QUAREFEN_3119356100372665d4cce99204f214d9a370574f;
+	public static float QUAREFEN_320fab78a5af5f70eea8b797918138b5b5ce861b;
+	public static float QUAREFEN_3652b5adb69f5b25a7c1a6cbb641d76f3a5762ab;
+	public static float QUAREFEN_391abd646f13a04168862ddff4d28cbc3ba8dff2;
+	public static int QUAREFEN_56301345d23d13f2c0a1d39219b927136b3f0bd0;
+	public static object QUAREFEN_56a75775b5f65f2cdeeab7c5f8f5c93340dfcfc8;
+	public static int QUAREFEN_57f4655602f0836cdb42032075fa579ec1932abd;
+	public static float QUAREFEN_58e6a69e58ac426f1a5a6ceb9738d1a6625cf9e3;
+	public static int QUAREFEN_5cb2872fb654ee22d60378e8f43e403260471bb8;
+	public static float QUAREFEN_6d2756e6ae4c3564c8a6184c093e67a5c77fe1dc;
+	public static float QUAREFEN_71f1be107eb8f195e69523e4d5b7de3560c47c59;
+	public static int QUAREFEN_79b4ea9ed67d7fe0d763f2404ecd0dc0571a88cf;
+	public static int QUAREFEN_7c345076d7571d33d3944b6b3a2656944b6bd229;
+	public static int QUAREFEN_820f8c936bcf26d8615f169946a0b2080e31a023;
+	public static float QUAREFEN_85f45d94ead2b69b14c639001ac6b878cf5ff91f;
+	public static float QUAREFEN_90fce58fb10198bde172f67d797f050739dcb710;
+	public static float QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+	public static int QUAREFEN_92d098d09713a3acd24cad92a3a55310d9dac0a4;
+	[System.NonSerialized] public SphereCollider QUAREFEN_a04915d9b325c6d1476679ce2c7545f8fbfc7463;
+	public static int[] QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
+	public static float QUAREFEN_aea6973ea53ffe8e8fe724a6475aa7e18e692cdf;
+	public static int QUAREFEN_b0739a2f79590ab956be8ed631c6e114d8bc29ef;
+	public static float QUAREFEN_b354fa7a98cb33141394c15dd551f1f38c2543c1;
+	public static float QUAREFEN_b9537baa6575aac74f5af9822ad31c9d9833c6b4;
+	public static float QUAREFEN_be733b0c0f977673395c80ff899a6f03ced37887;
+	public static int QUAREFEN_be97ae20b020821d1f09fce45ed3a27d7dd93ec2;
+	public static float QUAREFEN_daae3f90ed9224c34f18001cc03cfa15fc3bbcff;
+	public static int QUAREFEN_dc2ea5ca536a87a7ad17a9fa0eb1039b057818a3;
+	public static float QUAREFEN_dc3f0a6e2eb3f8096e190e4ebfa435ac18e39777;
+	public static int QUAREFEN_eaf5a8cdee56c034b33b6e4318ef7e1087166030;
+	public static float QUAREFEN_ed4084f3a77a4236e6c9822689aab0b5d31118d4;
+	public static float QUAREFEN_ef80dd111d45224117800b858033b91cadb4d358;
+	public static float QUAREFEN_f31453550632f1288e6aec54e1bcbd8f0b0bb305;
+	public static float QUAREFEN_fb586687133289bc802b42eaad9a564c5c2d2be3;
+	[System.NonSerialized] public float wElementalAmount;
+	[System.NonSerialized] public float wElementalDuration;
+	[System.NonSerialized] public string wElementalType;
+	[System.NonSerialized] public int willGrantExp;
+	[System.NonSerialized] public object wSelected;
+	[System.NonSerialized] public string[] wUniqueAttributes;
+}

@@ -1,0 +1,45 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8, from their use in its methods.
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
+{
+	[System.NonSerialized] public System.Comparison<RaycastHit> cmq = (first, second) => first.distance.CompareTo(second.distance);
+	public static float QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39;
+	public static float QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179;
+	public static float QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7;
+	public static int QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0;
+	public static float QUAREFEN_4143b352f14c9a371a390bfe46a7f8a289ddecac;
+	public static float QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4;
+	public static float QUAREFEN_5945176cf5090b5a8106f2b536fd001ed1da99c4;
+	public static float QUAREFEN_6179c29829bd6c2350a9ed385c4d72635f71dfd9;
+	public static float QUAREFEN_67c453607716d4dc1f4b77ac581179bdaf1f79c9;
+	public static float QUAREFEN_6bf8a32d0faf114e89ead6aaa1d283ad947d2eda;
+	public static float QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f;
+	public static float QUAREFEN_75fdbef2b573e162f50a8a381bfe1bb07b5a4e91;
+	public static float QUAREFEN_7673e014550b28f3fe27d613937b6af3e8c1de5b;
+	public static float QUAREFEN_7fe0895fbacbf9ff1a000e2a8b6d7fde0d5ffdc9;
+	public static float QUAREFEN_86a587eb509e9593b00238bfab41f4c88fbe235b;
+	public static float QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900;
+	public static float QUAREFEN_8aac97487683badfa2ab6ce314645eaa7c1957b7;
+	public static float QUAREFEN_8f7a050e33b2a55ed9e0f475cc31bc7c182ea628;
+	public static float QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf;
+	public static float QUAREFEN_9c5553b443a1047991a2540a5f2dd0336cfc2c55;
+	public static float QUAREFEN_9ca9af2fb524cdf2753d21a8ff53329755adbf80;
+	public static float QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6;
+	public static float QUAREFEN_9fe29df519ab27473661de131fae385627164207;
+	public static float QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31;
+	public static float QUAREFEN_a43905daa51adb0459b75efa05b0a79a770ee93c;
+	public static float QUAREFEN_a448e2883172daaf36ecad087f3a42c1c5de86bc;
+	public static float QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb;
+	public static float QUAREFEN_b5d7d07dce3f056dfac62c1dcb823cb8896dc248;
+	public static float QUAREFEN_c06d4fdf8f0f17095eae7de1762163e3472171fb;
+	public static float QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d;
+	public static float QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e;
+	public static float QUAREFEN_cdc3c4d662c8d439d4eea109564642458935788f;
+	public static float QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd;
+	public static float QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614;
+	public static int QUAREFEN_f1acb10e8a4c422921dcabb948b0a0d9fc630425;
+	public static float QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a;
+	public static float QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95;
+}

@@ -1,0 +1,5 @@
+// Fields of QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 that its code uses and no file declares.
+public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
+{
+	public bool QUAREFEN_1a6b1be7128e8a0977a514fe3dadfe6558824967;
+}

@@ -1,0 +1,67 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89, from their use in its methods.
+public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
+{
+	public static float QUAREFEN_0547329d369476768cbb99c04d7d6cb7e13a7fca;
+	public static float QUAREFEN_08a72b768ac05a4e610b3804ca2e5dfb5434f077;
+	[System.NonSerialized] public object QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9;
+	public static float QUAREFEN_11cec842aa2e1edef5081feb4caff5d011e60aaa;
+	[System.NonSerialized] public List<GameObject> QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38;
+	public static int QUAREFEN_24417bf9d627c242a5a9ee6038aeb240334ad72d;
+	public static int QUAREFEN_2965dc3a11a934becac52aeb00da2795477a1689;
+	public static float QUAREFEN_32806f2c7db77b321dcdfc98d6760e274a5a9385;
+	[System.NonSerialized] public int QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca;
+	public static float QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682;
+	public static int QUAREFEN_3690b8415714e0f447ce2512c8d2198e5d8a6bcc;
+	public static int QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17;
+	public static object QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b;
+	[System.NonSerialized] public int QUAREFEN_4052c7e847771403f0829aeef86eb24a83d8565a;
+	[System.NonSerialized] public Vector3 QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
+	public static int QUAREFEN_498e5005310a3bfe806010278a5ac754709360ba;
+	[System.NonSerialized] public Vector3 QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+	public static float QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f;
+	public static object QUAREFEN_50fc145fac88f487ccb10e5815f8fbc96f544eb8;
+	public static float QUAREFEN_53689e5aec44afe3ee6adf74ddb9c4b24b2a3a34;
+	[System.NonSerialized] public bool QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4;
+	[System.NonSerialized] public int QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7;
+	public static int QUAREFEN_5924d7516056cc2e0f470d1494e5e566be121e23;
+	public static int QUAREFEN_5d4bd8ddb71a0c951bc86e344db8aead7d7c6d5b;
+	[System.NonSerialized] public List<bool> QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
+	public static int QUAREFEN_67050ab502bb7f265f37d412d63308b45ddb6946;
+	public static float QUAREFEN_6a2f0454b475947fb7d79f39d5d927c14a6652b6;
+	[System.NonSerialized] public float QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908;
+	public static float QUAREFEN_701a707fe224dd08d6e485fdd1d7dee30f9dda49;
+	public static float QUAREFEN_71c32dd5a2d103ec623f533cf44eb0077653f195;
+	public static int QUAREFEN_873c28c8c83aef2ed1b3864318d643a8bbad129b;
+	[System.NonSerialized] public float QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a;
+	public static float QUAREFEN_88e3f4714664c4935750fc2a0434ac854b1bba38;
+	public static float QUAREFEN_8b4aded5d3fcf86af1fc8905f23dfad38fdb932b;
+	public static float QUAREFEN_8e023dd0629a31f4775239c4d3ba9fbde8623678;
+	public static float QUAREFEN_9087adbcc5b70b305b44c44795c8269922cd845e;
+	public static int QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+	public static int QUAREFEN_9ae89da40615e76304d3433c1feaa7802f26c4f4;
+	public static int[] QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
+	public static float QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3;
+	public static int QUAREFEN_a6efbd996c3b7d38b91002e35e5118d5b9969f55;
+	public static int QUAREFEN_a8386340cf33aa8a3c6324318b1fa8bc4f484254;
+	public static int QUAREFEN_a9ed9eeed5486d56246000972f0598edd5676f56;
+	[System.NonSerialized] public float QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15;
+	public static float QUAREFEN_b54da343d0acbc7cf5c251b0d798743fc27bceeb;
+	public static float QUAREFEN_bb4ea5b4c02fc6a836ab0455206bf71b9676cd08;
+	public static int QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a;
+	[System.NonSerialized] public float QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
+	public static object QUAREFEN_d0618ba605bee3d75312e75436ac0b3a5616a22e;
+	public static float QUAREFEN_d260278c5a7dba29d07b65a044a80561c832919b;
+	[System.NonSerialized] public Vector3 QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+	public static float QUAREFEN_db54e27e8c052cba19b9aa6169eee0b222f1c064;
+	public static int QUAREFEN_dbfb312876d9c7eba633f666525b77c5ca02a7a8;
+	public static int QUAREFEN_ecd89aa668cfc6b633224baa290828ae9d7e4cf9;
+	[System.NonSerialized] public int QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
+	public static float QUAREFEN_f165ddb7ea821e1a9b17816b7659f3548a8760df;
+	public static float QUAREFEN_f1cac01bc94673f885141ce03978c0e1383004e7;
+	public static float QUAREFEN_f5a990eb9bd5041a7ef95070ec28171929374737;
+	public static int QUAREFEN_f88e8c3e145d2104a8e1b8e71e1cfbc789af9951;
+	[System.NonSerialized] public bool QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
+}

@@ -1,0 +1,54 @@
+// Fields of SirenMonster that its code uses and no file declares.
+public partial class SirenMonster
+{
+	private int alertMask;
+	private UnityEngine.Animation animationMesh;
+	private float attackCooldown;
+	private bool attackWhileMoving;
+	private bool canAttack;
+	private bool canVomit;
+	private int fillerCounterA;
+	private int fillerCounterB;
+	private int fillerCounterC;
+	private float fillerValueA;
+	private static float fillerValueAA;
+	private int fillerValueB;
+	private static float fillerValueC;
+	private static float fillerValueD;
+	private static float fillerValueE;
+	private float fillerValueF;
+	private static float fillerValueG;
+	private static int fillerValueH;
+	private static float fillerValueI;
+	private int fillerValueJ;
+	private static float fillerValueK;
+	private static float fillerValueL;
+	private static float fillerValueM;
+	private static float fillerValueN;
+	private static float fillerValueO;
+	private float fillerValueP;
+	private int fillerValueQ;
+	private int fillerValueR;
+	private static int fillerValueS;
+	private static float fillerValueT;
+	private static float fillerValueU;
+	private static float fillerValueV;
+	private static float fillerValueW;
+	private static float fillerValueX;
+	private float fillerValueY;
+	private static float fillerValueZ;
+	private bool isAttacking;
+	private bool isBusy;
+	private bool isDead;
+	private bool isFrostbiteSiren;
+	private UnityEngine.GameObject lookNozzle;
+	private int monsterBase;
+	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
+	private UnityEngine.GameObject snowScreamCurrent;
+	private UnityEngine.GameObject snowScreamStart;
+	private int statusComp;
+	private UnityEngine.GameObject targetPlayer;
+	private float theVomitRadius;
+	private int vomitDamage;
+	private UnityEngine.ParticleEmitter vomitEmitter;
+}

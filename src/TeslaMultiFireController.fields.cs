@@ -1,0 +1,45 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of TeslaMultiFireController, from their use in its methods.
+public partial class TeslaMultiFireController
+{
+	[System.NonSerialized] public bool chainActive;
+	[System.NonSerialized] public int currentWeaponHitCount;
+	[System.NonSerialized] public int filler1;
+	[System.NonSerialized] public int filler10;
+	[System.NonSerialized] public int filler11;
+	[System.NonSerialized] public object filler12;
+	[System.NonSerialized] public int filler13;
+	[System.NonSerialized] public float filler14;
+	[System.NonSerialized] public float filler15;
+	[System.NonSerialized] public float filler16;
+	[System.NonSerialized] public float filler17;
+	[System.NonSerialized] public float filler18;
+	[System.NonSerialized] public float filler19;
+	[System.NonSerialized] public object filler2;
+	[System.NonSerialized] public float filler20;
+	[System.NonSerialized] public float filler21;
+	[System.NonSerialized] public int filler22;
+	[System.NonSerialized] public int filler23;
+	[System.NonSerialized] public int filler24;
+	[System.NonSerialized] public int filler25;
+	[System.NonSerialized] public int filler3;
+	[System.NonSerialized] public int filler4;
+	[System.NonSerialized] public int filler5;
+	[System.NonSerialized] public object filler6;
+	[System.NonSerialized] public object filler7;
+	[System.NonSerialized] public object filler8;
+	[System.NonSerialized] public float filler9;
+	[System.NonSerialized] public object[] hitDamageMultipliers;
+	[System.NonSerialized] public object owner;
+	[System.NonSerialized] public object playerNum;
+	[System.NonSerialized] public object upgradeData;
+	[System.NonSerialized] public object weaponHitAmount;
+	[System.NonSerialized] public string[] weaponIds;
+	[System.NonSerialized] public string[] weaponNames;
+	[System.NonSerialized] public object weaponSlot;
+	[System.NonSerialized] public object wTeslaChainDelay;
+	[System.NonSerialized] public object wTeslaChainForceMulti;
+	[System.NonSerialized] public object wTeslaChainRange;
+}

@@ -1,0 +1,67 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+// Fields of WeaponBehaviour, from their use in its methods.
+public partial class WeaponBehaviour
+{
+	[System.NonSerialized] public object currentWeapon;
+	[System.NonSerialized] public bool debugFire;
+	[System.NonSerialized] public object fireDelay;
+	[System.NonSerialized] public object fireDelayWrapped;
+	[System.NonSerialized] public bool flashToggle;
+	[System.NonSerialized] public bool isFiring;
+	[System.NonSerialized] public float myCooldown;
+	public static float pad01;
+	public static int pad02;
+	public static int pad03;
+	public static int pad04;
+	public static int pad05;
+	public static float pad06;
+	public static int pad07;
+	public static float pad08;
+	public static float pad09;
+	[System.NonSerialized] public int pad10;
+	public static int pad11;
+	public static float pad12;
+	public static object pad13;
+	public static float pad14;
+	[System.NonSerialized] public object pad15;
+	public static float pad16;
+	public static int pad17;
+	public static int pad18;
+	public static int pad19;
+	[System.NonSerialized] public int pad20;
+	public static float pad21;
+	public static int pad22;
+	public static object pad23;
+	public static int pad24;
+	public static int pad25;
+	public static object pad26;
+	public static int pad27;
+	public static int pad28;
+	public static int pad29;
+	public static int pad30;
+	public static int pad31;
+	public static int pad32;
+	public static int pad33;
+	public static object pad34;
+	public static int pad35;
+	[System.NonSerialized] public int playerNum;
+	[System.NonSerialized] public object runEnergyLoss;
+	[System.NonSerialized] public object shotFlash;
+	[System.NonSerialized] public bool silentHold;
+	[System.NonSerialized] public float spinUpTime;
+	[System.NonSerialized] public bool triggerHeld;
+	[System.NonSerialized] public object wAmmoType;
+	[System.NonSerialized] public object wChainsaw;
+	[System.NonSerialized] public bool wDbg;
+	[System.NonSerialized] public object wDoingAction;
+	[System.NonSerialized] public object wDxA;
+	[System.NonSerialized] public object wDxB;
+	[System.NonSerialized] public object[] weaponAmmo;
+	[System.NonSerialized] public object[] weaponNames;
+	[System.NonSerialized] public object wFireAnim;
+	[System.NonSerialized] public object wMeleeWeapon;
+	[System.NonSerialized] public object wShotEnergy;
+	[System.NonSerialized] public object wShotTime;
+}
