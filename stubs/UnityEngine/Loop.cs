@@ -61,6 +61,21 @@ namespace UnityEngine
 
         internal class InvokeEntry { public MonoBehaviour Target; public string Method; public float At; public float Repeat; }
 
+        internal static bool loadingScene;
+
+        /// <summary>
+        /// Places a scene's objects as the player loads a scene: every object exists before any Awake
+        /// runs, then each active component gets Awake and OnEnable in the order it was added.
+        /// </summary>
+        public static void LoadScene(Action place)
+        {
+            loadingScene = true;
+            try { place(); }
+            finally { loadingScene = false; }
+            foreach (var go in objects.ToArray())
+                if (go && go.activeInHierarchy) foreach (var c in go.components.ToArray()) if (!(c is MonoBehaviour mb) || !mb.awoken) Created(c);
+        }
+
         /// <summary>Clears every object, timer and setting, as a new run of the player.</summary>
         public static void Reset()
         {

@@ -114,7 +114,7 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(type, true);
             c.go = this;
             components.Add(c);
-            if (activeInHierarchy) Engine.Created(c);
+            if (activeInHierarchy && !Engine.loadingScene) Engine.Created(c);
             return c;
         }
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
