@@ -80,7 +80,7 @@ namespace Start
             foreach (var name in components)
             {
                 var type = typeof(GameObject).Assembly.GetType(name) ?? typeof(Preloader).Assembly.GetType(name);
-                if (type == null) Engine.Write("scene: " + name + " is not in the build");
+                if (type == null || !typeof(Component).IsAssignableFrom(type)) Engine.Write("scene: " + name + " is not in the build");
                 else go.AddComponent(type);
             }
         }
