@@ -24,5 +24,5 @@ public partial class BoardToken
 	[System.NonSerialized] public bool QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
 	[System.NonSerialized] public int willGrantExp;
 	[System.NonSerialized] public int wSelected;
-	[System.NonSerialized] public object[] wUniqueAttributes;
+	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 }

@@ -48,7 +48,7 @@ public partial class BruteEnemy
 	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
 	private bool returnStunnedState;
 	private float stunnedCountdown;
-	private bool stunnedCube;
+	private UnityEngine.GameObject stunnedCube;
 	private int stunnedMoveCheck;
 	private int stunnedMoveResult;
 	private int stunSoundResetActive;

@@ -7,7 +7,7 @@ public partial class ExplosionController : MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public VisualBox vBx;
+    public QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     /// <summary>
@@ -19,7 +19,7 @@ public partial class ExplosionController : MonoBehaviour
     [System.NonSerialized]
     public float explosionDamage;
     [System.NonSerialized]
-    public EnemyHandler explosionEnemyHandlerComponent;
+    public QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 explosionEnemyHandlerComponent;
     [System.NonSerialized]
     public int willGrantExp;
     [System.NonSerialized]

@@ -5,9 +5,9 @@ using System.Collections.Generic;
 public partial class ExplosiveBehaviour
 {
 	[System.NonSerialized] public AudioSource audioComponent;
-	[System.NonSerialized] public object auxBase;
+	[System.NonSerialized] public float auxBase;
 	[System.NonSerialized] public int auxLimit;
-	[System.NonSerialized] public object auxOffset;
+	[System.NonSerialized] public float auxOffset;
 	[System.NonSerialized] public int auxScale;
 	public static float auxState;
 	[System.NonSerialized] public object auxSum;

@@ -10,7 +10,7 @@ public partial class ExplosiveProjectile : MonoBehaviour
 
 	public float vRad;
 
-	public VisualBox vBx;
+	public QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
 
 	public ParticleEmitter vEm;
 
@@ -21,7 +21,7 @@ public partial class ExplosiveProjectile : MonoBehaviour
 	/// in code after spawning.
 	/// </summary>
 	[System.NonSerialized]
-	public PlayerWeapon pWeapon;
+	public QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 pWeapon;
 
 	[System.NonSerialized]
 	public float explosionDelayTime;

@@ -51,7 +51,7 @@ public partial class Frostbite_SirenHeadDLC
 	private int initSteps;
 	private bool isFrostbiteSiren;
 	private UnityEngine.GameObject mainPlayer;
-	private bool particleEmitter;
+	private UnityEngine.ParticleEmitter particleEmitter;
 	private int protectedCounterA;
 	private int protectedCounterB;
 	private int protectedInitial;

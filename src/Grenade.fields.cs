@@ -4,7 +4,7 @@ using System.Collections.Generic;
 // Fields of Grenade, from their use in its methods.
 public partial class Grenade
 {
-	[System.NonSerialized] public bool audioComponent;
+	[System.NonSerialized] public AudioSource audioComponent;
 	[System.NonSerialized] public float doHitTimes;
 	[System.NonSerialized] public float explodeNum;
 	[System.NonSerialized] public List<GameObject> exploededColliders;

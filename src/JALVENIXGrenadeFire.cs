@@ -23,7 +23,7 @@ public partial class JALVENIXGrenadeFire : MonoBehaviour
     public bool cCall;
     public float aRad;
     public float vRad;
-    public VisualBox vBx;
+    public QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     /// <summary>

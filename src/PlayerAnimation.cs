@@ -1,3 +1,4 @@
+using VoiceBox = QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 using System;
 using UnityEngine;
 using Boo.Lang.Runtime;

@@ -8,7 +8,7 @@ public partial class PlayerUI
 	[System.NonSerialized] public int playerNum;
 	[System.NonSerialized] public int pvpStatus;
 	public static int QUAREFEN_06a1c01dda4b2f42c1eadfb4396a183c8a0ce4f2;
-	public static object QUAREFEN_07e61e987775a79572c99850608d5aa706d93e36;
+	public static float QUAREFEN_07e61e987775a79572c99850608d5aa706d93e36;
 	[System.NonSerialized] public object QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9;
 	[System.NonSerialized] public int QUAREFEN_0e758d526afea399b00d31397e128cbdd88729bc;
 	public static float QUAREFEN_10914ff964946eb7ae69b63ca821305e693286ce;
@@ -32,18 +32,18 @@ public partial class PlayerUI
 	[System.NonSerialized] public int QUAREFEN_632c60dec667ae0dd4479ec197d29044dfb10f33;
 	[System.NonSerialized] public List<bool> QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
 	[System.NonSerialized] public float QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908;
-	public static object QUAREFEN_794ea296bb41b3189a6970567cb740ef7ad1977a;
+	public static float QUAREFEN_794ea296bb41b3189a6970567cb740ef7ad1977a;
 	public static float QUAREFEN_81cb70390a65c99792e262e349d578d598f48144;
 	public static int QUAREFEN_83fc305f1aeb18dd38c609e3583f995179aab286;
 	[System.NonSerialized] public float QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a;
 	[System.NonSerialized] public float QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60;
-	[System.NonSerialized] public object QUAREFEN_92ab96bf78edbb5fff63da645b44b012761343b1;
+	[System.NonSerialized] public float QUAREFEN_92ab96bf78edbb5fff63da645b44b012761343b1;
 	public static int QUAREFEN_9d6cfe1e52dd00c0016bdfd3e3cf9d1c32981ae3;
-	public static int QUAREFEN_a04fdd3fd5282af60a9fa23b9885f80e9515a768;
+	public static float QUAREFEN_a04fdd3fd5282af60a9fa23b9885f80e9515a768;
 	public static int QUAREFEN_a65969cd92a781ff64397946504049f75c642394;
 	[System.NonSerialized] public float QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15;
 	public static float QUAREFEN_b51a66df4a7f2e39d449750e7d670179f20d9b31;
-	public static object QUAREFEN_bb6f5096cf14a3ce9b92ecd7947022f3ece3a03c;
+	public static float QUAREFEN_bb6f5096cf14a3ce9b92ecd7947022f3ece3a03c;
 	[System.NonSerialized] public int QUAREFEN_c5fe04691af8fc16fdc93e3c295793cfe06443c9;
 	[System.NonSerialized] public object QUAREFEN_c8895d5d4c9df66ceb609f7a56111a2de70abb8c;
 	[System.NonSerialized] public float QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
@@ -61,8 +61,8 @@ public partial class PlayerUI
 	[System.NonSerialized] public bool QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
 	public static float QUAREFEN_fb15d4d7876219118c48817759d2e6ea46727ea8;
 	public static int QUAREFEN_fcbce37a17357de44deee98c567f54bd1046a014;
-	[System.NonSerialized] public object QUAREFEN_fedc2a45bc1873bccfc121092b620c36da193b9c;
+	[System.NonSerialized] public float QUAREFEN_fedc2a45bc1873bccfc121092b620c36da193b9c;
 	[System.NonSerialized] public int willGrantExp;
 	[System.NonSerialized] public int wSelected;
-	[System.NonSerialized] public object[] wUniqueAttributes;
+	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 }

@@ -5,11 +5,11 @@ using System.Collections.Generic;
 public partial class PlayerWeaponController
 {
 	public static int attackDelay;
-	[System.NonSerialized] public int attackRange;
+	[System.NonSerialized] public float attackRange;
 	[System.NonSerialized] public int autoFireCompensationTimer;
 	[System.NonSerialized] public object bulletDespawnDistance;
 	[System.NonSerialized] public int bulletLifeTime;
-	public static object bulletMaxUnitySpeed;
+	public static float bulletMaxUnitySpeed;
 	public static float bulletMinUnitySpeed;
 	[System.NonSerialized] public object bulletSize;
 	[System.NonSerialized] public object clipSize;
@@ -18,7 +18,7 @@ public partial class PlayerWeaponController
 	[System.NonSerialized] public bool equipBlocked;
 	public static float fireHeight;
 	public static int fireOffset;
-	[System.NonSerialized] public object fireRange;
+	[System.NonSerialized] public float fireRange;
 	public static float fireRate;
 	public static int fireSoundPitch;
 	public static int fireSpeed;
@@ -29,13 +29,13 @@ public partial class PlayerWeaponController
 	[System.NonSerialized] public float noiseLevel;
 	public static float pelletSpread;
 	[System.NonSerialized] public int playerNum;
-	public static object recoilDecay;
+	public static float recoilDecay;
 	public static int recoilDefaultTrans;
 	public static float recoilMaxRot;
 	[System.NonSerialized] public object[] recoilMaxTrans;
 	public static float recoilRotateBias;
-	public static object recoilSpread;
-	public static object recoilThreshold;
+	public static float recoilSpread;
+	public static float recoilThreshold;
 	public static float recoilToRotateGunAmount;
 	public static int recoilToRotateGunSpeed;
 	[System.NonSerialized] public object recoilTransBias;
@@ -44,17 +44,17 @@ public partial class PlayerWeaponController
 	public static float rotateGunSpeed;
 	public static int shotPushBackPower;
 	public static float shotRangeBias;
-	public static object shotTimeBias;
+	public static float shotTimeBias;
 	public static int spreadRate;
 	public static float swayAmount;
 	[System.NonSerialized] public object wCyberTech;
-	public static object weaponChannel;
+	public static float weaponChannel;
 	[System.NonSerialized] public bool weaponIsReloading;
 	public static float weaponTimer;
 	[System.NonSerialized] public object wMeleeWeapon;
 	[System.NonSerialized] public object wRecoilAmount;
 	[System.NonSerialized] public object wShotTime;
-	[System.NonSerialized] public object[] wUniqueAttributes;
+	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 	[System.NonSerialized] public object wUnlimitedAmmo;
 	[System.NonSerialized] public object wWeaponID;
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 // The rest of QUAREFEN_4ce2d23b: its other fields come from QUAREFEN_b389aeb2, the class it derives from.

@@ -41,4 +41,18 @@ public class QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6 : QUAREFEN_52284f
         isDisabled = true;
         QUAREFEN_7cad436b3d5df71d93bdf7e34acf71a72d797abd = false;
     }
+
+    /// <summary>The speed and jump multipliers a hazard put on the player, for the status display.</summary>
+    [NonSerialized] public float shownSpeedMultiplier = 1f;
+    [NonSerialized] public float shownJumpMultiplier = 1f;
+
+    public virtual void ShowSpeedMultiplier(float multiplier)
+    {
+        shownSpeedMultiplier = multiplier;
+    }
+
+    public virtual void ShowJumpMultiplier(float multiplier)
+    {
+        shownJumpMultiplier = multiplier;
+    }
 }

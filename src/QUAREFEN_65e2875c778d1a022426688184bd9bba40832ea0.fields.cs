@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 // The rest of QUAREFEN_65e2875c: its other fields come from AreaDamageObject, the class it derives from.

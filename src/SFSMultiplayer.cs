@@ -8,8 +8,7 @@ using SmartFoxClientAPI.Data;
 /// <summary>
 /// The multiplayer connection on the SmartFox object: it owns the SmartFox client, turns each
 /// client event into a CallbackDataHolder on callbackQueue (SmartFoxHandler.Update pumps the
-/// client's event queue and then handles the callbacks), keeps the connection state and the
-/// per-slot values of the other players, and sends chat and state updates to the room.
+/// client's event queue and then handles the callbacks), keeps the connection state, and sends chat and state updates to the room.
 /// </summary>
 [Serializable]
 public partial class SFSMultiplayer : MonoBehaviour
@@ -50,23 +49,6 @@ public partial class SFSMultiplayer : MonoBehaviour
 	[NonSerialized] public User mainUserObj;
 	[NonSerialized] public List<int> UsersInInstance = new List<int>();
 	[NonSerialized] public int messageNumber;
-
-	// Per-slot values of the other players (twenty slots, as in SmartFoxHandler).
-	[NonSerialized] public long[] equipArray = new long[20];
-	[NonSerialized] public long[] targetMobArray = new long[20];
-	[NonSerialized] public long[] targetAgentArray = new long[20];
-	[NonSerialized] public long[] directionArray = new long[20];
-	[NonSerialized] public long[] deadArray = new long[20];
-	[NonSerialized] public long[] xPosArray = new long[20];
-	[NonSerialized] public long[] zPosArray = new long[20];
-	[NonSerialized] public long[] stateFlagArray = new long[20];
-	[NonSerialized] public long[] speedArray = new long[20];
-	[NonSerialized] public long[] pvpStatusArray = new long[20];
-	[NonSerialized] public long[] moveStateArray = new long[20];
-	[NonSerialized] public long[] attackArray = new long[20];
-	[NonSerialized] public long[] playerWeaponUIData = new long[20];
-	[NonSerialized] public long[] playerModeUIData = new long[20];
-	[NonSerialized] public DateTime[] lastUpdateArray = new DateTime[20];
 
 	public virtual void Awake()
 	{

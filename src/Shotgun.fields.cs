@@ -7,9 +7,9 @@ public partial class Shotgun
 	[System.NonSerialized] public int pvpStatus;
 	[System.NonSerialized] public float QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39;
 	[System.NonSerialized] public float QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179;
-	public static object QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7;
+	public static float QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7;
 	[System.NonSerialized] public int QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0;
-	[System.NonSerialized] public int QUAREFEN_4143b352f14c9a371a390bfe46a7f8a289ddecac;
+	[System.NonSerialized] public float QUAREFEN_4143b352f14c9a371a390bfe46a7f8a289ddecac;
 	[System.NonSerialized] public object QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4;
 	public static float QUAREFEN_67c453607716d4dc1f4b77ac581179bdaf1f79c9;
 	public static int QUAREFEN_6bf8a32d0faf114e89ead6aaa1d283ad947d2eda;
@@ -27,11 +27,13 @@ public partial class Shotgun
 	[System.NonSerialized] public int QUAREFEN_a448e2883172daaf36ecad087f3a42c1c5de86bc;
 	[System.NonSerialized] public int QUAREFEN_b5d7d07dce3f056dfac62c1dcb823cb8896dc248;
 	public static float QUAREFEN_c06d4fdf8f0f17095eae7de1762163e3472171fb;
-	public static object QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d;
+	public static float QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d;
 	public static float QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e;
 	[System.NonSerialized] public int QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd;
 	[System.NonSerialized] public int QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614;
 	[System.NonSerialized] public float QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95;
 	[System.NonSerialized] public object weaponHitAmount;
-	[System.NonSerialized] public object[] wUniqueAttributes;
+	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
+	public static float QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d;
+	public static float QUAREFEN_191db1e467871b190b2b0e6d5f3473dd5967742e;
 }

@@ -8,7 +8,7 @@ public partial class SirenBase
 	private int encodedTimerB;
 	private int internalSteps;
 	private bool isFrostbiteSiren;
-	private bool linkedSiren;
+	private SirenBase linkedSiren;
 	private UnityEngine.GameObject mainPlayer;
 	private int primaryChecksum;
 	private int primaryValue;
@@ -58,7 +58,7 @@ public partial class SirenBase
 	private static float scratch42;
 	private static float scratch43;
 	private static int scratch44;
-	private bool screamEmitter;
+	private UnityEngine.ParticleEmitter screamEmitter;
 	private int screamRatio;
 	private int secondaryChecksum;
 	private int secondaryValue;

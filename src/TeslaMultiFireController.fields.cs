@@ -9,7 +9,7 @@ public partial class TeslaMultiFireController
 	[System.NonSerialized] public int filler1;
 	[System.NonSerialized] public int filler10;
 	[System.NonSerialized] public int filler11;
-	[System.NonSerialized] public object filler12;
+	[System.NonSerialized] public float filler12;
 	[System.NonSerialized] public int filler13;
 	[System.NonSerialized] public float filler14;
 	[System.NonSerialized] public float filler15;
@@ -22,14 +22,14 @@ public partial class TeslaMultiFireController
 	[System.NonSerialized] public float filler21;
 	[System.NonSerialized] public int filler22;
 	[System.NonSerialized] public int filler23;
-	[System.NonSerialized] public int filler24;
+	[System.NonSerialized] public float filler24;
 	[System.NonSerialized] public int filler25;
 	[System.NonSerialized] public int filler3;
 	[System.NonSerialized] public int filler4;
 	[System.NonSerialized] public int filler5;
-	[System.NonSerialized] public object filler6;
-	[System.NonSerialized] public object filler7;
-	[System.NonSerialized] public object filler8;
+	[System.NonSerialized] public float filler6;
+	[System.NonSerialized] public float filler7;
+	[System.NonSerialized] public float filler8;
 	[System.NonSerialized] public float filler9;
 	[System.NonSerialized] public object[] hitDamageMultipliers;
 	[System.NonSerialized] public object owner;

@@ -84,6 +84,12 @@ public class BulletTracer : MonoBehaviour {
 		// Whatever alpha endColor carries, the fade always restarts from 0.7.
 		tracerEndColor.a = 0.7f;
 	}
+	
+	// Draws the tracer from the muzzle toward the locked point for the given distance.
+	public void DisplaceTracer(Vector3 muzzlePosition, Vector3 lockPosition, float distance, Color startColor, Color endColor, Transform lockedOrigin)
+	{
+		ShowTracer(muzzlePosition, (lockPosition - muzzlePosition).normalized, distance, startColor, endColor, lockedOrigin);
+	}
 }
 [System.Serializable]
 public class RotationScript : MonoBehaviour {

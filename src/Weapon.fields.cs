@@ -12,5 +12,5 @@ public partial class Weapon
 	[System.NonSerialized] public object wDamageFalloffStartRange;
 	[System.NonSerialized] public object wDamageFalloffSteepness;
 	[System.NonSerialized] public bool wDbg;
-	[System.NonSerialized] public string[] wUniqueAttributes;
+	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 }

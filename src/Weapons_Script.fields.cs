@@ -12,11 +12,11 @@ public partial class Weapons_Script
 	[System.NonSerialized] public object shooterObject;
 	[System.NonSerialized] public int weaponHitAmount;
 	[System.NonSerialized] public object weaponVariant;
-	[System.NonSerialized] public object wElementalType;
+	[System.NonSerialized] public string wElementalType = string.Empty;
 	[System.NonSerialized] public int wExplosive;
 	[System.NonSerialized] public int wFlamethrower;
 	[System.NonSerialized] public string wGroundFireType;
 	[System.NonSerialized] public int wHasAltFire;
 	[System.NonSerialized] public string wModelName;
-	[System.NonSerialized] public object wUniqueAttributes;
+	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 }

@@ -18,7 +18,7 @@ public partial class wRPGWeaponScript
 	public static int fireThreshold;
 	[System.NonSerialized] public bool flamerActive;
 	public static float FlamerFadeRate;
-	public static int fMinDamage;
+	public static float fMinDamage;
 	public static float gameMode;
 	public static float gunNewTarget;
 	public static float influenceRoll;
@@ -27,14 +27,14 @@ public partial class wRPGWeaponScript
 	public static float multiFireSlide;
 	public static int NailFadeRate;
 	public static int nameToUse;
-	public static int newDamageLevel;
-	public static object number1;
+	public static float newDamageLevel;
+	public static float number1;
 	public static int number3;
 	public static float numOfProjectilesToAdd;
 	public static int particleIndex;
 	public static float projectileNum;
 	public static int projectileSpread;
-	public static int script2;
+	public static float script2;
 	public static float script3;
 	public static float sigID;
 	public static float spreadOffset;
@@ -45,5 +45,5 @@ public partial class wRPGWeaponScript
 	public static float wFireOffset;
 	[System.NonSerialized] public object wFlamethrower;
 	public static int wParticleID;
-	[System.NonSerialized] public object[] wUniqueAttributes;
+	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 }

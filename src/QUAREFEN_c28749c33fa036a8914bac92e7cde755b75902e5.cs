@@ -1,0 +1,23 @@
+using System;
+using System.Diagnostics;
+
+/// <summary>
+/// Limits the game to the first N processor cores (the settings' cpuAffinity).
+/// </summary>
+public class QUAREFEN_c28749c33fa036a8914bac92e7cde755b75902e5
+{
+	public static int coresThatAreSet;
+
+	public static void SetMaxCPUCores(int cores)
+	{
+		coresThatAreSet = cores;
+		int count = Math.Max(1, Math.Min(cores, Environment.ProcessorCount));
+		try
+		{
+			Process.GetCurrentProcess().ProcessorAffinity = (IntPtr)((1L << count) - 1);
+		}
+		catch (PlatformNotSupportedException)
+		{
+		}
+	}
+}
