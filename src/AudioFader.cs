@@ -34,6 +34,10 @@ using UnityEngine.UI;
 		yield return new WaitForSeconds((float) RuntimeServices.UnboxSingle(delay));
 		targetVolume = (float) RuntimeServices.UnboxSingle(newVolume);
 	}
+	// The name MusicAI calls FadeToAfterDelay by.
+	public virtual IEnumerator QUAREFEN_b9814d6e2f9c943746e65683c9d4499dc265e553(object newVolume, object delay) {
+		return FadeToAfterDelay(newVolume, delay);
+	}
 	public virtual IEnumerator Idle() {
 		for (;;) {
 			yield return new WaitForSeconds((float) 1);

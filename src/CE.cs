@@ -8,7 +8,7 @@ using UnityScript.Lang;
 
 [System.Reflection.ObfuscationAttribute(Feature="encryptstrings;encryptconstants",ApplyToMembers=true,Exclude=false)]
 [System.Serializable]
-public class CE : UnityEngine.MonoBehaviour {
+public partial class CE : ScriptBehaviour {
 	/// <summary>
 	/// Static so other code can set the headline before this component exists; Awake copies it in,
 	/// and null keeps the default.

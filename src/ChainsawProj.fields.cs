@@ -7,7 +7,9 @@ public partial class ChainsawProj
 	static string[] joinParts = new string[7];
 	[System.NonSerialized] public float livesLeft;
 	[System.NonSerialized] public Vector3 origPos;
-	[System.NonSerialized] public object playerNum;
+	[System.NonSerialized] public int playerNum;
 	[System.NonSerialized] public int pvpStatus;
 	[System.NonSerialized] public Vector3 startScale;
+	[System.NonSerialized] public List<GameObject> activeVict = new List<GameObject>();
+	[System.NonSerialized] public List<bool> victimCheckComplete = new List<bool>();
 }

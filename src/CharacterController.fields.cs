@@ -65,4 +65,37 @@ public partial class CharacterController
 	{
 		return ((long)value + 1L) * 7L;
 	}
+
+	// The slots' handlers: each keeps the data it was last refreshed with.
+	public static SlotHandler[] slotHandlers = NewSlotHandlers();
+
+	static SlotHandler[] NewSlotHandlers()
+	{
+		SlotHandler[] handlers = new SlotHandler[99];
+		for (int i = 0; i < handlers.Length; i++) handlers[i] = new SlotHandler();
+		return handlers;
+	}
+
+	public class SlotHandler
+	{
+		public string data;
+		public virtual void refresh(string slotData) { data = slotData; }
+	}
+
+	// Slot 0's refresh starts with this: every handler's data is cleared.
+	public class SlotRegistry
+	{
+		public static void resetAll()
+		{
+			for (int i = 0; i < slotHandlers.Length; i++) slotHandlers[i].data = null;
+		}
+	}
+
+	// The stored values the tracked checks are compared with: the named values of the
+	// encoded-value store QUAREFEN_52bb3c81... (a name never written reads as empty text).
+	public class ValueStore
+	{
+		public static string load(string key) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+	}
 }
+

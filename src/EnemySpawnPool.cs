@@ -1,3 +1,4 @@
+using SpawnPoolEnemy = ScriptableSquadsEnemyEntry;
 [System.Serializable]
 public class EnemySpawnPool {
 public string enemySpawnPoolName;

@@ -1,11 +1,19 @@
 /// <summary>
 /// The fields of ExternalPageLink that its file uses and no file declares: the link state flags and
-/// the spare number fields.
+/// the spare number fields; and ResetPage, the undoing of ClosePage.
 /// </summary>
 public partial class ExternalPageLink
 {
+	// Opens the link again after ClosePage: the page may be opened and recorded anew.
+	private static void ResetPage()
+	{
+		linkEnabled = true;
+		linkClosed = false;
+		linkOpened = 0;
+	}
+
 	public static bool linkClosed;
-	public static bool linkEnabled;
+	public static bool linkEnabled = true;
 	public static int linkOpened;
 	public static float value01;
 	public static float value02;

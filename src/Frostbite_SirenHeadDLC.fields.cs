@@ -1,8 +1,8 @@
 // Fields of Frostbite_SirenHeadDLC that its code uses and no file declares.
 public partial class Frostbite_SirenHeadDLC
 {
-	private int adjustedPrimary;
-	private int adjustedSecondary;
+	private float adjustedPrimary;
+	private float adjustedSecondary;
 	private UnityEngine.Animation animationMesh;
 	private float animationSpeed;
 	private bool companion;
@@ -17,7 +17,7 @@ public partial class Frostbite_SirenHeadDLC
 	private static float filler09;
 	private static float filler10;
 	private static float filler11;
-	private static object filler12;
+	private static float filler12;
 	private static float filler13;
 	private static float filler14;
 	private static float filler15;
@@ -69,4 +69,9 @@ public partial class Frostbite_SirenHeadDLC
 	private bool stateFlag6;
 	private bool stateFlag7;
 	private int tally;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float Adjust(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int Adjust(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

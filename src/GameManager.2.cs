@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 
 [Serializable]
-public class GameManager : MonoBehaviour{
+public partial class GameManager : MonoBehaviour{
 
 	// the instance of the game manager
 	[NonSerialized]

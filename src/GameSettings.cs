@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public class GameSettings : MonoBehaviour
+public partial class GameSettings : MonoBehaviour
 {
 	[NonSerialized]
 	public static GameSettings instance;

@@ -62,6 +62,28 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 		return System.BitConverter.Int32BitsToSingle(System.BitConverter.SingleToInt32Bits(value) ^ MantissaKey);
 	}
 
+	// Whole numbers: the bits are flipped with the key, so the round trip is exact.
+	public static int QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(int value)
+	{
+		return value ^ MantissaKey;
+	}
+
+	public static int QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(int value)
+	{
+		return value ^ MantissaKey;
+	}
+
+	// A truth value has no other form to be kept in; it is stored as it is.
+	public static bool QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(bool value)
+	{
+		return value;
+	}
+
+	public static bool QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(bool value)
+	{
+		return value;
+	}
+
 	public static string QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(string value)
 	{
 		if (value == null) return null;

@@ -19,4 +19,7 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
 	public static int QUAREFEN_c914383d195fbfa5314be46ef02573323b098c3c;
 	public static int QUAREFEN_ca926ebbcda39438033d24bb8e1c228ee8c7b03e;
 	public static float QUAREFEN_f88db58181214e9a36e2275f62ba931ae4faba18;
+	// The pasted helper's step call (as Utils.DoNothing / HelperFunctions.Main in core's copies of
+	// the helper block): the attack calls it between its steps; it does nothing else.
+	public void QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247() { }
 }

@@ -38,4 +38,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a
 	{
 		private QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a cex;
 	}
+	// The pasted helper's step call (as Utils.DoNothing / HelperFunctions.Main in core's copies of
+	// the helper block): the attack calls it between its steps; it does nothing else.
+	public void QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247() { }
 }

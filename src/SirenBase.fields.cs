@@ -10,7 +10,7 @@ public partial class SirenBase
 	private bool isFrostbiteSiren;
 	private SirenBase linkedSiren;
 	private UnityEngine.GameObject mainPlayer;
-	private int primaryChecksum;
+	private float primaryChecksum;
 	private int primaryValue;
 	private int resetSteps;
 	private float resetTime;
@@ -39,7 +39,7 @@ public partial class SirenBase
 	private static int scratch23;
 	private static float scratch24;
 	private static float scratch25;
-	private static int scratch26;
+	private static float scratch26;
 	private static float scratch27;
 	private static float scratch28;
 	private static int scratch29;
@@ -60,7 +60,7 @@ public partial class SirenBase
 	private static int scratch44;
 	private UnityEngine.ParticleEmitter screamEmitter;
 	private int screamRatio;
-	private int secondaryChecksum;
+	private float secondaryChecksum;
 	private int secondaryValue;
 	private UnityEngine.GameObject snowScreamCurrent;
 	private UnityEngine.GameObject snowScreamStart;
@@ -74,4 +74,9 @@ public partial class SirenBase
 	private bool stateFlag7;
 	private int stepIndex;
 	private QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float Checksum(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int Checksum(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

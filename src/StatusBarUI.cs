@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using Boo.Lang.Runtime;
 
     [System.Serializable]
-    public class StatusBarUI : MonoBehaviour
+    public partial class StatusBarUI : MonoBehaviour
     {
         public Image statusBarIcon;
 

@@ -8,3 +8,14 @@ namespace UnityEngine
         public float lowpassResonanceQ = 1f;
     }
 }
+
+namespace UnityEngine
+{
+    // Editor gizmos: the player draws none; the calls keep their settings and do nothing else.
+    public static partial class Gizmos
+    {
+        public static Color color { get; set; } = Color.white;
+        public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
+        public static void DrawWireSphere(Vector3 center, float radius) { }
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+// EnemyAI's stored settings: whole numbers from the prefs store, and a player's name in the encoded
+// form the zone handler keeps (as QUAREFEN_54992ccd....3 encodes it).
+public static class GamePrefs
+{
+	public static int GetInt(string key) { return PlayerPrefs.GetInt(key); }
+	public static string GetString(string name) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(name); }
+}
