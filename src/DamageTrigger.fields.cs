@@ -5,8 +5,8 @@ using System.Collections.Generic;
 public partial class DamageTrigger
 {
 	[System.NonSerialized] public float damage;
-	[System.NonSerialized] public float hitIndex;
-	[System.NonSerialized] public GameObject[] hitObjects;
+	[System.NonSerialized] public int hitIndex;
+	[System.NonSerialized] public GameObject[] hitObjects = new GameObject[5];
 	[System.NonSerialized] public bool isActive;
 	static string[] joinParts = new string[7];
 	[System.NonSerialized] public object owner;

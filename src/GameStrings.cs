@@ -112,7 +112,8 @@ public static class GameStrings
     public static string PercentPrefix() { return "PercentPrefix"; }
     public static string PercentSuffix() { return "PercentSuffix"; }
     public static string PlayerBodyName() { return "PlayerBodyName"; }
-    public static string PlayerId() { return "PlayerId"; }
+    // The control password the death routines pass to the local controls (Q_450d6709 under its readable name).
+    public static string PlayerId() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(); }
     public static string PlayerName() { return "PlayerName"; }
     public static string playerTag() { return "playerTag"; }
     public static string PlayerTag() { return "PlayerTag"; }

@@ -6,8 +6,8 @@ public partial class MagicBolt
 {
 	[System.NonSerialized] public float damage;
 	[System.NonSerialized] public object damageController;
-	[System.NonSerialized] public float hitIndex;
-	[System.NonSerialized] public GameObject[] hitObjects;
+	[System.NonSerialized] public int hitIndex;
+	[System.NonSerialized] public GameObject[] hitObjects = new GameObject[5];
 	[System.NonSerialized] public bool isActive;
 	[System.NonSerialized] public object soundController;
 	static string[] stringParts = new string[7];

@@ -43,7 +43,7 @@ public partial class SFSMultiplayer : MonoBehaviour
 	[NonSerialized] public string privateInstanceName = string.Empty;
 	[NonSerialized] public string MPGameName = string.Empty;
 	[NonSerialized] public string MPFullGameName = string.Empty;
-	[NonSerialized] public bool MPInstanceFollow;
+	[NonSerialized] public string MPInstanceFollow = string.Empty;
 	[NonSerialized] public Room roomObj;
 	[NonSerialized] public Hashtable users = new Hashtable();
 	[NonSerialized] public User mainUserObj;

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// A character's effects component; banditScript only looks it up.
+public class CharacterEffects : MonoBehaviour
+{
+}

@@ -1,0 +1,33 @@
+// Encoded values under a readable name: the encoding of the encoded-value store QUAREFEN_52bb3c81...
+// (numbers, whole numbers, text and truth values each round-trip exactly), and the shared damage
+// and hit-time values kept encoded.
+public class SecureValue : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
+{
+	public static float totalPlayerDamage = Encode(0f);
+	public static float lastPlayerHitTime = Encode(0f);
+
+	public static float Encode(float value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+	public static int Encode(int value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+	public static string Encode(string value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+	public static bool Encode(bool value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+
+	public static float Decode(float value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+	public static int Decode(int value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+	public static string Decode(string value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+	public static bool Decode(bool value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+
+	public static float encode(float value) { return Encode(value); }
+	public static int encode(int value) { return Encode(value); }
+	public static float decode(float value) { return Decode(value); }
+	public static int decode(int value) { return Decode(value); }
+	public static string decode(string value) { return Decode(value); }
+
+	public static float Read(float value) { return Decode(value); }
+	public static int Read(int value) { return Decode(value); }
+	public static string Read(string value) { return Decode(value); }
+
+	public static string DecodeText(string value) { return Decode(value); }
+
+	// A named value of the store, as text (a name never written reads as empty text).
+	public static string GetValue(string key) { return QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+}
