@@ -9,7 +9,7 @@ public partial class DamageTrigger
 	[System.NonSerialized] public GameObject[] hitObjects = new GameObject[5];
 	[System.NonSerialized] public bool isActive;
 	static string[] joinParts = new string[7];
-	[System.NonSerialized] public object owner;
-	[System.NonSerialized] public object ownerBase;
+	[System.NonSerialized] public Hazard owner;
+	[System.NonSerialized] public HazardBase ownerBase;
 	[System.NonSerialized] public int stateCounter;
 }

@@ -21,6 +21,13 @@ public partial class GlobalPlayerManifest
     [NonSerialized] public static Shader shader_layeredTransparent = Shader.Find("shader_layeredTransparent");
     [NonSerialized] public static Shader shader_layeredTransparentDye = Shader.Find("shader_layeredTransparentDye");
 
+    // The two unlit transparent shaders declared with the manifest are found the same way.
+    static GlobalPlayerManifest()
+    {
+        shader_unlitTransparent = Shader.Find("shader_unlitTransparent");
+        shader_unlitTransparentDye = Shader.Find("shader_unlitTransparentDye");
+    }
+
     // The shaders under the names other scripts read (main, detail, transparent and their dyed forms).
     public static Shader QUAREFEN_91863eba189e426fb11ba9c3c57542a45edca0e3 { get { return shader_opaque; } }
     public static Shader QUAREFEN_2166172538ef159388d37889bc0b4f59634c940d { get { return shader_layered; } }

@@ -5,7 +5,8 @@ using System.Collections.Generic;
 // QUAREFEN_14a1e647... turns it back, exactly (the bits of the mantissa are flipped with the key,
 // so sign and magnitude class stay and the round trip loses nothing). Named values are kept in a
 // table with a check digest each; QUAREFEN_0507f08d... (also called by name through the runtime)
-// writes one, QUAREFEN_f84f0982... reads one, and the checks report a value changed behind the
+// writes one, QUAREFEN_d8ff0c8c... commits them through PlayerPrefs, QUAREFEN_f84f0982... reads one,
+// and the checks report a value changed behind the
 // store through QUAREFEN_e833d2de..., the tamper report.
 public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 {
@@ -124,11 +125,13 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 		QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
 	}
 
-	// Reads a named value as text; a name never written reads as empty text.
+	// Reads a named value as text: this run's value, else the committed one; a name never written
+	// reads as empty text.
 	public static string QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(string key)
 	{
 		object value;
-		if (!storedValues.TryGetValue(key, out value) || value == null) return string.Empty;
+		if (!storedValues.TryGetValue(key, out value)) return UnityEngine.PlayerPrefs.GetString(key);
+		if (value == null) return string.Empty;
 		return System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 	}
 
@@ -142,12 +145,15 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 		UnityEngine.Debug.LogWarning(line);
 	}
 
-	// Starts the store: empties it and sets the guard slots.
+	// Commits the store, called once after a batch of writes: every named value is written through
+	// PlayerPrefs and saved, so it reads back after a restart.
 	public static void QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6()
 	{
-		storedValues.Clear();
-		storedDigests.Clear();
-		for (int slot = 0; slot < guardSlots.Length; slot++) QUAREFEN_d6209f62ba703f8a71c4ad415452a1708d37429e(slot);
+		foreach (KeyValuePair<string, object> entry in storedValues)
+		{
+			UnityEngine.PlayerPrefs.SetString(entry.Key, entry.Value == null ? string.Empty : System.Convert.ToString(entry.Value, System.Globalization.CultureInfo.InvariantCulture));
+		}
+		UnityEngine.PlayerPrefs.Save();
 	}
 
 	// Checks every named value against its digest; a value changed behind the store is reported.

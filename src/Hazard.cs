@@ -1,0 +1,4 @@
+// A hazard with its damage zone (DamageTrigger) as a child; the zone keeps it as its owner.
+public class Hazard : HazardBase
+{
+}
