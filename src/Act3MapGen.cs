@@ -1,7 +1,8 @@
 using UnityEngine;
+using CampaignPointer = QUAREFEN_bb61190daec0f5527c5d0563ed027d97681d7b5f;
 
 [System.Serializable]
-public partial class Act3MapGen : MonoBehaviour
+public partial class Act3MapGen : HudCore
 {
     /// <summary>
     /// Builds the act-three overview map once per process: one quad stack per occupied grid cell

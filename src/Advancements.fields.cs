@@ -44,4 +44,16 @@ public partial class Advancements
 	public static float lastPositionX;
 	public static float lastPositionZ;
 	public static float lastMoveTime;
+
+	// The menu flag the idle watch reads: the shared menuOpen of GameGlobals.
+	public class MenuState
+	{
+		public static bool isOpen { get { return GameGlobals.menuOpen; } }
+	}
+
+	// Whether the player has moved within the idle limit (the AFK timer's finding).
+	public class ActivityStatus
+	{
+		public static bool isPlayerActive = true;
+	}
 }

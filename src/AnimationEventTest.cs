@@ -1,4 +1,7 @@
 using UnityEngine;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using SpawnEvent = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using BuddyController = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 
 [System.Serializable]
 public partial class AnimationEventTest : MonoBehaviour 

@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class BarrelSpinner : MonoBehaviour
 {
-    WeaponController weapon;
+    QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon;
     public bool isFiring;
     float maxSpinSpeed;
     float spinAcceleration;
@@ -19,7 +19,7 @@ public class BarrelSpinner : MonoBehaviour
     {
         // The weapon is looked up on the root object, so the spinner must sit under a
         // WeaponController.
-        weapon = (WeaponController)transform.root.GetComponent(typeof(WeaponController));
+        weapon = (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)transform.root.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8));
     }
 
     public virtual void Update()

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class BarricadeScript : MonoBehaviour {
+public partial class QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 : MonoBehaviour {
 	
 	public int exitNum = 1;
 	public float yHeightBonus;

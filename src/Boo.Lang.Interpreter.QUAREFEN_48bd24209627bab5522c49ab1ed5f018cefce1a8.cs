@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehaviour
+public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFEN_e0967b999143f607ff22d81725d385258d1dfe35
 {
 	/// <summary>
 	/// Per-frame step: clamps the character into the square 10..192 on x and z, publishes the main
@@ -167,7 +167,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBeh
 			// The effect spawns 1.5 units above the character's origin, and only when wDbg is off.
 			if (!wDbg)
 			{
-				this.QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
+				QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
 				this.QUAREFEN_e7e613547430e877e3fb55d2415ffc098a24820d = this.QUAREFEN_a4295631ca6a71f9ae028caedeb40f7e96e4480d - this.QUAREFEN_ad8ac88f7aee9f0e5a26f04b1e3b1d7a8842b704;
 			}
 			// The voice clip plays only when both the gating object and the audio source exist.
@@ -282,7 +282,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBeh
 			this.QUAREFEN_9841adc462f833a7ea4d216616ba94f25abddbff = 42;
 			if (!wDbg)
 			{
-				this.QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
+				QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
 				this.QUAREFEN_3b82d4b195dab8014fc4a5ec37b96c647c313285 = this.QUAREFEN_32c822b0538e72fed58d1818c938f716ec561053 - this.QUAREFEN_1b328105a0be7aa69259cb0e510e8242b1de0ec4;
 			}
 			if ((bool)(UnityEngine.Object)this.QUAREFEN_9fbcefc644d49bff229ba602a9c158b444842df0 && (UnityEngine.Object)this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0 != (UnityEngine.Object)null)

@@ -15,11 +15,11 @@ public partial class BoxController
 	private int comboCount;
 	private int comboIndex;
 	private bool dead;
-	private bool enemyData;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyData;
 	private int fightState;
 	private bool firstAttackDone;
 	private int flowCounter;
-	private bool gameManager;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameManager;
 	private int grabbedPlayer;
 	private bool isFrostbiteSiren;
 	private UnityEngine.GameObject lookNozzle;

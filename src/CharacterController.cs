@@ -27,7 +27,7 @@ public partial class CharacterController : MonoBehaviour
 			}
 			else
 			{
-				GameManager.instance.cached_sfsHandler.setSlotState(slot, true);
+				GameManager.instance.cached_sfsHandler.SetSlotActive(slot, true);
 				decoy4 = (int)a;
 			}
 		}

@@ -1,14 +1,14 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class CharacterCustomization : MonoBehaviour
+public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehaviour
 {
 	/// <summary>
 	/// Reads the saved item for one slot and makes it visible, either by reusing the renderers and
 	/// materials cached for that slot or by rebuilding them. A repeat call with an unchanged item
 	/// and material only re-adds the cached entries to visibleRenderers and materialsToCombine.
 	/// </summary>
-	public virtual void EquipSlot (string slot)
+	public virtual void QUAREFEN_e61f54c98a37ae8c04679ac7c307c206932f66f6 (string slot)
 	{
 		float var = 110f;
 		float _config = -27.75f;
@@ -48,7 +48,7 @@ public partial class CharacterCustomization : MonoBehaviour
 		// A saved value holding several comma-separated names is narrowed to one before the
 		// category and material are parsed.
 		if (_equippedName.IndexOf (",") > -1)
-			_equippedName = PickFirstListed (_equippedName);
+			_equippedName = QUAREFEN_0d3b2f5ac5315137c3bce6e7685e78299ba4a9fe (_equippedName);
 		string _categoryName = ItemNameUtils.GetCategory (_equippedName);
 		// When no category can be found in the name, the text before the first underscore is used
 		// instead, e.g. "boots_red" gives "boots".
@@ -227,7 +227,7 @@ public partial class CharacterCustomization : MonoBehaviour
 			scratchG = -13f;
 		}
 		_material =
-		LoadItemMaterial (slot, _categoryName, matType);
+		QUAREFEN_ab3f08186414e840fae8119f135384e480e83e48 (slot, _categoryName, matType);
 		scratchL = (int)cws;
 		// A head-covering hat is skipped when the saved mask also covers the head, so that only
 		// one head covering is shown.
@@ -241,7 +241,7 @@ public partial class CharacterCustomization : MonoBehaviour
 		}
 		// Combinable items are not shown on their own renderer. Their material goes into the
 		// combine queue, with matCode possibly null.
-		if (globalManifest.IsCombinable (_categoryName)) {
+		if (globalManifest.QUAREFEN_c5611359b03817894c0360cfb93cc16e89529688 (_categoryName)) {
 			if (_material == null) {
 				Debug.Log (_categoryName +  CustomizationStrings.MissingMaterialMessage ());
 			} else {
@@ -279,11 +279,11 @@ public partial class CharacterCustomization : MonoBehaviour
 					Destroy (renderer.material);
 				renderer.material = _material;
 				scratchF = 121;
-				renderer.material.shader = GlobalPlayerManifest.GetShader (renderer.material);
+				renderer.material.shader = GlobalPlayerManifest.QUAREFEN_188f262cd338222f9a25ccf525f1482ee9f655b4 (renderer.material);
 				scratchN = 73.5f + scratchQ;
 				// The hue is stored relative to the material's base hue. For example, a base of
 				// 0.25 and a code hue of 0.5 give 0.25.
-				if (hasMatCode && GlobalPlayerManifest.SupportsHue (renderer.material.shader)) {
+				if (hasMatCode && GlobalPlayerManifest.QUAREFEN_ea1c767098a9401090cf6d4e9dc36907a8d81102 (renderer.material.shader)) {
 					float hue = 0;
 					float origHue = 0;
 					if (renderer.material.HasProperty (CustomizationStrings.BaseHueProperty ())) {
@@ -299,7 +299,7 @@ public partial class CharacterCustomization : MonoBehaviour
 					if (matCode [3] != 0)
 						hue += matCode [3];
 					else
-						hue += GlobalPlayerManifest.DefaultHue;
+						hue += GlobalPlayerManifest.QUAREFEN_61d31ce2b1ed2bf25e0769983ca83f9c2b4784f2;
 					// The result is clamped to 0-1. The negated comparisons also turn a NaN hue
 					// into 0.
 					if (!(hue >= 0))

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 [System.Serializable]
-public class DistChecker : MonoBehaviour
+public partial class DistChecker : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall = false;
@@ -28,9 +28,10 @@ public class DistChecker : MonoBehaviour
         bigStuffs = new GameObject[4000];
         stuffs_t = new Transform[10000];
         bigStuffs_t = new Transform[4000];
+        QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b6ac3b50ada1f97015d9b282db30abb6b06ebf55 = this;
         StartCoroutine(Count());
     }
-    public void ClearAll()
+    public void QUAREFEN_aa5b799fc247da0dc95236dea6278c48c13ce5d5()
     {
         int i = 0;
         for (i = 0; i <= (stuffsCount - 1); i++)
@@ -76,7 +77,7 @@ public class DistChecker : MonoBehaviour
             {
                 // Polled once a second until a player exists; the distance pass starts on a later
                 // tick.
-                pObj = cachedObjects.instance.cached_player0;
+                pObj = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
                 if (pObj)
                 {
                     t = pObj.transform;
@@ -167,7 +168,7 @@ public class DistChecker : MonoBehaviour
             }
         }
     }
-    public IEnumerator DisableParticle(GameObject obj, int isBig)
+    public IEnumerator QUAREFEN_b3a59ccae42bd3a566e2b84c6e16259486dd2992(GameObject obj, int isBig)
     {
         if (obj)
         {

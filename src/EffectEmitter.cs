@@ -33,13 +33,13 @@ public class EffectEmitter : MonoBehaviour
 		emitterComponent.emit = true;
 		if(audioComponent)
 		{
-			audioComponent.volume = 1 * SoundUtility.GetVolumeAtPosition(transform.position);
+			audioComponent.volume = 1 * QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
 			audioComponent.priority = 128;
 			// Outside the main menu the sound plays at 65% of the distance volume and at the
 			// lowest priority, so it is the first to be dropped when voices run out.
 			if(!onMainMenu)
 			{
-				audioComponent.volume = 0.65f * 1f * SoundUtility.GetVolumeAtPosition(transform.position);
+				audioComponent.volume = 0.65f * 1f * QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
 				audioComponent.priority = 255;
 			}
 			// Pitch ranges from 0.7 to 1.0: Rand spans 0 to 600, and 600 * 0.0005 adds up to 0.3.
@@ -71,6 +71,27 @@ public class EffectEmitter : MonoBehaviour
 	{
 		delay = temp;
 	}
+	// The index of a puff within a burst: the first (1) keeps the emitter's own velocity and
+	// colour, later ones spread slower and darker, so a burst does not look like one puff repeated.
+	public virtual void SetColorVelocity(float index)
+	{
+		if(!velocityKept)
+		{
+			baseLocalVelocity = emitterComponent.localVelocity;
+			baseRndVelocity = emitterComponent.rndVelocity;
+			baseColor = rendererComponent.material.color;
+			velocityKept = true;
+		}
+		emitterComponent.localVelocity = baseLocalVelocity / index;
+		emitterComponent.rndVelocity = baseRndVelocity / index;
+		Color shade = baseColor * (1f / index);
+		shade.a = baseColor.a;
+		rendererComponent.material.color = shade;
+	}
+	private bool velocityKept;
+	private Vector3 baseLocalVelocity;
+	private Vector3 baseRndVelocity;
+	private Color baseColor;
 	public virtual void Main()
 	{
 	}

@@ -1,4 +1,5 @@
 using UnityEngine;
+using MathHelper = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 using System.Collections;
 
 [System.Serializable]

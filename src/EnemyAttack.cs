@@ -1,5 +1,11 @@
 using System;
 using UnityEngine;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using VomitBox = QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+using EnemyAudio = QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a;
+using EnemyMovement = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using EnemyAnimation = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using EnemyTarget = QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4;
 
 [Serializable]
 public partial class EnemyAttack : MonoBehaviour

@@ -23,4 +23,22 @@ public partial class EnemyAttackBase : MonoBehaviour
 	public virtual void ResetState() { }
 	public virtual float GetExpectedPlayerInfluenceAtPosition(float num) { return num; }
 	public virtual int GetExpectedPlayerInfluenceAtPosition(int num) { return num; }
+	// The pasted helper's step call (as Utils.DoNothing / HelperFunctions.Main in core's copies of
+	// the helper block): the attack calls it between its steps; it does nothing else.
+	public void QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247() { }
+	// The zone handlers' first step call, of the same kind.
+	public void QUAREFEN_fda27b0b6e45e08163e15abd0aa311e58638b636() { }
+
+	// The end of a melee strike: a player held by the grab (isGrabbed, mass 99999) is let go and
+	// gets back the mass the game gives players (20, as the HUD's start sets it); the caller then
+	// puts back the enemy's own mass.
+	public static void ReleaseGrab(GameObject player)
+	{
+		if (!player) return;
+		QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 held = player.GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+		if (!held || !held.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a() || !held.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed) return;
+		held.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed = false;
+		Rigidbody body = held.QUAREFEN_767b48667e7fc84dc23189859f66872940ed5a41();
+		if (body) body.mass = 20f;
+	}
 }

@@ -5,7 +5,7 @@ public partial class EnemyAttackBehaviour
 	private bool activeState;
 	private bool attackActive;
 	private int attackCheckCounter;
-	private int attackDelay;
+	private float attackDelay;
 	private bool attackEnabled;
 	private float attackFollowSpeed;
 	private bool attackFollowsPlayer;
@@ -14,7 +14,7 @@ public partial class EnemyAttackBehaviour
 	private bool effectObject;
 	private float fadeAlpha;
 	private int fadeDirection;
-	private bool fadeSource;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 fadeSource;
 	private bool isBusy;
 	private bool isDisabled;
 	private float lastCheckTime;

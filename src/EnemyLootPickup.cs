@@ -1,4 +1,5 @@
 using UnityEngine;
+using PrefabRepository = HudCore;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 

@@ -1,4 +1,6 @@
 using System;
+// The enemy's component hub under the name this script gives it.
+using EnemyComponents = QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
 
 [Serializable]
 public class EnemySounds : UnityEngine.MonoBehaviour

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
+using EntrancePoint = QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527;
 
 [Serializable]
 public class Entrance : MonoBehaviour

@@ -1,8 +1,8 @@
 using UnityEngine ;
 
-public partial class ErrorCatcher : MonoBehaviour
+public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBehaviour
 {
-	public void FadeIn(object sys, object player)
+	public void QUAREFEN_492a170ef710fd57700ed622b86e0c98334a7a31(object sys, object player)
 	{
 		bool required = true;
 		if(fadeDirection == -1) return;

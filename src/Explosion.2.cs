@@ -14,7 +14,7 @@ public partial class Explosion : MonoBehaviour
     {
         doHitTimes = 0;
         hitObjects = new List<GameObject>();
-        explosionCollider.radius = explosionRange;
+        sphereCollider.radius = explosionRange;
         explodeNum++;
         temp = explodeNum;
         yield return new WaitForSeconds(explosionDelayTime);
@@ -26,9 +26,9 @@ public partial class Explosion : MonoBehaviour
         detonator.Explode();
         if (audioComponent)
         {
-            audioComponent.volume = SoundVolume.ForPosition(transform.position);
+            audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
             // If Rand returns 2, the pitch is 0.8 + 0.2 = 1.0.
-            audioComponent.pitch = 0.8f + RandomUtil.Rand(0, 4) * 0.1f;
+            audioComponent.pitch = 0.8f + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
             audioComponent.Play();
         }
 
@@ -67,10 +67,10 @@ public partial class Explosion : MonoBehaviour
 
         if (other.CompareTag(Tags.PlayerTag()) && !other.isTrigger)
         {
-            var player = (PlayerController)other.gameObject.GetComponent(typeof(PlayerController));
+            var player = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)other.gameObject.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
             // A bandit's blast never hits another bandit, but it hits any other player whatever
             // the duel rules say.
-            if (isABandit && (bool)(BanditMarker)player.gameObject.GetComponent(typeof(BanditMarker)))
+            if (isABandit && player.isABandit)
                 return;
 
             if (isABandit || PvpRules.CanAttack(player, pvpStatus, playerNum))

@@ -71,7 +71,7 @@ public class ExteriorCellSorter : MonoBehaviour
 			{
 				cellZ = 0f;
 			}
-			GameObject cell = QUAREFEN_1721f931cc21aec689cef787c6ed8bbe30560090.QUAREFEN_e937d247dd23f5aeb4d6f88c517e3e18ac44e2b5[(int) cellX, (int) cellZ];
+			GameObject cell = QUAREFEN_1721f931cc21aec689cef787c6ed8bbe30560090.Grid[(int) cellX, (int) cellZ];
 			// If the grid slot is empty the child stays directly under the root object.
 			if (cell)
 			{
@@ -100,7 +100,7 @@ public class ExteriorCellSorter : MonoBehaviour
 				QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2 cellComponent = (QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2) cell.AddComponent(typeof(QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2));
 				cellComponent.isBig = 1;
 				cell.AddComponent(typeof(CombineChildrenDelay));
-				QUAREFEN_1721f931cc21aec689cef787c6ed8bbe30560090.QUAREFEN_e937d247dd23f5aeb4d6f88c517e3e18ac44e2b5[x, z] = cell;
+				QUAREFEN_1721f931cc21aec689cef787c6ed8bbe30560090.Grid[x, z] = cell;
 			}
 		}
 	}

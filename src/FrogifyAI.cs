@@ -1,4 +1,5 @@
 using UnityEngine;
+using hordeDirector = HordeDirector;
 using System.Collections;
 using System.Collections.Generic;
 

@@ -7,11 +7,11 @@ public partial class FrogifyAI
 	private bool attackWhileMoving;
 	private bool canAttack;
 	private bool canVomit;
-	private bool enemyStatus;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyStatus;
 	private static float filler1;
 	private int filler10;
 	private float filler11;
-	private static object filler12;
+	private static float filler12;
 	private float filler13;
 	private static float filler14;
 	private float filler15;
@@ -19,14 +19,14 @@ public partial class FrogifyAI
 	private float filler17;
 	private static float filler18;
 	private static float filler19;
-	private object filler2;
+	private float filler2;
 	private float filler20;
 	private static float filler21;
 	private int filler22;
 	private float filler23;
 	private float filler24;
 	private int filler25;
-	private static int filler26;
+	private static float filler26;
 	private static int filler27;
 	private static int filler28;
 	private static float filler29;
@@ -49,14 +49,14 @@ public partial class FrogifyAI
 	private int filler44;
 	private static int filler45;
 	private int filler5;
-	private object filler6;
-	private static object filler7;
-	private static object filler8;
+	private float filler6;
+	private static float filler7;
+	private static float filler8;
 	private static float filler9;
 	private int fillerCount1;
 	private int fillerCount2;
 	private int fillerCount3;
-	private bool fps;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 fps;
 	private bool isAttacking;
 	private bool isBusy;
 	private bool isDisabled;
@@ -69,4 +69,11 @@ public partial class FrogifyAI
 	private float theVomitRadius;
 	private int vomitDamage;
 	private UnityEngine.ParticleEmitter vomitEmitter;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float ApplyAdjustment(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int ApplyAdjustment(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	// The spray's damage box (the readable damage trigger: Activate with a damage, Deactivate).
+	private DamageTrigger vomitDamageZone;
 }

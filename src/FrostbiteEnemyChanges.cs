@@ -1,4 +1,8 @@
 using UnityEngine;
+using soundSys = ExplosionManager;
+using abilityFuncs = RushSettings;
+using stats = ValueConverter;
+using attackWhileRushing = HordeDirector;
 using System.Collections;
 
 public partial class FrostbiteEnemyChanges : MonoBehaviour

@@ -1,7 +1,7 @@
 // Fields of FrostbiteEnemyChanges that its code uses and no file declares.
 public partial class FrostbiteEnemyChanges
 {
-	private bool AI_Data;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 AI_Data;
 	private bool alive;
 	private UnityEngine.Animation animationMesh;
 	private int attackCounter;
@@ -46,7 +46,7 @@ public partial class FrostbiteEnemyChanges
 	private float scratch9;
 	private int screamCounter;
 	private int screamUses;
-	private int screenFaderObj;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 screenFaderObj;
 	private UnityEngine.GameObject snowScreamCurrent;
 	private UnityEngine.GameObject snowScreamStart;
 	private int specialRushMaterial;
@@ -54,4 +54,16 @@ public partial class FrostbiteEnemyChanges
 	private UnityEngine.GameObject targetPlayer;
 	private float theVomitRadius;
 	private int vomitTimeCost;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float ComputeAdjustedValue(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int ComputeAdjustedValue(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+
+	// The spray's particles and damage box, set on the enemy as the sibling copies' vEm and vBx are,
+	// under the names this copy calls them by.
+	public UnityEngine.ParticleEmitter vEm;
+	public QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
+	private UnityEngine.ParticleEmitter breathEffect { get { return vEm; } }
+	private VomitBoxRelay effectController { get { return new VomitBoxRelay(vBx); } }
 }

@@ -1,4 +1,7 @@
 using System.Collections;
+using explosionManager = ExplosionManager;
+using autoHuntCheck = RushSettings;
+using thisData = HordeDirector;
 using UnityEngine;
 
 public partial class FrostbiteSirenAttack : MonoBehaviour

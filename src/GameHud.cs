@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class GameHud : MonoBehaviour
+public partial class GameHud : HudCore
 {
 	public static void init_hud()
 	{

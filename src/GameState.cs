@@ -1,3 +1,4 @@
+using PlayerController = QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49;
 using System;
 using UnityEngine;
 

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public class HUD : MonoBehaviour
+public partial class HUD : MonoBehaviour
 {
 	public Shader shaderUnlitDiffuse;
 
@@ -54,6 +54,8 @@ public class HUD : MonoBehaviour
 	public GameObject textureQuad;
 
 	public GameObject bigMapQuad;
+
+	public Material backgroundMaterial;
 
 	public Material InnerPlan2Double;
 

@@ -4,7 +4,7 @@ using System.Collections;
 using Boo.Lang.Runtime;
 
     [System.Serializable]
-    public class HUDManager : MonoBehaviour
+    public partial class HUDManager : MonoBehaviour
     {
         [System.NonSerialized]
         public static HUDManager instance;

@@ -1,6 +1,8 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+// The boss this controller serves is the enemy's controller (QUAREFEN_5ea4b47e...).
+using BossController = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
 
 [System.Serializable]
 public class HazardAttackController : MonoBehaviour {

@@ -1,3 +1,5 @@
+using PlayerController = QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49;
+using PlayerMovement = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
 using UnityEngine;
 using UnityScript.Lang;
 

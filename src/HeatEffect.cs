@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class HeatEffect : MonoBehaviour {
 
-    private WeaponFire weaponFireScript;
+    private QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weaponFireScript;
 
     public Renderer targetRendererHeatEffect;
 
@@ -24,7 +24,7 @@ public class HeatEffect : MonoBehaviour {
 
     public virtual void Awake () {
     
-        weaponFireScript = (WeaponFire) transform.root.GetComponent (typeof (WeaponFire));
+        weaponFireScript = (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8) transform.root.GetComponent (typeof (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8));
 
         // Reading materials returns an instance copy for this renderer, so fading does not alter
         // the shared material asset.

@@ -1,4 +1,7 @@
 using UnityEngine;
+using StatusUI = StatusBarUI;
+using LocalPlayer = HUDManager;
+using SpriteUtility = UnityEngine.Sprite;
 using UnityScript.Lang;
 
 [System.Serializable]

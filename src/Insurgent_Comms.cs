@@ -1,4 +1,5 @@
 using UnityEngine;
+using ViewBox = QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 
 public class Insurgent_Comms : MonoBehaviour {
 	

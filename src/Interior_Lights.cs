@@ -77,6 +77,12 @@ public class Interior_Lights : UnityEngine.MonoBehaviour
         // values, and the light is not switched on.
         windowMaterialColor = new UnityEngine.Color(0.5f, 0.5f, 0.5f, 1f);
     }
+    // The name the environment pass (QUAREFEN_01ccf70c…) calls this by on every live window
+    // once it has set a new hour.
+    public virtual void QUAREFEN_844c640d17d5e0d3ccb6b62d893baf644a0a0414()
+    {
+        SetWindowSettings();
+    }
     private void Update()
     {
         LerpWindowSettings();

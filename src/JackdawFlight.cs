@@ -1,4 +1,7 @@
 using UnityEngine;
+// The jackdaw enemy's parent components under this script's names: its movement (which holds the target) and its attack.
+using JackdawController = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using JackdawAttack = QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54;
 
 [System.Serializable]
 public class JackdawFlight : MonoBehaviour {

@@ -20,7 +20,7 @@ public partial class MadSkeletonNew
 	private static float filler09;
 	private static float filler10;
 	private static float filler11;
-	private static object filler12;
+	private static float filler12;
 	private static int filler13;
 	private static float filler14;
 	private static float filler15;
@@ -65,9 +65,9 @@ public partial class MadSkeletonNew
 	private UnityEngine.Vector3 LShoulderScale;
 	private UnityEngine.Transform LThighBone;
 	private UnityEngine.Vector3 LThighScale;
-	private int mainMeleeAttackDamage;
-	private int meleeDamageGhost;
-	private UnityEngine.Object myRigidbody;
+	private float mainMeleeAttackDamage;
+	private float meleeDamageGhost;
+	private UnityEngine.Rigidbody myRigidbody;
 	private int rightArmDamage;
 	private int rightLegDamage;
 	private UnityEngine.Transform RLegBone;
@@ -79,13 +79,18 @@ public partial class MadSkeletonNew
 	private UnityScript.Lang.Array SchizoEyez;
 	private bool staggerChargeCDi;
 	private bool stunned;
-	private UnityEngine.Object sword;
+	private UnityEngine.GameObject sword;
 	private UnityEngine.Transform torsoBone;
 	private UnityEngine.Vector3 torsoScale;
 	private float totalEnemyExp;
-	private int zedHealthGhost;
-	private int zedHealthMax;
+	private float zedHealthGhost;
+	private float zedHealthMax;
 	private float zedKnockbackResistance;
 	private float zedStaggerResistance;
-	private UnityEngine.Object zedStats;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 zedStats;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float GhostValue(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int GhostValue(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

@@ -4,7 +4,7 @@ using UnityScript.Lang;
 using System.Collections;
 
 [System.Serializable]
-public class MainCamera : MonoBehaviour
+public partial class MainCamera : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants",
     	ApplyToMembers=true, Exclude=true)]	

@@ -1,6 +1,7 @@
 using UnityEngine;
+using PlayerController = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f;
 
-public partial class MainGui : MonoBehaviour {
+public partial class MainGui : HudCore {
 
     /// <summary>
     /// Draws the character screen only while activeWindow is 1; called from OnGUI, so it runs on

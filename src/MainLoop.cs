@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class MainLoop : MonoBehaviour
+public partial class MainLoop : HudCore
 {
     /// <summary>
     /// Draws the map screen once per IMGUI event while mapScreenState is 1, so it runs several

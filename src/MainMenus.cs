@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class MainMenus : MonoBehaviour {
+public partial class MainMenus : HudCore {
 
 	/// <summary>
 	/// Draws the settings window only while settingsMenuState is 1; the close button and Escape/F1

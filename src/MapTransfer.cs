@@ -1,4 +1,4 @@
-public partial class MapTransfer : UnityEngine.MonoBehaviour
+public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f
 {
     public static void ChangeMap(object areaName, object areaId, object areaTag, object entranceNum)
     {

@@ -1,7 +1,7 @@
 using System;
 
 [System.Serializable]
-public partial class MenuPanel : UnityEngine.MonoBehaviour {
+public partial class MenuPanel : HudCore {
 
 	/// <summary>
 	/// Draws the options screen through IMGUI, so it runs on every GUI event while menuState is 1.

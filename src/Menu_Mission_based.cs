@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Menu_Mission_based : MonoBehaviour {
+public partial class Menu_Mission_based : HudCore {
 	
 	/// <summary>
 	/// Formats the numbers with the HUD number format and hands off to the string overload.

@@ -2,11 +2,11 @@
 public partial class MinibossCAL9000B3
 {
 	private UnityEngine.Animation animationMesh;
-	private bool animatorComp;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 animatorComp;
 	private int attackCheckCount;
 	private float attackFollowSpeed;
 	private bool attackFollowsPlayer;
-	private bool attackParticles;
+	private UnityEngine.ParticleEmitter attackParticles;
 	private float attackRange;
 	private float attackRateMulti;
 	private bool attackReady;
@@ -16,8 +16,8 @@ public partial class MinibossCAL9000B3
 	private object defaultTarget;
 	private float fadeAlpha;
 	private int fadeDirection;
-	private bool fader;
-	private int halloweenComponent;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 fader;
+	private QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab halloweenComponent;
 	private int handleCheckCount;
 	private int initStepCount;
 	private bool isAttacking;
@@ -27,14 +27,19 @@ public partial class MinibossCAL9000B3
 	private UnityEngine.GameObject lookNozzle;
 	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
 	private int playerIndex;
-	private int protectedRepelBlastLimit;
-	private int protectedRepelBlastRate;
+	private float protectedRepelBlastLimit;
+	private float protectedRepelBlastRate;
 	private int repelBlastLimit;
 	private int repelBlastRate;
 	private float repelBlastTimer;
 	private float startTime;
-	private int statusComp;
+	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 statusComp;
 	private int targetNameKey;
 	private UnityEngine.GameObject targetPlayer;
 	private bool wDbg;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float ProtectValue(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int ProtectValue(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

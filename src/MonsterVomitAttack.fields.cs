@@ -1,7 +1,7 @@
 // Fields of MonsterVomitAttack that its code uses and no file declares.
 public partial class MonsterVomitAttack
 {
-	private int aniManager;
+	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 aniManager;
 	private UnityEngine.Animation animationMesh;
 	private UnityEngine.Transform animationTorso;
 	private float aRad;
@@ -9,8 +9,8 @@ public partial class MonsterVomitAttack
 	private bool cCall;
 	private int checkCountA;
 	private int checkCountB;
-	private int createdThousand;
-	private int createdZero;
+	private float createdThousand;
+	private float createdZero;
 	private bool flagA;
 	private bool flagB;
 	private bool flagC;
@@ -18,7 +18,7 @@ public partial class MonsterVomitAttack
 	private bool flagE;
 	private bool flagF;
 	private bool flagG;
-	private int health;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 health;
 	private float lastResetTime;
 	private UnityEngine.Rigidbody localRB;
 	private UnityEngine.GameObject mainPlayer;
@@ -58,17 +58,22 @@ public partial class MonsterVomitAttack
 	private UnityEngine.Transform theAnimationTorso;
 	private float theAttackRadius;
 	private bool theChaseCall;
-	private int theMonsterChaseTargetingScript;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 theMonsterChaseTargetingScript;
 	private bool theVomitBox;
-	private bool theVomitEmitter;
+	private UnityEngine.ParticleEmitter theVomitEmitter;
 	private float theVomitRadius;
 	private float torsoAnimationSpeed;
 	private QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
 	private UnityEngine.ParticleEmitter vEm;
 	private float vRad;
-	private int wrappedKey;
-	private int wrappedThousandA;
-	private int wrappedZeroA;
-	private int wrappedZeroB;
-	private int wrappedZeroC;
+	private string wrappedKey;
+	private float wrappedThousandA;
+	private float wrappedZeroA;
+	private float wrappedZeroB;
+	private float wrappedZeroC;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float CreateValue(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int CreateValue(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

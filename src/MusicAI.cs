@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157 = AudioFader;
 [Serializable]
 public class MusicAI : global::UnityEngine.MonoBehaviour
 {
@@ -260,6 +261,12 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
     public virtual void StartMusic()
     {
         StartCoroutine(LoadTrack(PickNextTrack()));
+    }
+    // Called by name from the environment pass (QUAREFEN_01ccf70c…) once the scene's time,
+    // weather or area has been set: the music starts with the new surroundings.
+    public virtual void QUAREFEN_24da5952c3f6c0a6e1ec77ff5558e333b75036e0()
+    {
+        StartMusic();
     }
     public virtual void Update()
     {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 [System.Serializable]
-public class MusicPlayer : MonoBehaviour
+public partial class MusicPlayer : MonoBehaviour
 {
 
 	[System.Reflection.ObfuscationAttribute(Feature="encryptconstants",ApplyToMembers=true,Exclude=true)]

@@ -12,7 +12,7 @@ public partial class NpcAttackController
 	private float cooldown;
 	private float fadeAlpha;
 	private int fadeDirection;
-	private bool fader;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 fader;
 	private static float filler01;
 	private int filler02;
 	private static float filler03;
@@ -24,7 +24,7 @@ public partial class NpcAttackController
 	private static float filler09;
 	private static int filler10;
 	private static float filler11;
-	private static object filler12;
+	private static float filler12;
 	private static float filler13;
 	private static float filler14;
 	private static float filler15;
@@ -57,7 +57,7 @@ public partial class NpcAttackController
 	private int filler42;
 	private static float filler43;
 	private int filler44;
-	private static int filler45;
+	private static float filler45;
 	private static float filler46;
 	private static float filler47;
 	private int initChecks;
@@ -65,14 +65,14 @@ public partial class NpcAttackController
 	private bool isActive;
 	private UnityEngine.GameObject lookNozzle;
 	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
-	private bool npcAnimator;
-	private int npcStatus;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 npcAnimator;
+	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 npcStatus;
 	private UnityEngine.GameObject playerHandler;
 	private float startTime;
-	private int storedLimit;
-	private int storedLimitLocal;
-	private int storedTimer;
-	private int storedTimerLocal;
+	private float storedLimit;
+	private float storedLimitLocal;
+	private float storedTimer;
+	private float storedTimerLocal;
 	private int targetMode;
 	public UnityEngine.GameObject targetPlayer;
 	private float theVomitRadius;
@@ -84,4 +84,9 @@ public partial class NpcAttackController
 	private UnityEngine.ParticleEmitter vomitEmitter;
 	private float vRad;
 	private bool wDbg;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float WrapValue(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int WrapValue(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

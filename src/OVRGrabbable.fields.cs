@@ -8,7 +8,7 @@ public partial class OVRGrabbable
 	private int attackGuard;
 	private float attackRange;
 	private int attackTicks;
-	private UnityEngine.Rigidbody body;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 body;
 	private bool canAct;
 	private bool canVomit;
 	private int cryoHitCount;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class PHYS_Deactivate : MonoBehaviour
+public partial class QUAREFEN_4ab580c02e477670b668f8a15017a12f6f5db5cb : MonoBehaviour
 {
 	
     [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
@@ -33,7 +33,7 @@ public class PHYS_Deactivate : MonoBehaviour
 					
 					if( isPlacementObject )
 					{
-						MainController.placedObjectCount -= 1;			
+						QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_88ba5ca5deeda2ea4d94f267e2d446133edbc58f -= 1;			
 					}
 					GameObject.Destroy( this.transform.parent.gameObject );
 		

@@ -1,9 +1,10 @@
+using PlayerControl = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class PlayerControl : MonoBehaviour
+public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFEN_52284fbbf35224cf406e977ba11e3d55f6c4b865
 {
-    private void ApplyMovement(Vector3 adjustDirection, float temp, float time)
+    private void QUAREFEN_eefe9a67c48a85ca3b6e43d44c7cc45aff0fd46e(Vector3 adjustDirection, float temp, float time)
     {
         float num1 = 6.25f;
         float num2 = 54.25f;
@@ -179,21 +180,21 @@ public partial class PlayerControl : MonoBehaviour
         this.runPlayerSpeed = 64f + this.walkOnPlayerSpeed;
     }
 
-    public void MovePlayer(Vector3 adjustDirection, float temp)
+    public void QUAREFEN_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Vector3 adjustDirection, float temp)
     {
         PlayerControl playerControl = this;
         playerControl.RotateTowards(adjustDirection, temp, 0.0f, 0.0f);
         this.slowPlayerSpeed = (int) (80.75f + this.leftDownSpeedRunningCoeff);
     }
 
-    public void MovePlayer(Vector3 adjustDirection, float temp, float time, float speed)
+    public void QUAREFEN_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Vector3 adjustDirection, float temp, float time, float speed)
     {
         PlayerControl playerControl = this;
         playerControl.RotateTowards(adjustDirection, temp, time, speed);
         this.playerSpeed = 135.75f;
     }
 
-    public void MovePlayer(Vector3 adjustDirection, float temp, float time)
+    public void QUAREFEN_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Vector3 adjustDirection, float temp, float time)
     {
         PlayerControl playerControl = this;
         playerControl.RotateTowards(adjustDirection, temp, time, 0.0f);

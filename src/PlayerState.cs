@@ -5,3 +5,14 @@ public static partial class PlayerState
     public static int currentStair = 0;
     public static int canClimb = 1;
 }
+
+// The per-player flags the enemies read, by player slot: a dead player (marked by the death
+// routines) and a player that cannot be attacked are the player-slot tables of
+// QUAREFEN_2761e409….
+public static partial class PlayerState
+{
+    public static bool[] isDead { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe; } }
+    public static bool[] isDowned { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
+    public static bool[] isDown { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
+    public static bool[] isHidden { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
+}

@@ -1,6 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System;
+using Player1_Prefs = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
+using UIColours = HUDManager;
 
 [System.Serializable]
 public class PlayerStatsHandler : MonoBehaviour {

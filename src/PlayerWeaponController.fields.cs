@@ -12,7 +12,7 @@ public partial class PlayerWeaponController
 	public static float bulletMaxUnitySpeed;
 	public static float bulletMinUnitySpeed;
 	[System.NonSerialized] public object bulletSize;
-	[System.NonSerialized] public object clipSize;
+	[System.NonSerialized] public int clipSize;
 	[System.NonSerialized] public float creepyFactor;
 	[System.NonSerialized] public int decalRotation;
 	[System.NonSerialized] public bool equipBlocked;

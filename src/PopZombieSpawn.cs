@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using ViewBox = QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 
 //handles zombie spawning around the player
 [System.Serializable]

@@ -1,27 +1,23 @@
 using UnityEngine;
 
 /// <summary>
-/// Whether a player may be struck by another's weapon: pvpStatus 0 is peace, any higher duel level
-/// lets players other than the shooter be hit. The target is the struck player's movement or
-/// controller component; its playerNum tells who it is.
+/// The readable name the weapon scripts use for the PvP rule: whether a struck player may be hit
+/// by another's weapon. The rule itself is the player slots' QUAREFEN_2761e409….QUAREFEN_4964b4c7…;
+/// the target is the struck player (or a component on the struck player's object).
 /// </summary>
 public static class PvpRules
 {
 	public static bool CanAttack(object target, int pvpStatus, int playerNum)
 	{
-		if (target == null || (target is Object && !(Object)target)) return false;
-		if (pvpStatus <= 0) return false;
-		return PlayerNumOf(target) != playerNum;
+		QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = target as QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+		if (!player && target is Component && (Component)target)
+			player = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)((Component)target).GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+		if (!player) return false;
+		return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(player, pvpStatus, playerNum);
 	}
 
 	public static bool CanHit(object target, int pvpStatus, int playerNum)
 	{
 		return CanAttack(target, pvpStatus, playerNum);
-	}
-
-	static int PlayerNumOf(object target)
-	{
-		var field = target.GetType().GetField("playerNum", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
-		return field == null ? -1 : System.Convert.ToInt32(field.GetValue(target));
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
+using QUAREFEN_26fb5200f89c0b3e98c5cd638353eac94a016ee7 = Interior_Lights;
 [Serializable]
 public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.MonoBehaviour
 {

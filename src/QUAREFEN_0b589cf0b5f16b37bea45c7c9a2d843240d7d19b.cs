@@ -65,6 +65,54 @@ public class QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b : MonoBehaviour {
   /// Every lookup runs once when the object wakes, so components added later stay null in these
   /// fields until the object is recreated.
   /// </summary>
+  // The enemy's state holder (its controller) under the readable name Enemy calls.
+  public virtual QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 GetState() {
+    return componentA;
+  }
+
+  // The readable names the enemy sounds call: the clip player, the movement and the controller
+  // (which holds the voice's gender).
+  public virtual Animation GetAnimation() {
+    return enemyAnimationMesh;
+  }
+
+  public virtual QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 GetMotor() {
+    return componentC;
+  }
+
+  public virtual QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 GetCharacterInfo() {
+    return componentA;
+  }
+
+  // The sound component under the names the readable attack copies give it.
+  public virtual QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a GetPlayerRage() {
+    return componentF;
+  }
+
+  public virtual QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a GetAmplifyColorEffect() {
+    return componentF;
+  }
+
+  public virtual QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a GetScreenEffects() {
+    return componentF;
+  }
+
+  public virtual QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a GetVoice() {
+    return componentF;
+  }
+
+  public virtual QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a GetSoundMachine() {
+    return componentF;
+  }
+
+  public virtual QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a GetAttackSound() {
+    return componentF;
+  }
+
+  public virtual QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a particles() {
+    return componentF;
+  }
+
   private void Awake() {
     cachedRigidbody = GetComponent<Rigidbody>();
     componentA = GetComponent<QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9>();

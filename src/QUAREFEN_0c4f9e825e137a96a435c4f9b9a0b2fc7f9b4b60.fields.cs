@@ -32,11 +32,11 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
 	[System.NonSerialized] public float QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a;
 	public static int QUAREFEN_8d64c32d378f822e0f0ca913d3a89e59010cca5c;
 	public static float QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002;
-	public static float QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
+	public static int QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
 	public static int QUAREFEN_92461039a8ab20810d517d2be722f3ca649ed4f8;
 	public static float QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5;
 	public static int QUAREFEN_a084999fdab419f5101a5b930bf09424edf794dc;
-	public static System.Array QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
+	public static int[] QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190 = QUAREFEN_ce814e4167cac14960a2c2ccebfe78b7aff92bb6.QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
 	public static int QUAREFEN_a7a5c13660169118c3238b3a7475efa33fdb518c;
 	public static float QUAREFEN_aeed710400263793daa2b74f0b1ae628babbdfcc;
 	[System.NonSerialized] public float QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15;
@@ -51,4 +51,5 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
 	[System.NonSerialized] public int QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;
 	public static float QUAREFEN_f40ed7032258419ccc5f761531704e9b17e7326e;
 	[System.NonSerialized] public bool QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
+	[System.NonSerialized] public string QUAREFEN_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = string.Empty;
 }

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Collections.Generic;
 
 using UnityEngine;
+using Debug = UnityEngine.Debug;
 
 [Serializable]
 public class QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636 : MonoBehaviour {

@@ -2,7 +2,7 @@ using Boo.Lang;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : MonoBehaviour
+public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFEN_52284fbbf35224cf406e977ba11e3d55f6c4b865
 {
     private void QUAREFEN_1cb49df7ac45313b3ccb5fd4f199d26edb29a839()
     {

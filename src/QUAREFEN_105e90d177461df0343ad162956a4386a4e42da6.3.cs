@@ -1,5 +1,5 @@
 using System;
-public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : UnityEngine.MonoBehaviour
+public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFEN_52284fbbf35224cf406e977ba11e3d55f6c4b865
 {
     /// <summary>
     /// Turns the player's heading toward a target yaw in degrees. A time of 0 means "use this
@@ -66,7 +66,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : UnityEn
     /// 0. Other players' runOn is set directly, and only player 0's on-screen run indicator is
     /// updated.
     /// </summary>
-    private void SetRunning(int running)
+    public void SetRunning(int running)
     {
         bool isTrue = true;
         bool wantsRun = System.Convert.ToBoolean(running);

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : MonoBehaviour
+public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFEN_52284fbbf35224cf406e977ba11e3d55f6c4b865
 {
 	private bool HasObstacleAt(Vector3 position, float radius)
 	{

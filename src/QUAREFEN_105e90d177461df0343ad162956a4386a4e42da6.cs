@@ -57,7 +57,7 @@ public int timesRanBeforeNextMPUpdate;
 	GameObject secondAudioObject;
 	[NonSerialized]
 	public QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b animationComponent;
-	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 stateComponent;
+	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae;
 	QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 stateData;
 	public Rigidbody playerRigidBody;
 	public Collider playerCollider;
@@ -127,10 +127,10 @@ public int timesRanBeforeNextMPUpdate;
 		awakeSetting =  UnityScript.Lang.UnityBuiltins.parseFloat( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_29f06d5f487545bd7a537e9d378ccb95ab407a92f() ) );
 		playerRigidBody = GetComponent<Rigidbody>();
 		playerCollider = GetComponent<Collider>();
-		stateComponent =((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8) GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>());
-		// This needs stateComponent from the line above. If that component is missing on the same
+		QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae =((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8) GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>());
+		// This needs the handler from the line above. If that component is missing on the same
 		// object, this call throws.
-		stateData = stateComponent.QUAREFEN_bf661fd54e91425308c6a9646460138a91336ec6();
+		stateData = QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae.QUAREFEN_bf661fd54e91425308c6a9646460138a91336ec6();
 	}
 	
 	public override void Start ()

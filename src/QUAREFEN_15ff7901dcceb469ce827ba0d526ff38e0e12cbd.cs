@@ -496,6 +496,13 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
         scratch24 = (int)localC;
     }
 
+    // Nothing else feeds the sampler below: each frame gives it this frame's rate (measured as
+    // FpsDisplay measures it) and the time since the last frame.
+    public virtual void Update()
+    {
+        QUAREFEN_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(Time.timeScale / Time.deltaTime, Time.deltaTime);
+    }
+
     /// <summary>
     /// Called once per sample with the current frame rate and the elapsed time. It sums both until
     /// the window timer runs out, then evaluates.

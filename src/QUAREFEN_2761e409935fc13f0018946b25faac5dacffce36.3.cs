@@ -218,7 +218,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     /// Public counterpart to SetActiveCrosshairForPlayer. The work is delegated to
     /// DeactivateCrosshairForPlayer.
     /// </summary>
-    public static void SetInActiveCrosshairForPlayer(int playerNumber)
+    public static void QUAREFEN_b6ae675e36e34215dafff15610126862230491d7(int playerNumber)
     {
         DeactivateCrosshairForPlayer(playerNumber);
         weaponHudOffsetDelta = (int)(yOffsetToWeaponHUD - hudOffsetThreshold);

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityScript.Lang;
 
-public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehaviour
+public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
 {
     public static void QUAREFEN_bdc1b0b2d27ec17ad16aa89752fe226b23131e4b(int stairNumber)
     {
@@ -54,7 +54,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
         SelectDefaultTarget();
     }
 
-    static void ResetState()
+    protected static void ResetState()
     {
         QUAREFEN_7d6ae41e88bfaea9d24b3ea3c52cab20bcadcfe0 = 0;
         QUAREFEN_c5d0268de26a539d3139dcf035ddf2f598d9cace = 0;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable()]
-public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehaviour
+public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
 {
     public static int QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
 

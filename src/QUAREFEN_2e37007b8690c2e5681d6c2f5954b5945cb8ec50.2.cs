@@ -1,4 +1,4 @@
-public partial class QUAREFEN_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngine.MonoBehaviour
+public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour
 {
     public static void QUAREFEN_37f5d7ae8753f974ddcf83be5e9830994b6c7ed9()
     {

@@ -4,8 +4,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-[Serializable]
-public partial class QUAREFEN_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehaviour
+public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
 {
     private static void QUAREFEN_0268bef961345681e08cf9fc72a05eb9d59684c7()
     {

@@ -1,4 +1,4 @@
-public partial class QUAREFEN_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngine.MonoBehaviour {
+public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour {
     
     static void ResetSearchedObjects() {	
         // Clears the in-memory lookup first, then blanks every slot of the loaded list array in

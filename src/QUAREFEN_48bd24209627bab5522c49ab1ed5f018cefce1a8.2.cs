@@ -3,9 +3,9 @@ using UnityEngine;
 using Boo.Lang;
 using UnityScript.Lang;
 using System;
-public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBehaviour
+public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFEN_e0967b999143f607ff22d81725d385258d1dfe35
 {
-    private static void QUAREFEN_895c9c1a15f77f1fe4c95d549fbf3b276dc6fb5e(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
+    private void QUAREFEN_895c9c1a15f77f1fe4c95d549fbf3b276dc6fb5e(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
     {
         float value = 144.75f;
 
@@ -30,7 +30,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBeh
         QUAREFEN_5d27e35cf43b359614f62109a00642e1446faa5b = 34.75f;
     }
 
-    private static void QUAREFEN_7534196c03e8598471acacc6ee5857e1e79d4a59(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
+    private void QUAREFEN_7534196c03e8598471acacc6ee5857e1e79d4a59(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
     {
         QUAREFEN_f1b7f4b2fccb01b7e74d84f6a006dc259a9371fc = 5;
         QUAREFEN_24082b491544e9c1e00d61a675ac02d2fdf780dd = (16 - QUAREFEN_f1b7f4b2fccb01b7e74d84f6a006dc259a9371fc);
@@ -261,7 +261,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : MonoBeh
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_a8b82c0ecbf564411aa37ad332bf1e3a670185ff(playerNum, true);
     }
 
-    private static void QUAREFEN_870b5151620a1d4749000c3e5d2ce6a47f0a6f5d(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
+    private void QUAREFEN_870b5151620a1d4749000c3e5d2ce6a47f0a6f5d(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
     {
         float first = 144f;
         float second = 79f;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 : MonoBehaviour
+public partial class QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 : QUAREFEN_b389aeb29f882bc5545ab9a59e9ee51cfdef7573
 {
     /// <summary>
     /// Reuses one shared array as a buffer, so each call overwrites the previous parts before

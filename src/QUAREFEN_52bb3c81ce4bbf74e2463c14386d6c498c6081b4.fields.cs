@@ -74,6 +74,16 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 		return value ^ MantissaKey;
 	}
 
+	public static long QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(long value)
+	{
+		return value ^ MantissaKey;
+	}
+
+	public static long QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(long value)
+	{
+		return value ^ MantissaKey;
+	}
+
 	// A truth value has no other form to be kept in; it is stored as it is.
 	public static bool QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(bool value)
 	{

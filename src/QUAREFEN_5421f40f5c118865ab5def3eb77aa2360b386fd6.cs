@@ -204,6 +204,12 @@ public class QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 : MonoBehaviour {
     /// Accessing Renderer.material creates a per-object material instance, so it is destroyed here
     /// to avoid leaking it.
     /// </summary>
+    // The same steps under the hidden names the killers and the search box call them by.
+    public virtual void QUAREFEN_603d6f163c660ca4528011007880b6fd3483be1e(object saveDat) { LoadSaveData(saveDat); }
+    public virtual void QUAREFEN_be4de083889bafd03d2475bde82e1093dc63a807(Vector3 force, float forceMultiplier) { ApplyForce(force, forceMultiplier); }
+    public virtual void QUAREFEN_1d025fb60f3f38f2bc1b2fe98110e36734badff1() { ReduceLootCount(); }
+    public virtual IEnumerator QUAREFEN_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa() { return RemoveLootAndFade(); }
+
     public virtual void OnDestroy() {
         if (bodyRenderer) {
             var mat = bodyRenderer.material;

@@ -1,7 +1,9 @@
 using System.Collections;
+using runState = RushSettings;
+using profile = HordeDirector;
 using UnityEngine;
 
-public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehaviour
+public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAttackBase
 {
     private IEnumerator SirenNormalAttack()
     {

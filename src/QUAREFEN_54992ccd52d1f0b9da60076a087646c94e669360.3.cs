@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehaviour {
+public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAttackBase {
 	private float QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67( float level ) {
 		int current = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
 		return ( level - current + 1 ) * 66;

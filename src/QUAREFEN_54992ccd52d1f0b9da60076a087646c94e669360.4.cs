@@ -1,10 +1,10 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehaviour
+public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAttackBase
 {
 	[System.Serializable]
-	internal sealed class VomitGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
+	internal sealed partial class VomitGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
 		internal QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 self;
 
@@ -129,7 +129,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBeh
 	}
 
 	[System.Serializable]
-	internal sealed class ScreamGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
+	internal sealed partial class ScreamGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
 		internal QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 self;
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : MonoBehaviour
+public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAttackBase
 {
     /// <summary>
     /// Coroutine for one attack. It picks an animation, holds movement, strikes the target when the

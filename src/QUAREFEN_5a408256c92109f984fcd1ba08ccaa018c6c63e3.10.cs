@@ -1,6 +1,6 @@
-public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEngine.MonoBehaviour {
-    internal sealed partial class hw : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
-        internal sealed partial class hx : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngine.MonoBehaviour {
+    internal sealed partial class al : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+        internal sealed partial class am : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
             [System.NonSerialized]
             private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> steps;
 
@@ -33,7 +33,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 float fillerF = -42.75f;
                 float fillerG = 60.75f;
                 blk.QUAREFEN_7aa1a4948413951d915c30b524db9a974c03b4e0();
-                QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int)fillerA;
+                QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int)fillerA;
                 bjp = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest;
                 // bjq is a distance from the map centre: |ble| plus how far blf is from 20. For
                 // example, ble = 10 and blf = 45 gives 10 + 25 = 35.
@@ -60,7 +60,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 if (bjq > 50) bjt = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(1, 2);
                 if (bjq > 55) bjt = 2;
                 QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_88ba5ca5deeda2ea4d94f267e2d446133edbc58f = 0;
-                QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = 79.25f;
+                QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = 79.25f;
                 // bju and bjv are the anchor position and bjw is the radius passed to every
                 // building spawn. When all three are zero, the spawn has no anchor.
                 bju = 0;
@@ -89,7 +89,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         // something else changed the counter during that wait.
                         for (bkk = 0; bkk < 100; bkk++) {
                             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_88ba5ca5deeda2ea4d94f267e2d446133edbc58f++;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d = (int)(83.75f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b);
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d = (int)(83.75f + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b);
                             bkl = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
                             bkm = string.Empty;
                             bkn = string.Empty;
@@ -101,22 +101,22 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                             // Waiting about 3.5 physics steps lets the spawned object settle
                             // before its position is read.
                             yield return new UnityEngine.WaitForSeconds(UnityEngine.Time.fixedDeltaTime * 3.5f);
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 -= QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 -= QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094;
                             // The position is recorded only if the object still exists after the
                             // wait. A destroyed result keeps the previous bjx and bjy.
                             if ((bool)(UnityEngine.Object)bko) {
                                 bjx = bko.transform.position.x;
                                 bjy = bko.transform.position.z;
-                                QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int)fillerB;
+                                QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int)fillerB;
                             }
                             // When bkf is set, the first building's position becomes the anchor
                             // for the rest of the list, with a radius of 15.
                             if (bkf && bkj == 0) {
                                 bju = bjx;
                                 bjv = bjy;
-                                QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf = (int)fillerC;
+                                QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf = (int)fillerC;
                                 bjw = 15;
-                                QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = 12;
+                                QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = 12;
                             }
                             // The counter was not changed during the wait, so this attempt stands
                             // and the next building is started.
@@ -133,16 +133,16 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                     if (bki && bjx != 0 && bjy != 0) {
                         bju = bjx;
                         bjv = bjy;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d = (int)(36.25f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e);
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d = (int)(36.25f - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e);
                         bjw = 20;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 107;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 107;
                     }
                     else {
                         bju = 0;
                         bjv = 0;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = 120.75f;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = 120.75f;
                         bjw = 0;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2;
                     }
                     // The loop makes at most 100 passes. Each pass tries to spawn every building
                     // still missing, then waits. It stops once none are missing, so a building
@@ -166,27 +166,27 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                 yield return new UnityEngine.WaitForSeconds(UnityEngine.Time.fixedDeltaTime * 3.5f);
                                 if ((bool)(UnityEngine.Object)bkr) {
                                     bju = bkr.transform.position.x;
-                                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = 99f;
+                                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = 99f;
                                     bjv = bkr.transform.position.z;
-                                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf;
+                                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf;
                                     bjw = 20;
-                                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 = 84;
+                                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 = 84;
                                 }
                             }
                         }
                         yield return new UnityEngine.WaitForSeconds(UnityEngine.Time.fixedDeltaTime * 3.5f);
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f75c9ff2e039e6b2e6a11072c3fb974aa849a139 = (int)(49.25f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496);
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f75c9ff2e039e6b2e6a11072c3fb974aa849a139 = (int)(49.25f - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496);
                     }
                 }
                 // This biome sets blg (vehicles) false and bli (bodies) true. blj (interior props)
                 // stays true only in the first sub-branch.
                 if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f) {
                     blg = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d;
                     bli = (object) true;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)fillerD;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)fillerD;
                     blj = (object) true;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = 15.75f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = 15.75f + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2;
                     if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6) {
                         // In this sub-branch only misc debris and bodies are placed, and interior
                         // props stay enabled.
@@ -197,7 +197,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         // The other sub-branch turns off interior props and places its own
                         // vehicles, bodies and debris instead.
                         blj = (object) false;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int)(48 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06);
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int)(48 - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06);
                         for (bkj = 1; bkj <= 205; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.randomDeathRowVehicles[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.randomDeathRowVehicles) - 1)], (object) 1, (object) false);
                         for (bkj = 1; bkj <= 80; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.randomDeathRowBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.randomDeathRowBodies) - 1)], (object) 1, (object) false);
                         for (bkj = 1; bkj <= 35; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.randomDeathRowMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.randomDeathRowMisc) - 1)], (object) 1, (object) false);
@@ -208,13 +208,13 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 // it places comes from its own fixed-count loops.
                 if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435) {
                     blg = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = -28f;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = -28f;
                     bli = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 60;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 60;
                     blj = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int)(39 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b);
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int)(39 - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b);
                     blh = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = 10 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = 10 - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238;
                     for (bkj = 1; bkj <= 15; bkj++) bks = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.randomWastelandsScenary[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.randomWastelandsScenary) - 1)], (object) 0, (object) false);
                     // The yield splits this biome's spawning across two frames.
                     yield return null;
@@ -227,18 +227,18 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 // turn bodies and misc back on, or place the biome scenery.
                 if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef) {
                     blg = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 = (int)(8.75f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae19d3eb94e0c12d72938d03a781de3f07a266c6);
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 = (int)(8.75f - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ae19d3eb94e0c12d72938d03a781de3f07a266c6);
                     bli = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 = (int)fillerE;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 = (int)fillerE;
                     blh = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = 62f;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = 62f;
                     // Either of these flags re-enables bodies and misc props and skips all forest
                     // scenery.
                     if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_39a8ec028ed245279413834e0f79e9a6ac95a325 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e52b0b26db497792983ff7c587233b38c8f25573) {
                         bli = (object) true;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = 11.75f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = 11.75f - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e;
                         blh = (object) true;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = 57.25f;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = 57.25f;
                     }
                     else if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_cfc92bdf4c3658aa1b0c17bea0511aeaa3627c3b) {
                         for (bkj = 1; bkj <= 30; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestDecals) - 1)], (object) 0, (object) false);
@@ -246,7 +246,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                     }
                     else if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6) {
                         blj = (object) false;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f;
                         // The current random state is saved so the counts below can be drawn from
                         // a seed fixed to this area. The state is restored on line 199, so later
                         // random picks are not affected.
@@ -266,26 +266,26 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         // order, because each later one overwrites the earlier.
                         if (bkw >= 70) {
                             bkx = 2;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9860fdec1c3e4335d632802951e055adf8e96458;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9860fdec1c3e4335d632802951e055adf8e96458;
                         }
                         if (bkw >= 80) {
                             bkx = 3;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)(QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06);
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)(QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06);
                         }
                         if (bkw >= 90) {
                             bkx = 6;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b = -25f;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b = -25f;
                         }
                         // This restore must happen before any other random draw, or the later
                         // scenery would also repeat between areas.
                         QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(bkt);
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = 147.25f;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = 147.25f;
                         // Cabins are placed before the rocks and trees that follow.
                         for (bkj = 1; bkj <= bkx; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsCabins[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsCabins) - 1)], (object) 0, (object) false);
                         blk.QUAREFEN_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe = (int)(QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06);
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe = (int)(QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06);
                         yield return null;
-                        QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = 38f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2;
+                        QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = 38f + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2;
                         // bky selects the variant: forest, frozen, burning or toxic. Any other
                         // value falls through to the forest set at line 268.
                         bky = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
@@ -294,13 +294,13 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                             // The yields between the large groups spread the work over several
                             // frames.
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf -= QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf -= QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d;
                             for (bkj = 1; bkj <= 15; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestHazardsBig) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 = 111;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 = 111;
                             for (bkj = 1; bkj <= 220; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestTrees) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b = 111.25f;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b = 111.25f;
                             for (bkj = 1; bkj <= 45; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestDeadTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 7; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestFallenTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 20; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestDecals) - 1)], (object) 0, (object) false);
@@ -312,10 +312,10 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         else if (bky == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cfae1a33570ee37cfd72c1a4b222c8fd1ad78fb7f()) {
                             for (bkj = 1; bkj <= bkv; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsFrozenHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsFrozenHazardsBig) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = -4.25f;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = -4.25f;
                             for (bkj = 1; bkj <= 100; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsFrozenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsFrozenTrees) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b = 129;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b = 129;
                             for (bkj = 1; bkj <= 25; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsFrozenDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsFrozenDeadTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 7; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsFrozenFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsFrozenFallenTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 40; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsFrozenDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsFrozenDecals) - 1)], (object) 0, (object) false);
@@ -326,13 +326,13 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         else if (bky == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def()) {
                             for (bkj = 1; bkj <= bku; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsBurningBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsBurningBigRocks) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf = (int)fillerF;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf = (int)fillerF;
                             for (bkj = 1; bkj <= bkv; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsBurningHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsBurningHazardsBig) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 = -47;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 = -47;
                             for (bkj = 1; bkj <= 200; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsBurningTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsBurningTrees) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = 8.25f;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = 8.25f;
                             for (bkj = 1; bkj <= 45; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsBurningDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsBurningDeadTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 7; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsBurningFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsBurningFallenTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 220; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsBurningVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsBurningVegetation) - 1)], (object) 0, (object) false);
@@ -343,10 +343,10 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         else if (bky == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af()) {
                             for (bkj = 1; bkj <= bkv; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsToxicHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsToxicHazardsBig) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = -2.75f;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = -2.75f;
                             for (bkj = 1; bkj <= 150; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsToxicTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsToxicTrees) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2;
                             for (bkj = 1; bkj <= 45; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsToxicDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsToxicDeadTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 20; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsToxicDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsToxicDecals) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 250; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.randomBodies) - 1)], (object) 0, (object) false);
@@ -355,12 +355,12 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         else {
                             for (bkj = 1; bkj <= bku; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestBigRocks) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = -49.25f;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = -49.25f;
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = 64 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = 64 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076;
                             for (bkj = 1; bkj <= 200; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestTrees) - 1)], (object) 0, (object) false);
                             yield return null;
-                            QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1;
+                            QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1;
                             for (bkj = 1; bkj <= 45; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestDeadTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 7; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestFallenTrees) - 1)], (object) 0, (object) false);
                             for (bkj = 1; bkj <= 220; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(bjp.ashwoodsForestVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestVegetation) - 1)], (object) 0, (object) false);
@@ -372,13 +372,13 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 }
                 if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8) {
                     blg = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = 98.75f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = 98.75f + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
                     bli = (object) false;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)fillerG;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)fillerG;
                     blj = (object) true;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1;
                     blh = (object) true;
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 = (int)(QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e);
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 = (int)(QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e);
                 }
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool(blg)) {
                     bkz = 0;
@@ -450,9 +450,9 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                     // The base misc count is 400 to 600 from the clamped distance. blk's method
                     // returns the count actually used.
                     bld = 250 + (bjq * 5);
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
                     bld = (int) blk.QUAREFEN_2095d3767e65c8b113293a53d97b63a79c43c10c((object) bld);
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = 118;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = 118;
                     for (bkj = 1; bkj <= bld; bkj++) {
                         if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(1, 50) == 1) {
                             yield return null;
@@ -463,9 +463,9 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool(blj)) {
                     // Interior props use the same base count as misc props, 250 + bjq * 5.
                     bld = 250 + (bjq * 5);
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 97 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 97 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b;
                     bld = (int) blk.QUAREFEN_2095d3767e65c8b113293a53d97b63a79c43c10c((object) bld);
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e;
                     for (bkj = 1; bkj <= bld; bkj++) {
                         if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(1, 50) == 1) {
                             yield return null;
@@ -477,9 +477,9 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                     // The base body count is 100 + bjq * 5, so it ranges from 250 to 450 before
                     // blk adjusts it.
                     bld = 100 + (bjq * 5);
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe = (int)(57.5f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf);
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe = (int)(57.5f - QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf);
                     bld = (int) blk.QUAREFEN_2095d3767e65c8b113293a53d97b63a79c43c10c((object) bld);
-                    QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = 154.75f;
+                    QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = 154.75f;
                     for (bkj = 1; bkj <= bld; bkj++) {
                         if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(1, 50) == 1) {
                             yield return null;
@@ -489,7 +489,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 }
                 // The final yield lets the last spawns take effect before the sequence ends.
                 yield return null;
-                QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
+                QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
             }
         }
     }

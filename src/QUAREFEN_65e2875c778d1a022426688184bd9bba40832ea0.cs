@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections;
-public partial class QUAREFEN_65e2875c778d1a022426688184bd9bba40832ea0 : MonoBehaviour {
+public partial class QUAREFEN_65e2875c778d1a022426688184bd9bba40832ea0 : AreaDamageObject {
 	public static string QUAREFEN_380232530fcec3958b9029040f6668e3a2df7a66(string part1,string part2,string part3,string part4,string part5,string part6,string part7){
 QUAREFEN_cc6f000a051db5264346a86a0644473fe971641e[0] = part1;
 QUAREFEN_cc6f000a051db5264346a86a0644473fe971641e[1] = part2;

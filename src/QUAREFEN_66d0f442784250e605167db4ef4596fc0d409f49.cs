@@ -1,8 +1,14 @@
+using PlayerCore = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+using PlayerMovement = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
+using PlayerWeapons = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+using PlayerVisionBox = QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+using CharacterPanel = HUDManager;
+using InputSettings = GameSettings;
 using System.Collections;
 using UnityEngine;
 
 [System.Serializable]
-public class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBehaviour
+public partial class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBehaviour
 {
     public bool cCall;
     public float aRad = 1f;
@@ -53,7 +59,7 @@ public class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBehaviour
 
     private float selectedWeapon = 1f;
 
-    public void EnterPassword(object password)
+    public void QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c(object password)
     {
         CheckPassword(password);
     }

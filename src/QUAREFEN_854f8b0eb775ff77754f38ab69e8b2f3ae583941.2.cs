@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;
 
-public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehaviour
+public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 {
     private static void QUAREFEN_d7e616e32fe07c2ad5b79ac3d5451c2fa217a037(object arg1,
         object arg2, object arg3,

@@ -3,7 +3,7 @@ using System.Reflection;
 using UnityEngine;
 using Random = UnityEngine.Random;
 [Serializable]
-public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehaviour
+public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 {
 	[ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public bool wDbg;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehaviour {
+public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 {
 	internal sealed partial class je : Boo.Lang.GenericGenerator<WaitForSeconds> {
 		internal sealed partial class jf : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator {
 			

@@ -16,10 +16,10 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 	public Transform animationTorso;
 	
 	//Used to combine and save main player texture.
-	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 textureCombiner;
-	Texture2D mainTexture;
-	Texture2D savedTexture;
-	Material mainMaterial;
+	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae;
+	Texture2D QUAREFEN_678f73518f89a4d266acfaf20c9295747e059a53;
+	Texture2D QUAREFEN_bd9b29fe5b03c0f02ec56e86a38c6d4285fac2c0;
+	Material QUAREFEN_3e03f9921eb49ed7a67b86b9feab4c7c39ab3cb4;
 	
 	/// <summary>
 	/// Field initializers run when the component is created, before Awake, so this value is fixed
@@ -30,15 +30,15 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 	//Wearables.
 	object equippedWearable; //Set to 0 in Start if none equipped.
 	
-	bool isFirstInstance; //Indicate this is first instance.
+	bool QUAREFEN_0b5a820893bb9e6670cd051f61365314f6834b50; //Indicate this is first instance.
 	
 	//General checks.
-	bool generalCheck;
+	bool QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1;
 	
-	string statsPrefix = "MainPlayerStats_";
+	string QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = "MainPlayerStats_";
 	
 	//Reference to AIDataControl script.
-	QUAREFEN_9f11254b736f20f251553ae849fed730891923df aiDataControl;
+	QUAREFEN_9f11254b736f20f251553ae849fed730891923df QUAREFEN_a24303889d544f7b34d6303fb28624e71b672a97;
 	
 	GlobalPlayerManifest globalManifest;
 	
@@ -85,10 +85,10 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 	public float maxFade = 1;
 	
 	//Skin, hair, beard variables.
-	int bodyType; //Save bodyType here.
+	int QUAREFEN_e0fad22ebff64b1487ed7ae4208c33e93654fefe; //Save bodyType here.
 	
 	//Save player number here, assigned from PlayerStatsMain.
-	object usernameLabel;
+	object QUAREFEN_013b9288c5158025943b4efaa57c6f30b704a9bc;
 	int playerNum;
 	
 	/// <summary>
@@ -99,12 +99,12 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 	public bool QUAREFEN_91b304caa27f9a9bae0c180b12f906a69e5fb76f;
 	
 	//Wearables.
-	string wearable1 = "";
-	string wearable2 = "";
-	string wearable3 = "";
-	string wearable4 = "";
-	string wearable5 = "";
-	string wearable6 = "";
+	string QUAREFEN_cabf373c0c3d384306174ee7486cac2c6259c6e5 = "";
+	string QUAREFEN_985b29dbcd52aa450baacbb509cdc503cbb9ff13 = "";
+	string QUAREFEN_6027ca8ea47a34c275dcabdc05341f4b14bddb93 = "";
+	string QUAREFEN_e47aba9da151bca1c4232e131df3cbb3eb91e45a = "";
+	string QUAREFEN_39fff3b8418d62cc6ec56d727f855140b70f7472 = "";
+	string QUAREFEN_ef558139335a78d0174f38c9f90cae54f0f9457c = "";
 	string wearable7 = "";
 	string wearable8 = "";
 	string wearable9 = "";
@@ -122,8 +122,8 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 	/// <summary>
 	/// Shared working lists used while merging materials, textures and colours into one texture.
 	/// </summary>
-	List<KeyValuePair<Material, float[]>> materialsToCombine = new List<KeyValuePair<Material, float[]>>();
-	List<Texture2D> texturesToCombine = new List<Texture2D>();
+	List<KeyValuePair<Material, float[]>> QUAREFEN_90be777870136dd7b5a5864c28368627fea2b117 = new List<KeyValuePair<Material, float[]>>();
+	List<Texture2D> QUAREFEN_10f0e831d20ef8ddd7d7b59f1d15bbe1961d072f = new List<Texture2D>();
 	List<Color> colorsToCombine = new List<Color>();
 	
 	//Called on this instance.
@@ -168,7 +168,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 		shaderTransDye = GlobalPlayerManifest.QUAREFEN_dc8778463ea5259e35dff0a2b8ddffcb7c3dc169;
 		// The combiner is taken from this same GameObject; if none is attached, the field stays
 		// null.
-		textureCombiner = GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+		QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
 	}
 
 	public virtual void OnEnable(){

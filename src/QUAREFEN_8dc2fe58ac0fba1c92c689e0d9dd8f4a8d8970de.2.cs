@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Boo.Lang.Runtime;
 
-public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehaviour
+public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFEN_e0967b999143f607ff22d81725d385258d1dfe35
 {
 	public override UnityEngine.Rigidbody QUAREFEN_767b48667e7fc84dc23189859f66872940ed5a41 ()
 	{

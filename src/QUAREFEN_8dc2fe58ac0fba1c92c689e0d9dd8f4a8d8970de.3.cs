@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehaviour
+public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFEN_e0967b999143f607ff22d81725d385258d1dfe35
 {
     private string stateName;
 
@@ -38,7 +38,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
         }
     }
 
-    public virtual void SetPlayer(object number, object temp)
+    public virtual void QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(object number, object temp)
     {
         // Throws if number is not a boxed int. playerNum also indexes the shared per-slot arrays,
         // so it must be within their bounds.
@@ -63,7 +63,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
         QUAREFEN_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830().QUAREFEN_e9551de26773138adee8779f5a60a77dfbff8d3f(stateName, 0);
     }
 
-    public virtual void SetGender(object temp)
+    public virtual void QUAREFEN_548f59b4b0a283e160930f5bbe67724227b3934f(object temp)
     {
         object value = temp;
         if (!(temp is string))

@@ -1,4 +1,4 @@
-public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngine.MonoBehaviour {
+public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFEN_e0967b999143f607ff22d81725d385258d1dfe35 {
     [Boo.Lang.DuckTypedAttribute]
     private object QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(object value) {
 	int factor = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
@@ -6,12 +6,12 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEn
 	return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), (object)5);
     }
     public override void QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float value, int kind, bool flag, int id, int pn, bool extraFlag) {
-	QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de self = this;
+	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
 	self.QUAREFEN_cbf91c27f50069e6681558adb156d676774b236b(value, kind, flag, id, pn, extraFlag);
 	QUAREFEN_1e6d1538a0d20d5ac1fcef314995434a37529831 = 81;
     }
     public override void QUAREFEN_b87d6dfdee842b68393b3d82be5a02c3afc34164(float value, int kind, bool flag, int id) {
-	QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de self = this;
+	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
 	self.QUAREFEN_906294594f049ec3749586967c29225651187a53(value, kind, flag, id);
 	QUAREFEN_568efd092390eea1f74d4ddcd64ceb6667c17e72 = (int)(QUAREFEN_aad5836ba9799283db6986f4131bd66e237811fc - QUAREFEN_01eed3b1bd89a5b22701a4bc5c1694b0f41306f6);
     }

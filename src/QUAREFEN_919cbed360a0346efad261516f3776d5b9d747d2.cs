@@ -7,7 +7,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using System.Collections.Generic;
 [Serializable]
-public class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehaviour
+public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBehaviour
 {
     [Obfuscation(Feature = "encryptconstants", ApplyToMembers=true, Exclude=true)]
     public bool cCall;

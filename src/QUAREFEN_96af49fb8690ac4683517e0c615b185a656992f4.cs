@@ -51,6 +51,10 @@ public class QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 : MonoBehaviour
         ExplodeSacsAnimations ();
     }
 
+    // The attacks call the burst under its hidden name.
+    public void QUAREFEN_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49() { VolatileExplode(); }
+    public void Fire() { VolatileExplode(); }
+
     public void VolatileExplode()
     {
         // Zeroing the scales is what drives regrowth in ExplodeSacsAnimations. Without it,

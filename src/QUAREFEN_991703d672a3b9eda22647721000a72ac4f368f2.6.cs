@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBehaviour
+public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBehaviour
 {
 	/// <summary>
 	/// With no marker of a kind in the scene, that corner keeps its default, giving a 160 by 160
@@ -66,7 +66,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 	/// <summary>
 	/// Convert.ToSingle throws on a value it cannot convert and returns 0 for null.
 	/// </summary>
-	public override float QUAREFEN_2095d3767e65c8b113293a53d97b63a79c43c10c(object value)
+	public virtual float QUAREFEN_2095d3767e65c8b113293a53d97b63a79c43c10c(object value)
 	{
 		return ScaleByArea(Convert.ToSingle(value));
 	}
@@ -92,7 +92,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 		return value;
 	}
 
-	public override void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 obj)
+	public virtual void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 obj)
 	{
 		float resetValue = 51.25f;
 		// StartCoroutine_Auto starts the routine right away; the assignment after it runs once the
@@ -101,27 +101,27 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 		QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963 = (int)resetValue;
 	}
 
-	public override void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj)
+	public virtual void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 obj)
 	{
 		float resetValue = 93.25f;
 		StartCoroutine_Auto(QUAREFEN_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
 		QUAREFEN_69ba5988a22e1ac56fbb62fbb1bd7fabb6a94c8d = (int)resetValue;
 	}
 
-	public override void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj)
+	public virtual void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_797f84bf56daa07cf6a1b5541487549c57bf6d63 obj)
 	{
 		float resetValue = -63.75f;
 		StartCoroutine_Auto(QUAREFEN_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
 		QUAREFEN_e3480324c3264512c4b1fb97bdd9ac8cb00087e0 = (int)resetValue;
 	}
 
-	public override void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527 obj)
+	public virtual void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527 obj)
 	{
 		StartCoroutine_Auto(QUAREFEN_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
 		QUAREFEN_92ad2a7558380515c66c57d9b514728b6a632d71 = (int)(40.25f - QUAREFEN_92ad2a7558380515c66c57d9b514728b6a632d71);
 	}
 
-	public override void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_7f64a99b60cbe4326f023d38323a81665aefef24 obj)
+	public virtual void QUAREFEN_918b75b74ef8cd641b3093713eb12e9714e1a1ee(QUAREFEN_7f64a99b60cbe4326f023d38323a81665aefef24 obj)
 	{
 		StartCoroutine_Auto(QUAREFEN_a89eea4363b02c4ffed5695f6e3dfb5484d6d482(obj));
 		QUAREFEN_e3480324c3264512c4b1fb97bdd9ac8cb00087e0 = QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9 - QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4;

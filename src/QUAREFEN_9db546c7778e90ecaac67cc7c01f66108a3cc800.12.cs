@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using System.Linq;
 using Random = UnityEngine.Random;
 using System;
-[Serializable]
 public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour {
 	/// <summary>
 	/// Opens the box: the player's Rigidbody mass is set to 99999 so other bodies can barely move

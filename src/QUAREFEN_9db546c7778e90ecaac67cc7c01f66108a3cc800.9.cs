@@ -2,7 +2,6 @@ using System.Collections;
 
 using UnityEngine;
 
-[System.Serializable]
 public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBehaviour
 {
 

@@ -479,7 +479,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// from 0 to 7.
 	/// </summary>
 	[System.NonSerialized]
-	private static Color32[] QUAREFEN_c748ba5de6156e7accedd9d2042951b71a683830 = new Color32[]{new Color32((byte)20, (byte)45, (byte)95, (byte)255), new Color32((byte)25, (byte)95, (byte)20, (byte)255), new Color32((byte)95, (byte)95, (byte)20, (byte)255), new Color32((byte)145, (byte)85, (byte)20, (byte)255), new Color32((byte)130, (byte)15, (byte)15, (byte)255), new Color32((byte)45, (byte)5, (byte)5, (byte)255), new Color32((byte)0, (byte)0, (byte)0, (byte)255), new Color32((byte)130, (byte)130, (byte)130, (byte)255)};
+	public static Color32[] QUAREFEN_c748ba5de6156e7accedd9d2042951b71a683830 = new Color32[]{new Color32((byte)20, (byte)45, (byte)95, (byte)255), new Color32((byte)25, (byte)95, (byte)20, (byte)255), new Color32((byte)95, (byte)95, (byte)20, (byte)255), new Color32((byte)145, (byte)85, (byte)20, (byte)255), new Color32((byte)130, (byte)15, (byte)15, (byte)255), new Color32((byte)45, (byte)5, (byte)5, (byte)255), new Color32((byte)0, (byte)0, (byte)0, (byte)255), new Color32((byte)130, (byte)130, (byte)130, (byte)255)};
 	/// <summary>
 	/// This array holds ten entries, and the last two are filled by the same call. Valid indices
 	/// run from 0 to 9.

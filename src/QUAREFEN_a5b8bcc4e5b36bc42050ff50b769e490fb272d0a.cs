@@ -3,7 +3,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehaviour
+public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : ExplosionController
 {
     public virtual void Awake()
     {

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
 public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBehaviour
 {
     private static int QUAREFEN_4d9a858390a4178c2dbf7ecce603512cd2df5f21(int mpnum, bool allocate) {

@@ -37,4 +37,24 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 	public static float QUAREFEN_ed23978d53e548dac4fad7a30a57b673e65a23c9;
 	private static int QUAREFEN_f1b50bc2e5f54e9ef54a33331218fe8684055d95;
 	public static float QUAREFEN_fb68719e2b5b2394536e92e2339ef86f55262242;
+	// The linked vomit box (the hub asks for it in Awake).
+	public virtual QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 QUAREFEN_3a9b98976995c21c5820fbe284f4b69a3b274b43() { return vBx; }
+	// The pasted helper's step call (as Utils.DoNothing / HelperFunctions.Main in core's copies of
+	// the helper block): the attack calls it between its steps; it does nothing else.
+	public void QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247() { }
+	// The zone handlers' first step call, of the same kind.
+	public void QUAREFEN_fda27b0b6e45e08163e15abd0aa311e58638b636() { }
+	// The spray's two stored effect values, which the vomit box applies to a player it hits (as the
+	// strike QUAREFEN_59650806....QUAREFEN_37a1a0d6... applies the same pair).
+	public virtual float QUAREFEN_a8e782eb920ef911c5a05d18bc27c34760369ce8() { return QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c; }
+	public virtual float QUAREFEN_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9() { return QUAREFEN_fee5caf7748346d8b5afca73120f9f17d6d692e3; }
+
+	// Whether something solid stands in front of the enemy within 1.1 times the range (as
+	// EnemyAttackBehaviour.IsPathBlocked): triggers and the player and enemy tags do not block.
+	public virtual bool QUAREFEN_e273cf00a0c6bb3604c6056ffb44f403a2634b47(float range)
+	{
+		UnityEngine.RaycastHit hit;
+		int mask = ~(1 << 20 | 1 << 19 | 1 << 17 | 1 << 16 | 1 << 14 | 1 << 12 | 1 << 11 | 1 << 10);
+		return UnityEngine.Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, mask) && !hit.collider.isTrigger && !hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()) && !hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f());
+	}
 }

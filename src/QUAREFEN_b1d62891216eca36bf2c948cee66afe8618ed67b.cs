@@ -11,7 +11,7 @@ using UnityScript.Lang;
 /// label shown on screen and in the chat-app presence.
 /// </summary>
 [Serializable]
-public class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehaviour
+public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBehaviour
 {
     [NonSerialized, ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     public static QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b instance;

@@ -6,7 +6,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehaviour
+public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAttackBase
 {
     /// <summary>
     /// Generator behind the vomit attack coroutine. Each enumeration gets its own kz, so runs that

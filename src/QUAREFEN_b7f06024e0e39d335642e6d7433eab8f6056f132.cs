@@ -5,7 +5,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehaviour
+public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAttackBase
 {
     private static void ShuffleState(
         object first,

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using UnityEngine;
 
-[System.Serializable]
 public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehaviour
 {
 	[Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]

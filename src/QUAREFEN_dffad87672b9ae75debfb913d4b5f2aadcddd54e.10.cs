@@ -302,111 +302,111 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 		[Serializable]
 		internal sealed partial class am : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal GlobalExteriorManifest yk;
+			internal GlobalExteriorManifest bjp;
 			
-			internal int yl;
+			internal int bjq;
 			
-			internal float ym;
+			internal float bjr;
 			
-			internal float yn;
+			internal float bjs;
 			
-			internal int yo;
+			internal int bjt;
 			
-			internal float yp;
+			internal float bju;
 			
-			internal float yq;
+			internal float bjv;
 			
-			internal float yr;
+			internal float bjw;
 			
-			internal float ys;
+			internal float bjx;
 			
-			internal float yt;
+			internal float bjy;
 			
-			internal string[] yu;
+			internal string[] bjz;
 			
-			internal string[] yv;
+			internal string[] bka;
 			
-			internal string[] yw;
+			internal string[] bkb;
 			
-			internal string[] yx;
+			internal string[] bkc;
 			
-			internal string[] yy;
+			internal string[] bkd;
 			
-			internal int yz;
+			internal int bke;
 			
-			internal bool za;
+			internal bool bkf;
 			
-			internal string[] zb;
+			internal string[] bkg;
 			
-			internal int zc;
+			internal int bkh;
 			
-			internal bool zd;
+			internal bool bki;
 			
-			internal int ze;
+			internal int bkj;
 			
-			internal int zf;
+			internal int bkk;
 			
-			internal int zg;
+			internal int bkl;
 			
-			internal string zh;
+			internal string bkm;
 			
-			internal string zi;
+			internal string bkn;
 			
-			internal UnityEngine.GameObject zj;
+			internal UnityEngine.GameObject bko;
 			
-			internal int zk;
+			internal int bkp;
 			
-			internal string zl;
+			internal string bkq;
 			
-			internal UnityEngine.GameObject zm;
+			internal UnityEngine.GameObject bkr;
 			
-			internal UnityEngine.GameObject zn;
+			internal UnityEngine.GameObject bks;
 			
-			internal int zo;
+			internal int bkt;
 			
-			internal int zp;
+			internal int bku;
 			
-			internal int zq;
+			internal int bkv;
 			
-			internal int zr;
+			internal int bkw;
 			
-			internal int zs;
+			internal int bkx;
 			
-			internal string zt;
+			internal string bky;
 			
-			internal int zu;
+			internal int bkz;
 			
-			internal UnityScript.Lang.Array zv;
+			internal UnityScript.Lang.Array bla;
 			
-			internal int zw;
+			internal int blb;
 			
-			internal UnityEngine.GameObject zx;
+			internal UnityEngine.GameObject blc;
 			
-			internal int zy;
+			internal int bld;
 			
-			internal int zz;
+			internal int ble;
 			
-			internal int aaa;
+			internal int blf;
 			
-			internal object aab;
+			internal object blg;
 			
-			internal object aac;
+			internal object blh;
 			
-			internal object aad;
+			internal object bli;
 			
-			internal object aae;
+			internal object blj;
 			
-			internal QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e aaf;
+			internal QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e blk;
 			
 			public am( int x, int y, object cars, object misc, object others, object extras, QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e self_ )
 			{
-				zz = x;
-				aaa = y;
-				aab = cars;
-				aac = misc;
-				aad = others;
-				aae = extras;
-				aaf = self_;
+				ble = x;
+				blf = y;
+				blg = cars;
+				blh = misc;
+				bli = others;
+				blj = extras;
+				blk = self_;
 			}
 			
 		}

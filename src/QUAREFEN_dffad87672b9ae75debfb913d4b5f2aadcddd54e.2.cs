@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Coroutine that loads a map cell's base level, its street scene and up to four blocks, then

@@ -352,8 +352,8 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 						this.spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
 						this.prefab = null;
 						// A level with no manifest entry spawns nothing.
-						if (!QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.QUAREFEN_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey(this.levelKey)) return false;
-						this.prefab = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.QUAREFEN_d66e646215a7dad9cdeceb246e25c3254aa9ced2[this.levelKey];
+						if (!QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(this.levelKey)) return false;
+						this.prefab = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.seasonalBoxes[this.levelKey];
 						QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_49bb6f5ce01136d4a37df2cb22cddaf21655ca0f = 63;
 						// Always 700 instances, whatever spawnCount is. The count only limits how
 						// many are activated, and it is capped at 700.

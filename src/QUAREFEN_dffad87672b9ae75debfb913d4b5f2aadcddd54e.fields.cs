@@ -89,4 +89,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
     private static int QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963 = 96;
     [System.NonSerialized]
     private static int QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = 28;
+
+    // When the last load finished (realtimeSinceStartup); bandit loot waits 1.5 s after it.
+    public float loadFinishedTime;
 }

@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEngine.MonoBehaviour
 {
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine.UI;
 [Serializable]
-public class QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : UnityEngine.MonoBehaviour
+public partial class QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : UnityEngine.MonoBehaviour
 {
 	[NonSerialized]
 	public static QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a instance;

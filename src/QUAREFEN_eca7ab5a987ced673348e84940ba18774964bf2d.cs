@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 [Serializable]
-public class QUAREFEN_eca7ab5a987ced673348e84940ba18774964bf2d : MonoBehaviour
+public partial class QUAREFEN_eca7ab5a987ced673348e84940ba18774964bf2d : MonoBehaviour
 {
     public string NPCType;
     public int NPCID;

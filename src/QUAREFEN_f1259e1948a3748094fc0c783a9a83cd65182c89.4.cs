@@ -59,7 +59,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 		return double.TryParse(@string is string ? (string) @string : (string) Boo.Lang.Runtime.RuntimeServices.Coerce(@string, typeof (string)), out result);
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 		QUAREFEN_0547329d369476768cbb99c04d7d6cb7e13a7fca = 67.25f;
 	}

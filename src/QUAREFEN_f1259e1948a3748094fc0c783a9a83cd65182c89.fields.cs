@@ -14,15 +14,15 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
 	public static float QUAREFEN_32806f2c7db77b321dcdfc98d6760e274a5a9385;
 	[System.NonSerialized] public int QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca;
 	public static float QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682;
-	public static int QUAREFEN_3690b8415714e0f447ce2512c8d2198e5d8a6bcc;
+	public static float QUAREFEN_3690b8415714e0f447ce2512c8d2198e5d8a6bcc;
 	public static int QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17;
-	public static object QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b;
+	public static float QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b;
 	[System.NonSerialized] public int QUAREFEN_4052c7e847771403f0829aeef86eb24a83d8565a;
 	[System.NonSerialized] public Vector3 QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
 	public static int QUAREFEN_498e5005310a3bfe806010278a5ac754709360ba;
 	[System.NonSerialized] public Vector3 QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
 	public static float QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f;
-	public static object QUAREFEN_50fc145fac88f487ccb10e5815f8fbc96f544eb8;
+	public static float QUAREFEN_50fc145fac88f487ccb10e5815f8fbc96f544eb8;
 	public static float QUAREFEN_53689e5aec44afe3ee6adf74ddb9c4b24b2a3a34;
 	[System.NonSerialized] public bool QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4;
 	[System.NonSerialized] public int QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7;
@@ -42,17 +42,17 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
 	public static float QUAREFEN_9087adbcc5b70b305b44c44795c8269922cd845e;
 	public static int QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
 	public static int QUAREFEN_9ae89da40615e76304d3433c1feaa7802f26c4f4;
-	public static int[] QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
+	public static int[] QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190 = QUAREFEN_ce814e4167cac14960a2c2ccebfe78b7aff92bb6.QUAREFEN_a0beefb2667c0d9d8b765777d281bb4022449190;
 	public static float QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3;
 	public static int QUAREFEN_a6efbd996c3b7d38b91002e35e5118d5b9969f55;
 	public static int QUAREFEN_a8386340cf33aa8a3c6324318b1fa8bc4f484254;
-	public static int QUAREFEN_a9ed9eeed5486d56246000972f0598edd5676f56;
+	public static float QUAREFEN_a9ed9eeed5486d56246000972f0598edd5676f56;
 	[System.NonSerialized] public float QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15;
 	public static float QUAREFEN_b54da343d0acbc7cf5c251b0d798743fc27bceeb;
 	public static float QUAREFEN_bb4ea5b4c02fc6a836ab0455206bf71b9676cd08;
 	public static int QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a;
 	[System.NonSerialized] public float QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
-	public static object QUAREFEN_d0618ba605bee3d75312e75436ac0b3a5616a22e;
+	public static float QUAREFEN_d0618ba605bee3d75312e75436ac0b3a5616a22e;
 	public static float QUAREFEN_d260278c5a7dba29d07b65a044a80561c832919b;
 	[System.NonSerialized] public Vector3 QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
 	public static float QUAREFEN_db54e27e8c052cba19b9aa6169eee0b222f1c064;
@@ -64,4 +64,5 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
 	public static float QUAREFEN_f5a990eb9bd5041a7ef95070ec28171929374737;
 	public static int QUAREFEN_f88e8c3e145d2104a8e1b8e71e1cfbc789af9951;
 	[System.NonSerialized] public bool QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64;
+	[System.NonSerialized] public string QUAREFEN_cfb4c85301847ddb84f1cc37e3a7feb6bd312190 = string.Empty;
 }

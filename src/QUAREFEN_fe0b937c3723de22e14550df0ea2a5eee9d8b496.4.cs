@@ -4,8 +4,9 @@ using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngine.MonoBehaviour
+public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour
 {
+#if SESSION_REPEAT // a repeat of the log save in QUAREFEN_4839cf49….4.cs, which is the one built
     /// <summary>
     /// Saves the barricade log as one comma-separated list of keys whose values are above 0.
     /// </summary>
@@ -74,6 +75,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEn
         QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f())))), joined, true);
         QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = (QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e - QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745);
     }
+#endif
 
     private static void QUAREFEN_94cf83ed2f0f78012e927694504f62283ad3a9d8(object first, object second, object third, object fourth, object fifth)
     {
@@ -328,7 +330,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEn
         // counters are exactly 0, meaning no attackers are left.
         if ((((QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0) && (QUAREFEN_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0) && (QUAREFEN_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0) && (QUAREFEN_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0))))
         {
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf())))), ((System.Object)(1.35f)));
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf())))), 1.35f);
             QUAREFEN_6d49c9feea025478ccf688ddae7d97e1e297fefc = (int)(QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2 - QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
             // The double negation reduces to: continue only while the flag is true. Every early
             // exit above set it to false, so this runs at most once until something sets it true
@@ -356,7 +358,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEn
                 QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = (27 - QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03);
                 // Sets the named static property through run-time lookup; a renamed property fails
                 // only when this line runs, not at build time.
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(((System.Object)(typeof(QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496))), "QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571", ((System.Object)(1)));
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(((System.Object)(typeof(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f))), "QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571", ((System.Object)(1)));
                 QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = 94.25f;
                 QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(((System.Object)(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef())))))), ((System.Object)(0)), ((System.Object)(100)));
                 QUAREFEN_d21057c3b9eb8b0a04bd026a786ad643adc77899 = (int)(QUAREFEN_b89e6bca74bdb00d2fc49957fe1e36426f16967b - QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);

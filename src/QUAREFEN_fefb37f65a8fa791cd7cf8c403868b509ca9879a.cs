@@ -8,7 +8,7 @@ using UnityScript.Lang;
 /// scene or prefab, and values set in the Inspector replace the initializers below.
 /// </summary>
 [Serializable]
-public class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : UnityEngine.MonoBehaviour
+public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : UnityEngine.MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     public bool wDbg = false;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class RotatingBevelScript : MonoBehaviour {
+public partial class RotatingBevelScript : MonoBehaviour {
 
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude=true)]
 	public int outpostNum = 1;

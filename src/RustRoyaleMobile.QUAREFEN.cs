@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class WindSway : MonoBehaviour
+public partial class WindSway : MonoBehaviour
 {
     public float windSwayAmount = 5f;
     public float windSwaySpeed = 0.5f;

@@ -6,7 +6,7 @@ using UnityEngine;
 /// releases it on exit only if this instance made the claim.
 /// </summary>
 [Serializable]
-public class ScnStairModifyReader : MonoBehaviour
+public class QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 : MonoBehaviour
 {
 	public int stairNum;
 
@@ -14,7 +14,7 @@ public class ScnStairModifyReader : MonoBehaviour
 
 	private int isPlayerOnStair;
 
-	public ScnStairModifyReader()
+	public QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2()
 	{
 		stairNum = 1;
 	}

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 [System.Serializable]
-public class SearchBox : MonoBehaviour {
+public partial class QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a : MonoBehaviour {
 [NonSerialized] [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
 public static int instanceCounter;
   public string searchType = "none";

@@ -1,6 +1,6 @@
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
-public class SecurePrefs : object
+public partial class SecurePrefs : object
 {
 	
 	public SecurePrefs()

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 
-public partial class Shotgun : MonoBehaviour {
+public partial class Shotgun : QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 {
 
 	static void ResetCounters ( object value1 , object value2 , object value3 , object value4 , object value5 )
  	{

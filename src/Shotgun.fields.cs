@@ -1,10 +1,11 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-// Fields of Shotgun, from their use in its methods.
+// Fields of Shotgun, from their use in its methods. Shotgun is the player weapon
+// QUAREFEN_b5780532... with the spread shot: pvpStatus, weaponHitAmount and wUniqueAttributes are the
+// weapon's; the barrel is the weapon's nozzle, and the spread keeps its own list of struck objects.
 public partial class Shotgun
 {
-	[System.NonSerialized] public int pvpStatus;
 	[System.NonSerialized] public float QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39;
 	[System.NonSerialized] public float QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179;
 	public static float QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7;
@@ -32,8 +33,6 @@ public partial class Shotgun
 	[System.NonSerialized] public int QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd;
 	[System.NonSerialized] public int QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614;
 	[System.NonSerialized] public float QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95;
-	[System.NonSerialized] public object weaponHitAmount;
-	[System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
-	public static float QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d;
-	public static float QUAREFEN_191db1e467871b190b2b0e6d5f3473dd5967742e;
+	GameObject QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d { get { return gNozz; } }
+	List<GameObject> QUAREFEN_191db1e467871b190b2b0e6d5f3473dd5967742e = new List<GameObject>();
 }

@@ -1,4 +1,6 @@
 using UnityEngine;
+using ExplosionSpawner = ExplosionManager;
+using monsterDirector = HordeDirector;
 using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,6 +2,13 @@ using System;
 using UnityEngine;
 using System.Reflection;
 using Random = UnityEngine.Random;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using flyGraph = QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
+using EnemyRenderPosition = QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
+using SirenCollision = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using SirenSounds = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using SirenMovementAttachments = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using SirenEffects = QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4;
 
 	[System.Serializable]
 	public partial class SirenMovement : MonoBehaviour

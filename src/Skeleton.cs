@@ -1,4 +1,5 @@
 using UnityEngine;
+using DisplayOptions = GameSettings;
 
 public partial class Skeleton : Enemy {
     public override void Main() { }

@@ -286,13 +286,13 @@ public partial class SmartFoxHandler : MonoBehaviour
 	}
 
 	/// <summary>
-	/// This overload forwards to ScrambleValue, so int inputs share the same transform as the other
+	/// This overload forwards to Encode, so int inputs share the same transform as the other
 	/// overloads.
 	/// </summary>
 	private int Scramble(int value)
 	{
 		SmartFoxHandler self= this; 
-		return self.ScrambleValue(value); 
+		return self.Encode(value); 
 	}
 
 	private static void ShuffleFillerD(object first, object second, object third, object fourth, object fifth)
@@ -316,7 +316,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	private float Scramble(float value)
 	{
 		SmartFoxHandler self= this; 
-		return self.ScrambleValue(value); 
+		return self.Encode(value); 
 	}
 
 	private static void ShuffleFillerE(object first, object second, object third, object fourth, object fifth)
@@ -342,7 +342,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	private int Scramble(string str)
 	{
 		SmartFoxHandler self= this; 
-		return self.ScrambleValue(str.Length); 
+		return self.Encode(str.Length); 
 	}
 
 	private static void ShuffleFillerF(object first, object second, object third, object fourth, object fifth)

@@ -59,7 +59,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		QUAREFEN_6ba11395928f80572598a6b4d0ae8f5b56ed7b83 = (int)(94.75F + QUAREFEN_dfd6d2d320044734abe0bf9686d079f288ffd13c);
 	}
 
-	public virtual void ConvertAllToLocal()
+	public virtual void ConvertTablesToLocal()
 	{
 		float a = 34.5F;
 		// This instance method only forwards to the static conversion.

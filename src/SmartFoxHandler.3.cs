@@ -3,7 +3,7 @@ using UnityEngine;
 using SmartFoxClientAPI.Data;
 
 public partial class SmartFoxHandler : MonoBehaviour  {
-    void HandleConnection(bool success, string error) {
+    void ShowConnectionResult(bool success, string error) {
         if(success) {
             SystemMessage(IContentLibrary.NOTIFICATION_LOGIN_SUCCESS);
             // Login is sent with an empty password; only the account name identifies the player.

@@ -9,13 +9,13 @@ using SmartFoxClientAPI.Util.Utf;
 
 public partial class SmartFoxHandler
 {
-    public override void SystemMessage(string message)
+    public virtual void SystemMessage(string message)
     {
         // System notices carry an empty first argument and are always yellow.
         ExternMessage(string.Empty, message, Color.yellow);
     }
 
-    public override void ExternMessage(string message, Color color)
+    public virtual void ExternMessage(string message, Color color)
     {
         ExternMessage(string.Empty, message, color);
     }
@@ -58,14 +58,14 @@ public partial class SmartFoxHandler
         SystemMessage(u.GetName() + Localization.Instance.OpponentEnterMessage());
     }
 
-    public override void DoLog(Hashtable temp)
+    public virtual void DoLog(Hashtable temp)
     {
         // The log hashtable must hold a string at the text and colour keys and a Color at the logo
         // key, or the casts throw.
         ExternMessage((string)temp[Localization.Instance.textValue()], (string)temp[Localization.Instance.colorValue()], (Color)temp[Localization.Instance.logoValue()]);
     }
 
-    public override void ConvertAllToLocal()
+    public virtual void ConvertAllToLocal()
     {
         MessageLog.ConvertAllToLocal();
     }

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections;
-[Serializable]
 public partial class SmartFoxHandler : MonoBehaviour
 {
     private void HandlePlayerUpdate(System.Collections.Hashtable data, int senderId)

@@ -200,7 +200,7 @@ public partial class SmartFoxHandler :  MonoBehaviour
 		StartCoroutine_Auto(FirstRoutine());
 	}
 	IEnumerator FirstRoutine() {
-		return new mg().GetEnumerator();
+		return new StaleEntryRoutine().GetEnumerator();
 	}
 	
 	/// <summary>
@@ -215,6 +215,6 @@ public partial class SmartFoxHandler :  MonoBehaviour
 	/// FirstRoutine gets no such reference.
 	/// </summary>
 	IEnumerator SecondRoutine() {
-		return new mi(this).GetEnumerator();
+		return new SlotTimerRoutine(this).GetEnumerator();
 	}
 }

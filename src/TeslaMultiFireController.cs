@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-public partial class TeslaMultiFireController : MonoBehaviour {
+public partial class TeslaMultiFireController : QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 {
 
     /// <summary>
     /// Runs as a coroutine, one chain per call. Arguments arrive untyped and are unboxed or cast

@@ -1,11 +1,11 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-// Fields of TeslaMultiFireController, from their use in its methods.
+// Fields of TeslaMultiFireController, from their use in its methods. The chain gun is the player weapon
+// QUAREFEN_b5780532... (as Shotgun is): its hit count, player, hit amount and slot are the weapon's.
 public partial class TeslaMultiFireController
 {
 	[System.NonSerialized] public bool chainActive;
-	[System.NonSerialized] public int currentWeaponHitCount;
 	[System.NonSerialized] public int filler1;
 	[System.NonSerialized] public int filler10;
 	[System.NonSerialized] public int filler11;
@@ -32,13 +32,9 @@ public partial class TeslaMultiFireController
 	[System.NonSerialized] public float filler8;
 	[System.NonSerialized] public float filler9;
 	[System.NonSerialized] public object[] hitDamageMultipliers;
-	[System.NonSerialized] public object owner;
-	[System.NonSerialized] public object playerNum;
-	[System.NonSerialized] public object upgradeData;
-	[System.NonSerialized] public object weaponHitAmount;
+	[System.NonSerialized] public Dictionary<string, string> upgradeData = new Dictionary<string, string>();
 	[System.NonSerialized] public string[] weaponIds;
 	[System.NonSerialized] public string[] weaponNames;
-	[System.NonSerialized] public object weaponSlot;
 	[System.NonSerialized] public object wTeslaChainDelay;
 	[System.NonSerialized] public object wTeslaChainForceMulti;
 	[System.NonSerialized] public object wTeslaChainRange;

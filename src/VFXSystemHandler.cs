@@ -1,5 +1,19 @@
 using UnityEngine;
 using System;
+using VFXHandler = EffectEmitter;
+using BloodDecalHandler = TimedQuad;
+using RainDropHandler = dl;
+using SnowWeatherHandler = DFM_Snow_Particle;
+using GrenadeExplosionHandler = Explosion;
+using BloodExplosionHandler = QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a;
+using SmokeSystemHandler = smoke;
+using PlayerSpecs = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+using AEnemyHandler = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using BoltHolder = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using DamageNumber = DamageHUD;
+using DisplaySettings = GameSettings;
+using LevelState = LevelInfo;
+using GACalculator = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 
 /// <summary>
 /// Static pools and round-robin cursors for reusable effects, plus spawn helpers that instantiate
@@ -164,14 +178,14 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         // advances.
         if ( LevelState.currentLevel == GameStrings.ToxicRainArea() ) {
             toxicRainDrop[nextRainDropID].transform.position = position;
-            toxicRainDropRDH[nextRainDropID].SetActive((object)true);
+            toxicRainDropRDH[nextRainDropID].SetActive(true);
             toxicRainDropRDH[nextRainDropID].Rain();
             nextRainDropID++;
             if ( nextRainDropID == UnityScript.Lang.Extensions.get_length((System.Array)toxicRainDrop) ) nextRainDropID = (int)0;
         }
         else {
             rainDrop[nextRainDropID].transform.position = position;
-            rainDropRDH[nextRainDropID].SetActive((object)true);
+            rainDropRDH[nextRainDropID].SetActive(true);
             rainDropRDH[nextRainDropID].Rain();
             nextRainDropID++;
             if ( nextRainDropID == UnityScript.Lang.Extensions.get_length((System.Array)rainDrop) ) nextRainDropID = (int)0;
@@ -302,7 +316,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         handler.pWeapon = (PlayerSpecs)weapon;
         // Detonate runs with the fields assigned above. The bandit flag, knockback multiplier,
         // elemental values and attributes below are assigned only after it returns.
-        handler.Detonate(0, 0);
+        handler.StartExplosion(0, 0);
         handler.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
         handler.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(GACalculator), "QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb", new System.Object[ ] {knockbackAttributes}, typeof(UnityEngine.MonoBehaviour) ));
         object elementalTypeName = elementalType;
@@ -337,7 +351,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         // explosionDamagesInfected when it detonates.
         handler.explosionEnemyHandlerComponent = enemyHandlerComponent;
         handler.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damageInfected);
-        handler.Detonate(0, 0);
+        handler.StartExplosion(0, 0);
     }
     /// <summary>
     /// Same as SpawnBloodExplosion apart from the winter prefab. Both still use
@@ -356,7 +370,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         handler.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
         handler.explosionEnemyHandlerComponent = enemyHandlerComponent;
         handler.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damageInfected);
-        handler.Detonate(0, 0);
+        handler.StartExplosion(0, 0);
     }
     /// <summary>
     /// Same as SpawnBloodExplosion apart from the scream prefab, including the 2-unit lift.
@@ -374,7 +388,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         handler.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
         handler.explosionEnemyHandlerComponent = enemyHandlerComponent;
         handler.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damageInfected);
-        handler.Detonate(0, 0);
+        handler.StartExplosion(0, 0);
     }
     /// <summary>
     /// Default range of 1 gives a spread of 0.1 per step.
@@ -429,7 +443,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
                     // puff whatever the hit height.
                     bloodDecal[nextBloodDecalPoolID].transform.position = new Vector3(offset.x, (float)0, offset.z);
                     bloodDecal[nextBloodDecalPoolID].transform.rotation = rotation;
-                    bloodDecalBH[nextBloodDecalPoolID].Show();
+                    bloodDecalBH[nextBloodDecalPoolID].StartTimer();
                     nextBloodDecalPoolID++;
                     if ( nextBloodDecalPoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodDecal) ) nextBloodDecalPoolID = (int)0;
                 }
@@ -472,7 +486,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
                     bloodDecalBH[nextBloodDecalPoolID].SetActive((object)true);
                     bloodDecal[nextBloodDecalPoolID].transform.position = new Vector3(offset.x, (float)0, offset.z);
                     bloodDecal[nextBloodDecalPoolID].transform.rotation = rotation;
-                    bloodDecalBH[nextBloodDecalPoolID].Show();
+                    bloodDecalBH[nextBloodDecalPoolID].StartTimer();
                     nextBloodDecalPoolID++;
                     if ( nextBloodDecalPoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodDecal) ) nextBloodDecalPoolID = (int)0;
                 }
@@ -579,7 +593,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
                 number.screenPosition = screenPosition;
                 number.damageValue = damage;
                 number.damageDirection = damageDirection;
-                number.SetColor(colorKey);
+                number.Setup(colorKey);
             }
         }
     }

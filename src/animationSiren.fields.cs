@@ -2,15 +2,15 @@
 public partial class animationSiren
 {
 	private float aaT;
-	private int alA;
+	private float alA;
 	private int animateChest;
 	private UnityEngine.Animation animationMesh;
 	private float armRestTime;
 	private int ArrayA;
-	private bool attackAnim;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 attackAnim;
 	private int attackAnimSpeed;
 	private float attackCycleRate;
-	private int attackPower;
+	private float attackPower;
 	private bool attackWhileMoving;
 	private float attAnimWait;
 	private float azB;
@@ -24,7 +24,7 @@ public partial class animationSiren
 	private float curMove;
 	private float ebuttperc;
 	private float eRArbitrator;
-	private int eUniqueRandomIndex;
+	private float eUniqueRandomIndex;
 	private float exEng50;
 	private bool hasFired;
 	private int hitCount;
@@ -39,30 +39,32 @@ public partial class animationSiren
 	private int lfArmAngle;
 	private UnityEngine.GameObject lookNozzle;
 	private int maxEnergy;
-	private bool mIdent;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 mIdent;
 	private int morphLimit;
 	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
-	private int myPID;
+	private string myPID;
 	private float nextArmLeft;
 	private int nextArmRight;
 	private int nLA;
 	private float pelvisRot;
 	private float projectileRange;
 	private bool pyroTornado;
-	private int regionFinder;
+	private float regionFinder;
 	private int rotateX;
 	private float rotCount;
 	private float rotCountY;
 	private bool sCameraPerspective;
-	private bool soulOffset;
+	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 soulOffset;
 	private bool targetLocked;
 	private UnityEngine.GameObject targetPlayer;
 	private float texTime;
 	private int thisTime;
-	private bool torsoGrabber;
-	private int uniqueAttack;
+	private UnityEngine.Rigidbody torsoGrabber;
+	private float uniqueAttack;
 	private float vbT;
 	private bool wDbg;
 	private int ytRotCount;
 	private int zoneBT;
+	// The end of a strike: the held player is let go (as QUAREFEN_59650806....QUAREFEN_a7691ee4...).
+	private void haloMass() { EnemyAttackBase.ReleaseGrab(targetPlayer); }
 }

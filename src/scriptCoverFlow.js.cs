@@ -4,7 +4,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.Networking;
 using UnityScript.Lang;
 
-public partial class scriptCoverFlow : MonoBehaviour {
+public partial class scriptCoverFlow : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f {
     /// <summary>
     /// Position-only overload: the target fields are filled with an empty name and zero options and
     /// entrance, so the shared routine gets all nine arguments.

@@ -101,6 +101,29 @@ public class u : MonoBehaviour
         if(GlobalPlayerManifest.QUAREFEN_4caf90313d30cc04e149f596ac8fe205b44c9ed0(tmat.shader)) tmat.shader = GlobalPlayerManifest.QUAREFEN_f94792c05c4c067e265be9a6869813eb2d8bc0af(tmat.shader);
     }
 
+    // The names other scripts call these by: a material gets the detail shader (the wearable
+    // fade, the character fade and a new enemy's skin), and the lowest quality tier puts every
+    // scene shader back.
+    public virtual void QUAREFEN_99285762d406a49fe78d9900c3623c13ad974105(Material tmat)
+    {
+        ApplyDetail(tmat);
+    }
+
+    public virtual void addDetail(Material tmat)
+    {
+        ApplyDetail(tmat);
+    }
+
+    public virtual void AddMaterial(Material tmat)
+    {
+        ApplyDetail(tmat);
+    }
+
+    public virtual void QUAREFEN_1e668358d7b8e45cfb2ebc034c1ba794ea9f0961()
+    {
+        RestoreSceneShaders();
+    }
+
     public virtual void Main()
     {
     }

@@ -10,16 +10,16 @@ public partial class vomit_npc
 	private bool cCall;
 	private bool cooldownCall;
 	private int detectionRadius;
-	private int detectionRange;
-	private bool enemyComp;
-	private int ev;
+	private float detectionRange;
+	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyComp;
+	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 ev;
 	private float fadeAlpha;
 	private int fadeDirection;
 	private int guardCounterInit;
 	private int guardCounterUpdate;
 	private UnityEngine.GameObject lookNozzle;
 	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
-	private bool navComp;
+	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 navComp;
 	private int npcState;
 	private UnityEngine.Rigidbody rb;
 	private static float scratch01;
@@ -63,12 +63,12 @@ public partial class vomit_npc
 	private static int scratch39;
 	private bool showDebug;
 	private float spawnTime;
-	private int targetCover;
+	private float targetCover;
 	private int targetLockState;
 	private UnityEngine.GameObject targetPlayer;
 	private UnityEngine.GameObject targetPlayerHandler;
 	private QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 theVomitAttack;
-	private bool theVomitDecal;
+	private UnityEngine.ParticleEmitter theVomitDecal;
 	private float theVomitRadius;
 	private UnityEngine.Transform torsoAnimation;
 	private QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 vBx;
@@ -76,4 +76,9 @@ public partial class vomit_npc
 	private float vomitEmitterTimer;
 	private float vRad;
 	private bool wDbg;
+
+	// The plain mirror of a stored value, as the attack copies' QUAREFEN_35af6858... and Skeleton's
+	// CalcHealth compute it: (value - first level + 1) * 66.
+	public float ProtectFloat(float value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
+	public int ProtectFloat(int value) { return (value - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040 + 1) * 66; }
 }

@@ -22,7 +22,7 @@ namespace UnityScript.Lang
         }
 
         /// <summary>A new UnityScript array holding the built-in array's elements.</summary>
-        public static explicit operator Array(System.Array array) => array == null ? null : new Array((IEnumerable)array);
+        public static implicit operator Array(System.Array array) => array == null ? null : new Array((IEnumerable)array);
 
         public int length
         {

@@ -1,0 +1,71 @@
+using UnityEngine;
+
+/// <summary>
+/// The screen state the local control (QUAREFEN_66d0f442…) drives: the in-game menu (0 closed,
+/// 1 open), the HUD and character-info toggles, the timed message line, the pending forfeit and
+/// menu countdown, and what a finished save, load or menu countdown does.
+/// </summary>
+public static class GameUI
+{
+    public static int menuState;
+    public static bool hideHud;
+    public static bool characterInfoHidden = true;
+    public static bool forfeitPending;
+    public static bool menuCountdownPending;
+
+    /// <summary>Screen x left of which mouse aim flips its horizontal offset (the screen's middle).</summary>
+    public static float mouseSplitX
+    {
+        get { return Screen.width * 0.5f; }
+    }
+
+    /// <summary>The message line and the time it is shown until.</summary>
+    public static string message = string.Empty;
+    public static float messageUntil;
+
+    public static void ShowMessage(string text, float seconds)
+    {
+        message = text;
+        messageUntil = Time.time + seconds;
+        if (!string.IsNullOrEmpty(text)) Debug.Log(text);
+    }
+
+    public static void OpenMenu()
+    {
+        menuState = 1;
+    }
+
+    public static void CloseMenu()
+    {
+        menuState = 0;
+    }
+
+    public static void ToggleHud(bool show)
+    {
+        hideHud = !show;
+    }
+
+    public static void ToggleCharacterInfo(bool show)
+    {
+        characterInfoHidden = !show;
+    }
+
+    /// <summary>After the save countdown: the profile is written.</summary>
+    public static void CompleteSave()
+    {
+        AutoSave.Prepare();
+        AutoSave.Save();
+    }
+
+    /// <summary>After the load countdown: the current profile is read back.</summary>
+    public static void CompleteLoad()
+    {
+        SecurePrefs.VerifyHash();
+    }
+
+    /// <summary>After the menu countdown: the menu opens.</summary>
+    public static void CompleteMenuCountdown()
+    {
+        OpenMenu();
+    }
+}

@@ -1,0 +1,57 @@
+using UnityEngine;
+
+// The names the object-count record and the map-edge travel (Leg_Manager_Backup.cs) call: the
+// travel is the session's five-argument move (QUAREFEN_4839cf49….QUAREFEN_1364a67f…), the stores
+// are the prefs store QUAREFEN_57cc3375…, the random helper QUAREFEN_e1dd7b55…, and an event is
+// announced on the HUD's message line (QUAREFEN_9db546c7…).
+public partial class Leg_Manager_Backup : MonoBehaviour
+{
+	static string count_key_prefix = "count_key_prefix";
+	static string max_count_key = "max_count_key";
+	static string max_count_hard_key = "max_count_hard_key";
+
+	static void Lift_Leg(int mx, int my, float x, float z, float angle)
+	{
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1364a67f5b47b400189da0c7899738d6ace1c492(mx, my, x, z, angle);
+	}
+
+	class Random_Utils : QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 { }
+
+	class Stats_Store : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	{
+		public static int Get(string key) { return QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(key, false); }
+		public static void Set(string key, int value) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, false); }
+	}
+
+	class Settings_Store : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	{
+		public static string Get(string key) { return QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(key, false); }
+	}
+
+	// A toggle is a global setting: 1 on, 0 off.
+	class Option_Toggle : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	{
+		public static void Apply(string key, bool enabled) { QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(key, enabled ? 1 : 0); }
+	}
+
+	// The player's state that the map-edge travel checks; hard mode is the game's hardcore mode.
+	static class Robot_Controller
+	{
+		public static bool disableLifting;
+		public static bool dead;
+		public static bool toilet;
+		public static bool forward;
+		public static bool hardMode { get { return ModeFlags.hardcoreMode; } }
+	}
+
+	static class Level_Director
+	{
+		// The real time at which the level started; travel waits five seconds after it.
+		public static float level_start_time;
+
+		public static void Schedule(string eventName, float seconds)
+		{
+			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(eventName, seconds);
+		}
+	}
+}

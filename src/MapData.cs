@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The overview map's readable view of the city grid of QUAREFEN_0e1be3f3... (occupied cells, tile
+/// states and rotations, the 2x2 outpost names per cell), the act-three outposts' cells and the
+/// cells whose radio tower was bombed.
+/// </summary>
+public static class MapData
+{
+	public static int[,] grid { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41; } }
+	public static int[,] tileRotations { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb; } }
+	public static string[,] tileStates { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6; } }
+	public static string[,,,] outpostNames { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
+
+	// Grid cells (col 1..59, row 1..55) of the act-three outposts; 0 while an outpost is not placed.
+	public static int fortPastorCol;
+	public static int fortPastorRow;
+	public static int precinct13Col;
+	public static int precinct13Row;
+	public static int doggsStockadeCol;
+	public static int doggsStockadeRow;
+	public static int secronomCol;
+	public static int secronomRow;
+
+	// Keys "x_y" in the 1000-based area system.
+	public static HashSet<string> radioTowerBombs = new HashSet<string>();
+
+	public static bool IsRadioTowerBomb(int x, int y)
+	{
+		return radioTowerBombs.Contains(x + "_" + y);
+	}
+}

@@ -1,0 +1,112 @@
+using UnityEngine;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+
+/// <summary>
+/// Scene-wide combat helpers: weapon blasts (an Explosion object placed and started), enemy area
+/// damage against players, floating damage numbers, shot tracers and one-shot effects. The engine
+/// stand-in draws nothing, so numbers, tracers and effects are kept as records that the HUD or a
+/// test can read; the newest 64 of each are kept.
+/// </summary>
+public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
+{
+    public struct DamageNumber { public int playerNum; public Vector3 screenPos; public float damage; public Vector3 direction; public int kind; public float time; }
+    public struct Tracer { public int playerNum; public Vector3 start; public Vector3 end; public Color startColor; public Color endColor; public Transform parent; public float time; }
+    public struct Effect { public Vector3 position; public Quaternion rotation; public object kind; public object flag; public float time; }
+
+    public static List<DamageNumber> damageNumbers = new List<DamageNumber>();
+    public static List<Tracer> tracers = new List<Tracer>();
+    public static List<Effect> effects = new List<Effect>();
+    const int Kept = 64;
+
+    static void Keep<T>(List<T> list, T item) { list.Add(item); if (list.Count > Kept) list.RemoveAt(0); }
+
+    // A damage number at a screen point, drifting along the hit direction.
+    public static void QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(int playerNum, Vector3 screenPos, float damage, Vector3 direction, int kind)
+    {
+        Keep(damageNumbers, new DamageNumber { playerNum = playerNum, screenPos = screenPos, damage = damage, direction = direction, kind = kind, time = Time.time });
+    }
+
+    // A tracer from the muzzle along the shot for its range, in the weapon's two colours.
+    public static void QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor)
+    {
+        QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, direction, range, startColor, endColor, null);
+    }
+
+    public static void QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor, Transform parent)
+    {
+        Keep(tracers, new Tracer { playerNum = playerNum, start = start, end = start + direction.normalized * range, startColor = startColor, endColor = endColor, parent = parent, time = Time.time });
+    }
+
+    // A one-shot effect at a place (a level-up burst, a search-box trap ...).
+    public static void QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(Vector3 position, Quaternion rotation, object kind, object flag)
+    {
+        Keep(effects, new Effect { position = position, rotation = rotation, kind = kind, flag = flag, time = Time.time });
+    }
+
+    public static void QUAREFEN_8a41badc8502194727df8df8a3a6bd774c4754c5(Vector3 position, object kind)
+    {
+        QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(position, Quaternion.identity, kind, null);
+    }
+
+    /// <summary>
+    /// A weapon blast: an Explosion with its trigger sphere, sound and effect is placed at the
+    /// target and started; it collects what it touches and splits the damage (Explosion.2/.3).
+    /// </summary>
+    public static Explosion QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(object target, float radius, object damage, object damageScale, float size, int playerNum, int memberID, int pvpStatus, float maxDamStamp, bool altFire, int wSelected, QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, bool isABandit, object elementType, object elementAmount, object elementDuration, Dictionary<string, string> uniqueAttributes, bool explodeAltFire, Vector3 explodeDirection, float knockbackMulti)
+    {
+        var position = target is Vector3 ? (Vector3)target : target is Component ? ((Component)target).transform.position : target is GameObject ? ((GameObject)target).transform.position : Vector3.zero;
+        var go = new GameObject("Explosion");
+        go.transform.position = position;
+        go.transform.localScale = Vector3.one * (size > 0 ? size : 1f);
+        var sphere = go.AddComponent<SphereCollider>();
+        sphere.isTrigger = true;
+        go.AddComponent<AudioSource>();
+        go.AddComponent<Detonator>();
+        var blast = go.AddComponent<Explosion>();
+        blast.explosionRange = radius;
+        blast.explosionDamage = RuntimeServices.UnboxSingle(damage) * (damageScale == null ? 1f : RuntimeServices.UnboxSingle(damageScale));
+        blast.playerNum = playerNum;
+        blast.memberID = memberID;
+        blast.pvpStatus = pvpStatus;
+        blast.maxDamStamp = maxDamStamp;
+        blast.willGrantExp = altFire ? 1 : 0;
+        blast.wSelected = wSelected;
+        blast.pWeapon = weapon;
+        blast.isABandit = isABandit;
+        blast.wElementalType = elementType == null ? "" : elementType.ToString();
+        blast.wElementalAmount = elementAmount == null ? 0f : RuntimeServices.UnboxSingle(elementAmount);
+        blast.wElementalDuration = elementDuration == null ? 0f : RuntimeServices.UnboxSingle(elementDuration);
+        if (uniqueAttributes != null) blast.wUniqueAttributes = uniqueAttributes;
+        blast.explodeAltFire = explodeAltFire;
+        blast.explodeDirection = explodeDirection;
+        blast.gKnockbackMulti = knockbackMulti;
+        blast.StartExplosion(null, null);
+        return blast;
+    }
+
+    /// <summary>
+    /// An enemy's blast (a bursting or self-destructing creature): every player within the
+    /// radius of the point takes the damage once.
+    /// </summary>
+    public static void QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object kind, object damage, object radius, object showEffect, object owner)
+    {
+        var centre = (Vector3)position;
+        var hurt = new List<GameObject>();
+        foreach (var other in Physics.OverlapSphere(centre, RuntimeServices.UnboxSingle(radius)))
+        {
+            if (other.isTrigger || hurt.Contains(other.gameObject)) continue;
+            var player = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)other.gameObject.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+            if (!player) continue;
+            hurt.Add(other.gameObject);
+            player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), 1, false, 0, -1, false);
+        }
+        if (RuntimeServices.ToBool(showEffect))
+            QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(centre, Quaternion.identity, kind, owner);
+    }
+
+    public static void QUAREFEN_9b1cba2808aafaef3c59600ddd853cdca566287f(object position, object kind, object damage, object radius, object showEffect, object owner)
+    {
+        QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(position, kind, damage, radius, showEffect, owner);
+    }
+}

@@ -1,0 +1,37 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+
+// The rest of QUAREFEN_a5b8bcc4…, the blast an enemy's body leaves (VFXSystemHandler places it and
+// fills its settings): the settings are those of its field-only twin ExplosionController, which it
+// derives from; its damage pass is the one its copies QUAREFEN_30ccdddf… and QUAREFEN_cb98666b… run.
+public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a
+{
+    List<GameObject> QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
+    SphereCollider QUAREFEN_d8e4dfd389b896c764b90989afba9de00713be59;
+    Detonator QUAREFEN_0c217ec346fe42ebbdcdfebfc24786e8a759222e;
+
+    // The players caught in the window: player 0's hit is counted into the damage-taken total,
+    // at most once per moment; the blast object goes three seconds later.
+    private IEnumerator QUAREFEN_d6324ab090358cccd2eb437f25f0caddc1bff72b()
+    {
+        float damageDivisor = 1f;
+        for (int i = 0; i < QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38.Count; i++)
+        {
+            GameObject target = QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[i];
+            if (target && target.activeSelf)
+            {
+                QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 status = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)target.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
+                if (status && status.playerNum == 0 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < Time.realtimeSinceStartup)
+                {
+                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
+                }
+            }
+        }
+        yield return null;
+        yield return new WaitForSeconds(3f);
+        doHitTimes = 0;
+        Object.Destroy(gameObject);
+    }
+}

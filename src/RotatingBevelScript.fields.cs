@@ -1,0 +1,102 @@
+using UnityEngine;
+
+// The readable names the outpost capture (RotatingBevelScript.cs) calls. The wave state is
+// QUAREFEN_aa3b042b…'s, the save goes through the prefs store QUAREFEN_57cc3375… in the order the
+// end of round uses, the protected numbers are QUAREFEN_52bb3c81…'s, the prompt line and the
+// victory freeze are the HUD's (QUAREFEN_9db546c7…) and the event report is QUAREFEN_7339c2a2…'s.
+public partial class RotatingBevelScript : MonoBehaviour
+{
+	// The capture mode's state: retry or victory ends the capture, and the outpost the player
+	// stands in is kept plain and protected.
+	static class CTROhudScript
+	{
+		public static int isRetry;
+		public static int isVictory;
+		public static int outpostNum;
+		public static float outpostKey = CTRGameVariables.Protect(0);
+		public static bool countdownRunning = true;
+
+		// The record of an outpost is its number.
+		public static object GetOutpost(int num) { return num; }
+
+		public static void StopCountdown() { countdownRunning = false; }
+
+		public static void ShowVictoryScreen() { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977(); }
+	}
+
+	static class CTRGameVariables
+	{
+		public static float Protect(int value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((float)value); }
+
+		public static int Unprotect(float value) { return (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+
+		// After a capture no outpost is held.
+		public static void ResetOutposts()
+		{
+			CTROhudScript.outpostNum = 0;
+			CTROhudScript.outpostKey = Protect(0);
+		}
+	}
+
+	// This runs as a web player: no touch screen.
+	static class ProfileToggleScript
+	{
+		public static bool isTouchScreen = false;
+	}
+
+	static class PortalButtonTarget
+	{
+		public static void PortalButtonTargetActivate(string text, float seconds) { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, seconds); }
+
+		public static void PortalButtonTargetDeactivate() { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 0f); }
+	}
+
+	static class RushScript
+	{
+		public static int rushSize { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; } set { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = value; } }
+
+		public static void ResetRush(object value) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(value); }
+	}
+
+	class SaveManager : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	{
+		public static void BeginSave() { QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920(); }
+
+		public static void SetValue(string key, float value, bool hash) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, hash); }
+
+		public static void SetValue(string key, string value, bool hash) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, hash); }
+
+		public static void EndSave() { QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7(); }
+	}
+
+	static class AnalyticsReporter
+	{
+		public static void ReportEvent(string name, int first, int second) { QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(name, first, second); }
+	}
+}
+
+// The capture shake on the camera: while the player leaves an outpost zone isLeaving is set, and a
+// capture waits while its animation plays. The scene holds one (PlayShake.instance).
+public class PlayShake : MonoBehaviour
+{
+	public static PlayShake instance;
+
+	[System.NonSerialized] public bool isLeaving;
+
+	public virtual void Awake()
+	{
+		instance = this;
+	}
+
+	public virtual bool AnimationPlaying()
+	{
+		Animation anim = GetComponent<Animation>();
+		return anim && anim.isPlaying;
+	}
+
+	// There is no touch rotation on this platform.
+	public virtual bool PlayerRotatingOnMobile()
+	{
+		return false;
+	}
+}

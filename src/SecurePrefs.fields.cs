@@ -1,0 +1,62 @@
+// The short SecurePrefs calls of GameFlow, EventManager, SlotStats and DeepStates: named values go
+// to the encoded-value store (QUAREFEN_52bb3c81...), numbers are protected with its encoding, and
+// Save commits the store and writes the profile hash so a changed save is caught by VerifyHash.
+public partial class SecurePrefs
+{
+	public static void Set(string key, object value)
+	{
+		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
+	}
+
+	public static string Get(string key)
+	{
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+	}
+
+	public static string GetString(string key)
+	{
+		return Get(key);
+	}
+
+	public static float Encode(float value)
+	{
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	}
+
+	public static float Decode(float value)
+	{
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	}
+
+	public static int Encode(int value)
+	{
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	}
+
+	public static int Decode(int value)
+	{
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+	}
+
+	public static string Encode(string value)
+	{
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	}
+
+	public static float Protect(float value)
+	{
+		return Encode(value);
+	}
+
+	public static string Protect(string value)
+	{
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+	}
+
+	public static void Save()
+	{
+		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+		SaveHash();
+		UnityEngine.PlayerPrefs.Save();
+	}
+}

@@ -1,0 +1,157 @@
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// What SmartFoxHandler's player update (HandlePlayerUpdate) uses under readable names: the slots'
+/// protected sequence, id, session, team and start position, the stored values, the barricade log,
+/// the match and barricade switches, the scoreboard and team panel, the slot bodies, and the data
+/// a slot's player sends (ApplyPlayerData, SendSync, SetSlotActive).
+/// </summary>
+public partial class SmartFoxHandler
+{
+	[System.NonSerialized]
+	public long[] lastSequence = new long[20];
+	[System.NonSerialized]
+	public long[] slotIds = new long[20];
+	[System.NonSerialized]
+	public long[] slotSessions = new long[20];
+	[System.NonSerialized]
+	public string[] slotTeams = new string[20];
+	[System.NonSerialized]
+	public float[] slotPositionX = new float[20];
+	[System.NonSerialized]
+	public float[] slotPositionY = new float[20];
+	// The last data each slot's player sent.
+	[System.NonSerialized]
+	public Hashtable[] slotData = new Hashtable[20];
+
+	// A slot's player data is kept, and its sequence, id, session and team taken from it.
+	public virtual void ApplyPlayerData(int slot, Hashtable data)
+	{
+		slotData[slot] = data;
+		if (data.ContainsKey(Keys.Sequence())) lastSequence[slot] = System.Convert.ToInt64(data[Keys.Sequence()]);
+		if (data.ContainsKey(Keys.PlayerId())) slotIds[slot] = System.Convert.ToInt64(data[Keys.PlayerId()]);
+		if (data.ContainsKey(Keys.SessionId())) slotSessions[slot] = System.Convert.ToInt64(data[Keys.SessionId()]);
+		if (data.ContainsKey(Keys.Team())) slotTeams[slot] = System.Convert.ToString(data[Keys.Team()]);
+	}
+
+	// A player who asks for a sync gets the state at once.
+	public virtual void SendSync(Hashtable data, int senderId)
+	{
+		SendStateUpdate(data, false);
+	}
+
+	// A slot's body shown or hidden.
+	public virtual void SetSlotActive(int slot, bool active)
+	{
+		SetRemotePlayerActive(slot, active);
+	}
+
+	// The slots' protected values read back.
+	static class Storage
+	{
+		public static string GetValue(string key)
+		{
+			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+		}
+
+		public static long Parse(long value) { return Codec.Decode(value); }
+		public static string Parse(string value) { return Codec.Decode(value) ?? string.Empty; }
+		public static float Parse(float value) { return value; }
+	}
+
+	static class SavedData
+	{
+		public static string GetValue(string key)
+		{
+			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+		}
+	}
+
+	static class Tools
+	{
+		public static int Rand(int min, int max) { return (int) Utils.Rand(min, max); }
+		public static int IndexOf(string[] items, object item) { return System.Array.IndexOf(items, item as string); }
+	}
+
+	// The barricades built and destroyed, by map, mode, round and number; kept in the stored values.
+	static class BarricadeStore
+	{
+		public static int loadState = 1;
+		public static Hashtable barricadeLog = new Hashtable();
+
+		public static void Save()
+		{
+			System.Text.StringBuilder text = new System.Text.StringBuilder();
+			foreach (DictionaryEntry entry in barricadeLog) text.Append(entry.Key).Append('=').Append(entry.Value).Append(';');
+			QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.BarricadeBuilt(), text.ToString());
+		}
+
+		// Entries of destroyed barricades (0) are dropped.
+		public static void Rebuild()
+		{
+			foreach (object key in new ArrayList(barricadeLog.Keys)) if (System.Convert.ToInt32(barricadeLog[key]) == 0) barricadeLog.Remove(key);
+		}
+	}
+
+	static class MatchState
+	{
+		public static bool isHost;
+	}
+
+	static class Config
+	{
+		public static bool barricadesEnabled = true;
+	}
+
+	static class InstanceRegistry
+	{
+		public static void RemoveFromInstanceList(int userId)
+		{
+			if (SFSMultiplayer.singleton) SFSMultiplayer.singleton.RemoveFromInstanceList(userId);
+		}
+	}
+
+	// The slots' joins, players and teams.
+	static class Scoreboard
+	{
+		public static int[] joinCounts = new int[20];
+		public static object[] playerIds = new object[20];
+		public static object[] teams = new object[20];
+
+		public static void SetPlayer(int slot, object playerId, object team)
+		{
+			SetPlayer(slot, playerId, team, false);
+		}
+
+		public static void SetPlayer(int slot, object playerId, object team, bool rejoined)
+		{
+			playerIds[slot] = playerId;
+			teams[slot] = team;
+		}
+	}
+
+	// The team sizes, counted from the scoreboard.
+	static class TeamPanel
+	{
+		public static Hashtable teamSizes = new Hashtable();
+
+		public static void Refresh()
+		{
+			teamSizes.Clear();
+			foreach (object team in Scoreboard.teams) if (team != null) teamSizes[team] = (teamSizes[team] == null ? 0 : (int) teamSizes[team]) + 1;
+		}
+	}
+
+	// The slots' bodies; a spawn places a slot's body at its start position.
+	static class PlayerSpawner
+	{
+		public static GameObject[] spawnedPlayers { get { return QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.playerObjects; } }
+
+		public static void Spawn(int slot, object x, object y, object z)
+		{
+			GameObject body = spawnedPlayers[slot];
+			if (body) body.transform.position = new Vector3(System.Convert.ToSingle(x), System.Convert.ToSingle(z), System.Convert.ToSingle(y));
+		}
+	}
+}

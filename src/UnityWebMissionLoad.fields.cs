@@ -1,0 +1,36 @@
+using UnityEngine;
+
+// Working values that the marker routine's neighbours shuffle (the same kind the HUD class keeps).
+public partial class UnityWebMissionLoad
+{
+	static int QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c;
+	static float QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25;
+	static float QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c;
+	static float QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b;
+	static float QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e;
+	static float QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa;
+	static float QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe;
+	static float QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd;
+	static float QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5;
+	static int QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464;
+	static float QUAREFEN_830585ab8f8b079351243fab91e448aebfd7f756;
+	static int QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8;
+	static int QUAREFEN_8ae725dcfbe2d22b041588599bfbe5039d1942d1;
+	static float QUAREFEN_937f347042257e813a398b25eb4515854f199b1b;
+	static int QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d;
+	static float QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5;
+	static float QUAREFEN_cac7293446e8075134ea370f56272542db9dd558;
+	static int QUAREFEN_d3474c1772f029d92c1105249d8ba9218bf2cc4e;
+	static float QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32;
+	static int QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e;
+	static float QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4;
+	static int QUAREFEN_e7b996b5f4380a3cfcb5266a7f5bede11313ffea;
+	static float QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2;
+	static float QUAREFEN_ee384657c8ff82faaa8e1bfa2a3714870611a15c;
+	static float QUAREFEN_fb76fcd502081b5670489488c090420a1f59e802;
+	static float QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97;
+	static float QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc;
+	static float QUAREFEN_ff7a627e20393c1487a6b1c76c7fb4a254f9b7d5;
+	static GameObject mapMarkerPrefab { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.mapMarkerPrefab; } }
+	static GameObject mapMPMarkerPrefab { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.mapMPMarkerPrefab; } }
+}

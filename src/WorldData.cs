@@ -1,0 +1,13 @@
+/// <summary>
+/// The world map's readable view of the city generator QUAREFEN_0e1be3f3...: area names by grid cell.
+/// </summary>
+public static class WorldData
+{
+	// Set while the generator rebuilds the grid, so the map screen leaves its state alone.
+	public static bool mapRefreshSuppressed;
+
+	public static string GetAreaName(int x, int y)
+	{
+		return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0f39ddce7ef3301faff70e1e5c5715895c4b9935(x, y);
+	}
+}
