@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Start
 {
-    public static class Scenes
+    public static partial class Scenes
     {
         /// <summary>The page address the hosting page sends to the loader: the bundles beside the page.</summary>
         public const string PageBundleUrl = "http://localhost/game/Bundles/";
@@ -66,16 +66,34 @@ namespace Start
                 foreach (var single in Singletons) Add(new GameObject(single), single);
                 // The reference cache comes last only so that the log reads in scene order.
                 Add(new GameObject("QUAREFEN_e7d63f29"), "QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a");
+                // What each part's objects need beside them (Scene.<Part>.cs).
+                PlaceCore(); PlaceNetwork(); PlaceSession(); PlaceWorld(); PlacePlayer(); PlaceHud();
+                PlaceWeapons(); PlaceEnemies(); PlaceSpawns(); PlaceEffects();
             });
+            // What the hosting page and the loader do once the scene is up (Scene.<Part>.cs).
+            StartCore(); StartNetwork(); StartSession(); StartWorld(); StartPlayer(); StartHud();
+            StartWeapons(); StartEnemies(); StartSpawns(); StartEffects();
             flush();
             Engine.Run(frames);
         }
 
+        static partial void PlaceCore(); static partial void PlaceNetwork(); static partial void PlaceSession();
+        static partial void PlaceWorld(); static partial void PlacePlayer(); static partial void PlaceHud();
+        static partial void PlaceWeapons(); static partial void PlaceEnemies(); static partial void PlaceSpawns();
+        static partial void PlaceEffects();
+        static partial void StartCore(); static partial void StartNetwork(); static partial void StartSession();
+        static partial void StartWorld(); static partial void StartPlayer(); static partial void StartHud();
+        static partial void StartWeapons(); static partial void StartEnemies(); static partial void StartSpawns();
+        static partial void StartEffects();
+
+        /// <summary>A scene object by the hidden name the game's code finds it under.</summary>
+        public static GameObject Find(string accessor) => GameObject.Find(HiddenName(accessor));
+
         /// <summary>The hidden name an object is found by: the same accessor the game's code calls.</summary>
-        static string HiddenName(string accessor) =>
+        public static string HiddenName(string accessor) =>
             (string)typeof(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961).GetMethod(accessor).Invoke(null, null);
 
-        static void Add(GameObject go, params string[] components)
+        public static void Add(GameObject go, params string[] components)
         {
             foreach (var name in components)
             {
