@@ -41,4 +41,5 @@ public class QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495
 	public int QUAREFEN_841e7ba56f1454f45ad3f1559d32c756ea94c585() { return status; }
 	public void QUAREFEN_db6748b71cdd97be46dc8f947ec312d9fc4959bf(int value) { status = value; }
 	public void QUAREFEN_b75c35ef5892e0c8a52356b369995c8ec1e242f9(bool value) { done = value; }
+	public bool IsDone() { return done; }
 }

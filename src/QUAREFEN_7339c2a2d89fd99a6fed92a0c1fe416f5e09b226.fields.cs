@@ -12,7 +12,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	public static Queue<int> QUAREFEN_411017addf6088d2b55231aab02cb41c11ee4059 = new Queue<int>();
 	// The last request id handed out.
 	public static int QUAREFEN_61fe1d55db59b7f5a9c51bb07c48f967a9249056;
-	// Requests waiting to be retried.
+	// Requests queued to be sent, one at a time (the bridge QUAREFEN_7bb67c55… runs them).
 	public static Queue<QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495> QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12 = new Queue<QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495>();
 	// The reply text buffer.
 	public static StringBuilder QUAREFEN_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745 = new StringBuilder();

@@ -6,7 +6,7 @@ using UnityScript.Lang;
 
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
-public class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
+public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 {
 	/// <summary>
 	/// Maps a queued request id to its state: 0 while pending, 1 on success, -2 after a failed

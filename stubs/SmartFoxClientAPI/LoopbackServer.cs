@@ -1,5 +1,5 @@
 // Stand-in for the game's SmartFox server: an in-process loopback server on this machine, one per port. It
-// accepts the connection and the login (any zone; a name must be given and not already logged in), lists one
+// accepts the connection and the login (any zone; a name not already logged in, or none: a guest gets "guest_<id>"), lists one
 // room, lets a player join it (AutoJoin or by id/name), and passes public messages, room messages (objects),
 // user and room variables and extension messages back to the room's users, with enter/leave notices. An admin
 // message can be broadcast from the host side (SendAdminMessage). No game logic of the real server is rebuilt.
@@ -73,7 +73,8 @@ namespace SmartFoxClientAPI
         internal void Login(SmartFoxClient c, string zone, string name, string password)
         {
             if (users.ContainsKey(c)) { c.RaiseLogin(false, name, "already logged in"); return; }
-            if (string.IsNullOrEmpty(name)) { c.RaiseLogin(false, name, "empty name"); return; }
+            // As the SmartFox server does for a guest login, a user who gives no name gets one.
+            if (string.IsNullOrEmpty(name)) name = "guest_" + nextUserId;
             foreach (var u in users.Values)
                 if (string.Equals(u.GetName(), name, StringComparison.OrdinalIgnoreCase)) { c.RaiseLogin(false, name, "name taken"); return; }
             var user = new User(nextUserId++, name);
