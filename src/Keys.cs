@@ -53,7 +53,7 @@ public static class Keys
     public static string OwnerKey() { return "OwnerKey"; }
     public static string Paint() { return "Paint"; }
     public static string PlayerId() { return "PlayerId"; }
-    public static string PlayerName() { return "PlayerName"; }
+    public static string PlayerName() { return NameKey(); }
     public static string PosXKey() { return "PosXKey"; }
     public static string PosZKey() { return "PosZKey"; }
     public static string RandomIcon() { return "RandomIcon"; }

@@ -145,12 +145,13 @@ public partial class SFSMultiplayer : MonoBehaviour
 		smartFox.SendObject(obj, currentRoom);
 	}
 
+	/// <summary>The player's instance as the user variable the handler reads (its INSTANCE_ID key).</summary>
 	public virtual void SetInstanceId(int id)
 	{
 		instanceID = id;
 		if (smartFox == null || !isLoggedIn) return;
 		Hashtable vars = new Hashtable();
-		vars["instance"] = id;
+		vars["INSTANCE_ID"] = id;
 		smartFox.SetUserVariables(vars);
 	}
 

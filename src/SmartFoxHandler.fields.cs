@@ -74,12 +74,11 @@ public partial class SmartFoxHandler : MonoBehaviour
 	public string[] scales = new string[20];
 	[System.NonSerialized]
 	public string[] clientsBeingControlled = new string[20];
-	[System.NonSerialized]
-	public string[] QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430 = new string[20];
+	// The slots' player names and their pending (left-before-seen) flags under their hashed names.
+	public string[] QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430 { get { return slotNames; } }
 	[System.NonSerialized]
 	public bool[] slotPending = new bool[20];
-	[System.NonSerialized]
-	public bool[] QUAREFEN_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c = new bool[20];
+	public bool[] QUAREFEN_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c { get { return slotPending; } }
 	[System.NonSerialized]
 	public GameObject[] playerObjects = new GameObject[30];
 	[System.NonSerialized]

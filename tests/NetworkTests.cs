@@ -68,5 +68,106 @@ namespace Tests
             Assert.Contains("NOTIFICATION_LOGIN_SUCCESS\n", GameHud.chatMessages);
             Assert.Contains("NOTIFICATION_AUTOJOIN_SUCCESS\n", GameHud.chatMessages);
         }
+
+        // The game connected and in the loopback room, with a second user ("peer") beside it.
+        static SmartFoxClient ConnectedWithPeer()
+        {
+            Game(3);
+            UserData.ConnectMultiplayer();
+            Engine.Run(3);
+            var peer = new SmartFoxClient();
+            peer.Connect("127.0.0.1", 9933);
+            peer.Login("zone", "peer", string.Empty);
+            peer.AutoJoin();
+            peer.ProcessEventQueue();
+            Engine.Run(2);
+            return peer;
+        }
+
+        [Fact]
+        public void ChatAdminMessagesAndUsersReachTheHudChat()
+        {
+            var peer = ConnectedWithPeer();
+            peer.SendPublicMessage("hello");
+            LoopbackServer.For(9933).SendAdminMessage("server notice");
+            Engine.Run(2);
+            var lines = GameHud.chatNames.Zip(GameHud.chatMessages, (n, m) => n + ": " + m.TrimEnd('\n')).ToList();
+            Assert.Contains(lines, l => l.StartsWith(": peer"));
+            Assert.Contains("peer: hello", lines);
+            Assert.Contains("BROADCAST: server notice", lines);
+            Assert.Contains(peer.myUserId, SFSMultiplayer.singleton.UsersInInstance);
+        }
+
+        // A room message as the game's state sender writes it: the "$"-joined fields and, after the last "$", their digest.
+        static Hashtable PlayerMessage(string fields, bool goodHash, int number)
+        {
+            string hash = goodHash ? QUAREFEN_247f1c90d8437fc6fb6919dbab97d610629c96fe.QUAREFEN_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(fields) : "0";
+            return new Hashtable { { "m", fields + "$" + hash }, { "n", number } };
+        }
+
+        static SmartFoxHandler Handler => Object.FindObjectOfType<SmartFoxHandler>();
+        const string PeerFields = "peer$1$2$3$h$10$20$0$1$100$0$-1$5$1$1$0";
+
+        [Fact]
+        public void PlayerDataFillsASlotAndALeavingUserIsTakenOff()
+        {
+            var peer = ConnectedWithPeer();
+            int peerId = peer.myUserId;
+            peer.SendObject(PlayerMessage(PeerFields, true, 1));
+            Engine.Run(2);
+            Assert.Equal(1, System.Array.IndexOf(Handler.slotNames, "peer"));
+            Assert.Contains(peerId, SFSMultiplayer.singleton.UsersInInstance);
+            peer.Disconnect();
+            Engine.Run(2);
+            Assert.DoesNotContain(peerId, SFSMultiplayer.singleton.UsersInInstance);
+            Assert.Contains("peerOpponentLeftMessage\n", GameHud.chatMessages);
+        }
+
+        [Fact]
+        public void MessageHashCheckKicksASenderWithBadHashesOnly()
+        {
+            var peer = ConnectedWithPeer();
+            // One message in ten is checked at random: forty good messages never kick.
+            for (int n = 1; n <= 40; n++) { peer.SendObject(PlayerMessage(PeerFields, true, n)); Engine.Run(1); }
+            Assert.DoesNotContain("peer", Handler.kickedUsers.Cast<object>());
+            for (int n = 41; n <= 80; n++) { peer.SendObject(PlayerMessage(PeerFields, false, n)); Engine.Run(1); }
+            Assert.Contains("peer", Handler.kickedUsers.Cast<object>());
+        }
+
+        [Fact]
+        public void StateSenderSendsABareMarkAloneAndASignedStateToTwo()
+        {
+            var peer = ConnectedWithPeer();
+            var got = new System.Collections.Generic.List<string>();
+            peer.onObjectReceived += (obj, sender) => got.Add((string)obj["m"]);
+            var values = new Hashtable { { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e61358d6397c3390fde03fa1d57bb0285c9b7bff(), 42 } };
+            Handler.QUAREFEN_537270f720ed09f2a761e783a5320ca76dd522df(values, false);
+            peer.ProcessEventQueue();
+            Assert.Equal(new[] { "|" }, got);
+            // This player hosts a match and the peer joins its instance: the full state goes out, its digest last.
+            Handler.HostMatch(1);
+            peer.SetUserVariables(new Hashtable { { "INSTANCE_ID", 1 } });
+            Engine.Run(1);
+            peer.ProcessEventQueue();
+            Handler.QUAREFEN_537270f720ed09f2a761e783a5320ca76dd522df(values, false);
+            peer.ProcessEventQueue();
+            Assert.Equal(2, got.Count);
+            string text = got[1].Substring(0, got[1].LastIndexOf('$'));
+            Assert.Contains("42", text);
+            Assert.Equal(QUAREFEN_247f1c90d8437fc6fb6919dbab97d610629c96fe.QUAREFEN_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(text), got[1].Substring(got[1].LastIndexOf('$') + 1));
+        }
+
+        [Fact]
+        public void AServerKickDropsTheConnectionAndPlayGoesOnLocally()
+        {
+            ConnectedWithPeer();
+            var mp = SFSMultiplayer.singleton;
+            Assert.True(mp.isInRoom);
+            LoopbackServer.For(9933).Kick(mp.accountName);
+            Engine.Run(2);
+            Assert.Null(mp.smartFox);
+            Assert.False(mp.isLoggedIn);
+            Assert.False(mp.isInRoom);
+        }
     }
 }
