@@ -169,5 +169,124 @@ namespace Tests
             Assert.False(mp.isLoggedIn);
             Assert.False(mp.isInRoom);
         }
+
+        static int FreePort()
+        {
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start(); int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+            return port;
+        }
+
+        // A tiny web service on this machine that answers every request with one reply text.
+        static System.Net.HttpListener Serve(int port, string reply)
+        {
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            System.Threading.Tasks.Task.Run(async () =>
+            {
+                while (listener.IsListening)
+                {
+                    System.Net.HttpListenerContext ctx;
+                    try { ctx = await listener.GetContextAsync(); } catch { return; }
+                    var bytes = System.Text.Encoding.UTF8.GetBytes(reply);
+                    ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    ctx.Response.Close();
+                }
+            });
+            return listener;
+        }
+
+        static string Pair(string key, string value) => System.Uri.EscapeDataString(key) + "=" + System.Uri.EscapeDataString(value);
+        static string SignatureKey => QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e9fca3e4d184c89849bbb29784f0182b69b1b566f();
+        static string TimestampKey => QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f1d840904f4d563f2201fa4d78f38f390fced132f();
+
+        // A request sent at once through the bridge (not queued): one try, an ordinary failure mode.
+        static void SendDirect(string url)
+        {
+            QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(url, "act", 0, 0, 1,
+                new System.Collections.Generic.List<string> { "a" }, new System.Collections.Generic.List<string> { "1" }, 0, false);
+        }
+
+        [Fact]
+        public void QueuedRequestWithNoServerRetriesThenLoadsTheErrorScene()
+        {
+            Game(3);
+            int from = Engine.Log.Count;
+            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a("act", 1);
+            Engine.Run(400);
+            var log = Engine.Log.Skip(from).ToList();
+            // The first send and two retries, each refused, then the fatal path.
+            Assert.Equal(3, log.Count(l => l.StartsWith("WWW POST: ")));
+            Assert.Equal(3, log.Count(l => l.StartsWith("WWW error: ")));
+            Assert.Contains("LoadLevel: " + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f(), log);
+        }
+
+        [Fact]
+        public void SignedReplyIsStoredAndABadSignatureIsRefused()
+        {
+            Game(3);
+            int port = FreePort();
+            string text = Pair(TimestampKey, "1") + "&" + Pair("k1", "v1");
+            string good = QUAREFEN_247f1c90d8437fc6fb6919dbab97d610629c96fe.QUAREFEN_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(
+                QUAREFEN_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.QUAREFEN_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(TimestampKey + "=1&k1=v1&", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9814a744cfd0bd0b42b281c05d0d2a81bcdf7be6f()));
+            string stored = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f() + "k1";
+            using (var server = Serve(port, text + "&" + Pair(SignatureKey, "forged")))
+            {
+                int errors = QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.errors.Count;
+                SendDirect("http://127.0.0.1:" + port + "/api");
+                Engine.Run(30);
+                Assert.Equal(errors + 1, QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.errors.Count);
+                Assert.NotEqual("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(stored));
+            }
+            port = FreePort();
+            using (var server = Serve(port, text + "&" + Pair(SignatureKey, good)))
+            {
+                SendDirect("http://127.0.0.1:" + port + "/api");
+                Engine.Run(30);
+                Assert.Equal("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(stored));
+            }
+        }
+
+        [Fact]
+        public void OutOfDateReplyOpensThePageAndQuits()
+        {
+            Game(3);
+            int port = FreePort();
+            string reply = string.Join("&", Pair(TimestampKey, "1"), Pair(SignatureKey, "x"),
+                Pair(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f3a6a74309c48f5a94bc0881ca56910ee1cc402ef(), "old"),
+                Pair(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dfeb4c852f63a5ea3fc1416aea8f5ef9ebfdd930f(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0ba8c2d0db7d9d26113195bf5a1d6be8de236a82f()));
+            using (Serve(port, reply))
+            {
+                int from = Engine.Log.Count;
+                SendDirect("http://127.0.0.1:" + port + "/api");
+                Engine.Run(30);
+                var log = Engine.Log.Skip(from).ToList();
+                Assert.Contains(log, l => l.StartsWith("OpenURL: "));
+                Assert.Contains("Application.Quit", log);
+            }
+        }
+
+        [Fact]
+        public void SessionWatchDisconnectsAndOpensThePageOnceWhenTheSessionEnds()
+        {
+            ConnectedWithPeer();
+            var mp = SFSMultiplayer.singleton;
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
+            QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.QUAREFEN_11b50681f33ce70435cbba036857f7ebc188877e();
+            int from = Engine.Log.Count;
+            Engine.Run(20);
+            Assert.NotNull(mp.smartFox);
+            Assert.DoesNotContain(Engine.Log.Skip(from), l => l.StartsWith("OpenURL: "));
+            // The session flag drops: the connection goes, the page opens, and the flag is set again.
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+            Engine.Run(20);
+            Assert.Null(mp.smartFox);
+            Assert.Equal(1, Engine.Log.Skip(from).Count(l => l.StartsWith("OpenURL: ")));
+            Assert.Equal(1, QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+            // On the web player the page is opened again every 4 s until the hosting page leaves.
+            Engine.Run(200);
+            Assert.Equal(2, Engine.Log.Skip(from).Count(l => l.StartsWith("OpenURL: ")));
+        }
     }
 }
