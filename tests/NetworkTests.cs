@@ -288,5 +288,47 @@ namespace Tests
             Engine.Run(200);
             Assert.Equal(2, Engine.Log.Skip(from).Count(l => l.StartsWith("OpenURL: ")));
         }
+
+        [Fact]
+        public void AFailedBoxSearchMarksTheBoxAndStaysInTheScene()
+        {
+            Game(3);
+            var go = new GameObject("box");
+            go.AddComponent<Rigidbody>(); go.AddComponent<BoxCollider>();
+            var box = go.AddComponent<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+            box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f = false;
+            box.QUAREFEN_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1 = false;
+            int from = Engine.Log.Count;
+            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(box);
+            Engine.Run(400);
+            var log = Engine.Log.Skip(from).ToList();
+            Assert.Equal(3, log.Count(l => l.StartsWith("WWW POST: ")));
+            Assert.True(box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f);
+            Assert.True(box.QUAREFEN_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1);
+            Assert.DoesNotContain(log, l => l.StartsWith("LoadLevel: "));
+        }
+
+        [Fact]
+        public void WebMenuPagesOpenTheProfileAndCloseTheSignedPage()
+        {
+            ConnectedWithPeer();
+            var empty = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(
+                new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>());
+            int from = Engine.Log.Count;
+            MenuRequests.HandlePageResult(empty, Texts.PageProfile());
+            Engine.Run(2);
+            Assert.Null(SFSMultiplayer.singleton.smartFox);
+            Assert.Contains(Engine.Log.Skip(from), l => l.StartsWith("OpenURL: ") && l.Contains(Texts.ProfilePath()));
+            // The signed external page: opened by a page script on the web player, closed by script, then no longer opened.
+            ExternalPageLink.ResetLink();
+            from = Engine.Log.Count;
+            ExternalPageLink.OpenLink();
+            Assert.Contains(Engine.Log.Skip(from), l => l.StartsWith("ExternalEval: " + StringTable.ScriptPrefix()) && l.Contains(StringTable.ScriptSignatureParam()));
+            MenuRequests.HandlePageResult(empty, Texts.PageClose());
+            Assert.Contains("ExternalEval: " + StringTable.CloseScript(), Engine.Log.Skip(from));
+            from = Engine.Log.Count;
+            ExternalPageLink.OpenLink();
+            Assert.DoesNotContain(Engine.Log.Skip(from), l => l.StartsWith("ExternalEval: "));
+        }
     }
 }
