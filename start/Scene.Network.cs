@@ -2,6 +2,7 @@
 // (QUAREFEN_7bb67c55…, on its hidden-named object) its data in the order the page sends it: the
 // SmartFox server list, game and policy ports, the user's id, password and session, the music and
 // item-image versions, the socket-policy fetch, then StartGame. The addresses point at this machine.
+// Placed beside the scene's objects: the kill/event tally QUAREFEN_561bc2b7… (an Awake singleton).
 using UnityEngine;
 
 namespace Start
@@ -14,6 +15,12 @@ namespace Start
         public const string PagePort = "9933", PagePolicyPort = "843";
         /// <summary>The page's user: id, password and session as the page hands them over.</summary>
         public const string PageUserId = "1", PagePassword = "page-password", PageSession = "page-session";
+
+        /// <summary>The kill/event tally's Awake singleton, found by type.</summary>
+        static partial void PlaceNetwork()
+        {
+            Add(new GameObject("QUAREFEN_561bc2b7"), "QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7");
+        }
 
         static partial void StartNetwork()
         {

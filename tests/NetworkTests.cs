@@ -18,6 +18,7 @@ namespace Tests
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = null;
             QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance = null;
             SFSMultiplayer.singleton = null;
+            QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7.instance = null;
             LoopbackServer.ResetAll();
             QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
         }
@@ -329,6 +330,54 @@ namespace Tests
             from = Engine.Log.Count;
             ExternalPageLink.OpenLink();
             Assert.DoesNotContain(Engine.Log.Skip(from), l => l.StartsWith("ExternalEval: "));
+        }
+
+        // A schedule reply's pairs as the reply writer stores them.
+        static void StoreReply(params string[] pairs)
+        {
+            var keys = new System.Collections.Generic.List<string>(); var values = new System.Collections.Generic.List<string>();
+            for (int i = 0; i < pairs.Length; i += 2) { keys.Add(pairs[i]); values.Add(pairs[i + 1]); }
+            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc79329bcb1c50a3f7749c8adadeedcad841f3db(
+                new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values));
+        }
+
+        static string EventKey(int index, string suffix) => StringTable.Concat(StringTable.EventPrefix(), index.ToString(), suffix);
+
+        [Fact]
+        public void LiveEventsRunInsideTheirWindowForThisServerOnly()
+        {
+            Game(3);
+            StoreReply(StringTable.ServerTimeKey(), "1000", StringTable.EventRevisionKey(), "1",
+                EventKey(0, StringTable.StartSuffix()), "500", EventKey(0, StringTable.IdSuffix()), "7", EventKey(0, StringTable.EndSuffix()), "5000",
+                EventKey(0, StringTable.ServersSuffix()), StringTable.AllServers(),
+                EventKey(1, StringTable.StartSuffix()), "500", EventKey(1, StringTable.IdSuffix()), "8", EventKey(1, StringTable.EndSuffix()), "5000",
+                EventKey(1, StringTable.ServersSuffix()), "elsewhere",
+                EventKey(2, StringTable.StartSuffix()), "4000", EventKey(2, StringTable.IdSuffix()), "9", EventKey(2, StringTable.EndSuffix()), "6000",
+                EventKey(2, StringTable.ServersSuffix()), StringTable.AllServers());
+            typeof(EventManager).GetMethod("LoadEvents", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            Assert.Equal(new object[] { 0 }, EventManager.runningEventIndexes.Cast<object>().ToArray());
+            Assert.Equal(new[] { 7, 8, 9 }, EventManager.eventIndexById.Keys.OrderBy(k => k));
+        }
+
+        [Fact]
+        public void KillAndEventTallyReportsWhatWasNotYetReported()
+        {
+            Game(3);
+            var tally = QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7.instance;
+            Assert.NotNull(tally);
+            tally.QUAREFEN_9358b346c2d3a2f2cac13b5d4569654d7dfd8b20("ev");
+            string one = tally.QUAREFEN_8c8cb7c99fdc97d9263aab93872ceb5edbb9d21c();
+            tally.QUAREFEN_6f4de3832750b07bae4aca198af989fed5207d0c();
+            string none = tally.QUAREFEN_8c8cb7c99fdc97d9263aab93872ceb5edbb9d21c();
+            Assert.NotEqual(one, none);
+            tally.QUAREFEN_9358b346c2d3a2f2cac13b5d4569654d7dfd8b20("ev");
+            tally.QUAREFEN_9358b346c2d3a2f2cac13b5d4569654d7dfd8b20("ev");
+            string two = tally.QUAREFEN_8c8cb7c99fdc97d9263aab93872ceb5edbb9d21c();
+            Assert.NotEqual(one, two);
+            // An event recorded after the report is kept when the reported counts are taken off.
+            tally.QUAREFEN_9358b346c2d3a2f2cac13b5d4569654d7dfd8b20("ev");
+            tally.QUAREFEN_6f4de3832750b07bae4aca198af989fed5207d0c();
+            Assert.Equal(one, tally.QUAREFEN_8c8cb7c99fdc97d9263aab93872ceb5edbb9d21c());
         }
     }
 }
