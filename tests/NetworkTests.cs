@@ -379,5 +379,33 @@ namespace Tests
             tally.QUAREFEN_6f4de3832750b07bae4aca198af989fed5207d0c();
             Assert.Equal(one, tally.QUAREFEN_8c8cb7c99fdc97d9263aab93872ceb5edbb9d21c());
         }
+
+        [Fact]
+        public void SiteLockDropsSmartFoxOnAPageOffItsHosts()
+        {
+            ConnectedWithPeer();
+            var mp = SFSMultiplayer.singleton;
+            Assert.NotNull(mp.smartFox);
+            int errors = QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.errors.Count;
+            // The page on this machine is none of the lock's hosts: the lock ends the SmartFox job.
+            new GameObject("lock").AddComponent<QUAREFEN_628b7270c668695814486a502c9110171cf66906>();
+            Assert.Null(mp.smartFox);
+            Assert.False(mp.isInRoom);
+            Assert.True(QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.errors.Count > errors);
+        }
+
+        [Fact]
+        public void PagePausesAndResumesRendering()
+        {
+            Game(3);
+            var bridge = Start.Scenes.Find("QUAREFEN_412e196ed09da0fae6c27d260e6ca30380d44cbff");
+            var camera = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
+            bridge.SendMessage("PauseRender", string.Empty);
+            Assert.True(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_05440928a082e0821c1b952759f63125d7f14dee);
+            Assert.Equal(new Rect(0, 0, 1, 1), camera.pixelRect);
+            bridge.SendMessage("UnpauseRender", string.Empty);
+            Assert.False(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_05440928a082e0821c1b952759f63125d7f14dee);
+            Assert.Equal(new Rect(0, 0, 1, 1), camera.rect);
+        }
     }
 }
