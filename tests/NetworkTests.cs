@@ -19,6 +19,8 @@ namespace Tests
             QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance = null;
             SFSMultiplayer.singleton = null;
             QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7.instance = null;
+            GameHud.chatMessages.Clear(); GameHud.chatNames.Clear(); GameHud.chatColors.Clear();
+            GameHud.chatTimes.Clear(); GameHud.chatImportant.Clear(); GameHud.chatRanks.Clear();
             LoopbackServer.ResetAll();
             QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
         }
@@ -227,11 +229,14 @@ namespace Tests
         public void SignedReplyIsStoredAndABadSignatureIsRefused()
         {
             Game(3);
-            int port = FreePort();
-            string text = Pair(TimestampKey, "1") + "&" + Pair("k1", "v1");
+            var mp = SFSMultiplayer.singleton;
+            string serverKey = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7262e30804a8f4f2f8b95e4d05ee4f584f909079f();
+            // The reply's pairs: a timestamp, a value and a new server list.
+            string text = Pair(TimestampKey, "1") + "&" + Pair("k1", "v1") + "&" + Pair(serverKey, "127.0.0.2");
             string good = QUAREFEN_247f1c90d8437fc6fb6919dbab97d610629c96fe.QUAREFEN_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(
-                QUAREFEN_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.QUAREFEN_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(TimestampKey + "=1&k1=v1&", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9814a744cfd0bd0b42b281c05d0d2a81bcdf7be6f()));
+                QUAREFEN_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.QUAREFEN_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(TimestampKey + "=1&k1=v1&" + serverKey + "=127.0.0.2&", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9814a744cfd0bd0b42b281c05d0d2a81bcdf7be6f()));
             string stored = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f() + "k1";
+            int port = FreePort();
             using (var server = Serve(port, text + "&" + Pair(SignatureKey, "forged")))
             {
                 int errors = QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.errors.Count;
@@ -239,6 +244,7 @@ namespace Tests
                 Engine.Run(30);
                 Assert.Equal(errors + 1, QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.errors.Count);
                 Assert.NotEqual("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(stored));
+                Assert.Equal(new[] { "127.0.0.1" }, mp.serverIPs);
             }
             port = FreePort();
             using (var server = Serve(port, text + "&" + Pair(SignatureKey, good)))
@@ -246,6 +252,7 @@ namespace Tests
                 SendDirect("http://127.0.0.1:" + port + "/api");
                 Engine.Run(30);
                 Assert.Equal("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(stored));
+                Assert.Equal(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839("127.0.0.2", -13).Split(','), mp.serverIPs);
             }
         }
 
