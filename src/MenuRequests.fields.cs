@@ -43,10 +43,11 @@ public partial class MenuRequests
 		}
 	}
 
-	public class SearchCriteria
+	// What is searched: a search box (its search type), with the query text. A failed search
+	// marks the box, as the request runner does for its failure mode 2.
+	public class SearchCriteria : QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a
 	{
 		public string Query = string.Empty;
-		public string searchType = string.Empty;
 	}
 
 	static class Filters

@@ -298,19 +298,21 @@ namespace Tests
         }
 
         [Fact]
-        public void AFailedBoxSearchMarksTheBoxAndStaysInTheScene()
+        public void AFailedSearchMarksTheSearchedBoxAndStaysInTheScene()
         {
             Game(3);
             var go = new GameObject("box");
             go.AddComponent<Rigidbody>(); go.AddComponent<BoxCollider>();
-            var box = go.AddComponent<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+            var box = go.AddComponent<MenuRequests.SearchCriteria>();
+            box.Query = "q";
             box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f = false;
             box.QUAREFEN_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1 = false;
             int from = Engine.Log.Count;
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(box);
+            MenuRequests.Search(box);
             Engine.Run(400);
             var log = Engine.Log.Skip(from).ToList();
-            Assert.Equal(3, log.Count(l => l.StartsWith("WWW POST: ")));
+            // No retries for a search: one refused send, then the box is marked, quietly.
+            Assert.Equal(1, log.Count(l => l.StartsWith("WWW POST: ")));
             Assert.True(box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f);
             Assert.True(box.QUAREFEN_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1);
             Assert.DoesNotContain(log, l => l.StartsWith("LoadLevel: "));
