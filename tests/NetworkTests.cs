@@ -416,5 +416,23 @@ namespace Tests
             Assert.False(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_05440928a082e0821c1b952759f63125d7f14dee);
             Assert.Equal(new Rect(0, 0, 1, 1), camera.rect);
         }
+
+        [Fact]
+        public void EnemyRowsOfAPlayerMessageAreSyncedAndSpawnedOnce()
+        {
+            var peer = ConnectedWithPeer();
+            var manager = typeof(SmartFoxHandler).GetNestedType("enemyManager", System.Reflection.BindingFlags.NonPublic);
+            var pending = (UnityScript.Lang.Array)manager.GetField("pendingSpawns").GetValue(null);
+            pending.Clear();
+            // id, type text, extra, enemy type, state (-1: not yet here), health, x*10, z*10, target: a new enemy.
+            for (int n = 1; n <= 2; n++)
+            {
+                var message = PlayerMessage(PeerFields, true, n);
+                message["e"] = "5$t$x$1$-1$100$10$20$-1";
+                peer.SendObject(message);
+                Engine.Run(2);
+            }
+            Assert.Equal(new object[] { 5 }, pending.Cast<object>().ToArray());
+        }
     }
 }
