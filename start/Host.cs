@@ -45,6 +45,8 @@ namespace Start
             if (scene == "loader") Scenes.Loader(frames, Flush);
             else if (scene == "game") Scenes.Game(frames, Flush);
             else throw new ArgumentException("unknown scene " + scene);
+            // The player closes after the frames asked for, as it does when the page is left.
+            if (!Engine.QuitRequested) Engine.SendQuit();
             Flush();
             output.WriteLine("frames run: " + Time.frameCount);
             foreach (var s in screens)

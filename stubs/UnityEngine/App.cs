@@ -86,7 +86,7 @@ namespace UnityEngine
             }
         }
 
-        public static void Quit() { Engine.Write("Application.Quit"); Engine.QuitRequested = true; }
+        public static void Quit() { Engine.Write("Application.Quit"); Engine.QuitRequested = true; Engine.SendQuit(); }
         public static void ExternalEval(string script) { ExternalCalls.Add("eval: " + script); Engine.Write("ExternalEval: " + script); }
         public static void ExternalCall(string functionName, params object[] args)
         {

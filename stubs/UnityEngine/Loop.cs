@@ -79,6 +79,9 @@ namespace UnityEngine
         /// <summary>Clears every object, timer and setting, as a new run of the player.</summary>
         public static void Reset()
         {
+            // The previous run's objects are gone: they compare equal to null from now on.
+            foreach (var go in objects) { go.destroyed = true; foreach (var c in go.components) c.destroyed = true; }
+            pendingLevel = null;
             objects.Clear(); pendingDestroy.Clear(); coroutines.Clear(); invokes.Clear(); timed.Clear();
             Log.Clear(); QuitRequested = false; SceneLoaded = null; levels.Clear();
             Time.Reset(); Input.Reset(); GUI.Reset(); Physics.Reset(); Application.Reset(); PlayerPrefs.Reset();
@@ -125,6 +128,15 @@ namespace UnityEngine
             GUI.EndFrame();
             Resume(c => c.endOfFrame);
             FlushDestroy();
+            if (pendingLevel != null) { var (name, additive) = pendingLevel.Value; pendingLevel = null; DoLoadLevel(name, additive); }
+        }
+
+        static (string, bool)? pendingLevel;
+
+        /// <summary>Sends OnApplicationQuit to every behaviour, as the player does when it closes.</summary>
+        public static void SendQuit()
+        {
+            foreach (var mb in Live().ToList()) Call(mb, "OnApplicationQuit");
         }
 
         public static void Run(int frames) { for (int i = 0; i < frames && !QuitRequested; i++) Frame(); }
@@ -350,7 +362,14 @@ namespace UnityEngine
         }
 
         /// <summary>What the engine does on loading a level: unload or keep objects, then OnLevelWasLoaded.</summary>
+        /// <summary>As in the engine, a level requested by name loads at the end of the current frame.</summary>
         internal static void LoadLevel(string name, bool additive)
+        {
+            if (!additive) { pendingLevel = (name, false); return; }
+            DoLoadLevel(name, true);
+        }
+
+        static void DoLoadLevel(string name, bool additive)
         {
             Write((additive ? "LoadLevelAdditive: " : "LoadLevel: ") + name);
             if (!levels.TryGetValue(name ?? "", out int index)) levels[name ?? ""] = index = levels.Count;
