@@ -62,10 +62,10 @@ namespace Start
             {
                 var camera = new GameObject("Main Camera") { tag = "MainCamera" };
                 Add(camera, "UnityEngine.Camera", "NoiseEffect", "UnityEngine.AudioSource", "MainCamera");
+                // The reference cache wakes first (its script order): the others' Awake read its instance.
+                Add(new GameObject("QUAREFEN_e7d63f29"), "QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a");
                 foreach (var (accessor, components) in GameObjects) Add(new GameObject(HiddenName(accessor)), components);
                 foreach (var single in Singletons) Add(new GameObject(single), single);
-                // The reference cache comes last only so that the log reads in scene order.
-                Add(new GameObject("QUAREFEN_e7d63f29"), "QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a");
                 // What each part's objects need beside them (Scene.<Part>.cs).
                 PlaceCore(); PlaceNetwork(); PlaceSession(); PlaceWorld(); PlacePlayer(); PlaceHud();
                 PlaceWeapons(); PlaceEnemies(); PlaceSpawns(); PlaceEffects();
