@@ -82,10 +82,11 @@ public partial class GameState
         ResetPlayer();
     }
 
-    // Experience needed to reach a level: 100 for each level above the first.
+    // Experience (counted from the start) needed to complete a level: 100 for each level up to it,
+    // so level 1 is left at 100 and level 2 at 200.
     public static object ExperienceForLevel(int forLevel)
     {
-        return (forLevel - 1) * 100;
+        return forLevel * 100;
     }
 
     public static void FinishGame(object died, object valueA, object valueB, object option)
