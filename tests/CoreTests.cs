@@ -274,6 +274,47 @@ namespace Tests
         }
 
         [Fact]
+        public void APlayerStandingStillForThreeMinutesCountsAsIdle()
+        {
+            NewDataFolder();
+            Engine.Reset();
+            // The reference cache (not awake: no scene around it) holds the player GameManager reads.
+            var holder = new GameObject("cache"); holder.SetActive(false);
+            Cache.instance = holder.AddComponent<Cache>();
+            GameManager.instance = new GameObject("manager").AddComponent<GameManager>();
+            var player = new GameObject("player");
+            Cache.instance.cached_player0 = player;
+            Advancements.mainPlayer = null; Advancements.lastMoveTime = 0; GameSettings.idleCheckDisabled = false;
+            player.transform.position = new Vector3(Advancements.lastPositionX + 50, 0, Advancements.lastPositionZ);
+            Engine.Run(1);
+            Advancements.UpdateIdleState();     // a move: the idle timer starts over
+            Assert.True(Advancements.ActivityStatus.isPlayerActive);
+            Engine.Run((int)(170 / Time.deltaTime));
+            player.transform.position += new Vector3(2, 0, 0);   // a step under 5 units is no move
+            Advancements.UpdateIdleState();
+            Assert.True(Advancements.ActivityStatus.isPlayerActive);
+            Engine.Run((int)(15 / Time.deltaTime));
+            Advancements.UpdateIdleState();
+            Assert.False(Advancements.ActivityStatus.isPlayerActive);
+            GameManager.instance.SendMessage("OnApplicationQuit");
+        }
+
+        [Fact]
+        public void CharacterShadersFallBackByDyeAndTransparency()
+        {
+            Assert.Same(GlobalPlayerManifest.shader_transparentDye, GlobalPlayerManifest.GetFallbackShader(GlobalPlayerManifest.shader_layeredTransparentDye));
+            Assert.Same(GlobalPlayerManifest.shader_dye, GlobalPlayerManifest.GetFallbackShader(GlobalPlayerManifest.shader_layeredDye));
+            Assert.Same(GlobalPlayerManifest.shader_transparent, GlobalPlayerManifest.GetFallbackShader(GlobalPlayerManifest.shader_layeredTransparent));
+            Assert.Same(GlobalPlayerManifest.shader_unlit, GlobalPlayerManifest.GetFallbackShader(GlobalPlayerManifest.shader_layered));
+            var tagged = Shader.Find("x" + GlobalGameManager.GrabMobile());
+            Assert.Same(tagged, GlobalPlayerManifest.GetFallbackShader(tagged));
+            // A material always gets an unlit transparent form; only no material gets plain unlit.
+            Assert.Same(GlobalPlayerManifest.shader_unlitTransparentDye, GlobalPlayerManifest.GetFallbackShader(new Material(GlobalPlayerManifest.shader_dye)));
+            Assert.Same(GlobalPlayerManifest.shader_unlitTransparent, GlobalPlayerManifest.GetFallbackShader(new Material(GlobalPlayerManifest.shader_opaque)));
+            Assert.Same(GlobalPlayerManifest.shader_unlit, GlobalPlayerManifest.GetFallbackShader((Material)null));
+        }
+
+        [Fact]
         public void TheSameSeedGivesTheSameDrawsWithinTheirRange()
         {
             Rng.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(5);
