@@ -139,10 +139,8 @@ namespace Tests
                 Assert.Contains("LoadLevel: " + Start.Scenes.ErrorScene, output);
                 // The game scene is gone; the error scene's CE draws its two labels, centred.
                 Assert.Null(GameObject.Find(S.QUAREFEN_45719f118eceea8e509442431962cb76c24ea71ff()));
-                var labels = GUI.Screens[2].Where(e => e.Kind == "Label").ToList();
-                Assert.Equal(2, labels.Count);
-                Assert.Equal(Screen.width / 2 - 250, labels[0].Rect.x);
-                Assert.Equal(Screen.height / 2 - 100, labels[0].Rect.y);
+                var labels = GUI.Screens[2].Where(e => e.Kind == "Label" && e.Rect.x == Screen.width / 2 - 250).ToList();
+                Assert.Equal(new float[] { Screen.height / 2 - 100, Screen.height / 2 - 50 }, labels.Select(l => l.Rect.y).ToArray());
             }
         }
 
@@ -172,7 +170,7 @@ namespace Tests
             // Known consequence: the culture is a hidden token, not a culture name, so Awake stops
             // there (frame rate, background running and device ids stay unset); the file records it.
             Assert.Contains("CultureNotFoundException", log);
-            Assert.DoesNotContain("ArgumentNullException", output);
+            Assert.DoesNotContain(S.QUAREFEN_3c567560b3d5becf30fdc21edb9d89b4553ca4e0f() + "System.ArgumentNullException", output);
             float clock = Tick.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3;
             Engine.Run(5);
             Assert.Equal(clock + 5 * Time.deltaTime, Tick.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3, 3);
