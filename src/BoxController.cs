@@ -5,6 +5,7 @@ using UnityEngine;
 using Boo.Lang;
 using UnityScript.Lang;
 using UnityEngine.UI;
+using PlayerController = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
 
 public partial class BoxController : UnityEngine.MonoBehaviour
 {

@@ -20,13 +20,13 @@ public partial class BoxController
 	private bool firstAttackDone;
 	private int flowCounter;
 	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 gameManager;
-	private int grabbedPlayer;
+	private QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 grabbedPlayer;
 	private bool isFrostbiteSiren;
 	private UnityEngine.GameObject lookNozzle;
 	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
-	private bool powerStrike;
+	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 powerStrike;
 	private bool targetInSight;
-	private int targetName;
+	private string targetName;
 	private UnityEngine.GameObject targetPlayer;
 	private bool wDbg;
 }

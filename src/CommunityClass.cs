@@ -5,14 +5,23 @@ using System.Collections.Generic;
 // (PvpRules) that decides whether a shooter may hurt a player.
 public static class CommunityClass
 {
+	static GameObject[] enemies = new GameObject[0];
+	static int enemiesFrame = -1;
+
+	// Listed again once a frame.
 	public static GameObject[] masterEnemyList
 	{
 		get
 		{
-			var list = new List<GameObject>();
-			foreach (QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 body in Object.FindObjectsOfType<QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7>())
-				list.Add(body.gameObject);
-			return list.ToArray();
+			if (enemiesFrame != Time.frameCount)
+			{
+				var list = new List<GameObject>();
+				foreach (QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 body in Object.FindObjectsOfType<QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7>())
+					list.Add(body.gameObject);
+				enemies = list.ToArray();
+				enemiesFrame = Time.frameCount;
+			}
+			return enemies;
 		}
 	}
 

@@ -9,7 +9,7 @@ public partial class EnemyAttackBehaviour
 	private bool attackEnabled;
 	private float attackFollowSpeed;
 	private bool attackFollowsPlayer;
-	private int attackKey;
+	private string attackKey;
 	private float attackRange;
 	private bool effectObject;
 	private float fadeAlpha;
@@ -59,7 +59,7 @@ public partial class EnemyAttackBehaviour
 	private bool spawnObject;
 	private object startTarget;
 	private int stepCounter;
-	private int targetId;
+	private string targetId;
 	private UnityEngine.GameObject targetPlayer;
 	private bool targetVisible;
 	private float theVomitRadius;

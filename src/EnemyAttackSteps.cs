@@ -83,4 +83,26 @@ public static class EnemyAttackSteps
 		if (target) HordeDirector.AlertMonsters(target, 30f, alertMask);
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.3f);
 	}
+
+	// The NPC vomiters' tick (VomiterBehaviour, vomit_npc, NpcAttackController, turretAI): the target
+	// is there and active, the fade is done, and it stands in the spray's reach with nothing solid
+	// between.
+	public static bool CanSpray(Component self, GameObject target, GameObject nozzle, float fadeAlpha, int fadeDirection, float radius)
+	{
+		return self.gameObject.activeSelf && target && target.activeSelf && !(fadeAlpha < 1f) && fadeDirection == 0 && InReach(nozzle ? nozzle.transform : self.transform, target, radius);
+	}
+
+	// The spray through a damage box (QUAREFEN_4ce2d23b..., as QUAREFEN_b13742e9....ep runs it): the
+	// vomit clip and particles, the box on for the clip (1 s without it), then box and particles off.
+	public static IEnumerator BoxSpray(Animation animationMesh, ParticleEmitter emitter, QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 box, float damage)
+	{
+		string clip = EnemyNames.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9;
+		float seconds = 1f;
+		if (animationMesh && animationMesh[clip]) { animationMesh.CrossFade(clip); seconds = animationMesh[clip].length; }
+		if (emitter) { emitter.gameObject.SetActive(true); emitter.emit = true; }
+		if (box) box.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(DifficultyScaling.Scale(damage), 0);
+		yield return new WaitForSeconds(seconds);
+		if (box) box.QUAREFEN_cc79857cb08305735b96848be4406dd8ec08fc5d(0, 0);
+		if (emitter) emitter.emit = false;
+	}
 }

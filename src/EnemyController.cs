@@ -1,4 +1,12 @@
 using UnityEngine;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using AudioCollection = QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a;
+using EnemyComponents = QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b;
+using EnemyMoveComponent = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using EnemyStats = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using LimbHandler = QUAREFEN_23efe2bdc2f7846a90b8363d78191479e349f40b;
+using GlobalFunctions = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
+using LimbPhysics = QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f;
 
 public partial class EnemyController : MonoBehaviour
 {

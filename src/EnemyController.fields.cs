@@ -10,7 +10,7 @@ public partial class EnemyController
 	private QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a audioCollection;
 	private UnityEngine.Material bodyMaterial;
 	private UnityEngine.Renderer bodyRenderer;
-	private int damageTaken;
+	private float damageTaken;
 	private float damageTakenGhost;
 	private QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
 	private QUAREFEN_e4d2402a421203fc7117a93102e0d24f11fa0918 enemyManifest;

@@ -5,7 +5,7 @@ public partial class Frostbite_SirenHeadDLC
 	private float adjustedSecondary;
 	private UnityEngine.Animation animationMesh;
 	private float animationSpeed;
-	private bool companion;
+	private Frostbite_SirenHeadDLC companion;
 	private static float filler01;
 	private static float filler02;
 	private static float filler03;
@@ -54,9 +54,9 @@ public partial class Frostbite_SirenHeadDLC
 	private UnityEngine.ParticleEmitter particleEmitter;
 	private int protectedCounterA;
 	private int protectedCounterB;
-	private int protectedInitial;
-	private int protectedPrimary;
-	private int protectedSecondary;
+	private string protectedInitial;
+	private float protectedPrimary;
+	private float protectedSecondary;
 	private int screamRatio;
 	private UnityEngine.GameObject snowScreamCurrent;
 	private UnityEngine.GameObject snowScreamStart;

@@ -5,12 +5,12 @@ using System.Collections.Generic;
 public partial class Grenade
 {
 	[System.NonSerialized] public AudioSource audioComponent;
-	[System.NonSerialized] public float doHitTimes;
-	[System.NonSerialized] public float explodeNum;
+	[System.NonSerialized] public int doHitTimes;
+	[System.NonSerialized] public int explodeNum;
 	[System.NonSerialized] public List<GameObject> exploededColliders;
 	[System.NonSerialized] public float explosionDelayTime;
-	[System.NonSerialized] public object explosionRange;
+	[System.NonSerialized] public float explosionRange;
 	[System.NonSerialized] public bool isABandit;
-	[System.NonSerialized] public object playerNum;
-	[System.NonSerialized] public object pvpStatus;
+	[System.NonSerialized] public int playerNum;
+	[System.NonSerialized] public int pvpStatus;
 }

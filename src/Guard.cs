@@ -4,6 +4,7 @@ public class Guard : SecureValue
 {
 	public static float Protect(float value) { return Encode(value); }
 	public static int Protect(int value) { return Encode(value); }
+	public static string Protect(string value) { return Encode(value); }
 	public static float Reveal(float value) { return Decode(value); }
 	public static int Reveal(int value) { return Decode(value); }
 

@@ -3,7 +3,7 @@ public partial class MadSkeletonNew
 {
 	private bool beingItemSucked;
 	private System.Collections.Generic.List<UnityEngine.GameObject> boltsInsideOfMe;
-	private int defaultColor;
+	private UnityEngine.Color defaultColor;
 	private UnityEngine.Texture defaultTexture;
 	private System.Collections.Generic.Dictionary<string, string> eUniqueAttributes;
 	private float expGhost;

@@ -5,11 +5,11 @@ using System.Collections.Generic;
 public partial class MagicBolt
 {
 	[System.NonSerialized] public float damage;
-	[System.NonSerialized] public object damageController;
+	[System.NonSerialized] public dfDamageController damageController;
 	[System.NonSerialized] public int hitIndex;
 	[System.NonSerialized] public GameObject[] hitObjects = new GameObject[5];
 	[System.NonSerialized] public bool isActive;
-	[System.NonSerialized] public object soundController;
+	[System.NonSerialized] public dfSoundController soundController;
 	static string[] stringParts = new string[7];
 	public static float valueA;
 	public static float valueB;

@@ -1,5 +1,11 @@
 using UnityEngine;
 using Boo.Lang.Runtime;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using HalloweenMother = QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab;
+using EnemyFader = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using MinibossCAL9000B3Movement = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using MinibossCAL9000Animator = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using MinibossCAL9000B3Status = QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4;
 
 [System.Serializable]
 public partial class MinibossCAL9000B3: MonoBehaviour

@@ -29,12 +29,12 @@ public partial class MinibossCAL9000B3
 	private int playerIndex;
 	private float protectedRepelBlastLimit;
 	private float protectedRepelBlastRate;
-	private int repelBlastLimit;
-	private int repelBlastRate;
+	private float repelBlastLimit;
+	private float repelBlastRate;
 	private float repelBlastTimer;
 	private float startTime;
 	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 statusComp;
-	private int targetNameKey;
+	private string targetNameKey;
 	private UnityEngine.GameObject targetPlayer;
 	private bool wDbg;
 

@@ -1,8 +1,9 @@
 using System.Collections;
+using roster = PlayerRoster;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class MonsterController : MonoBehaviour {
+public partial class MonsterController : EnemyAttackBase {
 
 	/// <summary>
 	/// An unboxed true sets extraEffectActive, which stops chasing from the next tick. Only a true

@@ -49,7 +49,7 @@ public partial class MonsterController
 	private int screamRatio;
 	private int setupGuard;
 	private float speedFactor;
-	private int statKey;
+	private string statKey;
 	private int targetIndex;
 	private UnityEngine.GameObject targetPlayer;
 	private float theVomitRadius;

@@ -23,7 +23,7 @@ public partial class MonsterVomitAttack
 	private UnityEngine.Rigidbody localRB;
 	private UnityEngine.GameObject mainPlayer;
 	private QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 movementComp;
-	private int npcPlayerHandler;
+	private UnityEngine.GameObject npcPlayerHandler;
 	private float scratchFloatA;
 	private static float scratchFloatB;
 	private static float scratchFloatC;
@@ -59,7 +59,7 @@ public partial class MonsterVomitAttack
 	private float theAttackRadius;
 	private bool theChaseCall;
 	private QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 theMonsterChaseTargetingScript;
-	private bool theVomitBox;
+	private QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 theVomitBox;
 	private UnityEngine.ParticleEmitter theVomitEmitter;
 	private float theVomitRadius;
 	private float torsoAnimationSpeed;

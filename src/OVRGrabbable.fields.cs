@@ -70,7 +70,7 @@ public partial class OVRGrabbable
 	private UnityEngine.GameObject targetPlayer;
 	private int targetPlayerIndex;
 	private float theVomitRadius;
-	private int vomitAbilityKey;
+	private string vomitAbilityKey;
 	private int vomitCooldown;
 	private bool vomitEffect;
 	private int vomitGuard;

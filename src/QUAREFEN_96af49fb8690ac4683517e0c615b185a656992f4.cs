@@ -53,6 +53,8 @@ public class QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 : MonoBehaviour
 
     // The attacks call the burst under its hidden name.
     public void QUAREFEN_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49() { VolatileExplode(); }
+    // The boss strike under the name the readable copy (BoxController) calls.
+    public void Trigger() { QUAREFEN_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49(); }
     public void Fire() { VolatileExplode(); }
 
     public void VolatileExplode()

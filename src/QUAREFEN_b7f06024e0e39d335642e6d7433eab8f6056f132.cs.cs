@@ -1,6 +1,11 @@
 using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using NpcFader = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using NpcMovement = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using NpcAnimator = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using NpcStatus = QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4;
 
 [Serializable]
 public partial class NpcAttackController : MonoBehaviour

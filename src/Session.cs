@@ -1,4 +1,8 @@
-/// <summary>Per-player session records the local controls keep: forfeits and the encoded stored value.</summary>
+/// <summary>
+/// Per-player session records the local controls keep (forfeits and the encoded stored value), and
+/// the current session's stat key (MonsterController): a key member declared nowhere, so it gives
+/// its own name.
+/// </summary>
 public static class Session
 {
     public static bool[] forfeited = new bool[30];
@@ -8,4 +12,6 @@ public static class Session
     {
         return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
     }
+
+    public static string GetCurrent() { return "GetCurrent"; }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class SirenBase : MonoBehaviour
+public partial class SirenBase : EnemyAttackBase
 {
     private static void Filler1(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -17,7 +17,7 @@ public partial class SirenBase : MonoBehaviour
         scratch13 = (int)(c);
         scratch09 = 3; scratch14 = 132.25f; scratch02 = 3.5f;
     }
-    public override VBxData GetVBx() { return vBx; }
+    public override QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 GetVBx() { return vBx; }
     private static void Filler2(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         float a = -15.75f;

@@ -3,7 +3,7 @@ public partial class SirenBase
 {
 	public UnityEngine.Animation animationMesh;
 	private float animationSpeed;
-	private int encodedDefault;
+	private string encodedDefault;
 	private int encodedTimerA;
 	private int encodedTimerB;
 	private int internalSteps;
@@ -11,7 +11,7 @@ public partial class SirenBase
 	private SirenBase linkedSiren;
 	private UnityEngine.GameObject mainPlayer;
 	private float primaryChecksum;
-	private int primaryValue;
+	private float primaryValue;
 	private int resetSteps;
 	private float resetTime;
 	private static int scratch01;
@@ -61,7 +61,7 @@ public partial class SirenBase
 	private UnityEngine.ParticleEmitter screamEmitter;
 	private int screamRatio;
 	private float secondaryChecksum;
-	private int secondaryValue;
+	private float secondaryValue;
 	private UnityEngine.GameObject snowScreamCurrent;
 	private UnityEngine.GameObject snowScreamStart;
 	private int stateCode;

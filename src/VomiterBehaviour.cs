@@ -1,6 +1,11 @@
 using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using HallucinationContext = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using MovementBehaviour = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using HallucinationAnimationBehaviour = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using NpcStatusBehaviour = QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4;
 
 [Serializable]
 public partial class VomiterBehaviour : MonoBehaviour
@@ -57,11 +62,11 @@ public partial class VomiterBehaviour : MonoBehaviour
         {
             // All clips go on layer 2. Idle, Run and Eat scale with attackRateMulti, while Vomit
             // and UseEyes keep a fixed 0.7 speed.
-            SetupClip(AnimationNames.Idle, 1f * attackRateMulti);
-            SetupClip(AnimationNames.Vomit, 0.7f);
-            SetupClip(AnimationNames.UseEyes, 0.7f);
-            SetupClip(AnimationNames.Run, 1f * attackRateMulti);
-            SetupClip(AnimationNames.Eat, 1f * attackRateMulti);
+            SetupClip(AnimationNames.Idle(), 1f * attackRateMulti);
+            SetupClip(AnimationNames.Vomit(), 0.7f);
+            SetupClip(AnimationNames.UseEyes(), 0.7f);
+            SetupClip(AnimationNames.Run(), 1f * attackRateMulti);
+            SetupClip(AnimationNames.Eat(), 1f * attackRateMulti);
         }
         // The calls between this reset and the check must raise setupStepCount to at least 2.
         setupStepCount = 0;

@@ -1,4 +1,8 @@
 using UnityEngine;
+using parser = ValueParser;
+using weaponEngine = WeaponEngine;
+using RagdollTarget = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+using rayEng = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429;
 using System.Collections;
 using UnityScript.Lang;
 

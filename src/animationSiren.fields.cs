@@ -20,7 +20,7 @@ public partial class animationSiren
 	private float caAngle;
 	private int ceBT;
 	private float ceOffset;
-	private int chestAttackTarg;
+	private QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 chestAttackTarg;
 	private float curMove;
 	private float ebuttperc;
 	private float eRArbitrator;

@@ -31,7 +31,7 @@ public partial class turretAI
 	public int playerIndex;
 	private float protectedCooldown;
 	private float protectedLimit;
-	private int protectedTargetName;
+	private string protectedTargetName;
 	private static float scratchA;
 	private static int scratchB;
 	private static int scratchC;

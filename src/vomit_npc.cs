@@ -1,4 +1,10 @@
 using UnityEngine;
+// Companion components under the names this copy gives them: the enemy's own components (see QUAREFEN_0b589cf0...).
+using VOMIT_NavPath_Script = QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9;
+using npc_movement_controller = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using NPC_Player_Handler = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using testPlayerHandler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+using PreventCulling = QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4;
 
 
 public partial class vomit_npc : MonoBehaviour {

@@ -1,7 +1,7 @@
 // Fields of vomit_npc that its code uses and no file declares.
 public partial class vomit_npc
 {
-	private int aAngle;
+	private float aAngle;
 	private UnityEngine.Animation animationMesh;
 	private UnityEngine.Transform animationTorso;
 	private float aRad;
@@ -9,7 +9,7 @@ public partial class vomit_npc
 	private float attackRateMulti;
 	private bool cCall;
 	private bool cooldownCall;
-	private int detectionRadius;
+	private float detectionRadius;
 	private float detectionRange;
 	private QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 enemyComp;
 	private QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 ev;

@@ -7,3 +7,10 @@ namespace UnityEngine
         public static implicit operator bool(TrackedReference exists) { return (object)exists != null; }
     }
 }
+
+// The engine's social-platform namespace, which MadSkeletonNew names in a using directive and uses
+// nothing of.
+namespace UnityEngine.SocialPlatforms
+{
+    public partial class Local { }
+}

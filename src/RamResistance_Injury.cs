@@ -1,0 +1,3 @@
+// RamResistance_Injury is the readable name under which Grenade finds the enemy unit it catches: the
+// enemy body QUAREFEN_e3be0e36....
+global using RamResistance_Injury = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
