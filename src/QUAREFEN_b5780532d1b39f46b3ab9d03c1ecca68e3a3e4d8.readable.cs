@@ -28,4 +28,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	// The tracer colours of the equipped gun (QUAREFEN_2cdd6189..., QUAREFEN_d9176855...).
 	protected Color GetChainStartColor() { return QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(); }
 	protected Color GetChainEndColor() { return QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c(); }
+
+    // Set while a bandit holding this weapon aims a grenade at its target (banditScript).
+    public bool aimingGrenade;
 }

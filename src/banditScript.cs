@@ -1,6 +1,13 @@
 using UnityEngine;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
+using BanditAI = QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2;
+using CharacterMovement = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
+using CharacterRig = QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b;
+using Tracer = BulletTracer;
+using AccuracyCone = Shoot_AccuracyCone;
+using HudSettings = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 
 [System.Serializable]
 public class banditScript : MonoBehaviour {
@@ -337,8 +344,8 @@ public class banditScript : MonoBehaviour {
 			 	accuracyCone.accuracyConeStartColor = new Color(0.5f, 0.0f, 0.0f, 0.12f);
 			 	accuracyCone.accuracyConeEndColor = new Color(0.3f, 0.0f, 0.0f, 0.15f);}
 		// Each tracer is drawn 17 units long.
-		leftTracerObject.GetComponent<Tracer>().DrawTracer(leftTracerObject.transform.position,leftRotation * leftTracerObject.transform.forward,17f);
-		rightTracerObject.GetComponent<Tracer>().DrawTracer(rightTracerObject.transform.position,rightRotation * rightTracerObject.transform.forward,17f);
+		leftTracerObject.GetComponent<Tracer>().ShowTracer(leftTracerObject.transform.position,leftRotation * leftTracerObject.transform.forward,17f);
+		rightTracerObject.GetComponent<Tracer>().ShowTracer(rightTracerObject.transform.position,rightRotation * rightTracerObject.transform.forward,17f);
 	}
 	
 	void UpdateLootEligibility () {

@@ -1,0 +1,2 @@
+// Grenade looks the bandit component up as BanditScript: that is banditScript.
+global using BanditScript = banditScript;
