@@ -11,9 +11,9 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 {
     private string stateName;
 
-    private object positionTracker;
+    private object positionTracker { get { return QUAREFEN_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f; } }
 
-    private Rigidbody body;
+    private Rigidbody body { get { return QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3; } }
 
     /// <summary>
     /// Never exits on its own; it runs until this object is destroyed or the coroutine is stopped.

@@ -45,4 +45,16 @@ namespace UnityEngine
     {
         public void RemoveMixingTransform(Transform mix) { }
     }
+
+    // A prefab: an object kept as an asset, outside the scene. It is not found by name, gets no
+    // messages and is not unloaded; Instantiate places live copies of it (as the engine does).
+    public partial class GameObject
+    {
+        public static GameObject Prefab(GameObject go)
+        {
+            Engine.objects.Remove(go);
+            foreach (var t in go.transform.children.ToArray()) Prefab(t.gameObject);
+            return go;
+        }
+    }
 }

@@ -1,0 +1,54 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using Slots = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
+using Control = QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49;
+using Movement = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
+using Handler = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+
+namespace Tests
+{
+    /// <summary>The player part: the local player that the game scene spawns into slot 0, and what it does.</summary>
+    public class PlayerTests
+    {
+        static GameObject Player0 => Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+
+        static string Game(int frames, params string[] input)
+        {
+            GameUI.forfeitPending = false; GameUI.menuState = 0; GameState.countdownActive = 0; Session.forfeited[0] = false;
+            return input.Length == 0
+                ? StartRun.Run("--scene", "game", "--frames", frames.ToString())
+                : StartRun.Run("--scene", "game", "--frames", frames.ToString(), "--input", StartRun.InputFile(input));
+        }
+
+        [Fact]
+        public void TheSceneSpawnsTheLocalPlayerIntoSlotZeroFromThePrefab()
+        {
+            var output = Game(3);
+            Assert.Contains("start: spawn the local player (slot 0)", output);
+            var player = Player0;
+            Assert.True(player);
+            Assert.Same(player, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0);
+            Assert.Equal(0, player.GetComponent<Handler>().playerNum);
+            // The local player keeps the local control and loses the NPC and network components.
+            Assert.NotNull(player.GetComponent<Control>());
+            Assert.Null(player.GetComponent<QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2>());
+            Assert.Null(player.GetComponent<QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6>());
+            // The prefab itself stays out of the scene.
+            Assert.Single(Object.FindObjectsOfType<Control>());
+        }
+
+        [Fact]
+        public void TheAxesWalkThePlayerAndItsPositionIsPublished()
+        {
+            Game(40, "5 axis HorizontalAxis 1", "5 axis VerticalAxis -1");
+            var player = Player0;
+            Assert.True(player.transform.position.x > 100.5f);
+            Assert.True(player.transform.position.z < 99.5f);
+            Assert.Equal(0.895f, player.GetComponent<Control>().xAxis, 3);
+            Assert.Equal(player.transform.position.x, GameState.playerX, 1);
+            var sfs = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+            Assert.Equal(player.transform.position.x, sfs.mainPlayerX, 1);
+        }
+    }
+}
