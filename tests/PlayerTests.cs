@@ -50,5 +50,44 @@ namespace Tests
             var sfs = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
             Assert.Equal(player.transform.position.x, sfs.mainPlayerX, 1);
         }
+
+        [Fact]
+        public void ShiftAndForfeitCountFiveSecondsDownThenTheForfeitIsSavedAndInputStops()
+        {
+            var output = Game(320, "10 key LeftShift down", "10 button ForfeitButton down", "12 button ForfeitButton up", "12 key LeftShift up",
+                "300 axis HorizontalAxis 1");
+            Assert.Contains("ForfeitCountdownText5SecondsSuffix", output);
+            Assert.Contains("ForfeitCountdownText1SecondSuffix", output);
+            Assert.Contains("ForfeitedMessage", output);
+            Assert.True(Session.forfeited[0]);
+            Assert.Equal(99999f, Player0.GetComponent<Rigidbody>().mass);
+            // After the forfeit the controls are blocked: the axis no longer walks the player.
+            Assert.Equal(0f, Player0.GetComponent<Control>().xAxis);
+        }
+
+        [Fact]
+        public void TheControlSavesTheProfileEveryTenSecondsWhileTheLevelIsLoaded()
+        {
+            var hashKey = SecurePrefs.GetKey(SaveKeys.NoProfile(), SaveKeys.HashKey());
+            Game(490);
+            Assert.False(PlayerPrefs.HasKey(hashKey));
+            Engine.Run(20);   // the 10 s mark
+            Assert.True(PlayerPrefs.HasKey(hashKey));
+        }
+
+        [Fact]
+        public void RunningIsFasterThanWalkingAndSpendsStaminaThatRefillsAfterwards()
+        {
+            Game(60, "5 axis HorizontalAxis 1");
+            float walked = Player0.transform.position.x - 100f;
+            Game(60, "5 axis HorizontalAxis 1", "5 button RunButton down", "61 button RunButton up", "61 axis HorizontalAxis 0");
+            float ran = Player0.transform.position.x - 100f;
+            var movement = Player0.GetComponent<Movement>();
+            float spent = movement.maxRunEnergy - movement.runEnergy;
+            Assert.True(ran > walked * 1.5f, "ran " + ran + " walked " + walked);
+            Assert.InRange(spent, 1.5f, 2f);   // 3 a second spent, 1.5 a second back, for about 1.1 s
+            Engine.Run(100);
+            Assert.Equal(movement.maxRunEnergy, movement.runEnergy);
+        }
     }
 }
