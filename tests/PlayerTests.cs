@@ -89,5 +89,33 @@ namespace Tests
             Engine.Run(100);
             Assert.Equal(movement.maxRunEnergy, movement.runEnergy);
         }
+
+        [Fact]
+        public void ThePlayerIsKeptInsideTheSquareAndItsPositionHasShadowCopies()
+        {
+            Game(2);
+            // Pushed outside the square on both axes, the player is put back on its edges.
+            var player = Player0;
+            player.transform.position = new Vector3(250f, 0.5f, 4f);
+            player.GetComponent<Rigidbody>().position = player.transform.position;
+            Engine.Run(2);
+            Assert.Equal(192f, player.transform.position.x);
+            Assert.Equal(10f, player.transform.position.z);
+            // The published position: an encoded shadow copy, and the network object's plain one.
+            float encoded = (float)typeof(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f).GetField("QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05").GetValue(null);
+            Assert.Equal(192f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(encoded));
+            Assert.Equal(10f, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.mainPlayerZ);
+        }
+
+        [Fact]
+        public void ACopyThatIsNotTheObjectOfItsSlotRemovesItself()
+        {
+            Game(2);
+            var copy = (GameObject)Object.Instantiate(Player0);
+            copy.GetComponent<Handler>().playerNum = 0;
+            Engine.Run(2);
+            Assert.False(copy);
+            Assert.True(Player0);
+        }
     }
 }
