@@ -47,7 +47,16 @@ namespace Start
             movement.playerMathObject.SetParent(prefab.transform, false);
             PlaceBodyParts(prefab.GetComponent<QUAREFEN_9f11254b736f20f251553ae849fed730891923df>());
             GameObject.Prefab(prefab);
-            Find("QUAREFEN_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af").GetComponent<GlobalPlayerManifest>().mainPlayerPrefab = prefab;
+            var manifest = Find("QUAREFEN_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af").GetComponent<GlobalPlayerManifest>();
+            manifest.mainPlayerPrefab = prefab;
+            // The pain voices (two a gender) among the manifest's sounds, as blank clips.
+            foreach (var gender in Genders)
+                for (int n = 1; n <= 2; n++)
+                {
+                    var key = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_909549142e86c44e4b60216e71c04c96b258ddc2f() + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(
+                        HiddenName(gender), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9b7cc72f02b2b9c825becccaf592fcfeefbe38c1f(), n.ToString());
+                    manifest.objectVars[key] = new AudioClip { name = key };
+                }
         }
 
         /// <summary>The two bodies the animation component chooses between, each an animated model with torso and cloak bones.</summary>
@@ -72,6 +81,9 @@ namespace Start
             anim.animationCloakFemale = Child(anim.animationTorsoFemale2, "cloak");
         }
 
+        /// <summary>The two genders, by the accessors that give them.</summary>
+        static readonly string[] Genders = { "QUAREFEN_c9a182cce98bfe30f512542063138ee60e0dbe2ff", "QUAREFEN_ea32491b321ab454cda45a2cb235b0e5a04b1a50f" };
+
         /// <summary>The body parts the appearance code shows and hides, by gender and part name.</summary>
         static readonly string[] BodyParts =
         {
@@ -87,7 +99,7 @@ namespace Start
         /// <summary>Each gender's body parts: a rendered child of the body, listed in the part holder under the name asked for.</summary>
         static void PlaceBodyParts(QUAREFEN_9f11254b736f20f251553ae849fed730891923df holder)
         {
-            foreach (var gender in new[] { "QUAREFEN_c9a182cce98bfe30f512542063138ee60e0dbe2ff", "QUAREFEN_ea32491b321ab454cda45a2cb235b0e5a04b1a50f" })
+            foreach (var gender in Genders)
                 foreach (var part in BodyParts)
                 {
                     var go = new GameObject(HiddenName(gender) + HiddenName(part));
