@@ -57,6 +57,21 @@ namespace Start
                         HiddenName(gender), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9b7cc72f02b2b9c825becccaf592fcfeefbe38c1f(), n.ToString());
                     manifest.objectVars[key] = new AudioClip { name = key };
                 }
+            // Each gender's death voice and corpse: a ragdoll prefab whose body the corpse fades.
+            foreach (var gender in Genders)
+            {
+                var sound = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_909549142e86c44e4b60216e71c04c96b258ddc2f() + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+                    HiddenName(gender), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b7aad2d12dfd224a15ac3026f3a8e789f5156095f());
+                manifest.objectVars[sound] = new AudioClip { name = sound };
+                var corpseKey = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
+                    HiddenName(gender), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2813ef40ae8321a784a579b22ae643e8246b3eb7f());
+                var corpse = new GameObject(corpseKey);
+                var ragdoll = corpse.AddComponent<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+                ragdoll.body = new GameObject("body");
+                ragdoll.body.transform.SetParent(corpse.transform, false);
+                ragdoll.body.AddComponent<MeshRenderer>().material = new Material(GlobalPlayerManifest.shader_opaque) { name = corpseKey };
+                manifest.objectVars[corpseKey] = GameObject.Prefab(corpse).transform;
+            }
         }
 
         /// <summary>The two bodies the animation component chooses between, each an animated model with torso and cloak bones.</summary>

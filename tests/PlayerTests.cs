@@ -143,5 +143,27 @@ namespace Tests
             Assert.Empty(effects);
             Assert.False(Voice(player).isPlaying);
         }
+
+        [Fact]
+        public void OnlyTheKillPasswordKillsThePlayerWhoLeavesACorpseAndIsMarkedDead()
+        {
+            Game(2);
+            var player = Player0;
+            var handler = player.GetComponent<Handler>();
+            handler.QUAREFEN_d135178478e1d366a325bd422d48d40a755fb1f4("wrong");
+            Engine.Run(2);
+            Assert.False(Slots.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+            Assert.NotNull(player.GetComponent<Rigidbody>());
+            Assert.Empty(Object.FindObjectsOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
+
+            handler.QUAREFEN_d135178478e1d366a325bd422d48d40a755fb1f4(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_85c04705208222cd341252a0fd9217751c0bbab2f());
+            Engine.Run(2);
+            Assert.True(Slots.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+            Assert.True(handler.QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e);
+            Assert.Null(player.GetComponent<Rigidbody>());            // the live body leaves physics
+            var corpse = Assert.Single(Object.FindObjectsOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
+            Assert.Equal(player.transform.position, corpse.transform.position);
+            Assert.True(corpse.GetComponent<AudioSource>().isPlaying);   // its death voice
+        }
     }
 }
