@@ -52,7 +52,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ShiftAndForfeitCountFiveSecondsDownThenTheForfeitIsSavedAndInputStops()
+        public void ShiftAndForfeitCountFiveSecondsDownThenThePlayerHasForfeitedAndInputStops()
         {
             var output = Game(320, "10 key LeftShift down", "10 button ForfeitButton down", "12 button ForfeitButton up", "12 key LeftShift up",
                 "300 axis HorizontalAxis 1");
@@ -164,6 +164,43 @@ namespace Tests
             var corpse = Assert.Single(Object.FindObjectsOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
             Assert.Equal(player.transform.position, corpse.transform.position);
             Assert.True(corpse.GetComponent<AudioSource>().isPlaying);   // its death voice
+        }
+
+        [Fact]
+        public void TheLocalSlotsCrosshairShowsItsReticleAndGetsItsIconTextures()
+        {
+            Game(2);
+            var ui = Player0.GetComponent<QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+            ui.weaponTexture0 = null;
+            Slots.QUAREFEN_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(0);
+            Engine.Run(2);
+            Assert.True(ui.reticleShown);
+            Assert.Equal(0, ui.reticlePlayer);
+            Assert.False(ui.reticleIsSet);
+            Assert.NotNull(ui.weaponTexture0);
+            Assert.NotNull(ui.armourTexture);
+            // Deactivating the slot's crosshair takes its object out of play.
+            Slots.QUAREFEN_b6ae675e36e34215dafff15610126862230491d7(0);
+            Assert.False(Player0.activeSelf);
+        }
+
+        [Fact]
+        public void PvpNeedsBothSidesAtStatusTwoAndSpareBandits()
+        {
+            Game(2);
+            var target = Player0.GetComponent<Handler>();
+            target.pvpStatus = 2;
+            Slots.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
+            Assert.True(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 2, 3));
+            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 1, 3));
+            target.pvpStatus = 1;
+            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 3, 3));
+            target.pvpStatus = 3;
+            target.isABandit = true;
+            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 3, 3));
+            target.isABandit = false;
+            Slots.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;   // the slot's protection flag
+            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 3, 3));
         }
     }
 }
