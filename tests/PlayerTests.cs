@@ -202,5 +202,29 @@ namespace Tests
             Slots.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;   // the slot's protection flag
             Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 3, 3));
         }
+
+        static GameObject BodyPart(GameObject player, string part) =>
+            player.GetComponent<QUAREFEN_9f11254b736f20f251553ae849fed730891923df>().QUAREFEN_02453937a24f5667348a51d3c76587383ccccc10(
+                QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c9a182cce98bfe30f512542063138ee60e0dbe2ff() + Start.Scenes.HiddenName(part));
+
+        [Fact]
+        public void TheSpawnedBodyShowsItsOwnPartsAndFadesInAndOut()
+        {
+            Game(2);
+            var player = Player0;
+            var shown = BodyPart(player, "QUAREFEN_22c539903bfab98cd8f00bd39c85d3452d88efecf");
+            Assert.True(shown.activeSelf);
+            Assert.False(BodyPart(player, "QUAREFEN_358e83e9e468901cbd7b41cc22b577eec54c13adf").activeSelf);
+            var material = shown.GetComponent<Renderer>().material;
+            Assert.Equal(0f, material.color.a);                           // the body starts invisible
+            var look = player.GetComponent<QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a>();
+            look.QUAREFEN_bc33e94a1f72def371251628f251a63412afdbf4(true);   // the avatar is ready
+            Engine.Run(50);                                                // half a unit a second
+            Assert.InRange(material.color.a, 0.4f, 0.6f);
+            Engine.Run(60);
+            Assert.Equal(1f, material.color.a);
+            look.Hide(null, null);
+            Assert.Equal(0f, material.color.a);
+        }
     }
 }
