@@ -5,6 +5,7 @@ using Slots = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
 using Control = QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49;
 using Movement = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
 using Handler = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+using Items = QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0;
 
 namespace Tests
 {
@@ -225,6 +226,21 @@ namespace Tests
             Assert.Equal(1f, material.color.a);
             look.Hide(null, null);
             Assert.Equal(0f, material.color.a);
+        }
+
+        [Fact]
+        public void ItemCodesAreRebuiltToAtMostThreePartsAndNamesCutAtTheFirstUnderscore()
+        {
+            Assert.Equal("5_7_2", Items.QUAREFEN_45c6ebff0a08e5ebf277d95569ebc600bd8d0427("5_7_2_9"));
+            Assert.Equal("5_7", Items.QUAREFEN_45c6ebff0a08e5ebf277d95569ebc600bd8d0427("5_7_0"));
+            Assert.Equal("12", Items.QUAREFEN_45c6ebff0a08e5ebf277d95569ebc600bd8d0427("12"));
+            Assert.Equal("axe_7_0", Items.QUAREFEN_45c6ebff0a08e5ebf277d95569ebc600bd8d0427("axe_7_0"));   // not numeric-led
+            Assert.Equal("axe", Items.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961("axe_red_2"));
+            // An item is found in its kind's table by its cleaned name; an unknown one gives -1.
+            Items.QUAREFEN_e00b32d79983e4f07b15fba0834c1087dc78852f["axe"] = 4;
+            Assert.Equal(4, Items.QUAREFEN_b93f771d7f00e8419a48990392639dba3007d152("axe_red"));
+            Assert.Equal(-1, Items.QUAREFEN_b93f771d7f00e8419a48990392639dba3007d152("sword"));
+            Items.QUAREFEN_e00b32d79983e4f07b15fba0834c1087dc78852f.Remove("axe");
         }
     }
 }
