@@ -46,6 +46,18 @@ namespace Start
             movement.playerMathObject = new GameObject("aim").transform;
             movement.playerMathObject.SetParent(prefab.transform, false);
             PlaceBodyParts(prefab.GetComponent<QUAREFEN_9f11254b736f20f251553ae849fed730891923df>());
+            // The handler's lamps (spot, main fill, front fill): child lights it switches by time and place.
+            var handler = prefab.GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            GameObject Lamp(string name)
+            {
+                var go = new GameObject(name);
+                go.transform.SetParent(prefab.transform, false);
+                go.AddComponent<Light>();
+                return go;
+            }
+            handler.sL = Lamp("sL");
+            handler.mFL = Lamp("mFL");
+            handler.fFL = Lamp("fFL");
             GameObject.Prefab(prefab);
             var manifest = Find("QUAREFEN_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af").GetComponent<GlobalPlayerManifest>();
             manifest.mainPlayerPrefab = prefab;

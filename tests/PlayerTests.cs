@@ -242,5 +242,31 @@ namespace Tests
             Assert.Equal(-1, Items.QUAREFEN_b93f771d7f00e8419a48990392639dba3007d152("sword"));
             Items.QUAREFEN_e00b32d79983e4f07b15fba0834c1087dc78852f.Remove("axe");
         }
+
+        [Fact]
+        public void ThePlayersLampsAreOnAtNightAndOffByDayOrOnceDead()
+        {
+            var daytime = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";   // no daytime
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = true;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+            Game(2);
+            var handler = Player0.GetComponent<Handler>();
+            Assert.True(handler.sL.activeSelf && handler.mFL.activeSelf && handler.fFL.activeSelf);
+            // At the two lowest quality levels only the front fill stays on.
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 1;
+            Engine.Run(1);
+            Assert.False(handler.sL.activeSelf || handler.mFL.activeSelf);
+            Assert.True(handler.fFL.activeSelf);
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f();
+            Engine.Run(1);
+            Assert.False(handler.fFL.activeSelf);
+            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
+            handler.QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e = true;   // dead
+            Engine.Run(1);
+            Assert.False(handler.fFL.activeSelf);
+            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = daytime;
+        }
     }
 }
