@@ -268,5 +268,30 @@ namespace Tests
             Assert.False(handler.fFL.activeSelf);
             QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = daytime;
         }
+
+        [Fact]
+        public void TheMenuButtonOpensAndClosesTheMenuOnePressAtATime()
+        {
+            Game(30, "10 button MenuButton down", "20 button MenuButton up");
+            Assert.Equal(1, GameUI.menuState);                   // held for ten frames, toggled once
+            Input.LoadScript(new[] { "35 button MenuButton down", "36 button MenuButton up" });
+            Engine.Run(10);
+            Assert.Equal(0, GameUI.menuState);
+        }
+
+        [Fact]
+        public void OnlyThePlayersOwnIdCancelsARunningCountdown()
+        {
+            var output = Game(60, "10 key LeftShift down", "10 button ForfeitButton down", "12 button ForfeitButton up", "12 key LeftShift up");
+            var control = Player0.GetComponent<Control>();
+            control.QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c("wrong");
+            Engine.Run(60);
+            Assert.DoesNotContain("ForfeitCancelledMessage", string.Join("\n", Engine.Log));
+            control.QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c(GameStrings.PlayerId());
+            Engine.Run(200);
+            Assert.Contains("ForfeitCancelledMessage", Engine.Log);
+            Assert.False(Session.forfeited[0]);
+            Assert.Equal(0, GameState.countdownActive);
+        }
     }
 }
