@@ -293,5 +293,24 @@ namespace Tests
             Assert.False(Session.forfeited[0]);
             Assert.Equal(0, GameState.countdownActive);
         }
+
+        [Fact]
+        public void ResetCountsDownThenClearsStunAndDeathButIsLockedInHardcoreFromLevelThree()
+        {
+            ModeFlags.hardcoreMode = false; ModeFlags.resetDisabled = false;
+            GameState.isDead = true; GameState.stunTimer = 0.5f;
+            var output = Game(320, "10 button ResetButton down", "12 button ResetButton up");
+            Assert.Contains("ResetCountdownText5SecondsSuffix", output);
+            Assert.False(GameState.isDead);
+            Assert.Equal(0f, GameState.stunTimer);
+
+            var level = GameState.level;
+            GameState.level = SecureInt.Encode(3);
+            ModeFlags.hardcoreMode = true;
+            output = Game(20, "10 button ResetButton down", "12 button ResetButton up");
+            GameState.level = level; ModeFlags.hardcoreMode = false;
+            Assert.Contains("ActionLockedMessage", output);
+            Assert.DoesNotContain("ResetCountdownText", output);
+        }
     }
 }
