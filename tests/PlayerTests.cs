@@ -312,5 +312,24 @@ namespace Tests
             Assert.Contains("ActionLockedMessage", output);
             Assert.DoesNotContain("ResetCountdownText", output);
         }
+
+        [Fact]
+        public void TheMouseTurnsThePlayersAimTowardsThePointerOnTheGround()
+        {
+            float Aim(int mouseX)
+            {
+                Game(2);
+                var camera = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
+                camera.transform.position = Player0.transform.position + new Vector3(0, 10, -6);
+                camera.transform.rotation = Quaternion.Euler(60, 0, 0);
+                Input.LoadScript(new[] { "4 mouse " + mouseX + " 200" });
+                Engine.Run(3);
+                return Player0.GetComponent<Movement>().playerMathObject.eulerAngles.y;
+            }
+            float right = Aim(1000), left = Aim(24);
+            Assert.InRange(right, 1f, 89f);      // up and to the right of the player on screen
+            Assert.InRange(left, 271f, 359f);    // up and to the left
+        }
+
     }
 }
