@@ -17,6 +17,9 @@ namespace Tests
         static string Game(int frames, params string[] input)
         {
             GameUI.forfeitPending = false; GameUI.menuState = 0; GameState.countdownActive = 0; Session.forfeited[0] = false;
+            // No profile is loaded at the start of a run (an earlier test may have loaded one).
+            foreach (var name in new[] { "currentProfile", "profilePrefix" })
+                typeof(SecurePrefs).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, SaveKeys.NoProfile());
             return input.Length == 0
                 ? StartRun.Run("--scene", "game", "--frames", frames.ToString())
                 : StartRun.Run("--scene", "game", "--frames", frames.ToString(), "--input", StartRun.InputFile(input));
