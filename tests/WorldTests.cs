@@ -27,6 +27,9 @@ namespace Tests
             File.WriteAllLines(Path.Combine(dir, "prefs.txt"), stored.Select(s => "s\t" + Uri.EscapeDataString(s.key) + "\t" + s.value));
             Environment.SetEnvironmentVariable("PROGRAM_DATA_DIR", dir);
             Engine.Reset();
+            // The statics the world's jobs read: the scene's singletons of an earlier run are gone.
+            Cache.instance = null;
+            QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
             Start.Scenes.Game(0, () => place?.Invoke());
             Engine.Run(frames);
         }
@@ -39,7 +42,7 @@ namespace Tests
         static GameObject PlayerAndCleanup()
         {
             if (!Object.FindObjectOfType<QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada>()) new GameObject("box cleanup").AddComponent<QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada>();
-            var player = Cache.instance.cached_player0;
+            var player = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af"));
             var animation = player.GetComponent<QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b>() ?? player.AddComponent<QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
             animation.animationMesh = animation.animationMesh ? animation.animationMesh : player.AddComponent<Animation>();
             if (!animation.animationBody) animation.animationBody = player.transform;
@@ -106,6 +109,58 @@ namespace Tests
             var cell = GameObject.Find(Name("QUAREFEN_6370221fa67ff49e093585b8837cba837ab49cbff"));
             Assert.NotNull(cell.GetComponent<CombineChildren>());
             Assert.False(Cache.instance.cached_loadingObject.madeMinimapTexture);
+        }
+    
+
+        [Fact]
+        public void CellPopulationPlacesVehiclesPropsAndBodiesFromThePoolsInsideTheCell()
+        {
+            Game(300, () =>
+            {
+                PlayerAndCleanup();
+                Cache.instance.cached_loadingObject.StartCoroutine(Generator.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1005, 1003));
+            });
+            // The placed copies keep their pool's name (the pools' placeholders are named by slot).
+            var placed = Engine.Objects.Where(o => o.transform.position.y > 0.02f && o.transform.position.y < 0.03f).ToList();
+            int Count(string pool) => placed.Count(o => o.name.StartsWith(pool));
+            Assert.True(Count("randomVehicles") >= 200, "vehicles: " + Count("randomVehicles"));
+            Assert.True(Count("randomMisc") > 0);
+            Assert.True(Count("randomBodies") > 0);
+            // Each copy stands inside the cell's bounds, off its corner squares.
+            Assert.All(placed, o => Assert.InRange(o.transform.position.x, 20f, 180f));
+            Assert.All(placed, o => Assert.InRange(o.transform.position.z, 20f, 180f));
+        }
+
+        [Fact]
+        public void RelocationFromTheStartTakesTheProfileBackToItsSavedCellAndPlacesThePlayerInIt()
+        {
+            Game(120, () => PlayerAndCleanup(),
+                (Name("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"), "1002"), (Name("QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f"), "1007"));
+            Assert.Contains("start: relocate to the saved map cell", Engine.Log);
+            // The area load builds the saved cell, column 3 and row 27: its street scene is loaded.
+            Assert.Contains("LoadLevelAdditive: " + Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[3, 27], Engine.Log);
+            // No profile is open, so there is no saved spot inside the cell: the player is parked
+            // above the cell while it settles, then put down on a free spot inside it.
+            var position = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af")).transform.position;
+            Assert.InRange(position.x, 20f, 180f);
+            Assert.InRange(position.z, 20f, 180f);
+            Assert.InRange(position.y, 0f, 1f);
+        }
+
+        [Fact]
+        public void ANewCellPutsThePlayerAtOneOfItsSpawnPoints()
+        {
+            Game(120, () =>
+            {
+                PlayerAndCleanup();
+                var point = new GameObject("spawn point");
+                point.transform.position = new Vector3(120, 0, 60);
+                point.AddComponent<SpawnPoint>().yHeightBonus = 0.5f;
+                Cache.instance.cached_loadingObject.StartCoroutine(Generator.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1005, 1003));
+            });
+            var position = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af")).transform.position;
+            Assert.InRange(position.x, 119.5f, 120.5f);
+            Assert.Equal(60f, position.z, 3);
         }
     }
 }
