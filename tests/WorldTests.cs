@@ -162,5 +162,161 @@ namespace Tests
             Assert.InRange(position.x, 119.5f, 120.5f);
             Assert.Equal(60f, position.z, 3);
         }
+    
+
+        static GameObject Box(string name, Vector3 position, bool trigger, Transform parent = null)
+        {
+            var go = new GameObject(name);
+            if (parent) go.transform.parent = parent;
+            go.transform.position = position;
+            var box = go.AddComponent<BoxCollider>();
+            box.isTrigger = trigger;
+            return go;
+        }
+
+        [Fact]
+        public void DistanceCullingHidesRegisteredStructuresFarFromThePlayerAndShowsThemAgainNearIt()
+        {
+            int state = GameState.state;
+            try
+            {
+                GameState.state = 1;
+                GameObject near = null, far = null, player = null;
+                Game(120, () =>
+                {
+                    player = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af"));
+                    player.GetComponent<Rigidbody>().isKinematic = true;
+                    near = new GameObject("near"); near.transform.position = new Vector3(30, 0, 20);
+                    far = new GameObject("far"); far.transform.position = new Vector3(60, 0, 0);
+                    // Registered as the scene's ground cells register themselves (small structures).
+                    near.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
+                    far.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
+                });
+                // The check runs once a second: more than 46 units off in x (or 36 in z) hides.
+                Assert.True(near.activeSelf);
+                Assert.False(far.activeSelf);
+                player.transform.position = new Vector3(50, 0, 0);
+                Engine.Run(60);
+                Assert.True(far.activeSelf);
+                // A cell change clears the registered structures away.
+                Cache.instance.cached_distanceChecker.QUAREFEN_aa5b799fc247da0dc95236dea6278c48c13ce5d5();
+                Engine.Run(1);
+                Assert.False(near);
+                Assert.False(far);
+            }
+            finally { GameState.state = state; }
+        }
+
+        [Fact]
+        public void ProximityActivationShowsTrackedObjectsOnlyWithinFifteenUnitsOfThePlayer()
+        {
+            Game(2);
+            var player = Cache.instance.cached_player0;
+            player.transform.position = Vector3.zero;
+            var near = new GameObject("near"); near.transform.position = new Vector3(10, 0, -15);
+            var far = new GameObject("far"); far.transform.position = new Vector3(16, 0, 0);
+            ProximityActivator.player = null;
+            ProximityActivator.trackedObjects = new UnityScript.Lang.Array();
+            ProximityActivator.Register(near);
+            ProximityActivator.Register(far);
+            ProximityActivator.UpdateVisibility();
+            Assert.True(near.activeSelf);
+            Assert.False(far.activeSelf);
+            player.transform.position = new Vector3(5, 0, 0);
+            ProximityActivator.UpdateVisibility();
+            Assert.True(far.activeSelf);
+        }
+
+        [Fact]
+        public void GroundBatchingSortsTheTilesIntoTheTwentyOneByTwentyOneGridOfCellsAndCombinesThem()
+        {
+            GameObject ground = null, tile = null;
+            Game(80, () =>
+            {
+                ground = new GameObject("ground");
+                tile = new GameObject("tile");
+                tile.transform.parent = ground.transform;
+                tile.transform.position = new Vector3(50, 0, 90);
+                tile.AddComponent<MeshFilter>().sharedMesh = new Mesh { name = "tile" };
+                tile.AddComponent<MeshRenderer>();
+                ground.AddComponent<ExteriorCellSorter>();
+            });
+            // Cells are 20 units wide from 8: (50, 90) is cell (2, 4), under the grid's root.
+            string root = Name("QUAREFEN_21f02d3321fffcabd44ffc84fd6bf8326a6a79aff");
+            Assert.Equal(root + "2_4", tile.transform.parent.name);
+            Assert.Equal(root, tile.transform.parent.parent.name);
+            Assert.Equal(21 * 21, GameObject.Find(root).transform.childCount);
+            // A second after the grid is made, each cell merges what it holds: the tile is no
+            // longer drawn on its own, the cell's combined mesh is.
+            Assert.False(tile.GetComponent<MeshRenderer>().enabled);
+            Assert.NotNull(tile.transform.parent.GetComponentsInChildren<MeshRenderer>().FirstOrDefault(r => r.enabled));
+        }
+
+        [Fact]
+        public void PlacementProbesRemoveAPropThatLandsOnAnotherAndThenRemoveThemselves()
+        {
+            GameObject blocked = null, free = null, raised = null, sunk = null;
+            Game(6, () =>
+            {
+                Box("wall", new Vector3(10, 0, 10), false);
+                blocked = new GameObject("blocked prop");
+                Box("probe", new Vector3(10, 0, 10), true, blocked.transform).AddComponent<QUAREFEN_4ab580c02e477670b668f8a15017a12f6f5db5cb>();
+                free = new GameObject("free prop");
+                Box("probe", new Vector3(60, 0, 60), true, free.transform).AddComponent<QUAREFEN_4ab580c02e477670b668f8a15017a12f6f5db5cb>();
+                raised = new GameObject("raised"); raised.transform.position = new Vector3(0, 3, 0); raised.AddComponent<GroundLevelClamp>();
+                sunk = new GameObject("sunk"); sunk.transform.position = new Vector3(0, -2, 0); sunk.AddComponent<GroundLevelClamp>();
+            });
+            Assert.False(blocked);
+            Assert.True(free);
+            Assert.Equal(0, free.transform.childCount);
+            // Props above the ground are put down on it; props below it stay.
+            Assert.Equal(0f, raised.transform.position.y);
+            Assert.Equal(-2f, sunk.transform.position.y);
+        }
+
+        [Fact]
+        public void InteriorsOpenForCompletedOddNumberedBuildingsAndRoomsRedrawTheirMaterials()
+        {
+            BuildingInterior open = null, closed = null;
+            Renderer[] floors = null;
+            Material[] set = null;
+            Game(3, () =>
+            {
+                BuildingInterior Building(string name, Vector3 at)
+                {
+                    var go = new GameObject(name);
+                    go.SetActive(false);
+                    go.transform.position = at;
+                    var b = go.AddComponent<BuildingInterior>();
+                    b.entranceBoxes = new[] { new GameObject(name + " entrance").transform };
+                    b.entranceBarricades = new[] { new GameObject(name + " barricade").transform };
+                    b.miscBarricades = new Transform[0];
+                    go.SetActive(true);
+                    return b;
+                }
+                // Building ids are x * 1000 + z: 3001 is odd, 3002 even.
+                open = Building("house", new Vector3(3, 0, 1));
+                closed = Building("house", new Vector3(3, 0, 2));
+                new GameObject("city").AddComponent<CityShowcase>().interiorsComplete = new[] { "house" };
+
+                var room = new GameObject(RoomNaming.GetRoomPrefix() + "1");
+                var showroom = room.AddComponent<OnClick>();
+                set = new[] { new Material((Shader)null) { name = "a" }, new Material((Shader)null) { name = "b" }, new Material((Shader)null) { name = "c" } };
+                // The room's material sets as the scene holds them (empty but for the floors').
+                foreach (var field in typeof(OnClick).GetFields().Where(f => f.FieldType == typeof(Material[]))) field.SetValue(showroom, new Material[0]);
+                showroom.carpetFloorMaterials = set;
+                floors = set.Select(m => { var f = new GameObject("floor " + m.name); f.transform.parent = room.transform; var r = f.AddComponent<MeshRenderer>(); r.sharedMaterial = m; return r; }).ToArray();
+            });
+            // The completed building keeps its entrance and loses its barricade; the other is closed.
+            Assert.True(open.entranceBoxes[0]);
+            Assert.False(open.entranceBarricades[0]);
+            Assert.True(closed.isDeactivated);
+            Assert.False(closed.entranceBoxes[0]);
+
+            // A refresh draws each room's materials again: one material of the set for another, never two the same.
+            SceneController.Refresh();
+            Assert.Equal(1, DropState.ready);
+            Assert.Equal(set.OrderBy(m => m.name), floors.Select(f => f.sharedMaterial).OrderBy(m => m.name));
+        }
     }
 }
