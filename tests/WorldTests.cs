@@ -66,7 +66,8 @@ namespace Tests
                 for (int y = 1; y <= 55; y++)
                 {
                     Assert.NotEqual(" ", types[x, y]);
-                    if (y > 39) Assert.Equal(countryside, types[x, y]);
+                    // Past row 39, and in the block of columns 27-39 by rows 1-10, lots are countryside.
+                    if (y > 39 || (x >= 27 && x <= 39 && y <= 10)) Assert.Equal(countryside, types[x, y]);
                     // Every slot of a lot holds a block: "<index>_<kind>" or a fixed block's name.
                     for (int a = 0; a <= 1; a++) for (int b = 0; b <= 1; b++) Assert.False(string.IsNullOrEmpty(blocks[x, y, a, b]));
                 }
@@ -317,6 +318,33 @@ namespace Tests
             SceneController.Refresh();
             Assert.Equal(1, DropState.ready);
             Assert.Equal(set.OrderBy(m => m.name), floors.Select(f => f.sharedMaterial).OrderBy(m => m.name));
+        }
+    
+
+        [Fact]
+        public void RelocationPutsThePlayerAtThePassedCoordinatesOrWithoutASavedCellLoadsTheStartLevel()
+        {
+            var savedCell = new[] { (Name("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"), "1002"), (Name("QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f"), "1007") };
+            // Coordinates given with the call are where the player is put; the saved cell is built
+            // around them and leaves the player there.
+            Game(0, () => PlayerAndCleanup(), savedCell);
+            Engine.Run(100);
+            var player = Cache.instance.cached_player0;
+            Cache.instance.cached_loadingObject.QUAREFEN_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(false, 70f, 40f, 90, 0);
+            Engine.Run(120);
+            Assert.Equal(2, Engine.Log.Count(l => l == "LoadLevelAdditive: " + Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[3, 27]));
+            Assert.Equal(70f, player.transform.position.x);
+            Assert.Equal(40f, player.transform.position.z);
+
+            // A profile with no saved cell has nowhere to go: the start level is loaded instead,
+            // which unloads the game scene.
+            Game(0, () => PlayerAndCleanup());
+            Engine.Run(2);
+            Cache.instance.cached_loadingObject.QUAREFEN_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(false, 0, 0, 0, 0);
+            Engine.Run(10);
+            Assert.Contains("LoadLevel: " + Name("QUAREFEN_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f"), Engine.Log);
+            Assert.DoesNotContain(Engine.Log, l => l.StartsWith("LoadLevelAdditive: "));
+            Assert.False(GameObject.Find(Name("QUAREFEN_566e34d9071e586890ef75721b5462b8cc248812f")));
         }
     }
 }
