@@ -17,19 +17,25 @@ namespace Tests
     public class WorldTests
     {
         /// <summary>
-        /// Starts the game scene in a fresh data folder (its prefs file holding the given stored
-        /// values), then places what the test adds and runs the frames.
+        /// Starts the game scene in a fresh data folder, with the profile's saved map cell (none
+        /// when null), then places what the test adds and runs the frames.
         /// </summary>
-        static void Game(int frames, Action place = null, params (string key, string value)[] stored)
+        static void Game(int frames, Action place = null, string savedCell = null)
         {
             var dir = Path.Combine(Path.GetTempPath(), "program-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            File.WriteAllLines(Path.Combine(dir, "prefs.txt"), stored.Select(s => "s\t" + Uri.EscapeDataString(s.key) + "\t" + s.value));
             Environment.SetEnvironmentVariable("PROGRAM_DATA_DIR", dir);
             Engine.Reset();
             // The statics the world's jobs read: the scene's singletons of an earlier run are gone.
             Cache.instance = null;
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
+            // No exit or entrance is being arrived at (travel sets these), and the saved map cell
+            // is this profile's.
+            Generator.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
+            Generator.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e = 0;
+            var cell = savedCell?.Split('_');
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Name("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"), cell?[0]);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Name("QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f"), cell?[1]);
             Start.Scenes.Game(0, () => place?.Invoke());
             Engine.Run(frames);
         }
@@ -42,12 +48,25 @@ namespace Tests
         static GameObject PlayerAndCleanup()
         {
             if (!Object.FindObjectOfType<QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada>()) new GameObject("box cleanup").AddComponent<QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada>();
-            var player = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af"));
+            var player = PlayerOrPrefab;
             var animation = player.GetComponent<QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b>() ?? player.AddComponent<QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
             animation.animationMesh = animation.animationMesh ? animation.animationMesh : player.AddComponent<Animation>();
             if (!animation.animationBody) animation.animationBody = player.transform;
             if (!player.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>()) player.AddComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>();
             return player;
+        }
+
+        /// <summary>The local player: the object holding the player handler.</summary>
+        static GameObject Player => Object.FindObjectOfType<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>().gameObject;
+
+        /// <summary>The player in the scene, or, before it is spawned, the prefab it is spawned from.</summary>
+        static GameObject PlayerOrPrefab
+        {
+            get
+            {
+                var handler = Object.FindObjectOfType<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+                return handler ? handler.gameObject : Start.Scenes.Find("QUAREFEN_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af").GetComponent<GlobalPlayerManifest>().mainPlayerPrefab;
+            }
         }
 
         static string Name(string accessor) => Start.Scenes.HiddenName(accessor);
@@ -135,14 +154,13 @@ namespace Tests
         [Fact]
         public void RelocationFromTheStartTakesTheProfileBackToItsSavedCellAndPlacesThePlayerInIt()
         {
-            Game(120, () => PlayerAndCleanup(),
-                (Name("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"), "1002"), (Name("QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f"), "1007"));
+            Game(120, () => PlayerAndCleanup(), "1002_1007");
             Assert.Contains("start: relocate to the saved map cell", Engine.Log);
             // The area load builds the saved cell, column 3 and row 27: its street scene is loaded.
             Assert.Contains("LoadLevelAdditive: " + Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[3, 27], Engine.Log);
             // No profile is open, so there is no saved spot inside the cell: the player is parked
             // above the cell while it settles, then put down on a free spot inside it.
-            var position = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af")).transform.position;
+            var position = Player.transform.position;
             Assert.InRange(position.x, 20f, 180f);
             Assert.InRange(position.z, 20f, 180f);
             Assert.InRange(position.y, 0f, 1f);
@@ -159,7 +177,7 @@ namespace Tests
                 point.AddComponent<SpawnPoint>().yHeightBonus = 0.5f;
                 Cache.instance.cached_loadingObject.StartCoroutine(Generator.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1005, 1003));
             });
-            var position = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af")).transform.position;
+            var position = Player.transform.position;
             Assert.InRange(position.x, 119.5f, 120.5f);
             Assert.Equal(60f, position.z, 3);
         }
@@ -185,14 +203,14 @@ namespace Tests
                 GameObject near = null, far = null, player = null;
                 Game(120, () =>
                 {
-                    player = GameObject.Find(Name("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af"));
-                    player.GetComponent<Rigidbody>().isKinematic = true;
+                    PlayerOrPrefab.GetComponent<Rigidbody>().isKinematic = true;
                     near = new GameObject("near"); near.transform.position = new Vector3(30, 0, 20);
                     far = new GameObject("far"); far.transform.position = new Vector3(60, 0, 0);
                     // Registered as the scene's ground cells register themselves (small structures).
                     near.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
                     far.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
                 });
+                player = Player;
                 // The check runs once a second: more than 46 units off in x (or 36 in z) hides.
                 Assert.True(near.activeSelf);
                 Assert.False(far.activeSelf);
@@ -324,10 +342,9 @@ namespace Tests
         [Fact]
         public void RelocationPutsThePlayerAtThePassedCoordinatesOrWithoutASavedCellLoadsTheStartLevel()
         {
-            var savedCell = new[] { (Name("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"), "1002"), (Name("QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f"), "1007") };
             // Coordinates given with the call are where the player is put; the saved cell is built
             // around them and leaves the player there.
-            Game(0, () => PlayerAndCleanup(), savedCell);
+            Game(0, () => PlayerAndCleanup(), "1002_1007");
             Engine.Run(100);
             var player = Cache.instance.cached_player0;
             Cache.instance.cached_loadingObject.QUAREFEN_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(false, 70f, 40f, 90, 0);
