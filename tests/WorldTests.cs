@@ -200,17 +200,19 @@ namespace Tests
             try
             {
                 GameState.state = 1;
-                GameObject near = null, far = null, player = null;
-                Game(120, () =>
+                GameObject near = null, far = null;
+                Game(1, () =>
                 {
-                    PlayerOrPrefab.GetComponent<Rigidbody>().isKinematic = true;
                     near = new GameObject("near"); near.transform.position = new Vector3(30, 0, 20);
                     far = new GameObject("far"); far.transform.position = new Vector3(60, 0, 0);
                     // Registered as the scene's ground cells register themselves (small structures).
                     near.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
                     far.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
                 });
-                player = Player;
+                var player = Player;
+                player.GetComponent<Rigidbody>().isKinematic = true;
+                player.transform.position = Vector3.zero;
+                Engine.Run(120);
                 // The check runs once a second: more than 46 units off in x (or 36 in z) hides.
                 Assert.True(near.activeSelf);
                 Assert.False(far.activeSelf);
