@@ -365,5 +365,61 @@ namespace Tests
             Assert.DoesNotContain(Engine.Log, l => l.StartsWith("LoadLevelAdditive: "));
             Assert.False(GameObject.Find(Name("QUAREFEN_566e34d9071e586890ef75721b5462b8cc248812f")));
         }
+    
+
+        [Fact]
+        public void DressingTexturesBuildingsDropsDecalsOnDecalsAndReleasesBodiesWhenThePlayerComesNear()
+        {
+            Texture2D[] textures = { new Texture2D(8, 8) { name = "brick" }, new Texture2D(8, 8) { name = "plaster" } };
+            Renderer wall = null;
+            GameObject decalOnDecal = null, freeDecal = null, keptOut = null, crate = null, visitor = null;
+            Game(2, () =>
+            {
+                var building = new GameObject("building");
+                building.SetActive(false);
+                wall = building.AddComponent<MeshRenderer>();
+                wall.material = new Material((Shader)null) { name = "wall" };
+                building.AddComponent<randomTextureForBuildingMaterials>().randomTextureArray = textures;
+                building.SetActive(true);
+
+                Box("old decal", new Vector3(200, 0, 0), true).tag = "Decal";
+                decalOnDecal = new GameObject("decal");
+                Box("probe", new Vector3(200, 0, 0), true, decalOnDecal.transform).AddComponent<DecalPlacementCollider>();
+                freeDecal = new GameObject("decal");
+                Box("probe", new Vector3(260, 0, 0), true, freeDecal.transform).AddComponent<DecalPlacementCollider>();
+                // A spot that keeps decals off: a probe placed on it takes its decal away.
+                Box("no decals", new Vector3(320, 0, 0), true).AddComponent<NoDecals>();
+                keptOut = new GameObject("decal");
+                var probe = Box("probe", new Vector3(500, 0, 0), true, keptOut.transform);
+                probe.AddComponent<DecalPlacementCollider>();
+
+                crate = Box("crate", new Vector3(400, 0, 0), true);
+                crate.SetActive(false);
+                var body = crate.AddComponent<Rigidbody>();
+                crate.AddComponent<TriggeredRigidbodyRelease>().alteredRigidbody = body;
+                crate.SetActive(true);
+                visitor = Box("visitor", new Vector3(600, 0, 0), false);
+                visitor.tag = Name("QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f");
+            });
+            Assert.Contains(wall.material.mainTexture, textures);
+            Assert.False(decalOnDecal);
+            Assert.True(freeDecal);
+            Assert.True(crate.GetComponent<Rigidbody>().isKinematic);
+
+            // Moved onto the no-decal spot, the probe (tagged as a placement by then) loses its decal.
+            keptOut.transform.GetChild(0).position = new Vector3(320, 0, 0);
+            // The player coming near lets the body fall; leaving holds it again.
+            visitor.transform.position = new Vector3(400, 0, 0);
+            Engine.Run(2);
+            Assert.False(keptOut);
+            Assert.False(crate.GetComponent<Rigidbody>().isKinematic);
+            visitor.transform.position = new Vector3(600, 0, 0);
+            Engine.Run(2);
+            Assert.True(crate.GetComponent<Rigidbody>().isKinematic);
+            // The probes are gone after their few physics steps; the decals they allowed stay.
+            Engine.Run(4);
+            Assert.True(freeDecal);
+            Assert.Equal(0, freeDecal.transform.childCount);
+        }
     }
 }
