@@ -24,7 +24,8 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static GameObject mapMarkerCirclePrefab;
 	public static GameObject mapMPMarkerPrefab;
 	public static GameObject mapPrefab;
-	public static SFSMultiplayer MPScript;
+	// The multiplayer script is the scene's, as the reference cache holds it.
+	public static SFSMultiplayer MPScript { get { return QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer; } }
 
 	public static bool hideHud;
 	public static bool singlePlayerOn;

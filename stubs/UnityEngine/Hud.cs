@@ -29,3 +29,23 @@ namespace UnityEngine.UI
         public void Select() { if (this is InputField field) field.isFocused = true; }
     }
 }
+
+namespace UnityEngine.UI
+{
+    public partial class InputField
+    {
+        // The focused field takes the characters typed this frame; backspace removes one, and a
+        // line break (Enter) is left to the field's owner, as a single-line field does.
+        void LateUpdate()
+        {
+            if (!isFocused) return;
+            var s = text;
+            foreach (var c in Input.inputString)
+            {
+                if (c == '\b') { if (s.Length > 0) s = s.Substring(0, s.Length - 1); }
+                else if (c != '\n' && c != '\r' && (characterLimit <= 0 || s.Length < characterLimit)) s += c;
+            }
+            text = s;
+        }
+    }
+}

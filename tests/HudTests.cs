@@ -1,0 +1,211 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Hud = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+using MinimapCtl = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b;
+
+namespace Tests
+{
+    /// <summary>
+    /// The HUD and menu part: each job from the start (--scene game) with replayed input, read off
+    /// the printed screen. Screen is 1024x768: the eight-button menu's buttons are 180x40 at
+    /// x 422, tops 199, 269, 319, 369, 439, 489, 539, 589.
+    /// </summary>
+    public class HudTests
+    {
+        static readonly int[] ButtonTop = { 199, 269, 319, 369, 439, 489, 539, 589 };
+
+        /// <summary>The HUD's screen states are statics of the game's HUD class: closed before each run.</summary>
+        static void CloseScreens()
+        {
+            Hud.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+            Hud.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            Hud.QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
+            Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
+            MenuPanel.menuState = 0;
+            MainMenus.settingsMenuState = 0;
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+            // The scene's singletons: a new scene's own objects take the places again.
+            HUDManager.instance = null;
+            MinimapCtl.instance = null;
+            DpsMeter.instance = null;
+            QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance = null;
+        }
+
+        /// <summary>Escape at frame 10 opens the menu; then a click on the menu's button n (1-based) at frame 14.</summary>
+        static string MenuRun(int frames, string screens, params string[] more)
+        {
+            CloseScreens();
+            var input = new List<string> { "10 key Escape", "11 key Escape up" };
+            input.AddRange(more);
+            return StartRun.Run("--scene", "game", "--frames", frames.ToString(), "--screen", screens, "--input", StartRun.InputFile(input.ToArray()));
+        }
+
+        static string MenuButton(int n, int frame = 14) => frame + " click 512 " + (ButtonTop[n - 1] + 20);
+
+        static string Screen(string output, int frame)
+        {
+            var start = output.IndexOf("== screen, frame " + frame + " ==");
+            Assert.True(start >= 0, "screen " + frame + " not printed");
+            var end = output.IndexOf("== screen", start + 10);
+            return end < 0 ? output.Substring(start) : output.Substring(start, end - start);
+        }
+
+        [Fact]
+        public void HudLayersDrawAndEscapeOpensTheEightButtonMenuWhoseFirstButtonResumes()
+        {
+            var output = MenuRun(18, "9,12,16", MenuButton(1));
+            var before = Screen(output, 9);
+            Assert.Contains("Texture (10,694,64,64) \"hudBackpack\"", before);
+            Assert.Contains("Label (108,708,60,20) \"100\"", before);
+            Assert.DoesNotContain("Box (412,179,200,460)", before);
+            var menu = Screen(output, 12);
+            Assert.Contains("Box (412,179,200,460)", menu);
+            Assert.Equal(8, menu.Split('\n').Count(l => l.StartsWith("Button (422,") && l.Contains(",180,40)")));
+            Assert.DoesNotContain("Box (412,179,200,460)", Screen(output, 16));
+            Assert.Equal(0, Hud.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876);
+        }
+
+        [Fact]
+        public void MatchStartButtonShowsTheInstructionsScreen()
+        {
+            var screen = Screen(MenuRun(17, "16", MenuButton(4)), 16);
+            Assert.Contains("Box (182,154,660,460)", screen);
+            Assert.Contains("Texture (192,174,640,400) \"instructionsImage\"", screen);
+            Assert.DoesNotContain("Box (412,179,200,460)", screen);
+        }
+
+        [Fact]
+        public void OptionsScreenSavesAToggleThroughTheSettingsAndItsCloseButtonLeaves()
+        {
+            // Film grain's toggle is at (447,289,20,20); the close button at (482,594,100,40).
+            var output = MenuRun(22, "16,21", MenuButton(2), "17 click 457 299", "20 click 532 614");
+            var options = Screen(output, 16);
+            Assert.Contains("Box (272,179,520,470)", options);
+            Assert.Contains("Toggle (447,289,20,20) \"[ ] \"", options);
+            Assert.True(GameSettings.instance.filmGrainOn);
+            Assert.Equal(1, PlayerPrefs.GetInt(MenuText.FilmGrainKey(), 0));
+            Assert.DoesNotContain("Box (272,179,520,470)", Screen(output, 21));
+        }
+
+        [Fact]
+        public void SettingsMenuOpensFromTheMenuAndClosesWithItsButton()
+        {
+            // The close button is at (271,682,117,30).
+            var output = MenuRun(20, "16,19", MenuButton(3), "17 click 300 690");
+            var settings = Screen(output, 16);
+            Assert.Contains("Box (256,154,512,518)", settings);
+            Assert.Contains("TextField (392,631,95,20)", settings);
+            Assert.DoesNotContain("Box (256,154,512,518)", Screen(output, 19));
+            Assert.Equal(0, MainMenus.settingsMenuState);
+        }
+
+        [Fact]
+        public void WorldMapOpensFromTheMenuWithZoomAndPanSliders()
+        {
+            var screen = Screen(MenuRun(17, "16", MenuButton(6)), 16);
+            Assert.Contains("Box (187,94,650,565)", screen);
+            Assert.Contains("HorizontalSlider (362,684,300,20)", screen);   // zoom
+            Assert.Contains("HorizontalSlider (197,579,600,20)", screen);   // pan x
+            Assert.Contains("VerticalSlider (807,119,20,450)", screen);     // pan z
+            Assert.Contains("Button (462,609,100,40)", screen);             // close
+            Assert.Equal(1, Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+            // The act-3 overview map it shows was built while the menu showed: its root and camera.
+            Assert.True(Act3MapGen.MapOrigin);
+            Assert.True(Act3MapGen.mapCamera.orthographic);
+        }
+
+        [Fact]
+        public void MinimapEnlargesAndShrinksByScreenWidthTiers()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "3");
+            var minimap = MinimapCtl.instance;
+            Assert.NotNull(minimap);
+            Assert.Equal(180f, minimap.minimapSize);   // 1024 wide: the 850-1280 tier
+            minimap.ToggleEnlargedMinimap();
+            Assert.True(minimap.enlargedMinimap);
+            Assert.Equal(450f, minimap.minimapSize);
+            Assert.Equal(95f, minimap.minimapOrthagraphicSize);
+            var frame = UnityEngine.Time.frameCount + 1;
+            GUI.RecordFrames.Add(frame);
+            Engine.Run(1);
+            // The enlarged map's caption is outlined text along the bottom of the screen.
+            Assert.Contains(GUI.Screens[frame], e => e.ToString().StartsWith("Label (0,748,1024,20)"));
+            minimap.ToggleEnlargedMinimap();
+            Assert.Equal(180f, minimap.minimapSize);
+            Assert.Equal(32f, minimap.minimapOrthagraphicSize);
+        }
+
+        [Fact]
+        public void ChatBoxOpensOnEnterAndShowsTheTypedLineWhenSent()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "12", "--input",
+                StartRun.InputFile("5 key Return", "6 key Return up", "8 type hello all", "10 key Return", "11 key Return up"));
+            var box = Object.FindObjectOfType<ChatBox>();
+            Assert.False(box.chatIsActive);
+            Assert.Equal("", box.chatBoxInputField.text);
+            var shown = box.messageObjectPool.Where(t => t.gameObject.activeSelf).ToList();
+            Assert.Single(shown);
+            Assert.EndsWith("hello all", shown[0].text);
+            Assert.Equal(20, box.messageObjectPool.Count);
+        }
+
+        [Fact]
+        public void EnterOnAnEmptyChatOnlyOpensIt()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "8", "--input", StartRun.InputFile("5 key Return", "6 key Return up"));
+            var box = Object.FindObjectOfType<ChatBox>();
+            Assert.True(box.chatIsActive);
+            Assert.True(box.chatBoxInputField.gameObject.activeSelf);
+            Assert.DoesNotContain(box.messageObjectPool, t => t.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void ItemIconDownloadFailsOffThisMachineAndLeavesTheIconCacheAlone()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var hud = Object.FindObjectOfType<HUD>();
+            var icon = new Texture2D(8, 8) { name = "icon" };
+            HudCore.itemImages.Remove("item7");
+            hud.StartCoroutine(hud.LoadItemImage(icon, "item7"));
+            Engine.Run(3);
+            Assert.Contains(Engine.Log, l => l.StartsWith("WWW error"));
+            Assert.False(HudCore.itemImages.ContainsKey("item7"));
+        }
+
+        [Fact]
+        public void StatusPanelsSitOnTheHudSingletonAndColourByStrictThresholds()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var hud = HUDManager.instance;
+            Assert.IsType<QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52>(hud);
+            Assert.NotNull(hud.playerStatusBarsUI);
+            Assert.NotNull(hud.playerWeaponUI);
+            Assert.NotNull(hud.playerMinimapUI);
+            Assert.Equal(hud.Colour_status_green, hud.GetStatusColour(75.5f));
+            Assert.Equal(hud.Colour_status_yellow, hud.GetStatusColour(75f));
+            Assert.Equal(hud.Colour_status_orange, hud.GetStatusColour(50f));
+            Assert.Equal(hud.Colour_status_red, hud.GetStatusColour(25f));
+            Assert.Equal(hud.Colour_status_red, hud.GetStatusColour(-3f));
+        }
+
+        [Fact]
+        public void OverlaysDrawTheDpsMeterAndTheFpsLineWithPingColour()
+        {
+            CloseScreens();
+            var screen = Screen(StartRun.Run("--scene", "game", "--frames", "5", "--screen", "5"), 5);
+            Assert.Contains("Label (700,10,200,20)", screen);
+            Assert.Contains("Label (700,30,200,20)", screen);
+            Assert.Contains("Label (10,55,400,50)", screen);
+            Assert.Contains("Label (110,55,400,50)", screen);
+        }
+    }
+}
