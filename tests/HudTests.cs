@@ -6,6 +6,8 @@ using UnityEngine.UI;
 using Xunit;
 using Hud = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 using MinimapCtl = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Crosshair = QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd;
 
 namespace Tests
 {
@@ -206,6 +208,51 @@ namespace Tests
             Assert.Contains("Label (700,30,200,20)", screen);
             Assert.Contains("Label (10,55,400,50)", screen);
             Assert.Contains("Label (110,55,400,50)", screen);
+        }
+
+        [Fact]
+        public void WorldMapCloseButtonLeavesTheMapAndResetsTheMinimapZoom()
+        {
+            // The map's close button is at (462,609,100,40).
+            var output = MenuRun(22, "20", MenuButton(6), "18 click 512 629");
+            Assert.DoesNotContain("Box (187,94,650,565)", Screen(output, 20));
+            Assert.Equal(0, Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+            Assert.Equal(32f, MinimapCtl.instance.minimapOrthagraphicSize);
+        }
+
+        /// <summary>The crosshair editor's PlayerPrefs key for one value, as the editor builds it.</summary>
+        static string CrosshairKey(string valueName)
+        {
+            var profile = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(S.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
+            return S.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profile, "$", valueName);
+        }
+
+        [Fact]
+        public void CrosshairEditorOpensFromTheOptionsAndSavesTheChosenCrosshairInPlayerPrefs()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            // A colour saved earlier (the editor's own defaults are hidden-string tokens, which no
+            // number parse takes): red 200, green 100, blue 50, alpha 255, size 20.
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_2289ae0f06cfc9dc33a3751516fee68ff1464b07f()), "200");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), "100");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_7d48b2bcfb104783da419f563ea9cb0c88890770f()), "50");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_5f8fed57691a2f9aaa5ba09c1c1a05247ae9ab91f()), "255");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_04cb7a93c41604d9c30cedc9c2a6d3ebf458c2b4f()), "20");
+            var editor = Crosshair.instance;
+            editor.QUAREFEN_a7bfe5bb85f2ba7481bb76959244b4d2fc9a8e04();
+            Assert.Equal(new Color32(200, 100, 50, 255), editor.crosshairColor);
+            Assert.Equal("defaultCrosshair", editor.crosshairTexture.name);
+            // Menu, options, the crosshair button (557,399,160,40), then '>' (562,274,30,30) and save (452,529,100,40).
+            Input.LoadScript(new[] { "5 key Escape", "6 key Escape up", "8 click 512 289", "10 click 600 419", "12 click 577 289", "14 click 502 549" });
+            GUI.RecordFrames.Add(11);
+            Engine.Run(14);
+            Assert.Contains(GUI.Screens[11], e => e.ToString().StartsWith("Box (372,234,280,340)"));
+            Assert.False(editor.crosshairMenuOpen);
+            Assert.Equal("crosshair1", editor.crosshairTexture.name);
+            Assert.Equal(1, PlayerPrefs.GetInt(CrosshairKey(S.QUAREFEN_57a29b236374879be723d124c760a9f35c5c6e97f()), 0));
+            Assert.Equal("200", PlayerPrefs.GetString(CrosshairKey(S.QUAREFEN_2289ae0f06cfc9dc33a3751516fee68ff1464b07f())));
+            Assert.Equal(1, MenuPanel.menuState);   // back on the options screen
         }
     }
 }
