@@ -254,5 +254,73 @@ namespace Tests
             Assert.Equal("200", PlayerPrefs.GetString(CrosshairKey(S.QUAREFEN_2289ae0f06cfc9dc33a3751516fee68ff1464b07f())));
             Assert.Equal(1, MenuPanel.menuState);   // back on the options screen
         }
+
+        [Fact]
+        public void CharacterWindowDrawsWhileActiveAndItsCloseButtonClosesIt()
+        {
+            // Nothing in the project opens the window (its opener is missing): its state is set here.
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            MainGui.activeWindow = 1;
+            // The close button is at (422,589,180,40).
+            Input.LoadScript(new[] { "5 click 512 609" });
+            GUI.RecordFrames.Add(4);
+            Engine.Run(4);
+            Assert.Contains(GUI.Screens[4], e => e.ToString().StartsWith("Box (256,154,512,518) \"CharacterTitle\""));
+            Assert.Equal(0, MainGui.activeWindow);
+        }
+
+        [Fact]
+        public void MinimapCameraFollowsTheMapMarkerAndCentresTheMapWhileEnlarged()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "3");
+            var camera = HudCore.miniMapCamera;
+            var follow = camera.GetComponent<QUAREFEN_779f8355bddec3a26ecfaf8d92d643fcedddad79>();
+            Assert.NotNull(follow.target);
+            Assert.True(camera.orthographic);
+            follow.target.transform.position = new Vector3(9950f, 10000.2f, 9960f);
+            Engine.Run(1);
+            Assert.Equal(9950f, camera.transform.position.x);
+            Assert.Equal(9960f, camera.transform.position.z);
+            MinimapCtl.instance.ToggleEnlargedMinimap();
+            Engine.Run(1);
+            Assert.Equal(10000f, camera.transform.position.x);
+            Assert.Equal(10000f, camera.transform.position.z);
+        }
+
+        [Fact]
+        public void PlayerMarkerIsMadeOnceAndKeptOverThePlayerOnTheMapPlane()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            PlayerMarkers.playerMarkerIcon[0] = null;
+            UnityWebMissionLoad.CreatePlayerMarker(0);
+            var marker = PlayerMarkers.playerMarkerIcon[0];
+            UnityWebMissionLoad.CreatePlayerMarker(0);
+            Assert.Same(marker, PlayerMarkers.playerMarkerIcon[0]);
+            var player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            player.transform.position = new Vector3(12f, 0f, 34f);
+            Engine.Run(1);
+            Assert.Equal(9912f, marker.transform.position.x);
+            Assert.Equal(9934f, marker.transform.position.z);
+        }
+
+        [Fact]
+        public void OverheadSnapshotIsCopiedToTheMinimapPanelAndTheMapQuad()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var hud = Object.FindObjectOfType<HUD>();
+            hud.StartCoroutine(Hud.QUAREFEN_527a6ae59c324dc46e9eb30c2c3a48542fb34131());
+            Engine.Run(2);
+            var panel = HUDManager.instance.playerMinimapUI;
+            Assert.IsType<RenderTexture>(panel.overheadTexture);
+            var copy = Hud.QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8;
+            Assert.Equal(panel.overheadTexture.width, copy.width);
+            Assert.Same(copy, Hud.QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65.mainTexture);
+            // The capture's temporary camera and light are gone again.
+            Assert.Null(GameObject.Find(S.QUAREFEN_fa790ae4a765e1b023a5963f5e459ad53cd5913ef()));
+        }
     }
 }
