@@ -1,20 +1,13 @@
 using UnityEngine;
 
-/// <summary>The uGUI weapon panel of the HUD: four weapon images and the ammo count.</summary>
-public class PlayerWeaponUI : MonoBehaviour
+/// <summary>
+/// The uGUI weapon panel of the HUD under the name the HUD singleton holds it by: the weapon panel
+/// QUAREFEN_bd204e00... (four weapon images, the weapon names and the ammo count).
+/// </summary>
+public class PlayerWeaponUI : QUAREFEN_bd204e00b3b34b3678342c7b35caf20afe761eb3
 {
-	public Texture2D weaponImage0;
-	public Texture2D weaponImage1;
-	public Texture2D weaponImage2;
-	public Texture2D weaponImage3;
-	public int ammo;
-	public int clipSize;
-	public int slot;
-
-	public void SetAmmoCount(int ammo, int clipSize, int slot)
+	public void SetAmmoCount(int currentAmmunition, int totalAmmunition, int isMelee)
 	{
-		this.ammo = ammo;
-		this.clipSize = clipSize;
-		this.slot = slot;
+		QUAREFEN_81c71a9dfabb5b610a3d7e344d9dc62fd7c20192(currentAmmunition, totalAmmunition, isMelee);
 	}
 }

@@ -29,6 +29,15 @@ namespace Start
             var canvas = new GameObject("HUDCanvas");
             Add(canvas, "UnityEngine.Canvas", "QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52", "PlayerStatusBarsUI", "PlayerBoostsUI",
                 "PlayerCharacterInfoUI", "PlayerWeaponUI", "PlayerMinimapUI", "PlayerChatUI");
+            var bars = canvas.GetComponent<PlayerStatusBarsUI>();
+            bars.healthStatusUIPrefab = StatusBar(canvas, "HealthBar");
+            bars.hungerStatusUIPrefab = StatusBar(canvas, "HungerBar");
+            bars.armourStatusUIPrefab = StatusBar(canvas, "ArmourBar");
+            bars.backpackStatusUIPrefab = StatusBar(canvas, "BackpackBar");
+            var weapon = canvas.GetComponent<PlayerWeaponUI>();
+            weapon.weaponImage = Child(canvas, "WeaponImage").AddComponent<Image>();
+            weapon.weaponAmmoCountText = Child(canvas, "AmmoCount").AddComponent<Text>();
+            for (int i = 0; i < weapon.weaponNameTexts.Length; i++) weapon.weaponNameTexts[i] = Child(canvas, "WeaponName" + (i + 1)).AddComponent<Text>();
             var chat = new GameObject("ChatBox");
             chat.transform.SetParent(canvas.transform, false);
             var box = chat.AddComponent<ChatBox>();
@@ -66,6 +75,17 @@ namespace Start
             Add(go, components);
             go.transform.position = new Vector3(-100000f, -100000f, -100000f);
             return go;
+        }
+
+        /// <summary>A status bar of the status panel: icon, fill image, state and value texts.</summary>
+        static StatusBarUI StatusBar(GameObject parent, string name)
+        {
+            var bar = Child(parent, name).AddComponent<StatusBarUI>();
+            bar.statusBarIcon = Child(bar.gameObject, "Icon").AddComponent<Image>();
+            bar.statusBarImage = Child(bar.gameObject, "Fill").AddComponent<Image>();
+            bar.statusBarStateText = Child(bar.gameObject, "State").AddComponent<Text>();
+            bar.statusBarValueText = Child(bar.gameObject, "Value").AddComponent<Text>();
+            return bar;
         }
 
         static GameObject Child(GameObject parent, string name)

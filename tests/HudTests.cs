@@ -183,20 +183,26 @@ namespace Tests
         }
 
         [Fact]
-        public void StatusPanelsSitOnTheHudSingletonAndColourByStrictThresholds()
+        public void StatusPanelsShowTheStoredHealthWithItsColourAndTheWeaponPanelTakesTheAmmo()
         {
             CloseScreens();
-            StartRun.Run("--scene", "game", "--frames", "1");
+            StartRun.Run("--scene", "game", "--frames", "2");
             var hud = HUDManager.instance;
             Assert.IsType<QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52>(hud);
-            Assert.NotNull(hud.playerStatusBarsUI);
-            Assert.NotNull(hud.playerWeaponUI);
-            Assert.NotNull(hud.playerMinimapUI);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(GameStrings.HealthKey(), "40");
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(GameStrings.MaxHealthKey(), "100");
+            hud.playerStatusBarsUI.RefreshHealth();
+            var bar = hud.playerStatusBarsUI.healthStatusUIPrefab;
+            Assert.Equal(0.4f, bar.statusBarImage.fillAmount, 3);
+            Assert.Equal(hud.Colour_status_orange, bar.statusBarImage.color);
+            Assert.StartsWith("40" + GameStrings.ValueSeparator() + "100", bar.statusBarValueText.text);
+            // The strict thresholds: exactly 75 is yellow, exactly 25 red.
             Assert.Equal(hud.Colour_status_green, hud.GetStatusColour(75.5f));
             Assert.Equal(hud.Colour_status_yellow, hud.GetStatusColour(75f));
-            Assert.Equal(hud.Colour_status_orange, hud.GetStatusColour(50f));
             Assert.Equal(hud.Colour_status_red, hud.GetStatusColour(25f));
-            Assert.Equal(hud.Colour_status_red, hud.GetStatusColour(-3f));
+            hud.playerWeaponUI.SetAmmoCount(12, 90, 0);
+            Assert.Equal(12, hud.playerWeaponUI.currentWeaponAmmunitionCount);
+            Assert.Equal(90, hud.playerWeaponUI.totalWeaponAmmunitionCount);
         }
 
         [Fact]
@@ -321,6 +327,50 @@ namespace Tests
             Assert.Same(copy, Hud.QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65.mainTexture);
             // The capture's temporary camera and light are gone again.
             Assert.Null(GameObject.Find(S.QUAREFEN_fa790ae4a765e1b023a5963f5e459ad53cd5913ef()));
+        }
+
+        [Fact]
+        public void DamageNumberDriftsFadesAndReturnsToItsPoolAfterItsDelays()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var number = new GameObject("DamageNumber").AddComponent<DamageHUD>();
+            number.damageValue = 37f;
+            number.screenPosition = new Vector3(500f, 400f, 0f);
+            number.Setup(0);
+            var frame = UnityEngine.Time.frameCount + 2;
+            GUI.RecordFrames.Add(frame);
+            Engine.Run(2);
+            // Outlined: four offset copies and the label (its number format is a hidden-string token).
+            Assert.Equal(5, GUI.Screens[frame].Count(e => e.ToString().Contains(",100,30)")));
+            Assert.True(number.screenPosition.x > 500f);   // it drifts away from the hit
+            // Type 0 waits 0.5 s, then fades for 0.5 s and is switched off (back to the pool).
+            Engine.Run(40);
+            Assert.True(number.gameObject.activeSelf);
+            Engine.Run(15);
+            Assert.False(number.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void MissionCompletePanelFadesInHoldsAndFadesOutOnce()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            MissionCompleteController.instance = null;
+            var go = new GameObject("MissionComplete");
+            var group = go.AddComponent<CanvasGroup>();
+            group.alpha = 0f;
+            var panel = go.AddComponent<MissionCompleteController>();
+            panel.missionCompleteCanvasGroup = group;
+            Engine.Run(30);
+            Assert.InRange(group.alpha, 0.5f, 0.7f);   // 1 s fade in at 0.02 s a frame
+            Engine.Run(100);
+            Assert.Equal(1f, group.alpha);              // held for 5 s
+            Engine.Run(260);
+            Assert.Equal(0f, group.alpha);
+            panel.CompleteMission();                     // only once
+            Engine.Run(5);
+            Assert.Equal(0f, group.alpha);
         }
     }
 }
