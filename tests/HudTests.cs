@@ -372,5 +372,34 @@ namespace Tests
             Engine.Run(5);
             Assert.Equal(0f, group.alpha);
         }
+
+        [Fact]
+        public void AlertShowsAtTheTopCentreForItsSecondsThenItsSlotIsFreed()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            Hud.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8("alert one", 1f);
+            var frame = UnityEngine.Time.frameCount + 1;
+            GUI.RecordFrames.Add(frame);
+            GUI.RecordFrames.Add(frame + 55);
+            Engine.Run(56);
+            Assert.Contains(GUI.Screens[frame], e => e.ToString() == "Label (262,80,500,22) \"alert one\"");
+            Assert.DoesNotContain(GUI.Screens[frame + 55], e => e.ToString().Contains("alert one"));
+            Assert.DoesNotContain("alert one", HudCore.alertTexts);
+        }
+
+        [Fact]
+        public void ChatMessagesKeepTheLastSixteenLines()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            GameHud.chatMessages.Clear(); GameHud.chatNames.Clear(); GameHud.chatColors.Clear();
+            GameHud.chatTimes.Clear(); GameHud.chatImportant.Clear(); GameHud.chatRanks.Clear();
+            for (int i = 0; i < 20; i++) GameHud.AddMessage("", "m" + i);
+            Assert.Equal(16, GameHud.chatMessages.Count);
+            Assert.Equal("m4\n", GameHud.chatMessages[0]);
+            Assert.Equal("m19\n", GameHud.chatMessages[15]);
+            Assert.Equal(16, GameHud.chatNames.Count);
+        }
     }
 }
