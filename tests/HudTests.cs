@@ -401,5 +401,15 @@ namespace Tests
             Assert.Equal("m19\n", GameHud.chatMessages[15]);
             Assert.Equal(16, GameHud.chatNames.Count);
         }
+
+        [Fact]
+        public void WorldMapZoomAndPanSlidersMoveTheMapCamera()
+        {
+            // Zoom (362,684,300,20) from 3 to 15, pan x (197,579,600,20), pan z (807,119,20,450).
+            MenuRun(20, "19", MenuButton(6), "16 click 512 694", "17 click 497 589", "18 click 817 344");
+            Assert.Equal(9f, Act3MapGen.mapCamera.orthographicSize, 3);
+            Assert.Equal(20010f, MainLoop.mapCameraRig.transform.position.x, 3);
+            Assert.Equal(19989.5f, MainLoop.mapCameraRig.transform.position.z, 3);
+        }
     }
 }
