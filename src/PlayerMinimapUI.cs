@@ -1,18 +1,15 @@
 using UnityEngine;
 
-/// <summary>The uGUI minimap panel of the HUD: shows the overhead capture.</summary>
-public class PlayerMinimapUI : MonoBehaviour
+/// <summary>
+/// The uGUI minimap panel of the HUD under the name the HUD singleton holds it by: the minimap
+/// panel QUAREFEN_053853e8... (its camera, marker and render texture; the overhead capture hands
+/// its render texture to it).
+/// </summary>
+public class PlayerMinimapUI : QUAREFEN_053853e86a0b42969ce2ce42c17c86f946657075
 {
-	public RenderTexture minimapRenderTexture;
-	public Texture overheadTexture;
-
-	public void ApplyOverheadTexture(Texture texture)
+	// The readable capture (MinimapController) hands the render texture over under this name.
+	public void ApplyOverheadTexture(RenderTexture renderTexture)
 	{
-		overheadTexture = texture;
-	}
-
-	public void QUAREFEN_584f8b72231754d41b0f783abb96e536236b42b1(Texture texture)
-	{
-		ApplyOverheadTexture(texture);
+		QUAREFEN_584f8b72231754d41b0f783abb96e536236b42b1(renderTexture);
 	}
 }

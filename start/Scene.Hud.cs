@@ -38,6 +38,11 @@ namespace Start
             weapon.weaponImage = Child(canvas, "WeaponImage").AddComponent<Image>();
             weapon.weaponAmmoCountText = Child(canvas, "AmmoCount").AddComponent<Text>();
             for (int i = 0; i < weapon.weaponNameTexts.Length; i++) weapon.weaponNameTexts[i] = Child(canvas, "WeaponName" + (i + 1)).AddComponent<Text>();
+            var minimapPanel = canvas.GetComponent<PlayerMinimapUI>();
+            minimapPanel.minimapImage = Child(canvas, "MinimapImage").AddComponent<RawImage>();
+            minimapPanel.minimapRenderTexture = new RenderTexture(256, 256, 24) { name = "minimapRenderTexture" };
+            minimapPanel.minimapPrefab = Prefab("MinimapQuad", "UnityEngine.MeshRenderer");
+            minimapPanel.minimapMarkerPrefab = Prefab("MinimapMarker", "UnityEngine.MeshRenderer");
             var chat = new GameObject("ChatBox");
             chat.transform.SetParent(canvas.transform, false);
             var box = chat.AddComponent<ChatBox>();

@@ -320,10 +320,12 @@ namespace Tests
             var hud = Object.FindObjectOfType<HUD>();
             hud.StartCoroutine(Hud.QUAREFEN_527a6ae59c324dc46e9eb30c2c3a48542fb34131());
             Engine.Run(2);
+            // The panel's camera takes the minimap's zoom and draws over every other camera.
             var panel = HUDManager.instance.playerMinimapUI;
-            Assert.IsType<RenderTexture>(panel.overheadTexture);
+            Assert.Equal(MinimapCtl.instance.minimapOrthagraphicSize, panel.minimapCamera.orthographicSize);
+            Assert.True(panel.minimapCamera.depth > 1e12f);
             var copy = Hud.QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8;
-            Assert.Equal(panel.overheadTexture.width, copy.width);
+            Assert.Equal(Hud.QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, copy.width);
             Assert.Same(copy, Hud.QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65.mainTexture);
             // The capture's temporary camera and light are gone again.
             Assert.Null(GameObject.Find(S.QUAREFEN_fa790ae4a765e1b023a5963f5e459ad53cd5913ef()));
