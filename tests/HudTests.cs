@@ -413,5 +413,27 @@ namespace Tests
             Assert.Equal(20010f, MainLoop.mapCameraRig.transform.position.x, 3);
             Assert.Equal(19989.5f, MainLoop.mapCameraRig.transform.position.z, 3);
         }
+
+        [Fact]
+        public void MinimapPlayerDotFollowsItsPlayerAndAnOtherPlayersDotGoesWithThePlayer()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var player = new GameObject("SomePlayer");
+            player.transform.position = new Vector3(150f, 0f, 120f);
+            var dot = new GameObject("PlayerDot");
+            dot.AddComponent<MeshRenderer>();
+            var mini = dot.AddComponent<miniplayer>();
+            mini.mainPlayer = player;
+            Engine.Run(1);
+            Assert.Equal(10049f, dot.transform.position.x);
+            Assert.Equal(10020f, dot.transform.position.z);
+            // A dot of another player slot with no player left is removed.
+            var other = new GameObject("OtherDot");
+            other.AddComponent<MeshRenderer>();
+            other.AddComponent<miniplayer>().playerNum = 7;
+            Engine.Run(1);
+            Assert.True(other == null);
+        }
     }
 }
