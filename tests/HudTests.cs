@@ -435,5 +435,24 @@ namespace Tests
             Engine.Run(1);
             Assert.True(other == null);
         }
+
+        [Fact]
+        public void EnemyLootMarkerSitsOverTheBodyOnTheMapAndGoesWhenTheBodyDoes()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var body = new GameObject("Body");
+            body.transform.position = new Vector3(150f, 0f, 120f);
+            var ragdoll = body.AddComponent<EnemyRagdoll>();
+            var pickup = new GameObject("LootPickup").AddComponent<EnemyLootPickup>();
+            pickup.SetTarget(body, ragdoll);
+            Engine.Run(1);
+            Assert.Equal(new Vector3(10049f, 10000.901f, 10020f), pickup.enemyLootMarker.transform.position);
+            Assert.Equal(Color.red, pickup.enemyLootMarkerOutline.GetComponent<Renderer>().material.color);
+            Object.Destroy(body);
+            Engine.Run(2);
+            Assert.False(pickup.gameObject.activeSelf);
+            Assert.False(pickup.enemyLootMarker.activeSelf);
+        }
     }
 }
