@@ -94,14 +94,16 @@ namespace Tests
         }
 
         [Fact]
-        public void SettingsMenuOpensFromTheMenuAndClosesWithItsButton()
+        public void SettingsMenuSavesAToggleThroughTheSettingsAndClosesWithItsButton()
         {
-            // The close button is at (271,682,117,30).
-            var output = MenuRun(20, "16,19", MenuButton(3), "17 click 300 690");
+            // Boss health bars' toggle is at (683,382,20,20); the close button at (271,682,117,30).
+            var output = MenuRun(21, "16,20", MenuButton(3), "17 click 693 392", "18 click 300 690");
             var settings = Screen(output, 16);
             Assert.Contains("Box (256,154,512,518)", settings);
-            Assert.Contains("TextField (392,631,95,20)", settings);
-            Assert.DoesNotContain("Box (256,154,512,518)", Screen(output, 19));
+            Assert.Contains("Toggle (683,382,20,20) \"[x] \"", settings);
+            Assert.False(GameSettings.instance.bossHealthBarsOn);
+            Assert.Equal(0, PlayerPrefs.GetInt(cached_localization.text_strings_bossHealthBarsValue(), 1));
+            Assert.DoesNotContain("Box (256,154,512,518)", Screen(output, 20));
             Assert.Equal(0, MainMenus.settingsMenuState);
         }
 
