@@ -1,0 +1,310 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+using Environment = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902;
+using Quality = QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd;
+using Map = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+using Round = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f;
+using Hud = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+
+namespace Tests
+{
+    public class EffectsTests
+    {
+        /// <summary>The game scene after its first frame, with the level, weather and effect switches as a new run has them.</summary>
+        static string Game(int frames = 1)
+        {
+            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = string.Empty;
+            Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+            Environment.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
+            Environment.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = "-1";
+            Environment.QUAREFEN_e77ed767f4475e6b4b36ac46ca02157667e13116 = string.Empty;
+            Environment.QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce = false;
+            Environment.sun = null;
+            Environment.QUAREFEN_75d86df334143db0983531fdd6555e0c5b9a7fe2 = null;
+            Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+            VFXSystemHandler.weatherEffectsOn = 1;
+            GameState.isGameOver = false;
+            GameSettings.soundOn = true;
+            return StartRun.Run("--scene", "game", "--frames", frames.ToString());
+        }
+
+        static MainCamera Camera => GameObject.Find(Start.Scenes.CameraName).GetComponent<MainCamera>();
+        static GameObject Player => Start.Scenes.Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af");
+
+        [Fact]
+        public void BloodPoolsAreBuiltHiddenAndAPuffShowsThenHidesItself()
+        {
+            Game();
+            VFXSystemHandler.globalEffectManifest = null;
+            VFXSystemHandler.InitializeBloodPools();
+            Assert.Equal(30, VFXSystemHandler.bloodSmoke.Length);
+            Assert.Equal(50, VFXSystemHandler.bloodDecal.Length);
+            Assert.All(VFXSystemHandler.bloodSmoke.Concat(VFXSystemHandler.bloodDecal), go => Assert.False(go.activeSelf));
+            Assert.All(VFXSystemHandler.bloodSmoke, go => Assert.Equal(-100000f, go.transform.position.y));
+
+            PreferenceConfig.allowBlood = true;
+            VFXSystemHandler.nextBloodSmokePoolID = 0;
+            VFXSystemHandler.nextBloodDecalPoolID = 0;
+            VFXSystemHandler.SpawnBloodSmoke(new Vector3(5, 1, 5), Quaternion.identity, 0, false);
+            var puff = VFXSystemHandler.bloodSmoke[0];
+            var decal = VFXSystemHandler.bloodDecal[0];
+            Assert.True(puff.activeSelf);
+            Assert.True(Vector3.Distance(puff.transform.position, new Vector3(5, 1, 5)) < 1f);
+            Assert.True(decal.activeSelf);
+            Assert.Equal(0f, decal.transform.position.y);
+            Assert.Equal(1, VFXSystemHandler.nextBloodSmokePoolID);
+            Engine.Run(3);
+            Assert.False(puff.GetComponent<ParticleEmitter>().emit);
+            // The puff hides itself after two seconds, the decal after ten.
+            Engine.Run(105);
+            Assert.False(puff.activeSelf);
+            Assert.True(decal.activeSelf);
+            Engine.Run(400);
+            Assert.False(decal.activeSelf);
+        }
+
+        [Fact]
+        public void RainFallsAroundThePlayerAndSwitchesOffBelowTheLevel()
+        {
+            Game();
+            VFXSystemHandler.globalEffectManifest = null;
+            VFXSystemHandler.InitializeBloodPools();
+            VFXSystemHandler.InitializeRainPools();
+            VFXSystemHandler.nextRainDropID = 0;
+            PreferenceConfig.weatherEffectsOn = true;
+            var player = Player.transform.position;
+            VFXSystemHandler.SpawnRainDrop();
+            var drop = VFXSystemHandler.rainDrop[0];
+            Assert.True(drop.activeSelf);
+            Assert.Equal(12f, drop.transform.position.y);
+            Assert.InRange(drop.transform.position.x - player.x, -9f, 9f);
+            Engine.Run(10);
+            Assert.Equal(12f - 10 * 0.02f * 15, drop.transform.position.y, 3);
+            Engine.Run(80);
+            Assert.False(drop.activeSelf);
+
+            // The weather switch off: no drop is placed.
+            VFXSystemHandler.weatherEffectsOn = 0;
+            VFXSystemHandler.SpawnRainDrop();
+            Assert.False(VFXSystemHandler.rainDrop[1].activeSelf);
+        }
+
+        [Fact]
+        public void SmallEffectsScaleInAndDestroyThemselves()
+        {
+            Game();
+            var go = new GameObject("spark");
+            go.transform.localScale = new Vector3(2, 2, 2);
+            go.AddComponent<ScaleInOnEnable>();
+            go.AddComponent<DestroyAfterTime>().timeToWaitUntilDeactivation = 0.5f;
+            Assert.Equal(Vector3.zero, go.transform.localScale);
+            Engine.Run(12);
+            Assert.Equal(new Vector3(2, 2, 2), go.transform.localScale);
+            // The countdown began when the object was enabled, from the default second.
+            Engine.Run(36);
+            Assert.True(go);
+            Engine.Run(3);
+            Assert.False(go);
+        }
+
+        [Fact]
+        public void ApplyingATierRunsTheEnvironmentPassAndTheCacheFadesTheFog()
+        {
+            var output = Game();
+            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
+            Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
+            RenderSettings.fogDensity = 0.5f;
+            // Before a tier is applied nothing moves.
+            Engine.Run(2);
+            Assert.Equal(0.5f, RenderSettings.fogDensity);
+            QualityManager.SetQualityLevel(2, false);
+            Assert.True(Environment.QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce);
+            Assert.Equal(2, QualitySettings.GetQualityLevel());
+            float target = Environment.QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742;
+            Engine.Run(1);
+            Assert.Equal(Mathf.Lerp(0.5f, target, 0.002f), RenderSettings.fogDensity, 5);
+            // With the session counter at 0 the fog snaps to its target.
+            Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
+            Engine.Run(1);
+            Assert.Equal(target, RenderSettings.fogDensity, 5);
+        }
+
+        /// <summary>A sampling window of one sample at the given frame rate, closed by that sample.</summary>
+        static void Window(float fps)
+        {
+            Quality.QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f = 0;
+            Quality.QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 = 0;
+            Quality.QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 = 0.5f;
+            Quality.QUAREFEN_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(fps, 1f);
+        }
+
+        [Fact]
+        public void TheTierFollowsTheFrameRateOnlyWhileAutomaticAndInASession()
+        {
+            Game();
+            Round.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 1;
+            Hud.QUAREFEN_337c40ca8a55468a8737bf62d17a5e35c537def5 = 0;
+            Quality.QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 = 0.1f;
+            Quality.QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f = 0;
+            Quality.QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 = 0;
+            // 50 frames a second is above 45: one tier up.
+            Engine.Run(6);
+            Assert.Equal(4, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+            Assert.Equal(15f, Quality.QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888, 1);
+            // A window that averages 10 fps steps down one tier at a time.
+            Window(10f);
+            Assert.Equal(3, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+            // Automatic tiers off: the window is evaluated, the tier kept.
+            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = false;
+            Window(10f);
+            Assert.Equal(3, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+            // Out of a session the window is never closed.
+            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+            Round.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 0;
+            Window(10f);
+            Assert.Equal(3, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+        }
+
+        [Fact]
+        public void CosmeticsFollowTheSeasonTheirParentAndTheirTurn()
+        {
+            Game();
+            var offSeason = new GameObject("decoration");
+            offSeason.SetActive(false);
+            offSeason.AddComponent<SeasonalToggle>().seasonToToggleOnFor = "#not-this-season";
+            offSeason.SetActive(true);
+            Assert.False(offSeason.activeSelf);
+
+            var gun = new GameObject("gun");
+            gun.AddComponent<MeshRenderer>().material = new Material(Shader.Find("dye")) { name = "dye" };
+            var cover = new GameObject("cover");
+            cover.AddComponent<MeshRenderer>();
+            cover.AddComponent<DyeMatchParent>().dyeParentRenderer = gun.GetComponent<Renderer>();
+            var wheel = new GameObject("wheel");
+            wheel.transform.position = new Vector3(110.6f, 0, 100.1f);
+            wheel.AddComponent<QUAREFEN_311c0fe4fb46f158c1db9fe9c2b7470733174dc0>();
+            Engine.Run(18);
+            Assert.Same(gun.GetComponent<Renderer>().material, cover.GetComponent<Renderer>().material);
+            // 18 frames at 5 degrees: a quarter turn about the fixed point.
+            Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), wheel.transform.position) < 0.01f
+                     || Vector3.Distance(new Vector3(100.6f, 0, 110.1f), wheel.transform.position) < 0.01f);
+        }
+
+        [Fact]
+        public void TheCameraFollowsThePlayerAndPullsInInsideAnObstacle()
+        {
+            Game();
+            var player = Player;
+            player.GetComponent<Rigidbody>().useGravity = false;
+            player.transform.position = new Vector3(20, 0, 30);
+            Engine.Run(2);
+            var camera = Camera;
+            var p = player.transform.position;
+            Assert.Equal(p.x, camera.transform.position.x, 3);
+            Assert.Equal(p.y + 11, camera.transform.position.y, 3);
+            Assert.Equal(p.z - 4, camera.transform.position.z, 3);
+            Assert.Equal(p.z - 4.2f, camera.angleMover.position.z, 3);
+
+            var wall = new GameObject("wall") { tag = GameStrings.ObstacleTag() };
+            wall.transform.position = camera.transform.position;
+            ((BoxCollider)wall.AddComponent(typeof(BoxCollider))).size = new Vector3(1, 1, 1);
+            Engine.Run(6);
+            Assert.True(camera.transform.position.z > p.z - 4 + 0.5f);
+        }
+
+        [Fact]
+        public void AStormStrikeFlashesTheLightAndPlaysThunder()
+        {
+            Game();
+            var camera = Camera;
+            var flash = camera.enviromentSound.GetComponent<Light>();
+            var sound = camera.enviromentSound.GetComponent<AudioSource>();
+            // Not a storm level: the timer runs on, no strike.
+            camera.thunderTime = camera.nextThunder;
+            Engine.Run(1);
+            Assert.False(flash.enabled);
+            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = GameStrings.StormLevelA();
+            Engine.Run(2);
+            Assert.True(flash.enabled);
+            Assert.True(sound.isPlaying);
+            Assert.Contains(sound.clip, new[] { camera.sound_thunder1, camera.sound_thunder2 });
+            Assert.InRange(camera.nextThunder, 10f, 60f);
+            Engine.Run(20);
+            Assert.True(flash.intensity > 1f);
+            // Switching lightning off mid-strike puts the light out at once.
+            EffectOptions.lightning = 0;
+            Engine.Run(1);
+            EffectOptions.lightning = 1;
+            Assert.False(flash.enabled);
+            Assert.Equal(0f, flash.intensity);
+        }
+
+        [Fact]
+        public void TheEnvironmentPassStartsTheMusicWhoseBundlesCannotBeHadFromThisMachine()
+        {
+            Game();
+            var music = Start.Scenes.Find("QUAREFEN_055f8d61d11a6ff082ae4f93242f6244548c09f3f");
+            Engine.Run(1);
+            Assert.True(Vector3.Distance(Cache.instance.cached_mainCamera.transform.position, music.transform.position) < 0.01f);
+            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
+            int before = Engine.Log.Count;
+            QualityManager.SetQualityLevel(2, false);
+            Engine.Run(5);
+            var log = Engine.Log.Skip(before).ToList();
+            Assert.Contains(log, l => l.StartsWith("WWW: ") && (l.Contains("#L") ));
+            Assert.Contains(log, l => l.StartsWith("WWW error"));
+            // No layer could be loaded, so no fader was made.
+            Assert.Empty(music.GetComponentsInChildren<AudioFader>());
+        }
+
+        [Fact]
+        public void AFaderFadesItsLayerInAndSoundOffSilencesIt()
+        {
+            Game();
+            var layer = new GameObject("layer");
+            var source = layer.AddComponent<AudioSource>();
+            source.clip = new AudioClip { name = "layer" };
+            var fader = layer.AddComponent<AudioFader>();
+            fader.init = true;
+            fader.targetVolume = 1f;
+            fader.volMulti = 0.7f;
+            Engine.Run(50);
+            Assert.True(source.isPlaying);
+            Assert.Equal(0.35f * 0.7f, source.volume, 3);
+            Engine.Run(100);
+            Assert.Equal(0.7f, source.volume, 3);
+            GameSettings.soundOn = false;
+            Engine.Run(1);
+            GameSettings.soundOn = true;
+            Assert.False(source.isPlaying);
+            Assert.Equal(0f, source.volume);
+            // Faded out with willDestroy set, the layer removes itself.
+            fader.targetVolume = 0;
+            fader.willDestroy = true;
+            Engine.Run(1);
+            Assert.False(layer);
+        }
+
+        [Fact]
+        public void MusicPlayerSwitchesToEventMusicAndKeepsItsClipWhenABundleFails()
+        {
+            Game();
+            var go = new GameObject("music player");
+            var source = go.AddComponent<AudioSource>();
+            var player = go.AddComponent<MusicPlayer>();
+            var music = Cache.instance.cached_musicAI;
+            player.PlayNewMusic("SIREN_MUSIC_TYPE");
+            Assert.Same(music.sirenClip, source.clip);
+            Assert.True(music.eventMusicIsPlaying);
+            int before = Engine.Log.Count;
+            player.StartCoroutine(player.StartLoad("#track", "#clip"));
+            Engine.Run(2);
+            Assert.Contains(Engine.Log.Skip(before), l => l.StartsWith("WWW error"));
+            Assert.Same(music.sirenClip, source.clip);
+        }
+    }
+}
