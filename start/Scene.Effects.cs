@@ -125,6 +125,7 @@ namespace Start
             flake.transform.SetParent(snow.transform, false);
             flake.AddComponent<MeshRenderer>().material = BlankMaterial("snow");
             snow.GetComponent<DFM_Snow_Particle>().snowParticlePlanes = new Renderer[] { flake.GetComponent<Renderer>() };
+            manifest.snowWeather = snow;
             // The explosions carry the detonator that draws them; the cosmetic bursts their particles.
             manifest.grenadeExplosion = Asset("grenadeExplosion", "Detonator");
             manifest.cryoGrenadeExplosion = Asset("cryoGrenadeExplosion", "Detonator");

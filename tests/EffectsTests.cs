@@ -87,6 +87,14 @@ namespace Tests
             Engine.Run(80);
             Assert.False(drop.activeSelf);
 
+            // Snow: flakes start at a fixed 8 units and cycle through 200 slots.
+            VFXSystemHandler.InitializeSnowPool();
+            VFXSystemHandler.nextSnowWeatherID = 0;
+            VFXSystemHandler.SpawnSnowFlake();
+            Assert.True(VFXSystemHandler.snowWeather[0].activeSelf);
+            Assert.Equal(8f, VFXSystemHandler.snowWeather[0].transform.position.y);
+            Assert.Equal(1, VFXSystemHandler.nextSnowWeatherID);
+
             // The weather switch off: no drop is placed.
             VFXSystemHandler.weatherEffectsOn = 0;
             VFXSystemHandler.SpawnRainDrop();
@@ -140,6 +148,32 @@ namespace Tests
             Quality.QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 = 0;
             Quality.QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 = 0.5f;
             Quality.QUAREFEN_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(fps, 1f);
+        }
+
+        [Fact]
+        public void IndoorsTheEnvironmentPassSetsTheWindowsToTheHourAndTheyBlendTowardsIt()
+        {
+            Game();
+            var window = new GameObject("window");
+            window.AddComponent<MeshRenderer>().material = new Material(Shader.Find("glass")) { name = "glass" };
+            var lamp = new GameObject("lamp");
+            var light = lamp.AddComponent<Light>();
+            light.range = 10f;
+            light.enabled = false;
+            var lights = window.AddComponent<Interior_Lights>();
+            lights.windowLight = light;
+            Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
+            Environment.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = DayNightCycle.NOON;
+            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
+            QualityManager.SetQualityLevel(2, false);
+            Assert.Equal(DayNightCycle.NOON, DayNightCycle.cycleHour);
+            Assert.True(lights.lerpingWindowSettings);
+            Assert.True(light.enabled);
+            Assert.Equal(25f, lights.windowLightRange);
+            Engine.Run(10);
+            Assert.InRange(light.range, 10.01f, 10.2f);
+            // The indoor preset: linear fog from 11 units.
+            Assert.Equal(FogMode.Linear, RenderSettings.fogMode);
         }
 
         [Fact]
@@ -259,6 +293,37 @@ namespace Tests
             Assert.Contains(log, l => l.StartsWith("WWW error"));
             // No layer could be loaded, so no fader was made.
             Assert.Empty(music.GetComponentsInChildren<AudioFader>());
+        }
+
+        [Fact]
+        public void ATriggerSoundPlaysForATaggedBodyOnlyAfterItsDelay()
+        {
+            Game();
+            var crate = new GameObject("crate");
+            crate.transform.position = new Vector3(300, 0, 300);
+            var source = crate.AddComponent<AudioSource>();
+            source.clip = new AudioClip { name = "thud" };
+            ((BoxCollider)crate.AddComponent(typeof(BoxCollider))).isTrigger = true;
+            crate.AddComponent<PlaySoundOnTrigger>();
+            GameObject Body(string tag)
+            {
+                var body = new GameObject("body") { tag = tag };
+                body.transform.position = new Vector3(300, 0, 300);
+                body.AddComponent(typeof(BoxCollider));
+                return body;
+            }
+            // Within its first 0.1 s the trigger ignores what enters.
+            var early = Body(S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f());
+            Engine.Run(2);
+            Assert.False(source.isPlaying);
+            Object.Destroy(early);
+            Engine.Run(6);
+            var untagged = Body("Untagged");
+            Engine.Run(2);
+            Assert.False(source.isPlaying);
+            Body(S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f());
+            Engine.Run(2);
+            Assert.True(source.isPlaying);
         }
 
         [Fact]
