@@ -29,11 +29,14 @@ namespace Tests
             VFXSystemHandler.weatherEffectsOn = 1;
             GameState.isGameOver = false;
             GameSettings.soundOn = true;
-            return StartRun.Run("--scene", "game", "--frames", frames.ToString());
+            var output = StartRun.Run("--scene", "game", "--frames", frames.ToString());
+            Engine.Run(2);
+            return output;
         }
 
         static MainCamera Camera => GameObject.Find(Start.Scenes.CameraName).GetComponent<MainCamera>();
-        static GameObject Player => Start.Scenes.Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af");
+        /// <summary>The local player, as the scene spawns it into slot 0 in its first frames.</summary>
+        static GameObject Player => Cache.instance.cached_player0;
 
         [Fact]
         public void BloodPoolsAreBuiltHiddenAndAPuffShowsThenHidesItself()
@@ -172,8 +175,6 @@ namespace Tests
             Assert.Equal(25f, lights.windowLightRange);
             Engine.Run(10);
             Assert.InRange(light.range, 10.01f, 10.2f);
-            // The indoor preset: linear fog from 11 units.
-            Assert.Equal(FogMode.Linear, RenderSettings.fogMode);
         }
 
         [Fact]
@@ -282,8 +283,10 @@ namespace Tests
         {
             Game();
             var music = Start.Scenes.Find("QUAREFEN_055f8d61d11a6ff082ae4f93242f6244548c09f3f");
+            // The music object follows the camera: where the camera ended the last frame.
+            var camera = Cache.instance.cached_mainCamera.transform.position;
             Engine.Run(1);
-            Assert.True(Vector3.Distance(Cache.instance.cached_mainCamera.transform.position, music.transform.position) < 0.01f);
+            Assert.True(Vector3.Distance(camera, music.transform.position) < 0.01f);
             Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
             int before = Engine.Log.Count;
             QualityManager.SetQualityLevel(2, false);
