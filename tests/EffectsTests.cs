@@ -11,8 +11,22 @@ using Hud = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800;
 
 namespace Tests
 {
-    public class EffectsTests
+    public class EffectsTests : System.IDisposable
     {
+        /// <summary>The level, session and effect switches the tests change go back to a new run's values.</summary>
+        public void Dispose()
+        {
+            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = string.Empty;
+            Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+            Round.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 0;
+            Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
+            Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+            VFXSystemHandler.weatherEffectsOn = 1;
+            EffectOptions.lightning = 1;
+            GameSettings.soundOn = true;
+        }
+
         /// <summary>The game scene after its first frame, with the level, weather and effect switches as a new run has them.</summary>
         static string Game(int frames = 1)
         {
