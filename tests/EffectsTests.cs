@@ -158,6 +158,21 @@ namespace Tests
             Assert.Equal(target, RenderSettings.fogDensity, 5);
         }
 
+        [Fact]
+        public void TheLowestTierPutsOutTheSceneLightsButTheSunAndTheCamerasOwn()
+        {
+            Game();
+            var lamp = new GameObject("lamp").AddComponent<Light>();
+            var flash = Camera.enviromentSound.GetComponent<Light>();
+            flash.enabled = true;
+            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
+            QualityManager.SetQualityLevel(0, false);
+            Assert.False(lamp.enabled);
+            Assert.True(Cache.instance.cached_sunLight.enabled);
+            Assert.True(flash.enabled);
+            Assert.Equal(LightShadows.None, Cache.instance.cached_sunLight.shadows);
+        }
+
         /// <summary>A sampling window of one sample at the given frame rate, closed by that sample.</summary>
         static void Window(float fps)
         {
