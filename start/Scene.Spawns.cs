@@ -1,0 +1,51 @@
+// The spawns part's objects in the game scene: the enemy manifest's prefabs (the zombies the tables
+// pool by enemy id, the gore parts, the search box), and the object that holds the enemy tables and
+// the zombie rush.
+using UnityEngine;
+using Manifest = QUAREFEN_e4d2402a421203fc7117a93102e0d24f11fa0918;
+using Tables = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+
+namespace Start
+{
+    public static partial class Scenes
+    {
+        /// <summary>The name of the object holding the enemy tables (nothing finds it by name).</summary>
+        public const string TablesObject = "QUAREFEN_aa3b042b";
+
+        /// <summary>How many enemy kinds the manifest holds prefabs for (the enemy id indexes them).</summary>
+        public const int EnemyKinds = 3;
+
+        /// <summary>The components an enemy prefab holds: its AI, movement and health, and a body.</summary>
+        static readonly string[] EnemyComponents =
+        {
+            "UnityEngine.Rigidbody", "UnityEngine.CapsuleCollider", "QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9",
+            "QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345", "QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7",
+        };
+
+        /// <summary>A prefab: an inactive object outside play that the game copies.</summary>
+        static GameObject Prefab(string name, params string[] components)
+        {
+            var go = new GameObject(name);
+            Add(go, components);
+            go.SetActive(false);
+            return go;
+        }
+
+        static partial void PlaceSpawns()
+        {
+            // The enemy manifest (already on its named object) holds the prefabs the tables pool.
+            var manifest = Find("QUAREFEN_35fc6f2ed30cf61cae70419420059a42294ed464f").GetComponent<Manifest>();
+            manifest.zombiePrefab = new GameObject[EnemyKinds];
+            for (int id = 0; id < EnemyKinds; id++) manifest.zombiePrefab[id] = Prefab("zombie" + id, EnemyComponents);
+            // A gore part is a loose body (the tables give each copy the velocity cap).
+            string[] gore = { "UnityEngine.Rigidbody", "UnityEngine.BoxCollider", "QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f" };
+            manifest.goreArm = Prefab("goreArm", gore);
+            manifest.goreLeg = Prefab("goreLeg", gore);
+            manifest.goreTorso = Prefab("goreTorso", gore);
+            manifest.goreHead = Prefab("goreHead", gore);
+            manifest.enemySearchBox = Prefab("enemySearchBox");
+            // The enemy tables (their Start builds the pools from the manifest) and the rush's tick.
+            Add(new GameObject(TablesObject), "QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c", "ZombieRushManager");
+        }
+    }
+}

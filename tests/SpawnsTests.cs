@@ -1,0 +1,221 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+using Tables = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+using Slots = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
+using Sess = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f;
+using World = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
+using Exit = QUAREFEN_935cd2840b857320c2a573d726f20432c322b884;
+using Manifest = QUAREFEN_e4d2402a421203fc7117a93102e0d24f11fa0918;
+using VelocityCap = QUAREFEN_05596e0004b4e4b930fc842894c09570985f108d;
+
+namespace Tests
+{
+    /// <summary>The spawns part's jobs: the enemy tables (pools, spawning at spawn points, waiting
+    /// entries that drift toward and are pushed from the player, the teleport test, the velocity
+    /// cap), the zombie rush, spawns near the player, and the NPCs.</summary>
+    public class SpawnsTests
+    {
+        /// <summary>
+        /// Runs the game scene for two frames with the tables' shared state as a new run has it,
+        /// and stands the local player (slot 0) at (100, 0, 100), in the middle of the map.
+        /// </summary>
+        static GameObject Game()
+        {
+            Sess.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 0;
+            Tables.mainPlayer = null;
+            Tables.QUAREFEN_a24303889d544f7b34d6303fb28624e71b672a97 = null;
+            Tables.rushSize = 0;
+            Tables.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
+            Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
+            Array.Clear(Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d);
+            Array.Clear(Tables.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918);
+            World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+            World.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
+            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = null;
+            GameState.hardcoreMode = false; GameState.noSpawns = false; GameState.peacefulMode = false;
+            GameState.isRemoteClient = false; GameState.isDead = false; GameState.inMenu = false;
+            WaveSettings.waveCount = 0;
+            typeof(ZombieRushManager).GetField("rushCooldown", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
+            Cache.instance = null;
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var player = Cache.instance.cached_player0;
+            player.transform.position = new Vector3(100, 0, 100);
+            Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
+            Tables.mainPlayer = player;
+            return player;
+        }
+
+        static GameObject[] Live => Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d.Where(go => go && go.activeSelf).ToArray();
+
+        /// <summary>A new enemy that waits (the live count is at the crowding limit), moving toward the player.</summary>
+        /// <summary>A rush enemy of one that waits (the live count is at the crowding limit), moved to a place.</summary>
+        static GameObject Waiting(Vector3 at)
+        {
+            Tables.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = Tables.QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b;
+            var visible = (bool[])Tables.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606.Clone();
+            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(1);
+            int index = Enumerable.Range(0, visible.Length).First(i => !visible[i] && Tables.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i]);
+            var entry = Tables.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index];
+            entry.transform.position = at;
+            return entry;
+        }
+
+        [Fact]
+        public void TablesPoolTheManifestsPrefabsAndSpawnOneEnemyAtASpawnPointPerUnitOfBudget()
+        {
+            var player = Game();
+            // Start built 20 hidden copies of each enemy prefab and of each gore part.
+            var manifest = Cache.instance.cached_globalEnemyManifest;
+            Assert.Equal(Start.Scenes.EnemyKinds, manifest.zombiePrefab.Length);
+            for (int id = 0; id < Start.Scenes.EnemyKinds; id++)
+                Assert.All(Tables.QUAREFEN_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a[id], copy => Assert.False(copy.activeSelf));
+            Assert.Equal(4, Tables.QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435.Count);
+            Assert.Empty(Live);
+            // A spawn point (an exit that is not barricaded) with a budget of 2, while spawning is on.
+            var point = new GameObject("exit");
+            point.AddComponent<Exit>();
+            point.transform.position = new Vector3(60, 0, 140);
+            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new[] { point };
+            Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 2;
+            World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
+            Engine.Run(1);
+            Assert.Equal(1, Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85);
+            var enemy = Assert.Single(Live);
+            Assert.InRange(enemy.transform.position.x, 59.5f, 60.5f);
+            Assert.InRange(enemy.transform.position.z, 139.5f, 140.5f);
+            Assert.Equal(1, Tables.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9);
+            Engine.Run(3);
+            // The budget is spent: two enemies and no more.
+            Assert.Equal(0, Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85);
+            Assert.Equal(2, Live.Length);
+        }
+
+        [Fact]
+        public void NoSpawnAtAPointThatIsBarricadedOrWhileSpawningIsOff()
+        {
+            Game();
+            var point = new GameObject("exit");
+            var exit = point.AddComponent<Exit>();
+            exit.isBarricaded = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new[] { point };
+            Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 1;
+            Engine.Run(2);
+            // Spawning off: the budget is kept.
+            Assert.Equal(1, Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85);
+            World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
+            Engine.Run(1);
+            // Barricaded: the unit of budget is spent and nothing spawns.
+            Assert.Equal(0, Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85);
+            Assert.Empty(Live);
+        }
+
+        [Fact]
+        public void WaitingEntriesDriftTowardThePlayerAndArePushedAwayWhenTooClose()
+        {
+            Game();
+            var far = Waiting(new Vector3(125, 0, 100));
+            var near = Waiting(new Vector3(103, 0, 100));
+            Engine.Run(1);
+            // One unit a pass toward the player.
+            Assert.Equal(124f, far.transform.position.x, 3);
+            // Within 14 x 11 of the player: pushed 5 to 7 units further off (after its own step).
+            Assert.InRange(near.transform.position.x, 107f, 109f);
+            Assert.Equal(100f, near.transform.position.z, 3);
+        }
+
+        [Fact]
+        public void WhileSpawningIsOnAWaitingEntryTooCloseIsSnappedToTheNearestSpawnSpot()
+        {
+            Game();
+            World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
+            var near = Waiting(new Vector3(104, 0, 100));
+            Engine.Run(1);
+            Assert.InRange(near.transform.position.x, Sess.QUAREFEN_b54b2aadf3e26c97a004e1e27e40004e0cecb71c - 1.5f, Sess.QUAREFEN_b54b2aadf3e26c97a004e1e27e40004e0cecb71c + 1.5f);
+            Assert.InRange(near.transform.position.z, Sess.QUAREFEN_7fe3062773309815552d550381dbc266f6be2f3a - 1.5f, Sess.QUAREFEN_7fe3062773309815552d550381dbc266f6be2f3a + 1.5f);
+        }
+
+        [Fact]
+        public void TeleportTestFlagsAnEnemyThatMovedMoreThan15UnitsFromWhereItWasRecorded()
+        {
+            Game();
+            EnemySpawner.SpawnEnemy(0, new Vector3(50, 0, 50), Quaternion.identity, GameStrings.ActiveState(), 0, false);
+            int slot = Array.FindIndex(Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, go => go && go.activeSelf);
+            var enemy = Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot];
+            Tables.QUAREFEN_3de25b00c749e92910c57ce0a1f099a6e7bd899b(slot);
+            enemy.transform.position = new Vector3(64, 0, 36);
+            Assert.False(Tables.QUAREFEN_2593e97448292502a76cf48af757eb7699f43e94(slot));
+            enemy.transform.position = new Vector3(50, 0, 66);
+            Assert.True(Tables.QUAREFEN_2593e97448292502a76cf48af757eb7699f43e94(slot));
+        }
+
+        [Fact]
+        public void GorePartsCarryTheVelocityCapOfFiveUnitsASecondOnEachAxis()
+        {
+            Game();
+            var part = Tables.GetGorePart(S.QUAREFEN_8716120efece3eb556548bdd490c51ab4b1896ccf());
+            Assert.True(part.gameObject.activeSelf);
+            Assert.NotNull(part.GetComponent<VelocityCap>());
+            var body = part.GetComponent<Rigidbody>();
+            body.useGravity = false;
+            body.velocity = new Vector3(7, -9, 2);
+            Engine.Run(1);
+            Assert.Equal(new Vector3(5, -5, 2), body.velocity);
+        }
+
+        [Fact]
+        public void RushStaysOffUntilTheOptionIsSetThenSpawnsAtTheMapEdgesAwayFromThePlayer()
+        {
+            var player = Game();
+            // Hardcore with no wave: the odds are forced to a certainty, but the option is not set.
+            GameState.hardcoreMode = true;
+            Engine.Run(5);
+            Assert.Equal(0, Tables.rushSize);
+            Assert.Empty(Live);
+            SecurePrefs.SetGlobal(GameStrings.RushEnabledKey(), "1");
+            Engine.Run(2);
+            Assert.True(Tables.rushSize > 0);
+            Assert.NotEmpty(Live);
+            foreach (var enemy in Live)
+            {
+                var p = enemy.transform.position;
+                Assert.True(Mathf.Abs(p.x - 100) > 18 || Mathf.Abs(p.z - 100) > 18);
+                Assert.InRange(p.x, 20, 180);
+                Assert.InRange(p.z, 20, 180);
+            }
+        }
+
+        [Fact]
+        public void RushTriggeredByCountGrowsTheRushSizeQueuesOnRemoteClientsAndIsCappedAt150()
+        {
+            Game();
+            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(4);
+            Assert.Equal(4, Tables.rushSize);
+            Assert.Equal(4, Live.Length);
+            GameState.isRemoteClient = true;
+            ZombieRushManager.pendingRush = 0;
+            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(200);
+            // A remote client queues the rush; the size is capped and the queue never above it.
+            Assert.Equal(4, Live.Length);
+            Assert.Equal(150, Tables.rushSize);
+            Assert.Equal(150, ZombieRushManager.pendingRush);
+        }
+
+        [Fact]
+        public void DespawnHidesTheUnlockedWaitingEntriesOutsideWavesAndHardcore()
+        {
+            var player = Game();
+            var entry = Waiting(new Vector3(150, 0, 150));
+            WaveSettings.waveCount = 1;
+            Tables.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+            Assert.True(entry.activeSelf);
+            WaveSettings.waveCount = 0;
+            Tables.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+            Assert.False(entry.activeSelf);
+        }
+    }
+}
