@@ -217,5 +217,35 @@ namespace Tests
             Tables.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
             Assert.False(entry.activeSelf);
         }
+    
+
+        [Fact]
+        public void ManifestAwakeBuildsTheNameTableAndEverySpawnPoolNamesAnEnemyInIt()
+        {
+            Game();
+            var manifest = Cache.instance.cached_globalEnemyManifest;
+            Assert.NotEmpty(manifest.QUAREFEN_9a4fb921231937b7bcb5eef719accd3d3ee96195);
+            Assert.All(manifest.QUAREFEN_9a4fb921231937b7bcb5eef719accd3d3ee96195, name => Assert.False(string.IsNullOrEmpty(name)));
+            var pools = typeof(PopZombieSpawn).GetFields().Where(f => f.Name.StartsWith("spawnPool")).Select(f => (int[])f.GetValue(manifest)).Where(p => p != null).ToArray();
+            Assert.Equal(21, pools.Length);
+            Assert.All(pools.SelectMany(p => p), index => Assert.InRange(index, 0, manifest.QUAREFEN_9a4fb921231937b7bcb5eef719accd3d3ee96195.Length - 1));
+        }
+
+        [Fact]
+        public void SpawnNearThePlayerPutsOneEnemyEightUnitsToOneSideAndWaitsForAPlayer()
+        {
+            var player = Game();
+            var manifest = Cache.instance.cached_globalEnemyManifest;
+            Cache.instance.cached_player0 = null;
+            manifest.DoAfterSeconds(GameStrings.ActiveState());
+            Assert.Empty(Live);
+            Cache.instance.cached_player0 = player;
+            manifest.DoAfterSeconds(GameStrings.ActiveState());
+            var enemy = Assert.Single(Live);
+            var p = enemy.transform.position;
+            Assert.Equal(0.3f, p.y, 3);
+            Assert.True(Mathf.Abs(Mathf.Abs(p.x - 100) - 8) < 0.01f && Mathf.Abs(p.z - 100) <= 8
+                || Mathf.Abs(Mathf.Abs(p.z - 100) - 8) < 0.01f && Mathf.Abs(p.x - 100) <= 8);
+        }
     }
 }
