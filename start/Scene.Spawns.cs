@@ -4,6 +4,7 @@
 using UnityEngine;
 using Manifest = QUAREFEN_e4d2402a421203fc7117a93102e0d24f11fa0918;
 using Tables = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+using Cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 
 namespace Start
 {
@@ -44,6 +45,8 @@ namespace Start
             manifest.goreTorso = Prefab("goreTorso", gore);
             manifest.goreHead = Prefab("goreHead", gore);
             manifest.enemySearchBox = Prefab("enemySearchBox");
+            // The bar texture the health bars over bandits and bosses are drawn with (the cache's art).
+            GameObject.Find("QUAREFEN_e7d63f29").GetComponent<Cache>().uiBarTexture = new Texture2D(8, 8) { name = "uiBarTexture" };
             // The enemy tables (their Start builds the pools from the manifest) and the rush's tick.
             Add(new GameObject(TablesObject), "QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c", "ZombieRushManager");
         }

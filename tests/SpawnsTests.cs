@@ -247,5 +247,88 @@ namespace Tests
             Assert.True(Mathf.Abs(Mathf.Abs(p.x - 100) - 8) < 0.01f && Mathf.Abs(p.z - 100) <= 8
                 || Mathf.Abs(Mathf.Abs(p.z - 100) - 8) < 0.01f && Mathf.Abs(p.x - 100) <= 8);
         }
+    
+
+        /// <summary>A bandit as the slot spawner makes one: the character's parts, its AI flagged as a bandit.</summary>
+        static banditScript Bandit(int banditId, Vector3 at)
+        {
+            var go = new GameObject("bandit");
+            go.SetActive(false);
+            go.transform.position = at;
+            go.AddComponent<Rigidbody>();
+            var ai = go.AddComponent<QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2>();
+            ai.isBandit = true;
+            ai.banditId = banditId;
+            // Its AI is not under test here: it stays off.
+            ai.enabled = false;
+            go.AddComponent<CharacterModel>();
+            var weapon = go.AddComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            weapon.gNozz = new GameObject("nozzle");
+            weapon.gNozz.transform.SetParent(go.transform, false);
+            go.AddComponent<CharacterStatus>();
+            var rig = go.AddComponent<QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
+            rig.mainMale = new GameObject("male").transform; rig.mainMale.SetParent(go.transform, false);
+            rig.mainFemale = new GameObject("female").transform; rig.mainFemale.SetParent(go.transform, false);
+            go.AddComponent<CharacterEffects>();
+            var bandit = go.AddComponent<banditScript>();
+            go.SetActive(true);
+            return bandit;
+        }
+
+        [Fact]
+        public void BanditTakesDamageGivesExperienceByShareAndOnDeathIsReportedAndRemoved()
+        {
+            Game();
+            var manager = new GameObject("bandits").AddComponent<BanditManager>();
+            Array.Clear(BanditRegistry.banditIds); Array.Clear(BanditRegistry.banditHealth);
+            Array.Clear(BanditEncounter.banditIdStrings);
+            BanditEncounter.banditIdStrings[0] = "7";
+            BanditEncounter.totalHP = 0; BanditEncounter.damageDealt = 0;
+            var bandit = Bandit(7, new Vector3(105, 0, 100));
+            Engine.Run(1);
+            bandit.Initialize(1000f, 200f, 2.8f, 2.6f, 2.3f, 0.2f, 2f);
+            Assert.Equal(7, BanditRegistry.banditIds[0]);
+            Assert.Equal(1000, BanditRegistry.banditHealth[0]);
+            bandit.TakeDamage(100f);
+            Assert.Equal(900, BanditRegistry.banditHealth[0]);
+            // 100 of 1000 HP is a tenth of the 200 EXP.
+            Assert.Equal(20, SecureValues.experienceGain);
+            // The health bar over the bandit, drawn in the bar texture.
+            Engine.Run(1);
+            Assert.Contains(UnityEngine.GUI.LastScreen, e => e.Kind == "Texture" && e.Text == "uiBarTexture");
+            bandit.TakeDamage(5000f);
+            // A hit larger than the bandit's HP gives no more than its whole EXP.
+            Assert.Equal(200, SecureValues.experienceGain);
+            Assert.True(BanditRegistry.banditHealth[0] <= 0);
+            Assert.Single(manager.killedSpawnIds);
+            Engine.Run(1);
+            Assert.True(bandit == null);
+        }
+
+        [Fact]
+        public void CharacterAIThinksEachStepUntilDisabledWithTheGamesPasswordOnly()
+        {
+            Game();
+            var go = new GameObject("civilian");
+            go.transform.position = new Vector3(90, 0, 95);
+            var ai = go.AddComponent<QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2>();
+            // Steps with a long throttle: each only counts toward the next full update.
+            void Steps(int n)
+            {
+                for (int i = 0; i < n; i++)
+                {
+                    QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 = 1000;
+                    Engine.Run(1);
+                }
+            }
+            Steps(3);
+            Assert.Equal(4, ai.QUAREFEN_9803ea4607915606d336480b7c235054cf39c5a3);
+            ai.QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c("password");
+            Steps(2);
+            Assert.Equal(6, ai.QUAREFEN_9803ea4607915606d336480b7c235054cf39c5a3);
+            ai.QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f());
+            Steps(2);
+            Assert.Equal(6, ai.QUAREFEN_9803ea4607915606d336480b7c235054cf39c5a3);
+        }
     }
 }
