@@ -11,6 +11,7 @@ using Sess = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f;
 using World = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 using Exit = QUAREFEN_935cd2840b857320c2a573d726f20432c322b884;
 using Manifest = QUAREFEN_e4d2402a421203fc7117a93102e0d24f11fa0918;
+using Placeholder = QUAREFEN_eca7ab5a987ced673348e84940ba18774964bf2d;
 using VelocityCap = QUAREFEN_05596e0004b4e4b930fc842894c09570985f108d;
 
 namespace Tests
@@ -329,6 +330,104 @@ namespace Tests
             ai.QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f());
             Steps(2);
             Assert.Equal(6, ai.QUAREFEN_9803ea4607915606d336480b7c235054cf39c5a3);
+        }
+    
+        [Fact]
+        public void EventPlaceholderIsRemovedByAContactOnlyInTheThreeStepsAfterItsActivation()
+        {
+            Game();
+            Placeholder Make(Vector3 at)
+            {
+                var go = new GameObject("placeholder");
+                go.transform.position = at;
+                go.AddComponent<Rigidbody>().isKinematic = true;
+                go.AddComponent<BoxCollider>();
+                var npc = go.AddComponent<Placeholder>();
+                npc.isEventNPC = true;
+                return npc;
+            }
+            var early = Make(new Vector3(60, 0, 60));
+            var late = Make(new Vector3(70, 0, 70));
+            Assert.Contains(Placeholder.GetAll(), p => ReferenceEquals(p, early));
+            int count = World.QUAREFEN_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
+            early.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
+            late.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
+            Engine.Run(4);
+            // Something solid now stands in both: only the one activated less than three steps ago goes.
+            var crate = new GameObject("crate");
+            crate.transform.position = new Vector3(70, 0, 70);
+            crate.AddComponent<BoxCollider>();
+            late.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
+            var rock = new GameObject("rock");
+            rock.transform.position = new Vector3(60, 0, 60);
+            rock.AddComponent<BoxCollider>();
+            Engine.Run(2);
+            Assert.True(early != null);
+            Assert.True(late == null);
+            Assert.Equal(count - 1, World.QUAREFEN_88ba5ca5deeda2ea4d94f267e2d446133edbc58f);
+            Assert.DoesNotContain(Placeholder.GetAll(), p => ReferenceEquals(p, late));
+        }
+
+        [Fact]
+        public void PendingNPCsWaitWhileSlots20To29AreTaken()
+        {
+            Game();
+            var slots = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+            for (int i = 20; i < 30; i++) slots[i] = new GameObject("character" + i);
+            var go = new GameObject("placeholder");
+            go.AddComponent<Placeholder>();
+            NPCText.SpawnPendingNPCs();
+            Engine.Run(1);
+            Assert.True(go != null);
+            Array.Clear(slots, 20, 10);
+        }
+
+        [Fact]
+        public void PauseHoldsTheActiveCharactersStillAndResumeLetsThemMoveAgain()
+        {
+            Game();
+            var slots = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+            var scripts = Slots.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd;
+            Rigidbody Character(int slot, bool active)
+            {
+                var go = new GameObject("character" + slot);
+                var body = go.AddComponent<Rigidbody>();
+                body.velocity = new Vector3(1, 0, 2);
+                var ai = go.AddComponent<QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2>();
+                ai.enabled = false;
+                go.SetActive(active);
+                slots[slot] = go; scripts[slot] = ai;
+                return body;
+            }
+            var walking = Character(21, true);
+            var hidden = Character(22, false);
+            NPCText.PauseAllCharacters();
+            Assert.True(walking.isKinematic);
+            Assert.Equal(Vector3.zero, walking.velocity);
+            Assert.False(hidden.isKinematic);
+            NPCText.ResumeAllCharacters();
+            Assert.False(walking.isKinematic);
+            Array.Clear(slots, 21, 2); Array.Clear(scripts, 21, 2);
+        }
+
+        [Fact]
+        public void SyncCaptureStoresACharactersPositionAndVelocityUnlessDebugging()
+        {
+            Game();
+            var slots = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+            var go = new GameObject("character23");
+            go.transform.position = new Vector3(42, 0, 17);
+            go.AddComponent<Rigidbody>().velocity = new Vector3(3, 0, 4);
+            slots[23] = go;
+            Slots.QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[23] = false;
+            NPCText.CapturePlayerState(23, true);
+            Assert.False(Slots.QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[23]);
+            NPCText.CapturePlayerState(23, false);
+            Assert.True(Slots.QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[23]);
+            Assert.Equal(MathfHelper.Compress(42f), Slots.QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[23]);
+            Assert.Equal(MathfHelper.Compress(17f), Slots.QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[23]);
+            Assert.Equal(new Vector3(3, 0, 4), Slots.QUAREFEN_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[23]);
+            slots[23] = null;
         }
     }
 }
