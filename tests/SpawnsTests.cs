@@ -19,8 +19,21 @@ namespace Tests
     /// <summary>The spawns part's jobs: the enemy tables (pools, spawning at spawn points, waiting
     /// entries that drift toward and are pushed from the player, the teleport test, the velocity
     /// cap), the zombie rush, spawns near the player, and the NPCs.</summary>
-    public class SpawnsTests
+    public class SpawnsTests : IDisposable
     {
+        /// <summary>The shared modes and flags the tests change are put back as a new run has them.</summary>
+        public void Dispose()
+        {
+            GameState.hardcoreMode = false; GameState.isRemoteClient = false; GameState.noSpawns = false;
+            WaveSettings.waveCount = 0;
+            World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = null;
+            Sess.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 0;
+            Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
+            Tables.rushSize = 0; ZombieRushManager.pendingRush = 0;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 = 1;
+        }
+
         /// <summary>
         /// Runs the game scene for two frames with the tables' shared state as a new run has it,
         /// and stands the local player (slot 0) at (100, 0, 100), in the middle of the map.
