@@ -107,6 +107,15 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         return null;
     }
 
+    // Both keyed stores start with every slot cleared, as a release leaves one (its values
+    // encoded 0): a slot is free while its first value reads below 1.
+    static QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c() {
+        for (int slot = 0; slot < QUAREFEN_71765a8efff26684fcb464f74bd412bf1e9a6a82.Length; slot++) {
+            ClearSlot(slot, QUAREFEN_71765a8efff26684fcb464f74bd412bf1e9a6a82, QUAREFEN_da127ef997599cccbc10920379a8ac159bf561a9, QUAREFEN_350cc76f8c08724ad40ca6999f1e39c7c5899707, QUAREFEN_1c90a7bb39b2e50057366a4d6053441bccd3637e, QUAREFEN_5c422e302ea95cc242b9af8139377de49abc9b6f, QUAREFEN_1488a17ba2764ce3822b083c483a1ded22976152, QUAREFEN_fd3a0c5236dbcf051e21a42f04fdf60974a36a5e, QUAREFEN_27206b3da39bfa6ab1c83763e9f8cda6a6c8e129, QUAREFEN_8b49dddbe1b7bb571aa4ec69b0d78d15d6c5a9ab);
+            ClearSlot(slot, QUAREFEN_83cee5ba512d8082f29f022de35ac05123e48e8e, QUAREFEN_774ad00adbfe038cca22612fe567751dc4fcbfc2, QUAREFEN_0f3d0218d7ef845bb2e8c6102e6ff4a95781d4c6, QUAREFEN_fb5d9ae8f69bf228781f654babee5c82aaf584d1, QUAREFEN_332bb4115b2a8afe0986b26251ccc7c2eecdf1a9, QUAREFEN_8cb6c7e2cb4dfd2e62b9282f7bd434f92dd3af34, QUAREFEN_b251fa2a76c96d0d7381cd1a3c1e8d2b6f348f0b, QUAREFEN_b1ebdf3eb09d0ef5bafd4477aa044b707af8d9b9, QUAREFEN_e25121873b8ca4ebf8c15ff7a2026fffc19a5d8a, QUAREFEN_3afa732577cf4b76e64fabceaeb2befed9be1ff0);
+        }
+    }
+
     private static void ClearSlot(int slot, params int[][] tables) {
         foreach (int[] table in tables) table[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
     }

@@ -143,6 +143,32 @@ namespace Tests
         }
 
         [Fact]
+        public void AServerHeldEntryTakesItsRecordsPositionAndGoesWhenTheRecordIsDropped()
+        {
+            Game();
+            var entry = Waiting(new Vector3(40, 0, 40));
+            int index = Array.IndexOf(Tables.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880, entry);
+            // The entry belongs to server record 4242 (as the message path enters it).
+            const int record = 4242;
+            Tables.QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] = true;
+            Tables.QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] = record;
+            Tables.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e(record, S.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df(), 1234);
+            Tables.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e(record, S.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f(), 1500);
+            Tables.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e(record, S.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf(), 1);
+            Assert.Equal(1234, Tables.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(record, S.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()));
+            Engine.Run(1);
+            Assert.True(entry.activeSelf);
+            // Stored in tenths of a unit.
+            Assert.Equal(123.4f, entry.transform.position.x, 3);
+            Assert.Equal(150f, entry.transform.position.z, 3);
+            Tables.QUAREFEN_f3f1cc3143ce9d2a0bf0d67fbf7b49824a99447b(record);
+            Engine.Run(1);
+            Assert.False(entry.activeSelf);
+            Assert.False(Tables.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index]);
+            Assert.Equal(-1, Tables.QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index]);
+        }
+
+        [Fact]
         public void WhileSpawningIsOnAWaitingEntryTooCloseIsSnappedToTheNearestSpawnSpot()
         {
             Game();
