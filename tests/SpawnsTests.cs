@@ -236,11 +236,15 @@ namespace Tests
             Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(4);
             Assert.Equal(4, Tables.rushSize);
             Assert.Equal(4, Live.Length);
+            // -1 (the reference cache's call while few enemies are left) spawns the rush again at its size.
+            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
+            Assert.Equal(4, Tables.rushSize);
+            Assert.Equal(8, Live.Length);
             GameState.isRemoteClient = true;
             ZombieRushManager.pendingRush = 0;
             Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(200);
             // A remote client queues the rush; the size is capped and the queue never above it.
-            Assert.Equal(4, Live.Length);
+            Assert.Equal(8, Live.Length);
             Assert.Equal(150, Tables.rushSize);
             Assert.Equal(150, ZombieRushManager.pendingRush);
         }
