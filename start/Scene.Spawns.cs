@@ -49,6 +49,8 @@ namespace Start
             GameObject.Find("QUAREFEN_e7d63f29").GetComponent<Cache>().uiBarTexture = new Texture2D(8, 8) { name = "uiBarTexture" };
             // The enemy tables (their Start builds the pools from the manifest) and the rush's tick.
             Add(new GameObject(TablesObject), "QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c", "ZombieRushManager");
+            // The bandit encounter's keeper (its Awake makes it the singleton a dying bandit reports to).
+            Add(new GameObject("BanditManager"), "BanditManager");
         }
     }
 }

@@ -323,7 +323,8 @@ namespace Tests
         public void BanditTakesDamageGivesExperienceByShareAndOnDeathIsReportedAndRemoved()
         {
             Game();
-            var manager = new GameObject("bandits").AddComponent<BanditManager>();
+            var manager = BanditManager.instance;
+            Assert.NotNull(manager);
             Array.Clear(BanditRegistry.banditIds); Array.Clear(BanditRegistry.banditHealth);
             Array.Clear(BanditEncounter.banditIdStrings);
             BanditEncounter.banditIdStrings[0] = "7";
