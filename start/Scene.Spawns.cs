@@ -24,7 +24,7 @@ namespace Start
         };
 
         /// <summary>A prefab: an inactive object outside play that the game copies.</summary>
-        static GameObject Prefab(string name, params string[] components)
+        static GameObject InactivePrefab(string name, params string[] components)
         {
             var go = new GameObject(name);
             Add(go, components);
@@ -37,14 +37,14 @@ namespace Start
             // The enemy manifest (already on its named object) holds the prefabs the tables pool.
             var manifest = Find("QUAREFEN_35fc6f2ed30cf61cae70419420059a42294ed464f").GetComponent<Manifest>();
             manifest.zombiePrefab = new GameObject[EnemyKinds];
-            for (int id = 0; id < EnemyKinds; id++) manifest.zombiePrefab[id] = Prefab("zombie" + id, EnemyComponents);
+            for (int id = 0; id < EnemyKinds; id++) manifest.zombiePrefab[id] = InactivePrefab("zombie" + id, EnemyComponents);
             // A gore part is a loose body (the tables give each copy the velocity cap).
             string[] gore = { "UnityEngine.Rigidbody", "UnityEngine.BoxCollider", "QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f" };
-            manifest.goreArm = Prefab("goreArm", gore);
-            manifest.goreLeg = Prefab("goreLeg", gore);
-            manifest.goreTorso = Prefab("goreTorso", gore);
-            manifest.goreHead = Prefab("goreHead", gore);
-            manifest.enemySearchBox = Prefab("enemySearchBox");
+            manifest.goreArm = InactivePrefab("goreArm", gore);
+            manifest.goreLeg = InactivePrefab("goreLeg", gore);
+            manifest.goreTorso = InactivePrefab("goreTorso", gore);
+            manifest.goreHead = InactivePrefab("goreHead", gore);
+            manifest.enemySearchBox = InactivePrefab("enemySearchBox");
             // The bar texture the health bars over bandits and bosses are drawn with (the cache's art).
             GameObject.Find("QUAREFEN_e7d63f29").GetComponent<Cache>().uiBarTexture = new Texture2D(8, 8) { name = "uiBarTexture" };
             // The enemy tables (their Start builds the pools from the manifest) and the rush's tick.
