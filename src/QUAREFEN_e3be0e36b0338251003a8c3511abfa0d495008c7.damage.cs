@@ -98,7 +98,8 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 
 			// Health and its ghost go down together; an element slows and times out; the hit
 			// pushes the body and flashes it; a stagger holds the enemy; at no health the enemy
-			// dies: it stops, bursts if it carries explode damage, and is put away.
+			// dies: it stops, bursts if it carries explode damage (stored encoded, as the scream reads it),
+			// and is put away.
 			private IEnumerator<object> Run()
 			{
 				QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 o = owner;
@@ -128,7 +129,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 				if (o.currentHealth > 0) yield break;
 				o.isDead = true;
 				if (o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-				if (o.explodeDamage > 0) QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(o.transform.position, 0, o.explodeDamage, 4f, true, o.statsComponent);
+				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage) > 0) QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage), 4f, true, o.statsComponent);
 				yield return new WaitForSeconds(2f);
 				o.gameObject.SetActive(false);
 			}

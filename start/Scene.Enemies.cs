@@ -1,0 +1,105 @@
+// The enemies part's scene objects: one enemy as the first scene file would have held it, near the
+// player: its component hub, controller, attack, movement, body, sounds and element receiver, with
+// the attack zone and the spray's damage box as its children.
+using UnityEngine;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Store = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+
+namespace Start
+{
+    public static partial class Scenes
+    {
+        /// <summary>The enemy's object name (not looked up by the game's code).</summary>
+        public const string EnemyName = "QUAREFEN_5ea4b47e";
+
+        /// <summary>How far in front of the player the enemy stands, facing it.</summary>
+        public const float EnemyDistance = 6f;
+
+        static partial void PlaceEnemies()
+        {
+            var player = Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af");
+            if (player)
+            {
+                // The player's body is what the enemies' zone, strike and spray look for: a
+                // non-trigger collider under the player tag.
+                player.tag = S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f();
+            }
+            Vector3 at = player ? player.transform.position : Vector3.zero;
+
+            var enemy = new GameObject(EnemyName) { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f(), layer = 11 };
+            enemy.transform.position = at + new Vector3(0f, 0f, EnemyDistance);
+            enemy.transform.rotation = Quaternion.LookRotation(Vector3.back);
+            Add(enemy, "UnityEngine.Rigidbody", "UnityEngine.CapsuleCollider", "UnityEngine.Animation",
+                "QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b", "QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9",
+                "QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54", "QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345",
+                "QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7", "QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a",
+                "QUAREFEN_11b5b8833e52e59bc70bb1135ba9239b779b955d");
+            // The stand-in's bodies meet no ground: the floor that holds the enemy up is not in
+            // the scene, so its body does not fall.
+            enemy.GetComponent<Rigidbody>().useGravity = false;
+            var animation = enemy.GetComponent<Animation>();
+            var hub = enemy.GetComponent<QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
+            if (hub) hub.enemyAnimationMesh = animation;
+
+            // The nozzle the strike and the spray aim from: the head, facing where the enemy faces.
+            var nozzle = new GameObject(EnemyName + "Nozzle");
+            nozzle.transform.parent = enemy.transform;
+            nozzle.transform.localPosition = new Vector3(0f, 1.5f, 0.6f);
+            nozzle.transform.localRotation = Quaternion.identity;
+            var movement = enemy.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
+            if (movement) movement.lookNozzle = nozzle;
+
+            // The attack zone: a trigger around the enemy that relays who stays in it and leaves.
+            var zone = new GameObject(EnemyName + "Zone") { layer = 11 };
+            zone.transform.parent = enemy.transform;
+            zone.transform.localPosition = new Vector3(0f, 1f, 1f);
+            var zoneCollider = zone.AddComponent<SphereCollider>();
+            zoneCollider.isTrigger = true; zoneCollider.radius = 1.5f;
+            Add(zone, "QUAREFEN_692e810858a29e4b73797f0ac0399b6f19e74705");
+
+            // The spray: its particles and the damage box in front of the mouth.
+            var spray = new GameObject(EnemyName + "Spray");
+            spray.transform.parent = nozzle.transform;
+            spray.transform.localPosition = Vector3.zero;
+            var emitter = spray.AddComponent<ParticleEmitter>();
+            emitter.emit = false;
+            spray.SetActive(false);
+            var box = new GameObject(EnemyName + "SprayBox");
+            box.transform.parent = enemy.transform;
+            // The box reaches as far as the spray does (2.5 spray radii from the nozzle).
+            box.transform.localPosition = new Vector3(0f, 1f, 3f);
+            box.transform.localScale = new Vector3(2f, 2f, 5f);
+            var boxCollider = box.AddComponent<BoxCollider>();
+            boxCollider.isTrigger = true;
+            Add(box, "QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938");
+
+            var attack = enemy.GetComponent<QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54>();
+            if (attack)
+            {
+                attack.aRad = 1.5f;
+                attack.vRad = 2f;
+                attack.vEm = emitter;
+                attack.vBx = box.GetComponent<QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938>();
+                // The strike's and the spray's damage, stored encoded as the game keeps them.
+                attack.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(10f);
+                attack.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6 = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(10f);
+            }
+            if (movement) movement.aRad = 1.5f;
+            // The burst a dying enemy carries: none, stored encoded as the pools' reset stores it.
+            var body = enemy.GetComponent<QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7>();
+            if (body) body.explodeDamage = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+
+            // The sounds' two sources: footsteps at the feet, the voice at the head.
+            var sounds = enemy.GetComponent<QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a>();
+            if (sounds)
+            {
+                sounds.footstepSoundGO = new GameObject(EnemyName + "Footsteps");
+                sounds.footstepSoundGO.transform.parent = enemy.transform;
+                sounds.footstepSoundGO.AddComponent<AudioSource>();
+                sounds.voiceSoundGO = new GameObject(EnemyName + "Voice");
+                sounds.voiceSoundGO.transform.parent = nozzle.transform;
+                sounds.voiceSoundGO.AddComponent<AudioSource>();
+            }
+        }
+    }
+}

@@ -1,0 +1,192 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Store = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+using Anims = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
+using Attack = QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54;
+using Movement = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using Body = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using Elements = QUAREFEN_11b5b8833e52e59bc70bb1135ba9239b779b955d;
+using Player = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+
+namespace Tests
+{
+    /// <summary>The enemies part's jobs, on the enemy the game scene places in front of the player:
+    /// detect and chase, patrol, the zone relay and the strike, the vomit spray with its line of
+    /// sight, the scream with frost pulses, and the body's damage, stun, death and self-check.</summary>
+    public class EnemiesTests
+    {
+        GameObject enemy, player;
+        Attack attack; Movement movement; Body body;
+
+        /// <summary>The game scene after its first frame. The player is held where it stands: the
+        /// stand-in's bodies meet no ground, and the player's own set-up is not the enemies' job.</summary>
+        void Scene()
+        {
+            StartRun.Run("--scene", "game", "--frames", "1");
+            enemy = GameObject.Find(Start.Scenes.EnemyName);
+            player = Start.Scenes.Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af");
+            attack = enemy.GetComponent<Attack>();
+            movement = enemy.GetComponent<Movement>();
+            body = enemy.GetComponent<Body>();
+            var rb = player.GetComponent<Rigidbody>();
+            rb.useGravity = false; rb.velocity = Vector3.zero;
+            player.transform.position = Vector3.zero;
+        }
+
+        /// <summary>The player's hit count: each hit that reaches its damage entry adds to it.</summary>
+        int PlayerHits => player.GetComponent<Player>().QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
+
+        bool Playing(string clip) => enemy.GetComponent<Animation>().IsPlaying(clip);
+
+        /// <summary>Steps the engine until the condition holds, at most the given seconds.</summary>
+        static bool RunUntil(Func<bool> done, float seconds)
+        {
+            float end = Time.time + seconds;
+            while (Time.time < end) { Engine.Run(1); if (done()) return true; }
+            return false;
+        }
+
+        [Fact]
+        public void EnemyDetectsThePlayerAndRunsAtItAndPatrolsWithoutOne()
+        {
+            Scene();
+            // The player stands out of the enemy's reach, to its side.
+            player.transform.position = new Vector3(40f, 0f, 6f);
+            Assert.True(RunUntil(() => movement.targetPlayer == player, 1f));
+            Assert.Same(player, movement.target);
+            // It turns and runs at 6 units a second towards the player.
+            Engine.Run(20);
+            float start = enemy.transform.position.x;
+            Engine.Run(10);
+            Assert.Equal(6f * 10 * Time.deltaTime, enemy.transform.position.x - start, 2);
+
+            // The player is gone: the enemy drops it and walks to its patrol point instead.
+            player.SetActive(false);
+            Assert.True(RunUntil(() => !movement.targetPlayer, 1f));
+            Assert.NotNull(movement.target);
+            Assert.NotSame(player, movement.target);
+            Vector3 before = enemy.transform.position;
+            Engine.Run(10);
+            float walked = (enemy.transform.position - before).magnitude;
+            Assert.InRange(walked, 0.01f, 2f * 10 * Time.deltaTime);
+        }
+
+        [Fact]
+        public void ZoneRelayStartsTheStrikeWhileThePlayerStaysInItAndStopsWhenItLeaves()
+        {
+            Scene();
+            // The player is already inside the attack zone.
+            enemy.transform.position = new Vector3(0f, 0f, 2.5f);
+            int hits = PlayerHits;
+            string[] strikes = { Anims.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160, Anims.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, Anims.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead };
+            Assert.True(RunUntil(() => strikes.Any(Playing), 1f));
+            // The enemy holds still for the strike, and the strike lands after the wind-up.
+            Assert.False(movement.IsMoving());
+            Assert.True(RunUntil(() => PlayerHits > hits, 1.5f));
+
+            // The player leaves the zone: once the strike under way ends, no other starts.
+            player.transform.position = new Vector3(60f, 0f, 0f);
+            Assert.True(RunUntil(() => !attack.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871, 3f));
+            hits = PlayerHits;
+            Engine.Run(60);
+            Assert.Equal(hits, PlayerHits);
+        }
+
+        [Fact]
+        public void VomitSprayHitsThePlayerInReachAndThenCoolsDown()
+        {
+            Scene();
+            int hits = PlayerHits;
+            var spray = attack.vEm;
+            Assert.True(RunUntil(() => spray.emit, 3f));
+            Assert.True(Playing(Anims.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9));
+            Assert.True(spray.gameObject.activeSelf);
+            Assert.False(movement.IsMoving());
+            // The spray's box takes the player after the 0.9 s wind-up; then the spray stops.
+            Assert.True(RunUntil(() => PlayerHits > hits, 1.5f));
+            Assert.True(RunUntil(() => !spray.emit, 1.5f));
+            // Ten seconds of cool-down: the enemy comes on and strikes, but sprays no more.
+            Assert.False(RunUntil(() => spray.emit, 5f));
+        }
+
+        [Fact]
+        public void NoSprayThroughAWall()
+        {
+            Scene();
+            // A solid wall between the enemy and the player, as far as the spray reaches.
+            var wall = new GameObject("wall");
+            wall.transform.position = new Vector3(0f, 1f, 2f);
+            wall.transform.localScale = new Vector3(6f, 4f, 3f);
+            wall.AddComponent<BoxCollider>();
+            int hits = PlayerHits;
+            Assert.False(RunUntil(() => attack.vEm.emit, 4f));
+            Assert.Equal(hits, PlayerHits);
+        }
+
+        [Fact]
+        public void FrostScreamWindsUpPulsesAndLetsTheEnemyMoveAgain()
+        {
+            Scene();
+            var start = new GameObject("snowStart"); start.SetActive(false);
+            var current = new GameObject("snowCurrent"); current.SetActive(false);
+            attack.isFrostbiteSiren = true; attack.snowScreamStart = start; attack.snowScreamCurrent = current;
+            // A scream at every tick, as a ratio of 1 draws.
+            attack.screamRatio = 1;
+            Assert.True(RunUntil(() => start.activeSelf, 1f));
+            // The snow winds up for 2 s before the scream itself, which holds the enemy.
+            Assert.False(RunUntil(() => current.activeSelf, 1.9f));
+            Assert.True(RunUntil(() => current.activeSelf, 0.3f));
+            Assert.False(start.activeSelf);
+            Assert.False(movement.IsMoving());
+            Assert.True(Playing(Anims.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e));
+            // Four pulses over 70% of the clip, then both snow effects end with the scream.
+            Assert.True(RunUntil(() => !current.activeSelf, 3f));
+            Assert.False(start.activeSelf);
+            Assert.True(RunUntil(() => movement.IsMoving(), 1f));
+        }
+
+        [Fact]
+        public void BodyTakesDamageIsStunnedAndDies()
+        {
+            Scene();
+            // A plain hit through the element receiver: health and its ghost go down together.
+            enemy.GetComponent<Elements>().QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(40f);
+            Engine.Run(1);
+            Assert.Equal(110f, body.currentHealth);
+            Assert.Equal(body.currentHealth, body.healthGhost);
+
+            // A staggering hit holds the enemy until the stun wears off.
+            body.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(10f, Vector3.zero, 0, 0, false, 1, null, false, false, string.Empty, 0f, 0f, null, enemy.transform.position, 0.5f);
+            Engine.Run(1);
+            Assert.True(body.isStunned);
+            Assert.False(movement.IsMoving());
+            Assert.True(RunUntil(() => !body.isStunned, 1f));
+            Assert.True(movement.IsMoving());
+
+            // A killing hit: the enemy stops and is put away two seconds later.
+            enemy.GetComponent<Elements>().QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(500f);
+            Engine.Run(1);
+            Assert.True(body.currentHealth <= 0);
+            Assert.False(movement.IsMoving());
+            Assert.True(enemy.activeSelf);
+            Assert.True(RunUntil(() => !enemy.activeSelf, 2.5f));
+        }
+
+        [Fact]
+        public void SelfCheckReportsHealthThatLeftItsGhost()
+        {
+            Scene();
+            int reports = Store.reportCount;
+            body.RunSelfCheck();
+            Assert.Equal(reports, Store.reportCount);
+            // Health changed behind the body's back: the check reports it.
+            body.currentHealth += 50f;
+            body.RunSelfCheck();
+            Assert.Equal(reports + 1, Store.reportCount);
+            Assert.Equal(S.QUAREFEN_1d0f9572d12435da55f24546df9bccd62f5f7e97f() + " 2", Store.reports.Last());
+        }
+    }
+}
