@@ -6,8 +6,9 @@ public partial class Skeleton
 	private float expGhost;
 	private float explodeDamage;
 	private float explodeDamageGhost;
-	private float health;
+	// The boss's health (stored encoded) and its full health: the boss prefab's values.
+	public float health;
 	private float healthGhost;
-	private float maxHealth;
+	public float maxHealth;
 	private float totalEnemyExp;
 }

@@ -34,6 +34,8 @@ namespace Tests
             var rb = player.GetComponent<Rigidbody>();
             rb.useGravity = false; rb.velocity = Vector3.zero;
             player.transform.position = Vector3.zero;
+            // Screams (one draw in screamRatio at each tick) only where a test asks for them.
+            attack.screamRatio = 100000;
         }
 
         /// <summary>The player's hit count: each hit that reaches its damage entry adds to it.</summary>
@@ -187,6 +189,35 @@ namespace Tests
             body.RunSelfCheck();
             Assert.Equal(reports + 1, Store.reportCount);
             Assert.Equal(S.QUAREFEN_1d0f9572d12435da55f24546df9bccd62f5f7e97f() + " 2", Store.reports.Last());
+        }
+
+        [Fact]
+        public void BossHealthBarShowsTheBossesHealthAboveIt()
+        {
+            Scene();
+            var cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance;
+            if (!cache.uiBarTexture) cache.uiBarTexture = new Texture2D(8, 8) { name = "bar" };
+            GameSettings.instance.bossHealthBarsOn = true; GameSettings.hideHud = false;
+            var boss = new GameObject("boss");
+            boss.transform.position = new Vector3(0f, 0f, 20f);
+            var skeleton = boss.AddComponent<Skeleton>();
+            skeleton.maxHealth = 1200f;
+            skeleton.health = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(600f);
+            Engine.Run(2);
+            var bars = GUI.LastScreen.Where(e => e.Kind == "Texture" && e.Text == cache.uiBarTexture.name).ToList();
+            Assert.Equal(2, bars.Count);
+            Assert.Equal(65f, bars[0].Rect.width);
+            // Half the health fills half the red bar's 62.5 pixels.
+            Assert.Equal(31.25f, bars[1].Rect.width, 3);
+
+            // Ordinary enemies (under 1000 health) and a hidden HUD draw no bar.
+            skeleton.maxHealth = 999f;
+            Engine.Run(1);
+            Assert.DoesNotContain(GUI.LastScreen, e => e.Kind == "Texture" && e.Text == cache.uiBarTexture.name);
+            skeleton.maxHealth = 1200f; GameSettings.hideHud = true;
+            Engine.Run(1);
+            GameSettings.hideHud = false;
+            Assert.DoesNotContain(GUI.LastScreen, e => e.Kind == "Texture" && e.Text == cache.uiBarTexture.name);
         }
     }
 }
