@@ -41,6 +41,12 @@ namespace Tests
         /// <summary>The player's hit count: each hit that reaches its damage entry adds to it.</summary>
         int PlayerHits => player.GetComponent<Player>().QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
 
+        static readonly string[] EnemyClasses = { "b13742e9", "4989da2d", "e3be0e36", "0b589cf0", "5ea4b47e", "6868927d", "11b5b883", "692e8108", "4ce2d23b", "EnemySounds", "Skeleton", "Enemy.", "5421f40f", "BoundsClamp" };
+
+        /// <summary>No exception came from the enemy's own classes during the run.</summary>
+        static void NoEnemyFaults() =>
+            Assert.DoesNotContain(Engine.Log, l => l.StartsWith("Exception") && EnemyClasses.Any(c => l.Contains(" at QUAREFEN_" + c) || l.Contains(" at " + c)));
+
         bool Playing(string clip) => enemy.GetComponent<Animation>().IsPlaying(clip);
 
         /// <summary>Steps the engine until the condition holds, at most the given seconds.</summary>
@@ -74,6 +80,7 @@ namespace Tests
             Engine.Run(10);
             float walked = (enemy.transform.position - before).magnitude;
             Assert.InRange(walked, 0.01f, 2f * 10 * Time.deltaTime);
+            NoEnemyFaults();
         }
 
         [Fact]
@@ -95,6 +102,7 @@ namespace Tests
             hits = PlayerHits;
             Engine.Run(60);
             Assert.Equal(hits, PlayerHits);
+            NoEnemyFaults();
         }
 
         [Fact]
@@ -112,6 +120,7 @@ namespace Tests
             Assert.True(RunUntil(() => !spray.emit, 1.5f));
             // Ten seconds of cool-down: the enemy comes on and strikes, but sprays no more.
             Assert.False(RunUntil(() => spray.emit, 5f));
+            NoEnemyFaults();
         }
 
         [Fact]
@@ -126,6 +135,7 @@ namespace Tests
             int hits = PlayerHits;
             Assert.False(RunUntil(() => attack.vEm.emit, 4f));
             Assert.Equal(hits, PlayerHits);
+            NoEnemyFaults();
         }
 
         [Fact]
@@ -148,6 +158,7 @@ namespace Tests
             Assert.True(RunUntil(() => !current.activeSelf, 3f));
             Assert.False(start.activeSelf);
             Assert.True(RunUntil(() => movement.IsMoving(), 1f));
+            NoEnemyFaults();
         }
 
         [Fact]
@@ -175,6 +186,7 @@ namespace Tests
             Assert.False(movement.IsMoving());
             Assert.True(enemy.activeSelf);
             Assert.True(RunUntil(() => !enemy.activeSelf, 2.5f));
+            NoEnemyFaults();
         }
 
         [Fact]
@@ -189,6 +201,7 @@ namespace Tests
             body.RunSelfCheck();
             Assert.Equal(reports + 1, Store.reportCount);
             Assert.Equal(S.QUAREFEN_1d0f9572d12435da55f24546df9bccd62f5f7e97f() + " 2", Store.reports.Last());
+            NoEnemyFaults();
         }
 
         [Fact]
@@ -218,6 +231,55 @@ namespace Tests
             Engine.Run(1);
             GameSettings.hideHud = false;
             Assert.DoesNotContain(GUI.LastScreen, e => e.Kind == "Texture" && e.Text == cache.uiBarTexture.name);
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void CorpseFallsThenLiesStillFadesAndIsGone()
+        {
+            Scene();
+            // A corpse without loot, as the killers drop it: two bones and the body's renderer.
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
+            QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 dead = null;
+            GameObject corpse = null, look = null;
+            // Placed as a scene places objects: the parts are all there before it wakes.
+            Engine.LoadScene(() =>
+            {
+                corpse = new GameObject("corpse");
+                look = new GameObject("body"); look.transform.parent = corpse.transform;
+                look.AddComponent<MeshRenderer>();
+                dead = corpse.AddComponent<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+                dead.body = look;
+                for (int i = 0; i < 2; i++)
+                {
+                    var bone = new GameObject("bone" + i); bone.transform.parent = corpse.transform;
+                    bone.AddComponent<BoxCollider>().isTrigger = true;
+                    var rb = bone.AddComponent<Rigidbody>(); rb.isKinematic = true; rb.mass = 2f;
+                    dead.bones.Add(rb);
+                }
+            });
+            Engine.Run(2);
+            // Heavier bones fall, as solid bodies, for 1.5 s.
+            Assert.All(dead.bones, b => { Assert.False(b.isKinematic); Assert.True(b.useGravity); Assert.False(b.GetComponent<Collider>().isTrigger); Assert.Equal(10f, b.mass); });
+            Assert.True(RunUntil(() => dead.bones[0].isKinematic, 1.6f));
+            Assert.True(dead.bones[1].GetComponent<Collider>().isTrigger);
+            // Then the body fades out in about half a second and the corpse is removed.
+            Assert.True(corpse);
+            Assert.True(RunUntil(() => look.GetComponent<Renderer>().material.color.a < 0.5f, 0.4f));
+            Assert.True(RunUntil(() => !corpse, 0.5f));
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void LootedCorpseIsKeptInsideTheMap()
+        {
+            Scene();
+            var corpse = new GameObject("corpse");
+            corpse.transform.position = new Vector3(200f, 3f, 5f);
+            corpse.AddComponent<QUAREFEN_3e8ec9f556615c258e1a88fa8f1217745cbe9adf>();
+            Engine.Run(1);
+            Assert.Equal(new Vector3(186f, 3f, 14f), corpse.transform.position);
+            NoEnemyFaults();
         }
     }
 }
