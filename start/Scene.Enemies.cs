@@ -25,15 +25,25 @@ namespace Start
                 player.tag = S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f();
             }
             Vector3 at = player ? player.transform.position : Vector3.zero;
+            PlaceEnemy(EnemyName, at + new Vector3(0f, 0f, EnemyDistance), Vector3.back);
+        }
 
-            var enemy = new GameObject(EnemyName) { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f(), layer = 11 };
-            enemy.transform.position = at + new Vector3(0f, 0f, EnemyDistance);
-            enemy.transform.rotation = Quaternion.LookRotation(Vector3.back);
+        /// <summary>
+        /// One enemy as its prefab holds it, at a place and facing a way; extra components (a
+        /// special enemy's own) are added with the others. Called while a scene is placed, so all
+        /// its parts are there before any of them wakes.
+        /// </summary>
+        public static GameObject PlaceEnemy(string name, Vector3 position, Vector3 facing, params string[] extra)
+        {
+            var enemy = new GameObject(name) { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f(), layer = 11 };
+            enemy.transform.position = position;
+            enemy.transform.rotation = Quaternion.LookRotation(facing);
             Add(enemy, "UnityEngine.Rigidbody", "UnityEngine.CapsuleCollider", "UnityEngine.Animation",
                 "QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b", "QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9",
                 "QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54", "QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345",
                 "QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7", "QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a",
                 "QUAREFEN_11b5b8833e52e59bc70bb1135ba9239b779b955d");
+            Add(enemy, extra);
             // The stand-in's bodies meet no ground: the floor that holds the enemy up is not in
             // the scene, so its body does not fall.
             enemy.GetComponent<Rigidbody>().useGravity = false;
@@ -42,7 +52,7 @@ namespace Start
             if (hub) hub.enemyAnimationMesh = animation;
 
             // The nozzle the strike and the spray aim from: the head, facing where the enemy faces.
-            var nozzle = new GameObject(EnemyName + "Nozzle");
+            var nozzle = new GameObject(name + "Nozzle");
             nozzle.transform.parent = enemy.transform;
             nozzle.transform.localPosition = new Vector3(0f, 1.5f, 0.6f);
             nozzle.transform.localRotation = Quaternion.identity;
@@ -50,7 +60,7 @@ namespace Start
             if (movement) movement.lookNozzle = nozzle;
 
             // The attack zone: a trigger around the enemy that relays who stays in it and leaves.
-            var zone = new GameObject(EnemyName + "Zone") { layer = 11 };
+            var zone = new GameObject(name + "Zone") { layer = 11 };
             zone.transform.parent = enemy.transform;
             zone.transform.localPosition = new Vector3(0f, 1f, 1f);
             var zoneCollider = zone.AddComponent<SphereCollider>();
@@ -58,13 +68,13 @@ namespace Start
             Add(zone, "QUAREFEN_692e810858a29e4b73797f0ac0399b6f19e74705");
 
             // The spray: its particles and the damage box in front of the mouth.
-            var spray = new GameObject(EnemyName + "Spray");
+            var spray = new GameObject(name + "Spray");
             spray.transform.parent = nozzle.transform;
             spray.transform.localPosition = Vector3.zero;
             var emitter = spray.AddComponent<ParticleEmitter>();
             emitter.emit = false;
             spray.SetActive(false);
-            var box = new GameObject(EnemyName + "SprayBox");
+            var box = new GameObject(name + "SprayBox");
             box.transform.parent = enemy.transform;
             // The box reaches as far as the spray does (2.5 spray radii from the nozzle).
             box.transform.localPosition = new Vector3(0f, 1f, 3f);
@@ -93,13 +103,14 @@ namespace Start
             var sounds = enemy.GetComponent<QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a>();
             if (sounds)
             {
-                sounds.footstepSoundGO = new GameObject(EnemyName + "Footsteps");
+                sounds.footstepSoundGO = new GameObject(name + "Footsteps");
                 sounds.footstepSoundGO.transform.parent = enemy.transform;
                 sounds.footstepSoundGO.AddComponent<AudioSource>();
-                sounds.voiceSoundGO = new GameObject(EnemyName + "Voice");
+                sounds.voiceSoundGO = new GameObject(name + "Voice");
                 sounds.voiceSoundGO.transform.parent = nozzle.transform;
                 sounds.voiceSoundGO.AddComponent<AudioSource>();
             }
+            return enemy;
         }
     }
 }

@@ -147,16 +147,20 @@ namespace Tests
             attack.isFrostbiteSiren = true; attack.snowScreamStart = start; attack.snowScreamCurrent = current;
             // A scream at every tick, as a ratio of 1 draws.
             attack.screamRatio = 1;
+            // The scream's pulses hurt players within 4 units, by the body's (encoded) burst damage.
+            body.explodeDamage = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(5f);
             Assert.True(RunUntil(() => start.activeSelf, 1f));
             // The snow winds up for 2 s before the scream itself, which holds the enemy.
             Assert.False(RunUntil(() => current.activeSelf, 1.9f));
             Assert.True(RunUntil(() => current.activeSelf, 0.3f));
             Assert.False(start.activeSelf);
             Assert.False(movement.IsMoving());
+            int hits = PlayerHits;
             Assert.True(Playing(Anims.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e));
             // Four pulses over 70% of the clip, then both snow effects end with the scream.
             Assert.True(RunUntil(() => !current.activeSelf, 3f));
             Assert.False(start.activeSelf);
+            Assert.True(PlayerHits > hits);
             Assert.True(RunUntil(() => movement.IsMoving(), 1f));
             NoEnemyFaults();
         }
@@ -279,6 +283,37 @@ namespace Tests
             corpse.AddComponent<QUAREFEN_3e8ec9f556615c258e1a88fa8f1217745cbe9adf>();
             Engine.Run(1);
             Assert.Equal(new Vector3(186f, 3f, 14f), corpse.transform.position);
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void GoliathSacsBurstHurtingThePlayerNearAndGrowBack()
+        {
+            Scene();
+            GameObject goliath = null; Transform sac1 = null, sac2 = null;
+            Engine.LoadScene(() =>
+            {
+                goliath = Start.Scenes.PlaceEnemy("goliath", new Vector3(2f, 0f, 0f), Vector3.left, "QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4");
+                sac1 = new GameObject("sac1").transform; sac1.parent = goliath.transform; sac1.localPosition = new Vector3(0f, 1f, 0f);
+                sac2 = new GameObject("sac2").transform; sac2.parent = goliath.transform; sac2.localPosition = new Vector3(0f, 1.5f, 0f);
+                var sacs = goliath.GetComponent<QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4>();
+                sacs.goliathLeaperSac1 = sac1; sacs.goliathLeaperSac2 = sac2;
+            });
+            goliath.GetComponent<Body>().explodeDamage = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(20f);
+            var special = goliath.GetComponent<QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4>();
+            Engine.Run(1);
+            Assert.True(special.volatileExplosionReady);
+            int hits = PlayerHits;
+            // The strike's end bursts the sacs: they vanish and the player 2 units away is hurt.
+            special.QUAREFEN_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();
+            Assert.Equal(Vector3.zero, sac1.localScale);
+            Assert.False(special.volatileExplosionReady);
+            Assert.True(PlayerHits > hits);
+            // They grow back to their size, the second more slowly, and can burst again.
+            Engine.Run(2);
+            Assert.True(sac1.localScale.x > sac2.localScale.x);
+            Assert.True(RunUntil(() => special.volatileExplosionReady, 0.5f));
+            Assert.True(sac1.localScale.x >= 1f && sac2.localScale.x >= 1f);
             NoEnemyFaults();
         }
     }
