@@ -316,5 +316,45 @@ namespace Tests
             Assert.True(sac1.localScale.x >= 1f && sac2.localScale.x >= 1f);
             NoEnemyFaults();
         }
+
+        [Fact]
+        public void HalloweenMotherLeavesAcidWhereSheSpraysAndThrowsPumpkinBombsEveryTwoSeconds()
+        {
+            Scene();
+            enemy.SetActive(false);
+            GameObject mother = null, acid = null, pumpkin = null;
+            Engine.LoadScene(() =>
+            {
+                mother = Start.Scenes.PlaceEnemy("mother", new Vector3(0f, 0f, 6f), Vector3.back, "QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab");
+                var hazards = mother.GetComponent<QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab>();
+                acid = new GameObject("acid"); acid.transform.localScale = new Vector3(3f, 0.1f, 3f);
+                pumpkin = new GameObject("pumpkin");
+                hazards.acidHazardPrefab = acid; hazards.acidHazardSpawnPoint = mother.transform.Find("mother" + "Nozzle");
+                hazards.pumpkinBombPrefab = pumpkin; hazards.pumpkinBombSpawnPoint = mother.transform;
+                mother.GetComponent<Attack>().isHalloweenMother = true;
+                mother.GetComponent<Attack>().screamRatio = 100000;
+            });
+            acid.SetActive(false); pumpkin.SetActive(false);
+            GameObject[] Clones(GameObject prefab) => Engine.Objects.Where(o => o != prefab && o.name.StartsWith(prefab.name)).ToArray();
+            // Her spray leaves an acid pool at her mouth that grows to full size in 0.7 s.
+            Assert.True(RunUntil(() => Clones(acid).Any(a => a.activeSelf), 3f));
+            var pool = Clones(acid).Single(a => a.activeSelf);
+            Assert.True(pool.transform.localScale.x < 3f);
+            Engine.Run(40);
+            Assert.Equal(new Vector3(3f, 0.1f, 3f), pool.transform.localScale);
+            Assert.True(pool.activeSelf);
+
+            // Every two seconds four bombs fly 6.5 units out, to the four sides, then burst and are put away.
+            Assert.True(RunUntil(() => Clones(pumpkin).Count(b => b.activeSelf) == 4, 2.5f));
+            var from = mother.transform.position;
+            Engine.Run(25);
+            var bombs = Clones(pumpkin).Where(b => b.activeSelf).ToArray();
+            Assert.Equal(4, bombs.Length);
+            Assert.All(bombs, b => Assert.InRange(new Vector2(b.transform.position.x - from.x, b.transform.position.z - from.z).magnitude, 6.2f, 6.8f));
+            Assert.All(bombs, b => Assert.Equal(0f, b.transform.position.y));
+            Assert.True(RunUntil(() => bombs.All(b => !b.activeSelf), 1f));
+            Assert.All(bombs, b => Assert.Equal(999f, b.transform.position.y));
+            NoEnemyFaults();
+        }
     }
 }
