@@ -55,6 +55,8 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 			if (!(bool)(Object)mainPlayer) mainPlayer = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 			if ((bool)(Object)mainPlayer && mainPlayer.activeSelf)
 			{
+				// A new target: the enemy runs at it (the run state, as the NPCs' movement names it).
+				if (target != mainPlayer) state = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf();
 				targetPlayer = mainPlayer;
 				target = mainPlayer;
 				hasTarget = true;
@@ -62,6 +64,8 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 			}
 			else if (target != QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009)
 			{
+				// Back to patrol, in the patrol state (as Enemy's Detect switches to it).
+				state = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f();
 				targetPlayer = null;
 				target = QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
 				QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;

@@ -356,5 +356,113 @@ namespace Tests
             Assert.All(bombs, b => Assert.Equal(999f, b.transform.position.y));
             NoEnemyFaults();
         }
+
+        [Fact]
+        public void RunningEnemyShowsItsEffectAndDropsItOnPatrol()
+        {
+            Scene();
+            enemy.SetActive(false);
+            GameObject runner = null, glow = null;
+            Engine.LoadScene(() =>
+            {
+                runner = Start.Scenes.PlaceEnemy("runner", new Vector3(30f, 0f, 0f), Vector3.left, "QUAREFEN_d9c5e1cc6189afff3a8dcd50c68f85a69aa5d4a1");
+                glow = new GameObject("glow"); glow.transform.parent = runner.transform;
+                runner.GetComponent<QUAREFEN_d9c5e1cc6189afff3a8dcd50c68f85a69aa5d4a1>().visualEffectGO = glow;
+            });
+            Engine.Run(1);
+            // Running at the player: the effect shows; back on patrol it goes.
+            Assert.True(RunUntil(() => glow.activeSelf, 1f));
+            Assert.Same(player, runner.GetComponent<Movement>().targetPlayer);
+            player.SetActive(false);
+            Assert.True(RunUntil(() => !glow.activeSelf, 1f));
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void CloakerFadesInNearThePlayerAndOutAway()
+        {
+            Scene();
+            enemy.SetActive(false);
+            GameObject cloaker = null;
+            Engine.LoadScene(() =>
+            {
+                cloaker = Start.Scenes.PlaceEnemy("cloaker", new Vector3(40f, 0f, 0f), Vector3.left, "CloakFader");
+                var skin = new GameObject("skin"); skin.transform.parent = cloaker.transform;
+                cloaker.GetComponent<CloakFader>().cloakerRenderer = skin.AddComponent<MeshRenderer>();
+            });
+            var material = cloaker.GetComponent<CloakFader>().cloakerRenderer.material;
+            cloaker.GetComponent<Attack>().screamRatio = 100000;
+            // Far from the player it fades to 0.2 at 3 a second, and holds there.
+            Assert.True(RunUntil(() => Mathf.Abs(material.color.a - 0.2f) < 0.07f, 1.5f));
+            // Within reach (under 2.8 units) it shows at 0.9.
+            cloaker.transform.position = player.transform.position + new Vector3(1.5f, 0f, 0f);
+            cloaker.GetComponent<Movement>().QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+            Assert.True(RunUntil(() => Mathf.Abs(material.color.a - 0.9f) < 0.07f, 1.5f));
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void RiotZedLowersItsShieldToStrike()
+        {
+            Scene();
+            enemy.SetActive(false);
+            GameObject riot = null; BoxCollider shield = null; Transform upper = null;
+            Engine.LoadScene(() =>
+            {
+                riot = Start.Scenes.PlaceEnemy("riot", new Vector3(0f, 0f, 2.5f), Vector3.back, "RiotShieldObject", "RiotZedShieldArm");
+                var shieldGo = new GameObject("shield"); shieldGo.transform.parent = riot.transform;
+                shield = shieldGo.AddComponent<BoxCollider>();
+                upper = new GameObject("upperArm").transform; upper.parent = riot.transform;
+                var arm = riot.GetComponent<RiotZedShieldArm>();
+                arm.riotShieldModelCollider = shield; arm.riotZedUpperArmTrans = upper;
+                arm.upperArmPosition = new Vector3(0.3f, 1.2f, 0.2f);
+                riot.GetComponent<RiotShieldObject>().riotShieldGO = shieldGo;
+                riot.GetComponent<RiotShieldObject>().extraShieldGOs = new System.Collections.Generic.List<GameObject>();
+            });
+            riot.GetComponent<Attack>().screamRatio = 100000;
+            Engine.Run(1);
+            // The arm holds the shield up in front while the zed is not striking.
+            Assert.Equal(new Vector3(0.3f, 1.2f, 0.2f), upper.localPosition);
+            Assert.True(shield.enabled);
+            // The player stands in its zone: the shield comes down for the strike, and back up after.
+            Assert.True(RunUntil(() => !shield.enabled, 1.5f));
+            player.transform.position = new Vector3(60f, 0f, 0f);
+            Assert.True(RunUntil(() => shield.enabled, 3f));
+            // A broken shield no longer holds the arm.
+            riot.GetComponent<RiotShieldObject>().DamageArmour(5000f);
+            upper.localPosition = Vector3.zero;
+            Engine.Run(1);
+            Assert.Equal(Vector3.zero, upper.localPosition);
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void JackdawHoversAndSwoopsToAttack()
+        {
+            Scene();
+            enemy.SetActive(false);
+            GameObject bird = null; JackdawFlight flight = null;
+            Engine.LoadScene(() =>
+            {
+                bird = Start.Scenes.PlaceEnemy("jackdaw", new Vector3(30f, 0f, 0f), Vector3.left);
+                var wings = new GameObject("wings"); wings.transform.parent = bird.transform;
+                wings.transform.localPosition = new Vector3(0f, 5f, 0f);
+                flight = wings.AddComponent<JackdawFlight>();
+                flight.minFlightHeight = 0f; flight.maxFlightHeight = 1f;
+            });
+            bird.GetComponent<Attack>().screamRatio = 100000;
+            player.SetActive(false);
+            // With nothing to hunt it bobs up and down between 5 and 6.
+            float low = 99f, high = -99f;
+            for (int i = 0; i < 120; i++) { Engine.Run(1); low = Mathf.Min(low, flight.transform.position.y); high = Mathf.Max(high, flight.transform.position.y); }
+            Assert.Equal(5f, low, 1); Assert.Equal(6f, high, 1);
+            // Next to its prey it swoops down to 3.5 to attack.
+            player.SetActive(true);
+            bird.transform.position = new Vector3(1f, 0f, 0f);
+            bird.GetComponent<Movement>().QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+            Assert.True(RunUntil(() => bird.GetComponent<Movement>().targetPlayer == player, 1f));
+            Assert.True(RunUntil(() => flight.transform.position.y < 3.6f, 3f));
+            NoEnemyFaults();
+        }
     }
 }
