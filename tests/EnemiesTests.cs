@@ -464,5 +464,22 @@ namespace Tests
             Assert.True(RunUntil(() => flight.transform.position.y < 3.6f, 3f));
             NoEnemyFaults();
         }
+
+        [Fact]
+        public void ElementalHitSlowsTheEnemyUntilItWearsOff()
+        {
+            Scene();
+            var weapon = new GameObject("gun").AddComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            weapon.wElementalType = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(S.QUAREFEN_6ed79f6854eadc2034118499ab2cd64d1790197bf());
+            weapon.wElementalDuration = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+            weapon.wElementalAmount = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(40f);
+            // The weapon's element share of a hit: 12 damage, and 40% slower for one second.
+            enemy.GetComponent<Elements>().QUAREFEN_796a77a633fd91e076f7bbfdbc737cbd46068e08(0, 12f, 0, Vector3.forward, 0, 0, 0, 1f, null, weapon, enemy.transform.position, null);
+            Engine.Run(1);
+            Assert.Equal(138f, body.currentHealth);
+            Assert.Equal(0.6f, movement.cryoSpeedMulti, 3);
+            Assert.True(RunUntil(() => movement.cryoSpeedMulti == 1f, 1.1f));
+            NoEnemyFaults();
+        }
     }
 }
