@@ -41,7 +41,7 @@ namespace Tests
         /// <summary>The player's hit count: each hit that reaches its damage entry adds to it.</summary>
         int PlayerHits => player.GetComponent<Player>().QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
 
-        static readonly string[] EnemyClasses = { "b13742e9", "4989da2d", "e3be0e36", "0b589cf0", "5ea4b47e", "6868927d", "11b5b883", "692e8108", "4ce2d23b", "EnemySounds", "Skeleton", "Enemy.", "5421f40f", "BoundsClamp" };
+        static readonly string[] EnemyClasses = { "b13742e9", "4989da2d", "e3be0e36", "0b589cf0", "5ea4b47e", "6868927d", "11b5b883", "692e8108", "4ce2d23b", "EnemySounds", "Skeleton", "Enemy.", "EnemyController", "5421f40f", "BoundsClamp", "CloakFader", "RiotZedShieldArm", "JackdawFlight", "HazardAttackController", "96af49fb", "d9c5e1cc" };
 
         /// <summary>No exception came from the enemy's own classes during the run.</summary>
         static void NoEnemyFaults() =>
@@ -479,6 +479,36 @@ namespace Tests
             Assert.Equal(138f, body.currentHealth);
             Assert.Equal(0.6f, movement.cryoSpeedMulti, 3);
             Assert.True(RunUntil(() => movement.cryoSpeedMulti == 1f, 1.1f));
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void EnemyControllerSetsUpItsLimbsSkinAndAnimationLayers()
+        {
+            Scene();
+            GameObject zed = null; EnemyController controller = null; GameObject skin = null;
+            Engine.LoadScene(() =>
+            {
+                zed = Start.Scenes.PlaceEnemy("zed", new Vector3(30f, 0f, 30f), Vector3.back, "EnemyController");
+                controller = zed.GetComponent<EnemyController>();
+                skin = new GameObject("skin"); skin.transform.parent = zed.transform; skin.AddComponent<MeshRenderer>();
+                controller.renderBody = skin;
+                controller.animationMesh = zed.GetComponent<Animation>();
+                controller.alternateTextures = new Texture2D[0];
+                controller.alternateColors = new[] { Color.green };
+                Transform Bone(string n) { var b = new GameObject(n).transform; b.parent = zed.transform; b.localScale = Vector3.one * 1.1f; return b; }
+                controller.torsoBone = Bone("torso"); controller.HeadBone = Bone("head");
+                controller.LThighBone = Bone("lthigh"); controller.RThighBone = Bone("rthigh"); controller.LLegBone = Bone("lleg"); controller.RLegBone = Bone("rleg");
+                controller.LShoulderBone = Bone("lshoulder"); controller.RShoulderBone = Bone("rshoulder"); controller.LArmBone = Bone("larm"); controller.RArmBone = Bone("rarm");
+            });
+            Engine.Run(1);
+            // Every limb gets its handler; the body takes one of its tints on its own material.
+            var bones = new[] { controller.torsoBone, controller.HeadBone, controller.LThighBone, controller.RThighBone, controller.LLegBone, controller.RLegBone, controller.LShoulderBone, controller.RShoulderBone, controller.LArmBone, controller.RArmBone };
+            Assert.All(bones, b => Assert.NotNull(b.GetComponent<QUAREFEN_23efe2bdc2f7846a90b8363d78191479e349f40b>()));
+            Assert.Equal(Color.green, skin.GetComponent<Renderer>().material.color);
+            // The overlay clips play on layer 1, above the body's own.
+            Assert.Equal(1, controller.animationMesh[AnimationNames.OverlayB()].layer);
+            Assert.Equal(1, controller.animationMesh[AnimationNames.OverlayC()].layer);
             NoEnemyFaults();
         }
     }
