@@ -111,12 +111,12 @@ public static class GameStrings
     public static string PercentFormat() { return "PercentFormat"; }
     public static string PercentPrefix() { return "PercentPrefix"; }
     public static string PercentSuffix() { return "PercentSuffix"; }
-    public static string PlayerBodyName() { return "PlayerBodyName"; }
+    public static string PlayerBodyName() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af(); }
     // The control password the death routines pass to the local controls (Q_450d6709 under its readable name).
     public static string PlayerId() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(); }
-    public static string PlayerName() { return "PlayerName"; }
+    public static string PlayerName() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af(); }
     public static string playerTag() { return "playerTag"; }
-    public static string PlayerTag() { return "PlayerTag"; }
+    public static string PlayerTag() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f(); }
     public static string PoisonKey() { return "PoisonKey"; }
     public static string PowerStrikeAnim() { return "PowerStrikeAnim"; }
     public static string PremiumBoostKeyPrefix() { return "PremiumBoostKeyPrefix"; }

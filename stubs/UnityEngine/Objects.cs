@@ -70,7 +70,9 @@ namespace UnityEngine
                 if (type.IsAssignableFrom(typeof(GameObject))) list.Add(go);
                 foreach (var c in go.components) if (c && type.IsInstanceOfType(c) && (!(c is Behaviour b) || b.enabled)) list.Add(c);
             }
-            return list.ToArray();
+            if (!typeof(Object).IsAssignableFrom(type)) return list.ToArray();
+            // Typed as the engine's array is, so callers may cast it to the requested type's array.
+            var typed = System.Array.CreateInstance(type, list.Count); list.ToArray().CopyTo(typed, 0); return (Object[])typed;
         }
         public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
     }
