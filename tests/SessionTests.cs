@@ -1,0 +1,78 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using S = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f;
+using Stored = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+using Strings = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Exit = QUAREFEN_935cd2840b857320c2a573d726f20432c322b884;
+using LootBox = QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a;
+
+namespace Tests
+{
+    /// <summary>The session part: ticks and clock, damage intake, checks, buildings, stairs, barricades, loot boxes, travel.</summary>
+    public class SessionTests
+    {
+        const string PlayerName = "QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af";
+
+        /// <summary>The game scene, run for a few frames, with the session's shared state as a new session has it.</summary>
+        static string Game(int frames = 2, params string[] input)
+        {
+            S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+            S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+            S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+            S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
+            S.playerInExit = 0; S.QUAREFEN_d0ccc89895798c8670b92fe2453649929c75f739 = null;
+            PlayerState.currentStair = 0; GameState.currentStair = 0;
+            S.barricadeLog.Clear(); S.searchedObjects.Clear();
+            S.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Clear(); S.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Clear();
+            Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
+            var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
+            if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }
+            return StartRun.Run(args.ToArray());
+        }
+
+        static GameObject Player => Start.Scenes.Find(PlayerName);
+
+        /// <summary>Puts the player at a place and holds it there (its body would fall otherwise).</summary>
+        static void MoveTo(Vector3 position)
+        {
+            var body = Player.GetComponent<Rigidbody>();
+            if (body) { body.isKinematic = true; body.useGravity = false; body.velocity = Vector3.zero; }
+            Player.transform.position = position;
+        }
+
+        static string Key(string accessor) => Start.Scenes.HiddenName(accessor);
+
+        static bool HudShows(string message) => QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c.Any(m => m != null && m.Contains(message));
+
+        [Fact]
+        public void BootLoopTicksAdvanceTheSessionClockEachFrame()
+        {
+            S.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3 = 0;
+            Game(50);
+            Assert.InRange(S.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3, 0.95f, 1.01f);
+            // While the game is over the clock stands still.
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            float stopped = S.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3;
+            Engine.Run(10);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            Assert.Equal(stopped, S.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3);
+        }
+
+        [Fact]
+        public void EntranceTriggerRecordsTheBuildingWhileThePlayerStandsInIt()
+        {
+            Game();
+            MoveTo(Start.Scenes.EntrancePos);
+            Engine.Run(2);
+            Assert.Equal("Apartment", S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f);
+            Assert.Equal(7, S.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0);
+            Assert.Equal(90, S.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa);
+            Assert.True(HudShows(MistUtils.GetSymbolPrompt()));
+            MoveTo(Vector3.zero);
+            Engine.Run(2);
+            Assert.Equal(string.Empty, S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f);
+            Assert.Equal(0, S.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0);
+        }
+    }
+}
