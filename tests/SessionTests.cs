@@ -25,6 +25,8 @@ namespace Tests
             PlayerState.currentStair = 0; GameState.currentStair = 0;
             S.barricadeLog.Clear(); S.searchedObjects.Clear();
             S.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Clear(); S.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Clear();
+            QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = null;
+            QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
             if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }
@@ -73,6 +75,37 @@ namespace Tests
             Engine.Run(2);
             Assert.Equal(string.Empty, S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f);
             Assert.Equal(0, S.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0);
+        }
+
+        [Fact]
+        public void StairTriggerClaimsItsNumberAndTheUseButtonTakesThePlayerToTheStair()
+        {
+            Game(2, "10 button GetUseButton down", "11 button GetUseButton up");
+            MoveTo(Start.Scenes.StairPos + new Vector3(1.5f, 0, 1.5f));
+            Engine.Run(2);
+            Assert.Equal(1, PlayerState.currentStair);
+            Assert.True(HudShows(MistUtils.GetPlatformPrompt()));
+            // Frame 10: the use button takes the prompt and the loader moves the player onto the stair.
+            Engine.Run(60);
+            var at = Player.transform.position;
+            Assert.InRange(at.x, Start.Scenes.StairPos.x - 0.5f, Start.Scenes.StairPos.x + 0.5f);
+            Assert.InRange(at.z, Start.Scenes.StairPos.z - 0.5f, Start.Scenes.StairPos.z + 0.5f);
+            MoveTo(Vector3.zero);
+            Engine.Run(2);
+            Assert.Equal(0, PlayerState.currentStair);
+        }
+
+        [Fact]
+        public void StairMarkerClaimsItsNumberAndLeavingReleasesIt()
+        {
+            Game();
+            MoveTo(Start.Scenes.StairMarkerPos);
+            Engine.Run(2);
+            Assert.Equal(1, GameState.currentStair);
+            Assert.True(HudShows(MistUtils.GetItemPrompt()));
+            MoveTo(Vector3.zero);
+            Engine.Run(2);
+            Assert.Equal(0, GameState.currentStair);
         }
     }
 }
