@@ -17,6 +17,7 @@ namespace Tests
         /// <summary>The game scene, run for a few frames, with the session's shared state as a new session has it.</summary>
         static string Game(int frames = 2, params string[] input)
         {
+            ClearHud();
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
             S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
             S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
@@ -44,6 +45,13 @@ namespace Tests
         }
 
         static string Key(string accessor) => Start.Scenes.HiddenName(accessor);
+
+        /// <summary>Empties the HUD's message slots (nothing in the build expires them yet).</summary>
+        static void ClearHud()
+        {
+            System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e);
+            System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c);
+        }
 
         static bool HudShows(string message) => QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c.Any(m => m != null && m.Contains(message));
 
@@ -106,6 +114,38 @@ namespace Tests
             MoveTo(Vector3.zero);
             Engine.Run(2);
             Assert.Equal(0, GameState.currentStair);
+        }
+
+        static Exit TheExit => Object.FindObjectsOfType<Exit>().Single();
+
+        static string LogKey(Exit exit) => MistUtils.Concat(Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetLogKeyFirst()), "_",
+            Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetLogKeySecond()), "_",
+            Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetLogKeyThird()), "_", exit.exitNum.ToString());
+
+        [Fact]
+        public void HoldingActionInAnExitBreaksInItsBarricadeAndLogsIt()
+        {
+            Game(2, "10 button GetActionButton down", "560 button GetActionButton up");
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(MistUtils.GetBarricadeLimitKey(), 3);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(MistUtils.GetBarricadeCountKey(), 0);
+            var exit = TheExit;
+            Assert.NotEqual(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            MoveTo(Start.Scenes.ExitPos);
+            Engine.Run(2);
+            Assert.Equal(exit.exitNum, S.playerInExit);
+            Assert.True(HudShows(MistUtils.GetBreakPrompt()));
+            Engine.Run(299);   // six seconds held: the meter runs, the build sound loops
+            ClearHud(); Engine.Run(1);
+            Assert.InRange(Barricade.barricadeCheck, 5.5f, 6.5f);
+            Assert.True(HudShows(MistUtils.GetBreakingLabel()));
+            Assert.Equal("build", exit.barricadeSoundComp.audioComponent.clip.name);
+            // At ten seconds the barricade is up.
+            for (int i = 0; i < 250 && Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded) != 1; i++) { ClearHud(); Engine.Run(1); }
+            Assert.Equal(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            Assert.Equal("1", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetBarricadeCountKey()));
+            Assert.True(HudShows(MistUtils.GetBrokenMessage()));
+            Assert.Equal("finish", exit.barricadeSoundComp.audioComponent.clip.name);
+            Assert.True(System.Convert.ToSingle(S.barricadeLog[LogKey(exit)]) >= 1);
         }
     }
 }
