@@ -27,6 +27,8 @@ public partial class QUAREFEN_935cd2840b857320c2a573d726f20432c322b884
     {
         // The decoded value of a stored (encoded) number.
         public static float compareHP(float value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        // A whole number (the barricaded state) is decoded as the whole number it was stored as.
+        public static int compareHP(int value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
     }
 
     class UFORandom : QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 { }

@@ -146,6 +146,59 @@ namespace Tests
             Assert.True(HudShows(MistUtils.GetBrokenMessage()));
             Assert.Equal("finish", exit.barricadeSoundComp.audioComponent.clip.name);
             Assert.True(System.Convert.ToSingle(S.barricadeLog[LogKey(exit)]) >= 1);
+            // A standing barricade offers looting instead.
+            ClearHud(); Engine.Run(1);
+            Assert.True(HudShows(MistUtils.GetLootPrompt()));
+            Assert.False(HudShows(MistUtils.GetBreakPrompt()));
+        }
+
+        [Fact]
+        public void TheBarricadeLogIsSavedAndRestoredOntoTheExitsOnlyForStandingBarricades()
+        {
+            Game();
+            var exit = TheExit;
+            S.barricadeLog[LogKey(exit)] = 42;          // a standing barricade
+            S.barricadeLog["other_stage_9"] = 0;         // a looted exit is not kept
+            S.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
+            S.barricadeLog.Clear();
+            exit.setBarricaded(false, 0);
+            // What the loader does once a level is up: the log is read back and laid onto the exits.
+            S.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
+            S.QUAREFEN_a195c4fa47d715286b25fa9f874e0cbff135446d();
+            Assert.True(S.barricadeLog.ContainsKey(LogKey(exit)));
+            Assert.False(S.barricadeLog.ContainsKey("other_stage_9"));
+            Assert.Equal(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            Assert.True(exit.barricadeObject.transform.GetChild(0).gameObject.activeSelf);
+            // A looted exit (logged as 0) is opened again.
+            S.barricadeLog[LogKey(exit)] = 0;
+            S.QUAREFEN_a195c4fa47d715286b25fa9f874e0cbff135446d();
+            Assert.NotEqual(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            Assert.False(exit.barricadeObject.transform.GetChild(0).gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void TheRoundEndsOnceEveryBarricadeStandsAndNoAttackerIsLeft()
+        {
+            Game();
+            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;   // the level is up
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
+            var exit = TheExit;
+            S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;   // the round is held
+            Engine.Run(2);
+            Assert.Equal(0, S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571);   // an open exit: no end
+            Assert.False(S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6);
+            exit.setBarricaded(true, 0);
+            S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;
+            ClearHud();
+            Engine.Run(1);
+            Assert.Equal(1, S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571);
+            Assert.True(HudShows(Key("QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf")));
+            Assert.False(S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6);
+            // Once the round has ended, the damage intake takes no more hits.
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f"), 50);
+            S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(10, false, 3, 0, "");
+            Assert.Equal("50", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(Key("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f")));
+            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
         }
     }
 }
