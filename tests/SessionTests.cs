@@ -53,6 +53,9 @@ namespace Tests
             System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c);
         }
 
+        /// <summary>The player's search speed as the server's player data gives it: -1, no factor.</summary>
+        static void NoSearchSpeedFactor() => Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f"), -1);
+
         static bool HudShows(string message) => QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c.Any(m => m != null && m.Contains(message));
 
         [Fact]
@@ -199,6 +202,53 @@ namespace Tests
             S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(10, false, 3, 0, "");
             Assert.Equal("50", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(Key("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f")));
             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+        }
+
+        [Fact]
+        public void HoldingSearchOnALootBoxSearchesItAndTheSearchedBoxIsSavedAndRestored()
+        {
+            string search = Key("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
+            Game(2, "10 button " + search + " down");
+            var box = Object.FindObjectsOfType<LootBox>().Single();
+            NoSearchSpeedFactor();
+            MoveTo(Start.Scenes.SearchBoxPos);
+            Engine.Run(2);
+            Assert.Same(box, S.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965);   // the box the player stands at
+            Assert.True(box.isCollidingWithPlayer);
+            Engine.Run(40);   // past a fifth of the bar: the search begins
+            Assert.Equal(1, box.GetSearchState());
+            Assert.Same(box, S.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6);
+            Assert.InRange(box.searchProgress, 0.6f, 0.9f);
+            // The server's answer: the box may be searched and holds something.
+            box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f = true;
+            box.QUAREFEN_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1 = true;
+            string key = box.objectKey;
+            Engine.Run(120);   // the bar fills: the box is searched, gone, and its key saved
+            Assert.False(box);
+            Assert.Equal(true, S.searchedObjects[key]);
+            S.searchedObjects.Clear();
+            S.QUAREFEN_a82aef368bd91f7825cd2d65bea785da5eccd370();
+            Assert.Equal(true, S.searchedObjects[key]);
+        }
+
+        [Fact]
+        public void ALootBoxIsNotSearchedWhileThePlayerIsDeadOrStandsInABuilding()
+        {
+            string search = Key("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
+            Game(2, "3 button " + search + " down");
+            var box = Object.FindObjectsOfType<LootBox>().Single();
+            NoSearchSpeedFactor();
+            S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
+            MoveTo(Start.Scenes.SearchBoxPos);
+            Engine.Run(20);
+            Assert.Equal(0f, box.searchProgress);
+            S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+            S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = "Apartment";
+            Engine.Run(20);
+            Assert.Equal(0f, box.searchProgress);
+            S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
+            Engine.Run(10);
+            Assert.True(box.searchProgress > 0);
         }
     }
 }
