@@ -250,5 +250,104 @@ namespace Tests
             Engine.Run(10);
             Assert.True(box.searchProgress > 0);
         }
+
+        const string Hp = "QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f", MaxHp = "QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf",
+            Shield = "QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f", Absorb = "QUAREFEN_205730741d23da3a19579d70b243d6e5161d2ed2f",
+            Multiplier = "QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf", Killer = "QUAREFEN_c3cf1f7ba83d48375ebb5a2d3bd9271c722326daf";
+
+        static void SetStored(string accessor, object value) => Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key(accessor), value);
+        static string Read(string accessor) => Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(Key(accessor));
+
+        /// <summary>A player at full health, no shield, no difficulty or depth scaling, and no hits taken yet.</summary>
+        static void FreshPlayer(int hp, int shield, int absorbPercent)
+        {
+            SetStored(Hp, hp); SetStored(MaxHp, hp); SetStored(Shield, shield); SetStored(Absorb, absorbPercent); SetStored(Multiplier, 1);
+            SetStored("QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf", Key("QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f"));
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 = 20;
+            S.QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.Clear();
+            S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+        }
+
+        [Fact]
+        public void HitsGoThroughTheShieldIntoHealthAndAreCreditedToTheirAttacker()
+        {
+            Game();
+            FreshPlayer(100, 0, 0);
+            S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(10, false, 5, 0, "");
+            Assert.Equal("90", Read(Hp));
+            Assert.Equal(10L, S.QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[5]);
+            // Half of a hit goes to the shield while it lasts.
+            SetStored(Shield, 20); SetStored(Absorb, 50);
+            S.QUAREFEN_99c3d1cc415496d6611c881b8ea6854661d5828c(10, false, 5, 0, "");
+            Assert.Equal("85", Read(Hp));
+            Assert.Equal("15", Read(Shield));
+            Assert.Equal(20L, S.QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[5]);
+            // A hit that bypasses the shield leaves it alone; a hit on another player changes nothing here.
+            S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(5, true, 6, 0, "");
+            Assert.Equal("80", Read(Hp));
+            Assert.Equal("15", Read(Shield));
+            S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(50, false, 6, 1, "");
+            Assert.Equal("80", Read(Hp));
+        }
+
+        [Fact]
+        public void ALethalHitKillsThePlayerCreditsTheTopAttackerAndEndsTheSessionsHits()
+        {
+            Game();
+            FreshPlayer(30, 0, 0);
+            S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(20, true, 8, 0, "");
+            S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(15, true, 9, 0, "");
+            Assert.Equal("0", Read(Hp));
+            Assert.Equal("8", Read(Killer));   // 20 beats 15
+            Assert.Equal(1, S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964);
+            Assert.Equal(1, S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e);
+            Assert.Equal(1, S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
+            // A dead player takes no further hits.
+            SetStored(Hp, 30);
+            S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(20, true, 8, 0, "");
+            Assert.Equal("30", Read(Hp));
+        }
+
+        [Fact]
+        public void TheLevelCheckReportsAScaledLevelThatDiffersFromTheStoredOne()
+        {
+            Game();
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key("QUAREFEN_2cade2995fb825ef9aee821687ecd88cf1fddd24f"), 30);   // tier 25..49: x0.9
+            Stored.QUAREFEN_e266336abdcac0399708cc4af8e1845ad6383524 = 40;
+            SetStored("QUAREFEN_401e5712d3755bf9b87b4db79a63879db1073aeef", "");
+            S.QUAREFEN_3ec26bd6d32f90776436e631faf1245bc2b847b2(45);   // 0.9 * 45 = 40.5 -> 40: no report
+            Assert.Equal("", Read("QUAREFEN_401e5712d3755bf9b87b4db79a63879db1073aeef"));
+            Stored.QUAREFEN_e266336abdcac0399708cc4af8e1845ad6383524 = 42;
+            S.QUAREFEN_3ec26bd6d32f90776436e631faf1245bc2b847b2(45);
+            Assert.Equal("40_42", Read("QUAREFEN_401e5712d3755bf9b87b4db79a63879db1073aeef"));
+        }
+
+        [Fact]
+        public void TheStateMessageCarriesTheTargetTheRushAndTheExitValuesOnlyInARoom()
+        {
+            Game();
+            // The message table the state message is built in (the session keeps it to itself).
+            var message = (System.Collections.Hashtable)typeof(S).GetField("QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            message.Clear();
+            S.QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
+            var mp = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
+            S.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true, 3, 0, false);
+            Assert.Empty(message);   // not in a room: nothing is sent
+            mp.isConnected = true; mp.isInRoom = true; mp.isInLobby = false; mp.instanceID = 4;
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 20;
+            S.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
+            S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63["7"] = 3;
+            S.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true, 3, 0, false);
+            Assert.Equal("7", message[Key("QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff")]);      // the target
+            Assert.Equal(1, message[Key("QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf")]);        // a rush of more than 15
+            Assert.Equal(3, message[Key("QUAREFEN_b396a9abcc0c519de85913ab61eaa7cad46e5192f")]);        // the exit broken in
+            Assert.Empty(S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63);                          // candidates are used once
+            // A forced send (a reset) clears the target.
+            S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63["9"] = 2;
+            S.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true, 0, 0, true);
+            Assert.Equal(string.Empty, message[Key("QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff")]);
+            mp.isConnected = false; mp.isInRoom = false; QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+        }
     }
 }
