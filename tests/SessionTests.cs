@@ -28,6 +28,7 @@ namespace Tests
             S.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Clear(); S.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Clear();
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = null;
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
+            S.SFSObject = null; S.QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = null;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
             if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }
