@@ -28,6 +28,7 @@ namespace Tests
             S.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Clear(); S.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Clear();
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = null;
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
             S.SFSObject = null; S.QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = null;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
@@ -349,6 +350,66 @@ namespace Tests
             S.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true, 0, 0, true);
             Assert.Equal(string.Empty, message[Key("QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff")]);
             mp.isConnected = false; mp.isInRoom = false; QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+        }
+
+        /// <summary>The player's place on the world map as the save gives it, with the cells around it open.</summary>
+        static void OnTheMapAt(int mapX, int mapY)
+        {
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapX(), mapX);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapY(), mapY);
+            var grid = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb;
+            System.Array.Clear(grid);
+            for (int dx = -1; dx <= 1; dx++) for (int dy = -1; dy <= 1; dy++) grid[mapX - 1000 + 1 + dx, mapY - 1000 + 20 + dy] = 1;
+            MapTransfer.transferReady = 1;
+        }
+
+        [Fact]
+        public void TheUseButtonAtAnEntranceTravelsIntoTheBuilding()
+        {
+            Game(2, "10 button GetUseButton down", "12 button GetUseButton up");
+            OnTheMapAt(1005, 990);
+            MoveTo(Start.Scenes.EntrancePos);
+            Engine.Run(12);
+            Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
+            Assert.Equal("7", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaId()));
+            Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal(1, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2);   // through entrance 1
+            Assert.Equal(0, MapTransfer.transferReady);   // a second travel waits for the move to finish
+        }
+
+        [Fact]
+        public void StepsOnTheWorldMapMoveTheSavedCellOnlyIntoOpenCells()
+        {
+            Game();
+            OnTheMapAt(1005, 990);
+            scriptCoverFlow.MoveTo(1, 0, 20f, 100f, 90f);
+            Assert.Equal("1006", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
+            // A closed cell refuses the step and keeps the travel armed.
+            OnTheMapAt(1005, 990);
+            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[1005 - 1000 + 1, 990 - 1000 + 20 + 1] = 0;
+            MapTransfer.ChangeMap(0, 1, 20f, 100f, 0f, "", 0, 0, 0);
+            Assert.Equal("990", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapY()));
+            Assert.Equal(1, MapTransfer.transferReady);
+            // While travel is disarmed nothing moves.
+            MapTransfer.transferReady = 0;
+            scriptCoverFlow.MoveTo(-1, 0, 20f, 100f, 90f);
+            Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+        }
+
+        [Fact]
+        public void WalkingOffTheMapEdgeTravelsToTheNextCellOnceTheLevelHasRunFiveSeconds()
+        {
+            Game(100);   // two seconds in: too early
+            OnTheMapAt(1005, 990);
+            Leg_Manager_Backup.Check_Leg_Lift(195f, 150f);
+            Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Engine.Run(200);
+            Leg_Manager_Backup.Check_Leg_Lift(195f, 150f);   // off the east edge: one cell east
+            Assert.Equal("1006", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            OnTheMapAt(1005, 990);
+            Leg_Manager_Backup.Check_Leg_Lift(100f, 5f);     // off the south edge: one cell north
+            Assert.Equal("991", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapY()));
         }
     }
 }
