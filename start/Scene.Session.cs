@@ -1,6 +1,6 @@
 // The session part's scene objects: what the first scene file would have held for the session's
 // world objects (a building entrance, a stair pair, an exit with its barricade, a loot box, the box
-// cleanup, the hazard handler, the hit feedback and the outpost shake), and the calls the missing
+// cleanup, the hazard handler, the hit feedback and the outpost capture's camera shake), and the calls the missing
 // level loader makes once the level is up (the session flags, the exit list and the log restore).
 using UnityEngine;
 
@@ -98,6 +98,9 @@ namespace Start
             Add(new GameObject("box cleanup"), "QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada");
             Add(new GameObject("hazards"), "HazardTriggerHandler");
             Add(new GameObject("hit feedback"), "QUAREFEN_aa7b841b3967a9a1520cc6017ffb5dd142421363");
+            // The outpost capture's shake sits on the camera.
+            var camera = GameObject.Find("Main Camera");
+            if (camera) Add(camera, "PlayShake");
         }
 
         static partial void StartSession()

@@ -411,5 +411,47 @@ namespace Tests
             Leg_Manager_Backup.Check_Leg_Lift(100f, 5f);     // off the south edge: one cell north
             Assert.Equal("991", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapY()));
         }
+
+        [Fact]
+        public void FreeSlotsAreCountedAndTheRoundEndFreezeHoldsThePlayer()
+        {
+            Game();
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.SlotCountKey(), 3);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.SlotPrefix() + 1 + TextKeys.SlotNameSuffix(), "");
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.SlotPrefix() + 2 + TextKeys.SlotNameSuffix(), TextKeys.MinusOne());
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.SlotPrefix() + 3 + TextKeys.SlotNameSuffix(), "someone");
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.ExtraSlotCountKey(), -2);   // read as none
+            SlotStats.CountEmptySlots();
+            Assert.Equal(2, SlotStats.emptySlotCount);
+            Assert.Equal(3, SlotStats.totalSlotCount);
+            Assert.Equal("66", SlotStats.emptySlotPercentText);
+            SlotStats.FreezePlayer();
+            Assert.True(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
+            Assert.Equal(99999f, Player.GetComponent<Rigidbody>().mass);
+        }
+
+        [Fact]
+        public void StandingInAnOutpostCapturesItOnceAndEndsTheRush()
+        {
+            Game();
+            var hud = typeof(RotatingBevelScript).GetNestedType("CTROhudScript", System.Reflection.BindingFlags.NonPublic);
+            hud.GetField("isVictory").SetValue(null, 0); hud.GetField("isRetry").SetValue(null, 0);
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 12;
+            var outpost = new GameObject("outpost");
+            outpost.transform.position = new Vector3(0, 0, 200);
+            var zone = outpost.AddComponent<BoxCollider>(); zone.isTrigger = true; zone.size = new Vector3(6, 1000, 6);
+            outpost.AddComponent<RotatingBevelScript>().outpostNum = 3;
+            Engine.Run(3);
+            Assert.True(outpost.activeSelf);   // nobody there yet
+            // The capture mode's player body walks in.
+            var body = new GameObject("PlayerBody_CTRO") { tag = "Player" };
+            body.transform.position = new Vector3(0, 0, 200);
+            body.AddComponent<BoxCollider>();
+            var rb = body.AddComponent<Rigidbody>(); rb.isKinematic = true; rb.useGravity = false;
+            Engine.Run(3);
+            Assert.False(outpost.activeSelf);
+            Assert.Equal(0, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize);
+            Assert.Equal(1, hud.GetField("isVictory").GetValue(null));
+        }
     }
 }
