@@ -453,5 +453,25 @@ namespace Tests
             Assert.Equal(0, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize);
             Assert.Equal(1, hud.GetField("isVictory").GetValue(null));
         }
+
+        [Fact]
+        public void ALevelTeardownDestroysTheRegisteredBoxesAndAProgressResetForgetsTheRecords()
+        {
+            Game();
+            var boxes = Enumerable.Range(0, 2).Select(i => new GameObject("box " + i).AddComponent<QUAREFEN_d0822c768323901fd493a4e25118ba55ffff38b8>()).ToList();
+            Object.Destroy(boxes[1].gameObject);   // one gone before the teardown unregisters itself
+            Engine.Run(1);
+            QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance.QUAREFEN_3ee12df18e1362ec7896b48a1cb1ecc77f481c85();
+            Engine.Run(1);
+            Assert.False(boxes[0]);
+            // The menu's progress reset: the searched objects and the barricade log and their saves.
+            S.QUAREFEN_35379b1595a394552693812dd5e037d7c27a6a6b("a box");
+            S.barricadeLog["an exit"] = 5;
+            S.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
+            S.QUAREFEN_237f6d3f92d57eead47087d82764067c427ab44e(true);
+            S.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
+            Assert.Empty(S.searchedObjects);
+            Assert.Empty(S.barricadeLog);
+        }
     }
 }
