@@ -8,12 +8,9 @@ namespace Start
 {
     public static partial class Scenes
     {
-        /// <summary>Where the session's world objects stand: apart from the player's start, one a few units from the next.</summary>
-        public static readonly Vector3 EntrancePos = new Vector3(40, 0, 0), StairPos = new Vector3(60, 0, 0),
-            StairMarkerPos = new Vector3(80, 0, 0), ExitPos = new Vector3(100, 0, 0), SearchBoxPos = new Vector3(120, 0, 0);
-
-        /// <summary>The save profile the loader opens for the player (the stores read nothing without one).</summary>
-        public const string SaveProfile = "player";
+        /// <summary>Where the session's world objects stand: inside the map square, apart from the player's start and each other.</summary>
+        public static readonly Vector3 EntrancePos = new Vector3(40, 0, 50), StairPos = new Vector3(60, 0, 50),
+            StairMarkerPos = new Vector3(80, 0, 50), ExitPos = new Vector3(120, 0, 50), SearchBoxPos = new Vector3(140, 0, 50);
 
         static GameObject Trigger(string name, Vector3 position, params string[] components)
         {
@@ -106,17 +103,14 @@ namespace Start
         static partial void StartSession()
         {
             // The level loader's part once the level is up: the player is in the world and in the
-            // game, the level's exits are listed, and the saved barricade log and searched objects
-            // are read back onto them.
+            // game, the level's exits are listed, the barricade log is laid onto the exits and
+            // entrances, and the loot boxes are set up (a box already searched finishes at once).
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
             GameState.playerActive = 1;
-            // The session's records are kept in the player's save profile.
-            SecurePrefs.LoadProfile(SaveProfile);
             var exits = Object.FindObjectsOfType<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884>();
             var list = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575;
             for (int i = 0; i < list.Length; i++) list[i] = i < exits.Length ? exits[i].gameObject : null;
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_a195c4fa47d715286b25fa9f874e0cbff135446d();
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7caf966a1d05275801cfbbf75a401042302b67cd();
             foreach (var box in Object.FindObjectsOfType<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>()) box.Setup();

@@ -10,8 +10,30 @@ using LootBox = QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a;
 namespace Tests
 {
     /// <summary>The session part: ticks and clock, damage intake, checks, buildings, stairs, barricades, loot boxes, travel.</summary>
-    public class SessionTests
+    public class SessionTests : System.IDisposable
     {
+        /// <summary>The session's records are saved in the player's profile: a test that saves opens one.</summary>
+        static void OpenProfile() => SecurePrefs.LoadProfile("player");
+
+        /// <summary>No profile is left open for the next test (the login opens one; the start does not).</summary>
+        public void Dispose()
+        {
+            // Nor is the session left dead, ended, frozen or mid-rush for the next test.
+            S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+            S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+            S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
+            S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_768fd1230cec9f5b8b766012926d210cd053b3df = 0;
+            SetStored("QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f", 0);   // the frozen mark a round end stores
+            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
+            S.barricadeLog.Clear(); S.searchedObjects.Clear();
+            ClearHud();
+            foreach (var name in new[] { "currentProfile", "profilePrefix" })
+                typeof(SecurePrefs).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, SaveKeys.NoProfile());
+        }
+
         const string PlayerName = "QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af";
 
         /// <summary>The game scene, run for a few frames, with the session's shared state as a new session has it.</summary>
@@ -33,10 +55,19 @@ namespace Tests
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
             if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }
-            return StartRun.Run(args.ToArray());
+            var output = StartRun.Run(args.ToArray());
+            // The triggers know the local player by the name the reference cache finds it under
+            // (QUAREFEN_ff2568e4…); the spawn names it from another hidden string and its slot, and
+            // the two are equal only in the game's own string table, which the project lacks.
+            Player.name = Start.Scenes.HiddenName(PlayerName);
+            return output;
         }
 
-        static GameObject Player => Start.Scenes.Find(PlayerName);
+        /// <summary>The local player, spawned into slot 0.</summary>
+        static GameObject Player => QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+
+        /// <summary>A place inside the map square away from every session object.</summary>
+        static readonly Vector3 Away = new Vector3(180, 0, 180);
 
         /// <summary>Puts the player at a place and holds it there (its body would fall otherwise).</summary>
         static void MoveTo(Vector3 position)
@@ -84,7 +115,7 @@ namespace Tests
             Assert.Equal(7, S.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0);
             Assert.Equal(90, S.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa);
             Assert.True(HudShows(MistUtils.GetSymbolPrompt()));
-            MoveTo(Vector3.zero);
+            MoveTo(Away);
             Engine.Run(2);
             Assert.Equal(string.Empty, S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f);
             Assert.Equal(0, S.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0);
@@ -103,7 +134,7 @@ namespace Tests
             var at = Player.transform.position;
             Assert.InRange(at.x, Start.Scenes.StairPos.x - 0.5f, Start.Scenes.StairPos.x + 0.5f);
             Assert.InRange(at.z, Start.Scenes.StairPos.z - 0.5f, Start.Scenes.StairPos.z + 0.5f);
-            MoveTo(Vector3.zero);
+            MoveTo(Away);
             Engine.Run(2);
             Assert.Equal(0, PlayerState.currentStair);
         }
@@ -116,7 +147,7 @@ namespace Tests
             Engine.Run(2);
             Assert.Equal(1, GameState.currentStair);
             Assert.True(HudShows(MistUtils.GetItemPrompt()));
-            MoveTo(Vector3.zero);
+            MoveTo(Away);
             Engine.Run(2);
             Assert.Equal(0, GameState.currentStair);
         }
@@ -161,6 +192,7 @@ namespace Tests
         public void TheBarricadeLogIsSavedAndRestoredOntoTheExitsOnlyForStandingBarricades()
         {
             Game();
+            OpenProfile();
             var exit = TheExit;
             S.barricadeLog[LogKey(exit)] = 42;          // a standing barricade
             S.barricadeLog["other_stage_9"] = 0;         // a looted exit is not kept
@@ -213,6 +245,7 @@ namespace Tests
             Game(2, "10 button " + search + " down");
             var box = Object.FindObjectsOfType<LootBox>().Single();
             NoSearchSpeedFactor();
+            OpenProfile();
             MoveTo(Start.Scenes.SearchBoxPos);
             Engine.Run(2);
             Assert.Same(box, S.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965);   // the box the player stands at
@@ -458,6 +491,7 @@ namespace Tests
         public void ALevelTeardownDestroysTheRegisteredBoxesAndAProgressResetForgetsTheRecords()
         {
             Game();
+            OpenProfile();
             var boxes = Enumerable.Range(0, 2).Select(i => new GameObject("box " + i).AddComponent<QUAREFEN_d0822c768323901fd493a4e25118ba55ffff38b8>()).ToList();
             Object.Destroy(boxes[1].gameObject);   // one gone before the teardown unregisters itself
             Engine.Run(1);
