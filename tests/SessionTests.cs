@@ -507,5 +507,34 @@ namespace Tests
             Assert.Empty(S.searchedObjects);
             Assert.Empty(S.barricadeLog);
         }
+
+        [Fact]
+        public void AHazardHurtsThePlayerOncePerIntervalWhileTheyStandInIt()
+        {
+            Game();
+            FreshPlayer(100, 0, 0);
+            foreach (var (key, value) in new[] { (GameStrings.DamageKey(), 5), (GameStrings.IntervalKey(), 1), (GameStrings.SpeedKey(), 1) })
+                Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.Concat(GameStrings.Empty(), "acid", key), value);
+            int wasActive = GameState.gameActive, wasAlive = GameState.playerAlive;
+            GameState.gameActive = 1; GameState.playerAlive = 1; PauseMenu.isPaused = false;
+            var hazard = new GameObject("acid pool");
+            hazard.SetActive(false);
+            hazard.transform.position = new Vector3(160, 0, 50);
+            var box = hazard.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(4, 1000, 4);
+            hazard.AddComponent<HazardTrigger>().hType = "acid";
+            hazard.SetActive(true);
+            MoveTo(new Vector3(160, 0, 50));
+            Engine.Run(110);   // a little over two seconds inside: two hits
+            Assert.Equal("90", Read(Hp));
+            MoveTo(Away);
+            Engine.Run(110);
+            Assert.Equal("90", Read(Hp));
+            // While paused, a hazard does nothing.
+            PauseMenu.isPaused = true;
+            MoveTo(new Vector3(160, 0, 50));
+            Engine.Run(110);
+            PauseMenu.isPaused = false; GameState.gameActive = wasActive; GameState.playerAlive = wasAlive;
+            Assert.Equal("90", Read(Hp));
+        }
     }
 }
