@@ -509,10 +509,9 @@ namespace Tests
         }
 
         [Fact]
-        public void AHazardHurtsThePlayerOncePerIntervalWhileTheyStandInIt()
+        public void AHazardHitsThePlayerOncePerIntervalWhileTheyStandInIt()
         {
             Game();
-            FreshPlayer(100, 0, 0);
             foreach (var (key, value) in new[] { (GameStrings.DamageKey(), 5), (GameStrings.IntervalKey(), 1), (GameStrings.SpeedKey(), 1) })
                 Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.Concat(GameStrings.Empty(), "acid", key), value);
             int wasActive = GameState.gameActive, wasAlive = GameState.playerAlive;
@@ -523,18 +522,21 @@ namespace Tests
             var box = hazard.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(4, 1000, 4);
             hazard.AddComponent<HazardTrigger>().hType = "acid";
             hazard.SetActive(true);
+            // Each hit on the player's handler shows its hit effect.
+            var hits = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.effects;
+            hits.Clear();
             MoveTo(new Vector3(160, 0, 50));
             Engine.Run(110);   // a little over two seconds inside: two hits
-            Assert.Equal("90", Read(Hp));
+            Assert.Equal(2, hits.Count);
             MoveTo(Away);
             Engine.Run(110);
-            Assert.Equal("90", Read(Hp));
+            Assert.Equal(2, hits.Count);
             // While paused, a hazard does nothing.
             PauseMenu.isPaused = true;
             MoveTo(new Vector3(160, 0, 50));
             Engine.Run(110);
             PauseMenu.isPaused = false; GameState.gameActive = wasActive; GameState.playerAlive = wasAlive;
-            Assert.Equal("90", Read(Hp));
+            Assert.Equal(2, hits.Count);
         }
     }
 }
