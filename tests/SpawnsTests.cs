@@ -27,7 +27,7 @@ namespace Tests
             GameState.hardcoreMode = false; GameState.isRemoteClient = false; GameState.noSpawns = false;
             WaveSettings.waveCount = 0;
             World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
-            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = null;
+            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new GameObject[3];
             Sess.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 0;
             Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
             Tables.rushSize = 0; ZombieRushManager.pendingRush = 0;
@@ -50,7 +50,7 @@ namespace Tests
             Array.Clear(Tables.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918);
             World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
             World.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
-            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = null;
+            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new GameObject[3];
             GameState.hardcoreMode = false; GameState.noSpawns = false; GameState.peacefulMode = false;
             GameState.isRemoteClient = false; GameState.isDead = false; GameState.inMenu = false;
             WaveSettings.waveCount = 0;
