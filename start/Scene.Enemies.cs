@@ -15,6 +15,9 @@ namespace Start
         /// <summary>How far in front of the player the enemy stands, facing it.</summary>
         public const float EnemyDistance = 6f;
 
+        /// <summary>Where the local player stands at the start: the point slot 0 is spawned at, inside the map square.</summary>
+        public static readonly Vector3 PlayerStart = new Vector3(100f, 0f, 100f);
+
         static partial void PlaceEnemies()
         {
             var player = Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af");
@@ -24,8 +27,7 @@ namespace Start
                 // non-trigger collider under the player tag.
                 player.tag = S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f();
             }
-            Vector3 at = player ? player.transform.position : Vector3.zero;
-            PlaceEnemy(EnemyName, at + new Vector3(0f, 0f, EnemyDistance), Vector3.back);
+            PlaceEnemy(EnemyName, PlayerStart + new Vector3(0f, 0f, EnemyDistance), Vector3.back);
         }
 
         /// <summary>

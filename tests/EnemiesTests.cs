@@ -20,6 +20,8 @@ namespace Tests
     {
         GameObject enemy, player;
         Attack attack; Movement movement; Body body;
+        /// <summary>Where the player stands: its start point, inside the map square it is held in.</summary>
+        static readonly Vector3 P = Start.Scenes.PlayerStart;
 
         /// <summary>The game scene after its first frame. The player is held where it stands: the
         /// stand-in's bodies meet no ground, and the player's own set-up is not the enemies' job.</summary>
@@ -33,7 +35,7 @@ namespace Tests
             body = enemy.GetComponent<Body>();
             var rb = player.GetComponent<Rigidbody>();
             rb.useGravity = false; rb.velocity = Vector3.zero;
-            player.transform.position = Vector3.zero;
+            player.transform.position = P;
             // Screams (one draw in screamRatio at each tick) only where a test asks for them.
             attack.screamRatio = 100000;
         }
@@ -62,7 +64,7 @@ namespace Tests
         {
             Scene();
             // The player stands out of the enemy's reach, to its side.
-            player.transform.position = new Vector3(40f, 0f, 6f);
+            player.transform.position = P + new Vector3(40f, 0f, 6f);
             Assert.True(RunUntil(() => movement.targetPlayer == player, 1f));
             Assert.Same(player, movement.target);
             // It turns and runs at 6 units a second towards the player.
@@ -88,7 +90,7 @@ namespace Tests
         {
             Scene();
             // The player is already inside the attack zone.
-            enemy.transform.position = new Vector3(0f, 0f, 2.5f);
+            enemy.transform.position = P + new Vector3(0f, 0f, 2.5f);
             int hits = PlayerHits;
             string[] strikes = { Anims.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160, Anims.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, Anims.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead };
             Assert.True(RunUntil(() => strikes.Any(Playing), 1f));
@@ -97,7 +99,7 @@ namespace Tests
             Assert.True(RunUntil(() => PlayerHits > hits, 1.5f));
 
             // The player leaves the zone: once the strike under way ends, no other starts.
-            player.transform.position = new Vector3(60f, 0f, 0f);
+            player.transform.position = P + new Vector3(60f, 0f, 0f);
             Assert.True(RunUntil(() => !attack.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871, 3f));
             hits = PlayerHits;
             Engine.Run(60);
@@ -129,7 +131,7 @@ namespace Tests
             Scene();
             // A solid wall between the enemy and the player, as far as the spray reaches.
             var wall = new GameObject("wall");
-            wall.transform.position = new Vector3(0f, 1f, 2f);
+            wall.transform.position = P + new Vector3(0f, 1f, 2f);
             wall.transform.localScale = new Vector3(6f, 4f, 3f);
             wall.AddComponent<BoxCollider>();
             int hits = PlayerHits;
@@ -293,7 +295,7 @@ namespace Tests
             GameObject goliath = null; Transform sac1 = null, sac2 = null;
             Engine.LoadScene(() =>
             {
-                goliath = Start.Scenes.PlaceEnemy("goliath", new Vector3(2f, 0f, 0f), Vector3.left, "QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4");
+                goliath = Start.Scenes.PlaceEnemy("goliath", P + new Vector3(2f, 0f, 0f), Vector3.left, "QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4");
                 sac1 = new GameObject("sac1").transform; sac1.parent = goliath.transform; sac1.localPosition = new Vector3(0f, 1f, 0f);
                 sac2 = new GameObject("sac2").transform; sac2.parent = goliath.transform; sac2.localPosition = new Vector3(0f, 1.5f, 0f);
                 var sacs = goliath.GetComponent<QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4>();
@@ -325,7 +327,7 @@ namespace Tests
             GameObject mother = null, acid = null, pumpkin = null;
             Engine.LoadScene(() =>
             {
-                mother = Start.Scenes.PlaceEnemy("mother", new Vector3(0f, 0f, 6f), Vector3.back, "QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab");
+                mother = Start.Scenes.PlaceEnemy("mother", P + new Vector3(0f, 0f, 6f), Vector3.back, "QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab");
                 var hazards = mother.GetComponent<QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab>();
                 acid = new GameObject("acid"); acid.transform.localScale = new Vector3(3f, 0.1f, 3f);
                 pumpkin = new GameObject("pumpkin");
@@ -365,7 +367,7 @@ namespace Tests
             GameObject runner = null, glow = null;
             Engine.LoadScene(() =>
             {
-                runner = Start.Scenes.PlaceEnemy("runner", new Vector3(30f, 0f, 0f), Vector3.left, "QUAREFEN_d9c5e1cc6189afff3a8dcd50c68f85a69aa5d4a1");
+                runner = Start.Scenes.PlaceEnemy("runner", P + new Vector3(30f, 0f, 0f), Vector3.left, "QUAREFEN_d9c5e1cc6189afff3a8dcd50c68f85a69aa5d4a1");
                 glow = new GameObject("glow"); glow.transform.parent = runner.transform;
                 runner.GetComponent<QUAREFEN_d9c5e1cc6189afff3a8dcd50c68f85a69aa5d4a1>().visualEffectGO = glow;
             });
@@ -386,7 +388,7 @@ namespace Tests
             GameObject cloaker = null;
             Engine.LoadScene(() =>
             {
-                cloaker = Start.Scenes.PlaceEnemy("cloaker", new Vector3(40f, 0f, 0f), Vector3.left, "CloakFader");
+                cloaker = Start.Scenes.PlaceEnemy("cloaker", P + new Vector3(40f, 0f, 0f), Vector3.left, "CloakFader");
                 var skin = new GameObject("skin"); skin.transform.parent = cloaker.transform;
                 cloaker.GetComponent<CloakFader>().cloakerRenderer = skin.AddComponent<MeshRenderer>();
             });
@@ -409,7 +411,7 @@ namespace Tests
             GameObject riot = null; BoxCollider shield = null; Transform upper = null;
             Engine.LoadScene(() =>
             {
-                riot = Start.Scenes.PlaceEnemy("riot", new Vector3(0f, 0f, 2.5f), Vector3.back, "RiotShieldObject", "RiotZedShieldArm");
+                riot = Start.Scenes.PlaceEnemy("riot", P + new Vector3(0f, 0f, 2.5f), Vector3.back, "RiotShieldObject", "RiotZedShieldArm");
                 var shieldGo = new GameObject("shield"); shieldGo.transform.parent = riot.transform;
                 shield = shieldGo.AddComponent<BoxCollider>();
                 upper = new GameObject("upperArm").transform; upper.parent = riot.transform;
@@ -426,7 +428,7 @@ namespace Tests
             Assert.True(shield.enabled);
             // The player stands in its zone: the shield comes down for the strike, and back up after.
             Assert.True(RunUntil(() => !shield.enabled, 1.5f));
-            player.transform.position = new Vector3(60f, 0f, 0f);
+            player.transform.position = P + new Vector3(60f, 0f, 0f);
             Assert.True(RunUntil(() => shield.enabled, 3f));
             // A broken shield no longer holds the arm.
             riot.GetComponent<RiotShieldObject>().DamageArmour(5000f);
@@ -444,7 +446,7 @@ namespace Tests
             GameObject bird = null; JackdawFlight flight = null;
             Engine.LoadScene(() =>
             {
-                bird = Start.Scenes.PlaceEnemy("jackdaw", new Vector3(30f, 0f, 0f), Vector3.left);
+                bird = Start.Scenes.PlaceEnemy("jackdaw", P + new Vector3(30f, 0f, 0f), Vector3.left);
                 var wings = new GameObject("wings"); wings.transform.parent = bird.transform;
                 wings.transform.localPosition = new Vector3(0f, 5f, 0f);
                 flight = wings.AddComponent<JackdawFlight>();
@@ -458,7 +460,7 @@ namespace Tests
             Assert.Equal(5f, low, 1); Assert.Equal(6f, high, 1);
             // Next to its prey it swoops down to 3.5 to attack.
             player.SetActive(true);
-            bird.transform.position = new Vector3(1f, 0f, 0f);
+            bird.transform.position = P + new Vector3(1f, 0f, 0f);
             bird.GetComponent<Movement>().QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
             Assert.True(RunUntil(() => bird.GetComponent<Movement>().targetPlayer == player, 1f));
             Assert.True(RunUntil(() => flight.transform.position.y < 3.6f, 3f));
