@@ -51,7 +51,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
     [NonSerialized]
 	public string[] QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad = new string[4];
     [NonSerialized]
-    public string[] QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd = new string[4];
+    public string[] QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
     [NonSerialized]
     public int[] QUAREFEN_2d8cf41c9312540d6ae954f50b58564cb637e8a9 = new int[4];
     [NonSerialized]

@@ -23,6 +23,8 @@ namespace Start
                 else if (field.FieldType == typeof(Shader)) field.SetValue(hud, Shader.Find(field.Name));
                 else if (field.FieldType == typeof(GameObject)) field.SetValue(hud, Prefab(field.Name, "UnityEngine.MeshRenderer"));
             }
+            // The overview map's pointer prefabs turn to their aim (CampaignPointer).
+            foreach (var pointer in new[] { hud.missionPointerPrefab, hud.outpostPointerPrefab }) Add(pointer, "QUAREFEN_bb61190daec0f5527c5d0563ed027d97681d7b5f");
 
             // The uGUI HUD: the panel holder (QUAREFEN_948d94ad..., HUDManager's singleton) with its
             // panels beside it, the uGUI chat box under it.

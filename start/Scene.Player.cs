@@ -7,14 +7,15 @@ namespace Start
 {
     public static partial class Scenes
     {
-        /// <summary>The player's components, as the prefab holds them; the spawner keeps or removes them by slot kind.</summary>
+        /// <summary>The player's components, as the prefab holds them; the spawner keeps or removes them by slot kind.
+        /// The loot tracker (QUAREFEN_c785f090...) is not one of them: its presence marks a slot's character a bandit.</summary>
         static readonly string[] PlayerComponents =
         {
             "QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6", "QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b",
             "PlayerCharacter", "PlayerSounds", "QUAREFEN_9f11254b736f20f251553ae849fed730891923df",
             "QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49", "QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6",
             "QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2", "QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a",
-            "QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8", "QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34",
+            "QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8",
         };
 
         /// <summary>Child objects the player's components find by name, each with its sound source.</summary>
@@ -144,6 +145,8 @@ namespace Start
         /// </summary>
         static partial void StartPlayer()
         {
+            // The icon renderer's preview rig (camera and quad), built once before any avatar hands it materials.
+            QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.QUAREFEN_3b2bbcdbfbd7791e4010c94464a7feb51c071a79();
             Engine.Write("start: spawn the local player (slot 0)");
             Find("QUAREFEN_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af").GetComponent<GlobalPlayerManifest>().StartCoroutine(SpawnLocalPlayer());
         }
@@ -155,7 +158,9 @@ namespace Start
             // (what the missing level loader marks at the end of a load).
             GameState.levelLoaded = 1;
             GameState.playerActive = 1;
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 100f, 100f, 0);
+            // A relocation to the saved cell (StartWorld) spawns the player itself when none is cached.
+            if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 100f, 100f, 0);
         }
     }
 }

@@ -35,6 +35,9 @@ namespace Tests
             MinimapCtl.instance = null;
             DpsMeter.instance = null;
             QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance = null;
+            // The overview map is built once a run: a new run builds its own.
+            Act3MapGen.mapGenerated = false;
+            Act3MapGen.points.Clear();
         }
 
         /// <summary>Escape at frame 10 opens the menu; then a click on the menu's button n (1-based) at frame 14.</summary>

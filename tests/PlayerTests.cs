@@ -17,6 +17,8 @@ namespace Tests
         static string Game(int frames, params string[] input)
         {
             GameUI.forfeitPending = false; GameUI.menuState = 0; GameState.countdownActive = 0; Session.forfeited[0] = false;
+            // A screen that an earlier test opened left its report in the value store; a new run starts without it.
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 0);
             // No profile is loaded at the start of a run (an earlier test may have loaded one).
             foreach (var name in new[] { "currentProfile", "profilePrefix" })
                 typeof(SecurePrefs).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, SaveKeys.NoProfile());
@@ -167,7 +169,7 @@ namespace Tests
             Assert.Null(player.GetComponent<Rigidbody>());            // the live body leaves physics
             var corpse = Assert.Single(Object.FindObjectsOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
             Assert.Equal(player.transform.position, corpse.transform.position);
-            Assert.True(corpse.GetComponent<AudioSource>().isPlaying);   // its death voice
+            Assert.True(Voice(player).isPlaying);   // its death voice (the corpse's own sound is for looted characters)
         }
 
         [Fact]
@@ -220,9 +222,9 @@ namespace Tests
             Assert.True(shown.activeSelf);
             Assert.False(BodyPart(player, "QUAREFEN_358e83e9e468901cbd7b41cc22b577eec54c13adf").activeSelf);
             var material = shown.GetComponent<Renderer>().material;
-            Assert.Equal(0f, material.color.a);                           // the body starts invisible
+            // The body starts invisible and fades in once the icon renderer has drawn the avatar (end of frame 1).
+            Assert.InRange(material.color.a, 0f, 0.01f);
             var look = player.GetComponent<QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a>();
-            look.QUAREFEN_bc33e94a1f72def371251628f251a63412afdbf4(true);   // the avatar is ready
             Engine.Run(50);                                                // half a unit a second
             Assert.InRange(material.color.a, 0.4f, 0.6f);
             Engine.Run(60);
