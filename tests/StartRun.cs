@@ -14,6 +14,8 @@ namespace Tests
             var dir = Path.Combine(Path.GetTempPath(), "program-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("PROGRAM_DATA_DIR", dir);
+            // A new run: the integrity guard's baseline is built again by the run's guard (its Start).
+            QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
             var output = new StringWriter();
             Assert.Equal(0, Start.Host.Run(args, output));
             return output.ToString();

@@ -29,6 +29,8 @@ namespace Tests
             // The statics the world's jobs read: the scene's singletons of an earlier run are gone.
             Cache.instance = null;
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
+            // The integrity guard's baseline is built again by the new run's guard (its Start).
+            QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
             // No exit or entrance is being arrived at (travel sets these), and the saved map cell
             // is this profile's.
             Generator.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
