@@ -29,6 +29,8 @@ namespace Tests
             // The statics the world's jobs read: the scene's singletons of an earlier run are gone.
             Cache.instance = null;
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
+            // The integrity guard's baseline is built again by the new run's guard (its Start).
+            QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
             // No exit or entrance is being arrived at (travel sets these), and the saved map cell
             // is this profile's.
             Generator.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
@@ -159,11 +161,12 @@ namespace Tests
             // The area load builds the saved cell, column 3 and row 27: its street scene is loaded.
             Assert.Contains("LoadLevelAdditive: " + Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[3, 27], Engine.Log);
             // No profile is open, so there is no saved spot inside the cell: the player is parked
-            // above the cell while it settles, then put down on a free spot inside it.
+            // above the cell while it settles, then put down on a free spot inside it (the player
+            // is a live body and the placeholder cell has no ground, so it sinks from there).
             var position = Player.transform.position;
             Assert.InRange(position.x, 20f, 180f);
             Assert.InRange(position.z, 20f, 180f);
-            Assert.InRange(position.y, 0f, 1f);
+            Assert.True(position.y < 1f);
         }
 
         [Fact]
