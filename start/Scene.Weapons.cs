@@ -1,0 +1,72 @@
+// The weapons part's objects in the game scene: the parts of the player's weapon that its code
+// reaches through serialized fields (the muzzle with its sound source, the big and small melee hit
+// boxes, the swing animation), and the scene's pool of tracer and hit objects.
+using System.Linq;
+using UnityEngine;
+using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+using HitBox = QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5;
+using Pools = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3;
+
+namespace Start
+{
+    public static partial class Scenes
+    {
+        /// <summary>The object that carries the player's weapon: the scene's player, or the player prefab the manifest holds.</summary>
+        static GameObject WeaponHolder()
+        {
+            var player = Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af");
+            if (player) return player;
+            var manifest = Find("QUAREFEN_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af");
+            return manifest ? manifest.GetComponent<GlobalPlayerManifest>().mainPlayerPrefab : null;
+        }
+
+        static partial void PlaceWeapons()
+        {
+            var holder = WeaponHolder();
+            if (holder) PlaceWeaponParts(holder);
+            // The pools of tracers, lightning and hit marks, each with its holder below it.
+            var pools = new GameObject("QUAREFEN_37fe3262");
+            var pool = pools.AddComponent<Pools>();
+            pool.QUAREFEN_f74d6bac403dc2efc7f4c2c87737bb411d5631d9 = WeaponChild(pools, "lightningTracers").transform;
+            pool.QUAREFEN_8f854b58ee526219e6c1a6d44d46253c7ac75130 = WeaponChild(pools, "lightningHits").transform;
+            pool.QUAREFEN_338284616adfc5517f3661a9b97e8d750c563ab7 = WeaponChild(pools, "cryostormTracers").transform;
+            pool.lootMarkerHolder = WeaponChild(pools, "lootMarkers").transform;
+        }
+
+        /// <summary>The weapon on the player with what its fields point at, each added only where missing.</summary>
+        public static Weapon PlaceWeaponParts(GameObject player)
+        {
+            var weapon = player.GetComponent<Weapon>() ?? player.AddComponent<Weapon>();
+            if (!weapon.gNozz)
+            {
+                weapon.gNozz = WeaponChild(player, "gNozz");
+                weapon.gNozz.transform.localPosition = new Vector3(0, 0, 1);
+                weapon.gNozz.AddComponent<AudioSource>();
+            }
+            // The hit boxes are made active: their Awake keeps their resting place and hides them.
+            if (!weapon.bMB) weapon.bMB = MeleeBox(player, "bMB", new Vector3(2, 1, 2));
+            if (!weapon.sMB) weapon.sMB = MeleeBox(player, "sMB", new Vector3(1, 1, 1));
+            if (!player.GetComponentInChildren<Animation>()) WeaponChild(player, "model").AddComponent<Animation>();
+            return weapon;
+        }
+
+        static GameObject MeleeBox(GameObject player, string name, Vector3 size)
+        {
+            var box = WeaponChild(player, name);
+            box.transform.localPosition = new Vector3(0, 0, 1);
+            box.transform.localScale = size;
+            box.AddComponent<BoxCollider>().isTrigger = true;
+            box.AddComponent<HitBox>();
+            return box;
+        }
+
+        /// <summary>A child object; below a prefab it is kept out of the scene as the prefab is.</summary>
+        static GameObject WeaponChild(GameObject parent, string name)
+        {
+            var child = new GameObject(name);
+            child.transform.SetParent(parent.transform, false);
+            if (!Engine.Objects.Contains(parent)) typeof(GameObject).GetMethod("Prefab")?.Invoke(null, new object[] { child });
+            return child;
+        }
+    }
+}

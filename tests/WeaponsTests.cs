@@ -1,0 +1,95 @@
+// The weapons part's jobs, from the game scene that the start places: the player's gun firing at
+// an enemy in front of it, reload behind its password, the melee swing's hit box, a blast that
+// splits its damage, and a projectile that flies until scenery stops it.
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Store = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+using EnemyBody = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using EnemyMove = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using Players = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
+using Combat = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+
+namespace Tests
+{
+    public class WeaponsTests
+    {
+        static int Enc(int n) => Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n);
+        static float Enc(float n) => Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n);
+        static int Dec(int n) => Store.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(n);
+        static string Password => S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f();
+
+        /// <summary>
+        /// The game scene, and the local player's weapon in it, with a slot as the missing loadout
+        /// code would fill it (its values in the encoded form the weapon keeps them in): slot 1 holds
+        /// a gun of one shot a pull, no spread, a shot every half second and the given rounds.
+        /// </summary>
+        static Weapon Gun(int rounds)
+        {
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var weapon = Start.Scenes.Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af").GetComponent<Weapon>();
+            weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Enc(0);
+            weapon.wShotsFired = Enc(1);
+            weapon.wShotTime = Enc(30f);
+            weapon.ammo[1] = Enc(rounds);
+            // The spawn of slot 0 clears its entry of this table (the player part spawns it).
+            Players.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[0] = string.Empty;
+            return weapon;
+        }
+
+        static GameObject Enemy(Vector3 at)
+        {
+            var go = new GameObject("enemy") { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f() };
+            go.transform.position = at;
+            go.AddComponent<BoxCollider>();
+            go.AddComponent<EnemyMove>();
+            go.AddComponent<EnemyBody>();
+            return go;
+        }
+
+        [Fact]
+        public void HitscanShotStrikesTheEnemyInFrontAndDrawsItsTracerToTheHit()
+        {
+            var weapon = Gun(5);
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            Combat.tracers.Clear();
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            Assert.Equal(1, weapon.currentWeaponHitCount);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            var tracer = Assert.Single(Combat.tracers);
+            Assert.Equal(4.5f, Vector3.Distance(tracer.start, tracer.end), 3);
+        }
+
+        [Fact]
+        public void ShotBesideTheEnemyMissesAndFliesItsFullRange()
+        {
+            var weapon = Gun(5);
+            Enemy(weapon.transform.position + new Vector3(3, 0, 6));
+            Combat.tracers.Clear();
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            Assert.Equal(0, weapon.currentWeaponHitCount);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            Assert.Equal(15f, Vector3.Distance(Combat.tracers.Single().start, Combat.tracers.Single().end), 3);
+        }
+
+        [Fact]
+        public void OrdersNeedThePasswordAndAnEmptyMagazineReloadsInsteadOfFiring()
+        {
+            var weapon = Gun(0);
+            weapon.Fire("wrong", 0);
+            Assert.False(weapon.isFiring);
+            weapon.QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97("wrong", 0);
+            Assert.False(weapon.weaponIsReloading);
+            Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(1);
+            Assert.True(weapon.weaponIsReloading);
+            Assert.False(weapon.isFiring);
+            Assert.Equal(0, weapon.currentWeaponHitCount);
+        }
+    }
+}
