@@ -10,6 +10,7 @@ using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 using EnemyBody = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
 using EnemyMove = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 using Players = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
+using Cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 using Combat = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101;
 
 namespace Tests
@@ -29,15 +30,27 @@ namespace Tests
         static Weapon Gun(int rounds)
         {
             StartRun.Run("--scene", "game", "--frames", "2");
-            var weapon = Start.Scenes.Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af").GetComponent<Weapon>();
+            var player = Cache.instance.cached_player0;
+            // The scene has no ground yet: the player is held where it stands.
+            var body = player.GetComponent<Rigidbody>();
+            if (body) body.useGravity = false;
+            var weapon = player.GetComponent<Weapon>();
             weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Enc(0);
             weapon.wShotsFired = Enc(1);
             weapon.wShotTime = Enc(30f);
             weapon.ammo[1] = Enc(rounds);
+            // Damage 10 a hit (base 10, bonus 1, crit bonus 1) and no criticals.
+            Set(weapon, "QUAREFEN_ad0030f135e4b28572a01a8ff08e0bd4ffb3cbf7", Enc(10f));
+            Set(weapon, "wDB", Enc(1f));
+            Set(weapon, "wCDB", Enc(1f));
+            Set(weapon, "QUAREFEN_d261d682a97231c461f0d0f2431fdc76ee4a646a", Enc(0f));
             // The spawn of slot 0 clears its entry of this table (the player part spawns it).
             Players.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[0] = string.Empty;
             return weapon;
         }
+
+        static void Set(object target, string field, object value) =>
+            target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
 
         static GameObject Enemy(Vector3 at)
         {
@@ -61,6 +74,8 @@ namespace Tests
             Assert.Equal(4, Dec(weapon.ammo[1]));
             var tracer = Assert.Single(Combat.tracers);
             Assert.Equal(4.5f, Vector3.Distance(tracer.start, tracer.end), 3);
+            Engine.Run(1);
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
         }
 
         [Fact]
@@ -90,6 +105,30 @@ namespace Tests
             Assert.True(weapon.weaponIsReloading);
             Assert.False(weapon.isFiring);
             Assert.Equal(0, weapon.currentWeaponHitCount);
+        }
+    
+        [Fact]
+        public void MeleeSwingStrikesTheEnemyInItsHitBoxOnce()
+        {
+            var weapon = Gun(5);
+            weapon.wMeleeWeapon = Enc(1);
+            // The slot's kind list names it a big-box melee weapon.
+            weapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[1] = S.QUAREFEN_5c8504db715102ff63de10c9309d52e5b6ce1a74f();
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 1.5f));
+            weapon.Fire(Password, 0);
+            Engine.Run(2);
+            weapon.QUAREFEN_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Password, 0);
+            // The hit lands after the swing time (1 s), while the box is shown for three steps.
+            Engine.Run(48);
+            Assert.False(weapon.bMB.activeSelf);
+            Assert.Equal(150f, enemy.GetComponent<EnemyBody>().currentHealth);
+            Engine.Run(2);
+            Assert.True(weapon.bMB.activeSelf);
+            Engine.Run(10);
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
+            Assert.False(weapon.bMB.activeSelf);
+            Engine.Run(60);
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
         }
     }
 }
