@@ -130,5 +130,32 @@ namespace Tests
             Engine.Run(60);
             Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
         }
+    
+        [Fact]
+        public void BlastWaitsItsDelayThenSplitsItsDamageAmongTheEnemiesInRangeAndSlowsThemWithFrost()
+        {
+            var weapon = Gun(5);
+            var centre = weapon.transform.position + new Vector3(0, 0, 10);
+            var near = Enemy(centre + new Vector3(-1.5f, 0, 0));
+            var other = Enemy(centre + new Vector3(1.5f, 0, 0.5f));
+            var far = Enemy(centre + new Vector3(0, 0, 8));
+            var blast = Combat.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(centre, 3f, 10f, null, 1f, 0, 0, 0, 0f, false, 1, weapon, false,
+                S.QUAREFEN_db184a425569a279b863f47821945d0db8d47c30f(), 0.5f, 2f, null, false, Vector3.zero, 1f);
+            // Targets are collected for three steps after the blast, then the damage is dealt.
+            Engine.Run(3);
+            Assert.Equal(150f, near.GetComponent<EnemyBody>().currentHealth);
+            Engine.Run(2);
+            // Two targets share 10 x 5 at 0.4 each; the one outside the sphere is untouched.
+            Assert.Equal(130f, near.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(130f, other.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(150f, far.GetComponent<EnemyBody>().currentHealth);
+            Assert.True(near.GetComponent<EnemyBody>().elementalEffectActive);
+            Assert.Equal(2f, near.GetComponent<EnemyBody>().elementalDurationTimer, 1);
+            Assert.True(near.GetComponent<EnemyMove>().cryoSpeedMulti < 1f);
+            Assert.False(far.GetComponent<EnemyBody>().elementalEffectActive);
+            // The blast object is put away three seconds later.
+            Engine.Run(160);
+            Assert.True(blast == null);
+        }
     }
 }
