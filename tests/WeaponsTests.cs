@@ -188,5 +188,43 @@ namespace Tests
             }
             finally { Physics.queriesHitTriggers = true; }
         }
+    
+        [Fact]
+        public void DamageZoneHurtsAPlayerInsideOnceAnActivationAndNotWhileOff()
+        {
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var hazard = new GameObject("hazard");
+            hazard.transform.position = new Vector3(50, 0, 50);
+            var owner = hazard.AddComponent<Hazard>();
+            var zoneObject = new GameObject("zone");
+            zoneObject.transform.SetParent(hazard.transform, false);
+            zoneObject.transform.localScale = new Vector3(4, 2, 4);
+            zoneObject.AddComponent<BoxCollider>().isTrigger = true;
+            var zone = zoneObject.AddComponent<DamageTrigger>();
+            var target = new GameObject("target") { tag = S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f() };
+            target.transform.position = new Vector3(50.5f, 0, 50);
+            target.AddComponent<BoxCollider>();
+            // The local player standing in the zone, registered in slot 0 as its spawn does.
+            target.AddComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>().playerNum = 0;
+            Players.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = target;
+            DamageStats.lastHitTime = DamageStats.Encode(0f);
+            DamageStats.totalDamage = DamageStats.Encode(0f);
+            Engine.Run(3);
+            // Inside but off: the hazard knows, nothing is dealt.
+            Assert.True(owner.playerInside);
+            Assert.Equal(0f, DamageStats.Decode(DamageStats.totalDamage));
+            zone.Activate(7f, null);
+            Engine.Run(10);
+
+            Assert.Equal(7f, DamageStats.Decode(DamageStats.totalDamage));
+            zone.Deactivate(null, null);
+            zone.Activate(7f, null);
+            Engine.Run(2);
+            Assert.Equal(14f, DamageStats.Decode(DamageStats.totalDamage));
+            zone.Deactivate(null, null);
+            target.transform.position = new Vector3(60, 0, 60);
+            Engine.Run(2);
+            Assert.False(owner.playerInside);
+        }
     }
 }
