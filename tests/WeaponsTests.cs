@@ -226,5 +226,37 @@ namespace Tests
             Engine.Run(2);
             Assert.False(owner.playerInside);
         }
+    
+        [Fact]
+        public void BarrelSpinsUpAndTheHeatGlowFadesInWhileTheTriggerIsHeld()
+        {
+            var weapon = Gun(50);
+            var barrel = new GameObject("barrel");
+            barrel.transform.SetParent(weapon.transform, false);
+            barrel.AddComponent<BarrelSpinner>();
+            var glow = new GameObject("glow");
+            glow.transform.SetParent(weapon.transform, false);
+            // Made inactive, so it wakes with its renderer set, as a prefab's part does.
+            glow.SetActive(false);
+            var heat = glow.AddComponent<HeatEffect>();
+            heat.targetRendererHeatEffect = glow.AddComponent<MeshRenderer>();
+            heat.targetRendererHeatEffect.material = new Material(Shader.Find("Standard")) { color = new Color(1, 0.5f, 0, 0) };
+            glow.SetActive(true);
+            weapon.Fire(Password, 0);
+            Engine.Run(15);
+            // Glow: 2.5 a second up to 0.75, so full after 0.3 s; the barrel turns ever faster.
+            Assert.Equal(0.75f, heat.targetRendererHeatEffect.materials[0].color.a, 3);
+            float angle = barrel.transform.localEulerAngles.z;
+            Assert.True(angle > 0f);
+            weapon.QUAREFEN_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Password, 0);
+            Engine.Run(15);
+            // Fading out at 1 a second: 0.3 s later it is at 0.45.
+            Assert.Equal(0.45f, heat.targetRendererHeatEffect.materials[0].color.a, 2);
+            Engine.Run(60);
+            Assert.Equal(0f, heat.targetRendererHeatEffect.materials[0].color.a, 3);
+            float rest = barrel.transform.localEulerAngles.z;
+            Engine.Run(5);
+            Assert.Equal(rest, barrel.transform.localEulerAngles.z, 3);
+        }
     }
 }
