@@ -102,7 +102,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // nearest collider. Extra pellets do not count toward the crit tally.
     void QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale, bool extraPellet)
     {
-        if (weaponHitAmount > 1)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 1)
             FirePiercingRaycast(direction, damage, force, damageScale, crit, range, shooterNum, Physics.DefaultRaycastLayers, extraPellet);
         else
             FireSingleRaycast(direction, damage, force, damageScale, crit, range, shooterNum, Physics.DefaultRaycastLayers, extraPellet);

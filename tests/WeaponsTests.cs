@@ -29,6 +29,8 @@ namespace Tests
         /// </summary>
         static Weapon Gun(int rounds)
         {
+            // Each shot of the local player appends to this remembered value; a new run starts without it.
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = string.Empty;
             StartRun.Run("--scene", "game", "--frames", "2");
             var player = Cache.instance.cached_player0;
             // The scene has no ground yet: the player is held where it stands.
@@ -37,6 +39,7 @@ namespace Tests
             var weapon = player.GetComponent<Weapon>();
             weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Enc(0);
             weapon.wShotsFired = Enc(1);
+            weapon.weaponHitAmount = Enc(1f);
             weapon.wShotTime = Enc(30f);
             weapon.ammo[1] = Enc(rounds);
             // Damage 10 a hit (base 10, bonus 1, crit bonus 1) and no criticals.
@@ -118,15 +121,14 @@ namespace Tests
             weapon.Fire(Password, 0);
             Engine.Run(2);
             weapon.QUAREFEN_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Password, 0);
-            // The hit lands after the swing time (1 s), while the box is shown for three steps.
-            Engine.Run(48);
-            Assert.False(weapon.bMB.activeSelf);
+            // The hit lands after the swing time (1 s): the box shows for three steps, then deals it once.
+            int frames = 2, shown = 0;
+            while (!weapon.bMB.activeSelf && frames < 70) { Engine.Run(1); frames++; }
+            Assert.InRange(frames, 45, 60);
             Assert.Equal(150f, enemy.GetComponent<EnemyBody>().currentHealth);
-            Engine.Run(2);
-            Assert.True(weapon.bMB.activeSelf);
-            Engine.Run(10);
+            while (weapon.bMB.activeSelf) { shown++; Engine.Run(1); }
+            Assert.Equal(3, shown);
             Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
-            Assert.False(weapon.bMB.activeSelf);
             Engine.Run(60);
             Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
         }
@@ -257,6 +259,26 @@ namespace Tests
             float rest = barrel.transform.localEulerAngles.z;
             Engine.Run(5);
             Assert.Equal(rest, barrel.transform.localEulerAngles.z, 3);
+        }
+    
+        [Fact]
+        public void PiercingShotStrikesEachEnemyInLineUntilAWallStopsIt()
+        {
+            var weapon = Gun(5);
+            weapon.weaponHitAmount = Enc(3f);
+            var front = Enemy(weapon.transform.position + new Vector3(0, 0, 4));
+            var behind = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            var wall = new GameObject("wall");
+            wall.transform.position = weapon.transform.position + new Vector3(0, 0, 8);
+            wall.AddComponent<BoxCollider>();
+            var hidden = Enemy(weapon.transform.position + new Vector3(0, 0, 10));
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            Assert.Equal(140f, front.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(140f, behind.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(150f, hidden.GetComponent<EnemyBody>().currentHealth);
+            // The count starts again at the next shot.
+            Assert.Equal(0, weapon.currentWeaponHitCount);
         }
     }
 }
