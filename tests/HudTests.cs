@@ -1,0 +1,460 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Hud = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800;
+using MinimapCtl = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Crosshair = QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd;
+
+namespace Tests
+{
+    /// <summary>
+    /// The HUD and menu part: each job from the start (--scene game) with replayed input, read off
+    /// the printed screen. Screen is 1024x768: the eight-button menu's buttons are 180x40 at
+    /// x 422, tops 199, 269, 319, 369, 439, 489, 539, 589.
+    /// </summary>
+    public class HudTests
+    {
+        static readonly int[] ButtonTop = { 199, 269, 319, 369, 439, 489, 539, 589 };
+
+        /// <summary>The HUD's screen states are statics of the game's HUD class: closed before each run.</summary>
+        static void CloseScreens()
+        {
+            Hud.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
+            Hud.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            Hud.QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
+            Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
+            MenuPanel.menuState = 0;
+            MainMenus.settingsMenuState = 0;
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
+            // The scene's singletons: a new scene's own objects take the places again.
+            HUDManager.instance = null;
+            MinimapCtl.instance = null;
+            DpsMeter.instance = null;
+            QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance = null;
+        }
+
+        /// <summary>Escape at frame 10 opens the menu; then a click on the menu's button n (1-based) at frame 14.</summary>
+        static string MenuRun(int frames, string screens, params string[] more)
+        {
+            CloseScreens();
+            var input = new List<string> { "10 key Escape", "11 key Escape up" };
+            input.AddRange(more);
+            return StartRun.Run("--scene", "game", "--frames", frames.ToString(), "--screen", screens, "--input", StartRun.InputFile(input.ToArray()));
+        }
+
+        static string MenuButton(int n, int frame = 14) => frame + " click 512 " + (ButtonTop[n - 1] + 20);
+
+        static string Screen(string output, int frame)
+        {
+            var start = output.IndexOf("== screen, frame " + frame + " ==");
+            Assert.True(start >= 0, "screen " + frame + " not printed");
+            var end = output.IndexOf("== screen", start + 10);
+            return end < 0 ? output.Substring(start) : output.Substring(start, end - start);
+        }
+
+        [Fact]
+        public void HudLayersDrawAndEscapeOpensTheEightButtonMenuWhoseFirstButtonResumes()
+        {
+            var output = MenuRun(18, "9,12,16", MenuButton(1));
+            var before = Screen(output, 9);
+            Assert.Contains("Texture (10,694,64,64) \"hudBackpack\"", before);
+            Assert.Contains("Label (108,708,60,20) \"100\"", before);
+            Assert.DoesNotContain("Box (412,179,200,460)", before);
+            var menu = Screen(output, 12);
+            Assert.Contains("Box (412,179,200,460)", menu);
+            Assert.Equal(8, menu.Split('\n').Count(l => l.StartsWith("Button (422,") && l.Contains(",180,40)")));
+            Assert.DoesNotContain("Box (412,179,200,460)", Screen(output, 16));
+            Assert.Equal(0, Hud.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876);
+        }
+
+        [Fact]
+        public void MatchStartButtonShowsTheInstructionsScreen()
+        {
+            var screen = Screen(MenuRun(17, "16", MenuButton(4)), 16);
+            Assert.Contains("Box (182,154,660,460)", screen);
+            Assert.Contains("Texture (192,174,640,400) \"instructionsImage\"", screen);
+            Assert.DoesNotContain("Box (412,179,200,460)", screen);
+        }
+
+        [Fact]
+        public void OptionsScreenSavesAToggleThroughTheSettingsAndItsCloseButtonLeaves()
+        {
+            // Film grain's toggle is at (447,289,20,20); the close button at (482,594,100,40).
+            var output = MenuRun(22, "16,21", MenuButton(2), "17 click 457 299", "20 click 532 614");
+            var options = Screen(output, 16);
+            Assert.Contains("Box (272,179,520,470)", options);
+            Assert.Contains("Toggle (447,289,20,20) \"[ ] \"", options);
+            Assert.True(GameSettings.instance.filmGrainOn);
+            Assert.Equal(1, PlayerPrefs.GetInt(MenuText.FilmGrainKey(), 0));
+            Assert.DoesNotContain("Box (272,179,520,470)", Screen(output, 21));
+        }
+
+        [Fact]
+        public void SettingsMenuSavesAToggleThroughTheSettingsAndClosesWithItsButton()
+        {
+            // Boss health bars' toggle is at (683,382,20,20); the close button at (271,682,117,30).
+            var output = MenuRun(21, "16,20", MenuButton(3), "17 click 693 392", "18 click 300 690");
+            var settings = Screen(output, 16);
+            Assert.Contains("Box (256,154,512,518)", settings);
+            Assert.Contains("Toggle (683,382,20,20) \"[x] \"", settings);
+            Assert.False(GameSettings.instance.bossHealthBarsOn);
+            Assert.Equal(0, PlayerPrefs.GetInt(cached_localization.text_strings_bossHealthBarsValue(), 1));
+            Assert.DoesNotContain("Box (256,154,512,518)", Screen(output, 20));
+            Assert.Equal(0, MainMenus.settingsMenuState);
+        }
+
+        [Fact]
+        public void WorldMapOpensFromTheMenuWithZoomAndPanSliders()
+        {
+            var screen = Screen(MenuRun(17, "16", MenuButton(6)), 16);
+            Assert.Contains("Box (187,94,650,565)", screen);
+            Assert.Contains("HorizontalSlider (362,684,300,20)", screen);   // zoom
+            Assert.Contains("HorizontalSlider (197,579,600,20)", screen);   // pan x
+            Assert.Contains("VerticalSlider (807,119,20,450)", screen);     // pan z
+            Assert.Contains("Button (462,609,100,40)", screen);             // close
+            Assert.Equal(1, Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+            // The act-3 overview map it shows was built while the menu showed: its root and camera.
+            Assert.True(Act3MapGen.MapOrigin);
+            Assert.True(Act3MapGen.mapCamera.orthographic);
+        }
+
+        [Fact]
+        public void MinimapEnlargesAndShrinksByScreenWidthTiers()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "3");
+            var minimap = MinimapCtl.instance;
+            Assert.NotNull(minimap);
+            Assert.Equal(180f, minimap.minimapSize);   // 1024 wide: the 850-1280 tier
+            minimap.ToggleEnlargedMinimap();
+            Assert.True(minimap.enlargedMinimap);
+            Assert.Equal(450f, minimap.minimapSize);
+            Assert.Equal(95f, minimap.minimapOrthagraphicSize);
+            var frame = UnityEngine.Time.frameCount + 1;
+            GUI.RecordFrames.Add(frame);
+            Engine.Run(1);
+            // The enlarged map's caption is outlined text along the bottom of the screen.
+            Assert.Contains(GUI.Screens[frame], e => e.ToString().StartsWith("Label (0,748,1024,20)"));
+            minimap.ToggleEnlargedMinimap();
+            Assert.Equal(180f, minimap.minimapSize);
+            Assert.Equal(32f, minimap.minimapOrthagraphicSize);
+        }
+
+        [Fact]
+        public void ChatBoxOpensOnEnterAndShowsTheTypedLineWhenSent()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "12", "--input",
+                StartRun.InputFile("5 key Return", "6 key Return up", "8 type hello all", "10 key Return", "11 key Return up"));
+            var box = Object.FindObjectOfType<ChatBox>();
+            Assert.False(box.chatIsActive);
+            Assert.Equal("", box.chatBoxInputField.text);
+            var shown = box.messageObjectPool.Where(t => t.gameObject.activeSelf).ToList();
+            Assert.Single(shown);
+            Assert.EndsWith("hello all", shown[0].text);
+            Assert.Equal(20, box.messageObjectPool.Count);
+        }
+
+        [Fact]
+        public void EnterOnAnEmptyChatOnlyOpensIt()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "8", "--input", StartRun.InputFile("5 key Return", "6 key Return up"));
+            var box = Object.FindObjectOfType<ChatBox>();
+            Assert.True(box.chatIsActive);
+            Assert.True(box.chatBoxInputField.gameObject.activeSelf);
+            Assert.DoesNotContain(box.messageObjectPool, t => t.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void ItemIconDownloadFailsOffThisMachineAndLeavesTheIconCacheAlone()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var hud = Object.FindObjectOfType<HUD>();
+            var icon = new Texture2D(8, 8) { name = "icon" };
+            HudCore.itemImages.Remove("item7");
+            hud.StartCoroutine(hud.LoadItemImage(icon, "item7"));
+            Engine.Run(3);
+            Assert.Contains(Engine.Log, l => l.StartsWith("WWW error"));
+            Assert.False(HudCore.itemImages.ContainsKey("item7"));
+        }
+
+        [Fact]
+        public void StatusPanelsShowTheStoredHealthWithItsColourAndTheWeaponPanelTakesTheAmmo()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var hud = HUDManager.instance;
+            Assert.IsType<QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52>(hud);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(GameStrings.HealthKey(), "40");
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(GameStrings.MaxHealthKey(), "100");
+            hud.playerStatusBarsUI.RefreshHealth();
+            var bar = hud.playerStatusBarsUI.healthStatusUIPrefab;
+            Assert.Equal(0.4f, bar.statusBarImage.fillAmount, 3);
+            Assert.Equal(hud.Colour_status_orange, bar.statusBarImage.color);
+            Assert.StartsWith("40" + GameStrings.ValueSeparator() + "100", bar.statusBarValueText.text);
+            // The strict thresholds: exactly 75 is yellow, exactly 25 red.
+            Assert.Equal(hud.Colour_status_green, hud.GetStatusColour(75.5f));
+            Assert.Equal(hud.Colour_status_yellow, hud.GetStatusColour(75f));
+            Assert.Equal(hud.Colour_status_red, hud.GetStatusColour(25f));
+            hud.playerWeaponUI.SetAmmoCount(12, 90, 0);
+            Assert.Equal(12, hud.playerWeaponUI.currentWeaponAmmunitionCount);
+            Assert.Equal(90, hud.playerWeaponUI.totalWeaponAmmunitionCount);
+        }
+
+        [Fact]
+        public void OverlaysDrawTheDpsMeterAndTheFpsLineWithPingColour()
+        {
+            CloseScreens();
+            var screen = Screen(StartRun.Run("--scene", "game", "--frames", "5", "--screen", "5"), 5);
+            Assert.Contains("Label (700,10,200,20)", screen);
+            Assert.Contains("Label (700,30,200,20)", screen);
+            Assert.Contains("Label (10,55,400,50)", screen);
+            Assert.Contains("Label (110,55,400,50)", screen);
+        }
+
+        [Fact]
+        public void WorldMapCloseButtonLeavesTheMapAndResetsTheMinimapZoom()
+        {
+            // The map's close button is at (462,609,100,40).
+            var output = MenuRun(22, "20", MenuButton(6), "18 click 512 629");
+            Assert.DoesNotContain("Box (187,94,650,565)", Screen(output, 20));
+            Assert.Equal(0, Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+            Assert.Equal(32f, MinimapCtl.instance.minimapOrthagraphicSize);
+        }
+
+        /// <summary>The crosshair editor's PlayerPrefs key for one value, as the editor builds it.</summary>
+        static string CrosshairKey(string valueName)
+        {
+            var profile = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(S.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
+            return S.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profile, "$", valueName);
+        }
+
+        [Fact]
+        public void CrosshairEditorOpensFromTheOptionsAndSavesTheChosenCrosshairInPlayerPrefs()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            // A colour saved earlier (the editor's own defaults are hidden-string tokens, which no
+            // number parse takes): red 200, green 100, blue 50, alpha 255, size 20.
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_2289ae0f06cfc9dc33a3751516fee68ff1464b07f()), "200");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), "100");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_7d48b2bcfb104783da419f563ea9cb0c88890770f()), "50");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_5f8fed57691a2f9aaa5ba09c1c1a05247ae9ab91f()), "255");
+            PlayerPrefs.SetString(CrosshairKey(S.QUAREFEN_04cb7a93c41604d9c30cedc9c2a6d3ebf458c2b4f()), "20");
+            var editor = Crosshair.instance;
+            editor.QUAREFEN_a7bfe5bb85f2ba7481bb76959244b4d2fc9a8e04();
+            Assert.Equal(new Color32(200, 100, 50, 255), editor.crosshairColor);
+            Assert.Equal("defaultCrosshair", editor.crosshairTexture.name);
+            // Menu, options, the crosshair button (557,399,160,40), then '>' (562,274,30,30) and save (452,529,100,40).
+            Input.LoadScript(new[] { "5 key Escape", "6 key Escape up", "8 click 512 289", "10 click 600 419", "12 click 577 289", "14 click 502 549" });
+            GUI.RecordFrames.Add(11);
+            Engine.Run(14);
+            Assert.Contains(GUI.Screens[11], e => e.ToString().StartsWith("Box (372,234,280,340)"));
+            Assert.False(editor.crosshairMenuOpen);
+            Assert.Equal("crosshair1", editor.crosshairTexture.name);
+            Assert.Equal(1, PlayerPrefs.GetInt(CrosshairKey(S.QUAREFEN_57a29b236374879be723d124c760a9f35c5c6e97f()), 0));
+            Assert.Equal("200", PlayerPrefs.GetString(CrosshairKey(S.QUAREFEN_2289ae0f06cfc9dc33a3751516fee68ff1464b07f())));
+            Assert.Equal(1, MenuPanel.menuState);   // back on the options screen
+        }
+
+        [Fact]
+        public void CharacterWindowDrawsWhileActiveAndItsCloseButtonClosesIt()
+        {
+            // Nothing in the project opens the window (its opener is missing): its state is set here.
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            MainGui.activeWindow = 1;
+            // The close button is at (422,589,180,40).
+            Input.LoadScript(new[] { "5 click 512 609" });
+            GUI.RecordFrames.Add(4);
+            Engine.Run(4);
+            Assert.Contains(GUI.Screens[4], e => e.ToString().StartsWith("Box (256,154,512,518) \"CharacterTitle\""));
+            Assert.Equal(0, MainGui.activeWindow);
+        }
+
+        [Fact]
+        public void MinimapCameraFollowsTheMapMarkerAndCentresTheMapWhileEnlarged()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "3");
+            var camera = HudCore.miniMapCamera;
+            var follow = camera.GetComponent<QUAREFEN_779f8355bddec3a26ecfaf8d92d643fcedddad79>();
+            Assert.NotNull(follow.target);
+            Assert.True(camera.orthographic);
+            follow.target.transform.position = new Vector3(9950f, 10000.2f, 9960f);
+            Engine.Run(1);
+            Assert.Equal(9950f, camera.transform.position.x);
+            Assert.Equal(9960f, camera.transform.position.z);
+            MinimapCtl.instance.ToggleEnlargedMinimap();
+            Engine.Run(1);
+            Assert.Equal(10000f, camera.transform.position.x);
+            Assert.Equal(10000f, camera.transform.position.z);
+        }
+
+        [Fact]
+        public void PlayerMarkerIsMadeOnceAndKeptOverThePlayerOnTheMapPlane()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            PlayerMarkers.playerMarkerIcon[0] = null;
+            UnityWebMissionLoad.CreatePlayerMarker(0);
+            var marker = PlayerMarkers.playerMarkerIcon[0];
+            UnityWebMissionLoad.CreatePlayerMarker(0);
+            Assert.Same(marker, PlayerMarkers.playerMarkerIcon[0]);
+            var player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+            player.transform.position = new Vector3(12f, 0f, 34f);
+            Engine.Run(1);
+            Assert.Equal(9912f, marker.transform.position.x);
+            Assert.Equal(9934f, marker.transform.position.z);
+        }
+
+        [Fact]
+        public void OverheadSnapshotIsCopiedToTheMinimapPanelAndTheMapQuad()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var hud = Object.FindObjectOfType<HUD>();
+            hud.StartCoroutine(Hud.QUAREFEN_527a6ae59c324dc46e9eb30c2c3a48542fb34131());
+            Engine.Run(2);
+            // The panel's camera takes the minimap's zoom and draws over every other camera.
+            var panel = HUDManager.instance.playerMinimapUI;
+            Assert.Equal(MinimapCtl.instance.minimapOrthagraphicSize, panel.minimapCamera.orthographicSize);
+            Assert.True(panel.minimapCamera.depth > 1e12f);
+            var copy = Hud.QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8;
+            Assert.Equal(Hud.QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, copy.width);
+            Assert.Same(copy, Hud.QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65.mainTexture);
+            // The capture's temporary camera and light are gone again.
+            Assert.Null(GameObject.Find(S.QUAREFEN_fa790ae4a765e1b023a5963f5e459ad53cd5913ef()));
+        }
+
+        [Fact]
+        public void DamageNumberDriftsFadesAndReturnsToItsPoolAfterItsDelays()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var number = new GameObject("DamageNumber").AddComponent<DamageHUD>();
+            number.damageValue = 37f;
+            number.screenPosition = new Vector3(500f, 400f, 0f);
+            number.Setup(0);
+            var frame = UnityEngine.Time.frameCount + 2;
+            GUI.RecordFrames.Add(frame);
+            Engine.Run(2);
+            // Outlined: four offset copies and the label (its number format is a hidden-string token).
+            Assert.Equal(5, GUI.Screens[frame].Count(e => e.ToString().Contains(",100,30)")));
+            Assert.True(number.screenPosition.x > 500f);   // it drifts away from the hit
+            // Type 0 waits 0.5 s, then fades for 0.5 s and is switched off (back to the pool).
+            Engine.Run(40);
+            Assert.True(number.gameObject.activeSelf);
+            Engine.Run(15);
+            Assert.False(number.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void MissionCompletePanelFadesInHoldsAndFadesOutOnce()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            MissionCompleteController.instance = null;
+            var go = new GameObject("MissionComplete");
+            var group = go.AddComponent<CanvasGroup>();
+            group.alpha = 0f;
+            var panel = go.AddComponent<MissionCompleteController>();
+            panel.missionCompleteCanvasGroup = group;
+            Engine.Run(30);
+            Assert.InRange(group.alpha, 0.5f, 0.7f);   // 1 s fade in at 0.02 s a frame
+            Engine.Run(100);
+            Assert.Equal(1f, group.alpha);              // held for 5 s
+            Engine.Run(260);
+            Assert.Equal(0f, group.alpha);
+            panel.CompleteMission();                     // only once
+            Engine.Run(5);
+            Assert.Equal(0f, group.alpha);
+        }
+
+        [Fact]
+        public void AlertShowsAtTheTopCentreForItsSecondsThenItsSlotIsFreed()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            Hud.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8("alert one", 1f);
+            var frame = UnityEngine.Time.frameCount + 1;
+            GUI.RecordFrames.Add(frame);
+            GUI.RecordFrames.Add(frame + 55);
+            Engine.Run(56);
+            Assert.Contains(GUI.Screens[frame], e => e.ToString() == "Label (262,80,500,22) \"alert one\"");
+            Assert.DoesNotContain(GUI.Screens[frame + 55], e => e.ToString().Contains("alert one"));
+            Assert.DoesNotContain("alert one", HudCore.alertTexts);
+        }
+
+        [Fact]
+        public void ChatMessagesKeepTheLastSixteenLines()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            GameHud.chatMessages.Clear(); GameHud.chatNames.Clear(); GameHud.chatColors.Clear();
+            GameHud.chatTimes.Clear(); GameHud.chatImportant.Clear(); GameHud.chatRanks.Clear();
+            for (int i = 0; i < 20; i++) GameHud.AddMessage("", "m" + i);
+            Assert.Equal(16, GameHud.chatMessages.Count);
+            Assert.Equal("m4\n", GameHud.chatMessages[0]);
+            Assert.Equal("m19\n", GameHud.chatMessages[15]);
+            Assert.Equal(16, GameHud.chatNames.Count);
+        }
+
+        [Fact]
+        public void WorldMapZoomAndPanSlidersMoveTheMapCamera()
+        {
+            // Zoom (362,684,300,20) from 3 to 15, pan x (197,579,600,20), pan z (807,119,20,450).
+            MenuRun(20, "19", MenuButton(6), "16 click 512 694", "17 click 497 589", "18 click 817 344");
+            Assert.Equal(9f, Act3MapGen.mapCamera.orthographicSize, 3);
+            Assert.Equal(20010f, MainLoop.mapCameraRig.transform.position.x, 3);
+            Assert.Equal(19989.5f, MainLoop.mapCameraRig.transform.position.z, 3);
+        }
+
+        [Fact]
+        public void MinimapPlayerDotFollowsItsPlayerAndAnOtherPlayersDotGoesWithThePlayer()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var player = new GameObject("SomePlayer");
+            player.transform.position = new Vector3(150f, 0f, 120f);
+            var dot = new GameObject("PlayerDot");
+            dot.AddComponent<MeshRenderer>();
+            var mini = dot.AddComponent<miniplayer>();
+            mini.mainPlayer = player;
+            Engine.Run(1);
+            Assert.Equal(10049f, dot.transform.position.x);
+            Assert.Equal(10020f, dot.transform.position.z);
+            // A dot of another player slot with no player left is removed.
+            var other = new GameObject("OtherDot");
+            other.AddComponent<MeshRenderer>();
+            other.AddComponent<miniplayer>().playerNum = 7;
+            Engine.Run(1);
+            Assert.True(other == null);
+        }
+
+        [Fact]
+        public void EnemyLootMarkerSitsOverTheBodyOnTheMapAndGoesWhenTheBodyDoes()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var body = new GameObject("Body");
+            body.transform.position = new Vector3(150f, 0f, 120f);
+            var ragdoll = body.AddComponent<EnemyRagdoll>();
+            var pickup = new GameObject("LootPickup").AddComponent<EnemyLootPickup>();
+            pickup.SetTarget(body, ragdoll);
+            Engine.Run(1);
+            Assert.Equal(new Vector3(10049f, 10000.901f, 10020f), pickup.enemyLootMarker.transform.position);
+            Assert.Equal(Color.red, pickup.enemyLootMarkerOutline.GetComponent<Renderer>().material.color);
+            Object.Destroy(body);
+            Engine.Run(2);
+            Assert.False(pickup.gameObject.activeSelf);
+            Assert.False(pickup.enemyLootMarker.activeSelf);
+        }
+    }
+}
