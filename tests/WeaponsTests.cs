@@ -172,23 +172,16 @@ namespace Tests
             shot.AddComponent<SphereCollider>().isTrigger = true;
             var projectile = shot.AddComponent<ProjectileCollisionCheck>();
             var attributes = new System.Collections.Generic.Dictionary<string, string> { { "projectileMoveSpeed", "10" } };
-            // The shot's own trigger sphere sits on a projectile layer that its rays leave out; the
-            // scene has no such layer, so the rays here pass through triggers instead.
-            Physics.queriesHitTriggers = false;
-            try
-            {
-                projectile.createProjectile(0, Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, start, attributes, "Default", weapon, 0,
-                    new System.Collections.Generic.Dictionary<string, string>(), 0f, 0f, 0f);
-                Engine.Run(5);
-                // Ten units a second at 50 steps a second: 0.2 a step.
-                Assert.Equal(start.z + 1f, shot.transform.position.z, 3);
-                Assert.True(shot.activeSelf);
-                Engine.Run(10);
-                // The look-ahead ray (1 + speed / 40) meets the wall's face, 2.5 ahead, from 1.25 before it.
-                Assert.False(shot.activeSelf);
-                Assert.True(shot.transform.position.z > start.z + 1.2f && shot.transform.position.z < start.z + 2.5f);
-            }
-            finally { Physics.queriesHitTriggers = true; }
+            projectile.createProjectile(0, Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, start, attributes, "Default", weapon, 0,
+                new System.Collections.Generic.Dictionary<string, string>(), 0f, 0f, 0f);
+            Engine.Run(5);
+            // Ten units a second at 50 steps a second: 0.2 a step.
+            Assert.Equal(start.z + 1f, shot.transform.position.z, 3);
+            Assert.True(shot.activeSelf);
+            Engine.Run(10);
+            // The look-ahead ray (1 + speed / 40) meets the wall's face, 2.5 ahead, from 1.25 before it.
+            Assert.False(shot.activeSelf);
+            Assert.True(shot.transform.position.z > start.z + 1.2f && shot.transform.position.z < start.z + 2.5f);
         }
     
         [Fact]
