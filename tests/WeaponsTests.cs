@@ -273,5 +273,36 @@ namespace Tests
             // The count starts again at the next shot.
             Assert.Equal(0, weapon.currentWeaponHitCount);
         }
+    
+        [Fact]
+        public void HoldingTheFireButtonShootsTheEnemyInFrontThroughTheLocalControls()
+        {
+            var weapon = Gun(5);
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            Input.LoadScript(new[] { "5 button FireButton down", "6 button FireButton up" });
+            Engine.Run(6);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
+        }
+    
+        [Fact]
+        public void BurstFiresItsShotsApartSharingTheDamageAndTheMagazineShowsTheRoundsLeft()
+        {
+            var weapon = Gun(5);
+            weapon.wSelectiveFireType = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(S.QUAREFEN_0532cba858649cf7c03ff7db8d164472e15a5bc1f());
+            weapon.wSelectiveFireAmount = Enc(3f);
+            weapon.wSelectiveFireDuration = Enc(0.1f);
+            weapon.magDisplayGOs = Enumerable.Range(0, 5).Select(i => new GameObject("round" + i)).ToArray();
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(2);
+            Assert.Equal(150f - 10f / 3, enemy.GetComponent<EnemyBody>().currentHealth, 3);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            Engine.Run(12);
+            // Three shots a tenth of a second apart, a third of the damage each.
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth, 3);
+            Assert.Equal(2, Dec(weapon.ammo[1]));
+            Assert.Equal(new[] { true, true, false, false, false }, weapon.magDisplayGOs.Select(r => r.activeSelf).ToArray());
+        }
     }
 }
