@@ -1,11 +1,11 @@
 // The weapons part's objects in the game scene: the parts of the player's weapon that its code
 // reaches through serialized fields (the muzzle with its sound source, the big and small melee hit
-// boxes, the swing animation), and the scene's pool of tracer and hit objects.
+// boxes, the swing animation), and the scene's pools of tracer and hit objects with their prefabs.
 using System.Linq;
 using UnityEngine;
 using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 using HitBox = QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5;
-using Pools = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3;
+using Tracer = QUAREFEN_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6;
 
 namespace Start
 {
@@ -24,9 +24,13 @@ namespace Start
         {
             var holder = WeaponHolder();
             if (holder) PlaceWeaponParts(holder);
-            // The pools of tracers, lightning and hit marks, each with its holder below it.
-            var pools = new GameObject("QUAREFEN_37fe3262");
-            var pool = pools.AddComponent<Pools>();
+            // The pools of tracers, lightning and hit marks, each with its holder below it, under the
+            // pool class's readable name (QUAREFEN_37fe3262 with the readable scripts' pools).
+            var pools = new GameObject("EffectPoolManager");
+            var pool = pools.AddComponent<EffectPoolManager>();
+            pool.lightningTracerPrefab = EffectPrefab("lightningTracer", typeof(LightningTracer));
+            pool.cryostormTracerPrefab = EffectPrefab("cryostormTracer", typeof(Tracer));
+            pool.lightningHitPrefab = EffectPrefab("lightningHit", null);
             pool.QUAREFEN_f74d6bac403dc2efc7f4c2c87737bb411d5631d9 = WeaponChild(pools, "lightningTracers").transform;
             pool.QUAREFEN_8f854b58ee526219e6c1a6d44d46253c7ac75130 = WeaponChild(pools, "lightningHits").transform;
             pool.QUAREFEN_338284616adfc5517f3661a9b97e8d750c563ab7 = WeaponChild(pools, "cryostormTracers").transform;
@@ -60,12 +64,20 @@ namespace Start
             return box;
         }
 
+        /// <summary>An effect prefab: an asset outside the scene that its pool copies.</summary>
+        static GameObject EffectPrefab(string name, System.Type behaviour)
+        {
+            var go = new GameObject(name);
+            if (behaviour != null) go.AddComponent(behaviour);
+            return GameObject.Prefab(go);
+        }
+
         /// <summary>A child object; below a prefab it is kept out of the scene as the prefab is.</summary>
         static GameObject WeaponChild(GameObject parent, string name)
         {
             var child = new GameObject(name);
             child.transform.SetParent(parent.transform, false);
-            if (!Engine.Objects.Contains(parent)) typeof(GameObject).GetMethod("Prefab")?.Invoke(null, new object[] { child });
+            if (!Engine.Objects.Contains(parent)) GameObject.Prefab(child);
             return child;
         }
     }

@@ -304,5 +304,28 @@ namespace Tests
             Assert.Equal(2, Dec(weapon.ammo[1]));
             Assert.Equal(new[] { true, true, false, false, false }, weapon.magDisplayGOs.Select(r => r.activeSelf).ToArray());
         }
+    
+        [Fact]
+        public void SpreadShotFiresEachPelletAndAFrostGunDrawsAPooledFrostTracerForEach()
+        {
+            var weapon = Gun(5);
+            weapon.wShotsFired = Enc(3);
+            Set(weapon, "QUAREFEN_1a66d912678905b01987c6960d961df885337d3a", Enc(0));
+            weapon.wUniqueAttributes[S.QUAREFEN_72256b69cb81a326efe29dc0c570f6a4f5955911f()] = S.QUAREFEN_c76473de8d4d658c8d2bee3d2a63ef70f71871d2f();
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            // Three pellets with no spread all strike; one round is used for the shot.
+            Assert.Equal(120f, enemy.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            var pool = EffectPoolManager.instance;
+            Assert.Equal(3, pool.cryostormTracerPool.Count);
+            var tracer = pool.cryostormTracerPool[0].GetComponent<QUAREFEN_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6>();
+            Assert.Equal(enemy.transform.position.z - 0.5f, tracer.endPoint.z, 3);
+            Assert.Same(pool.QUAREFEN_338284616adfc5517f3661a9b97e8d750c563ab7, tracer.transform.parent);
+            // The tracers fade and go back to the pool.
+            Engine.Run(20);
+            Assert.All(pool.cryostormTracerPool, t => Assert.False(t.activeSelf));
+        }
     }
 }
