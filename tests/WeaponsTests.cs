@@ -327,5 +327,50 @@ namespace Tests
             Engine.Run(20);
             Assert.All(pool.cryostormTracerPool, t => Assert.False(t.activeSelf));
         }
+    
+        [Fact]
+        public void MineGoesOffWhenAnEnemyStepsOnIt()
+        {
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var mine = new GameObject("mine");
+            mine.transform.position = new Vector3(30, 0, 30);
+            mine.AddComponent<SphereCollider>().isTrigger = true;
+            mine.AddComponent<AudioSource>().clip = new AudioClip { name = "blast" };
+            var detonator = mine.AddComponent<Detonator>();
+            mine.AddComponent<Mine>();
+            var enemy = Enemy(new Vector3(34, 0, 30));
+            Engine.Run(3);
+            Assert.Equal(0, detonator.explodeCount);
+            enemy.transform.position = new Vector3(30.5f, 0, 30);
+            Engine.Run(3);
+            // Entering sets it off once; standing on it does not again.
+            Assert.Equal(1, detonator.explodeCount);
+            Assert.True(mine.GetComponent<AudioSource>().isPlaying);
+        }
+
+        [Fact]
+        public void CryoPatchTakesItsSizeFadesAtTheEndAndGoesAfterItsLifetime()
+        {
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var patch = new GameObject("cryo");
+            patch.SetActive(false);
+            var sphere = patch.AddComponent<SphereCollider>();
+            sphere.isTrigger = true;
+            var decal = new GameObject("decal");
+            decal.transform.SetParent(patch.transform, false);
+            decal.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Standard")) { color = Color.white };
+            var cryo = patch.AddComponent<CryoSlowEffect>();
+            cryo.decalGameObject = decal;
+            patch.SetActive(true);
+            cryo.Initialize(1f, 3f, 0.4f, 3f);
+            Assert.Equal(2f, sphere.radius);
+            Engine.Run(25);
+            // Half a second left: the fade starts.
+            Assert.Equal(1f, decal.GetComponent<Renderer>().material.color.a, 2);
+            Engine.Run(15);
+            Assert.Equal(0.4f, decal.GetComponent<Renderer>().material.color.a, 2);
+            Engine.Run(11);
+            Assert.False(patch.activeSelf);
+        }
     }
 }
