@@ -372,5 +372,26 @@ namespace Tests
             Engine.Run(11);
             Assert.False(patch.activeSelf);
         }
+    
+        [Fact]
+        public void ExplosiveRoundBurstsWhereItStrikesAndTheBlastHurtsTheEnemyThere()
+        {
+            var weapon = Gun(5);
+            weapon.wExplosive = Enc(120);
+            weapon.wShotSize = Enc(40);
+            Set(weapon, "QUAREFEN_1a66d912678905b01987c6960d961df885337d3a", Enc(0));
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(1);
+            var blast = Object.FindObjectOfType<Explosion>();
+            Assert.NotNull(blast);
+            // The round flies to the enemy's face and bursts there at height 1, radius 120 / 60.
+            Assert.Equal(enemy.transform.position.z - 0.5f, blast.transform.position.z, 3);
+            Assert.Equal(1f, blast.transform.position.y);
+            Assert.Equal(2f, blast.explosionRange);
+            Engine.Run(5);
+            // A lone target takes 0.7 of five times the damage.
+            Assert.Equal(150f - 10f * 5 * 0.7f, enemy.GetComponent<EnemyBody>().currentHealth, 3);
+        }
     }
 }
