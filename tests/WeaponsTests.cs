@@ -47,6 +47,9 @@ namespace Tests
             Set(weapon, "wDB", Enc(1f));
             Set(weapon, "wCDB", Enc(1f));
             Set(weapon, "QUAREFEN_d261d682a97231c461f0d0f2431fdc76ee4a646a", Enc(0f));
+            // The scene's own enemies are put away: only the test's targets stand in the line of fire.
+            foreach (var go in Engine.Objects)
+                if (go.CompareTag(S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f())) go.transform.root.gameObject.SetActive(false);
             // The spawn of slot 0 clears its entry of this table (the player part spawns it).
             Players.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[0] = string.Empty;
             return weapon;
@@ -172,56 +175,57 @@ namespace Tests
             shot.AddComponent<SphereCollider>().isTrigger = true;
             var projectile = shot.AddComponent<ProjectileCollisionCheck>();
             var attributes = new System.Collections.Generic.Dictionary<string, string> { { "projectileMoveSpeed", "10" } };
-            projectile.createProjectile(0, Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, start, attributes, "Default", weapon, 0,
-                new System.Collections.Generic.Dictionary<string, string>(), 0f, 0f, 0f);
-            Engine.Run(5);
-            // Ten units a second at 50 steps a second: 0.2 a step.
-            Assert.Equal(start.z + 1f, shot.transform.position.z, 3);
-            Assert.True(shot.activeSelf);
-            Engine.Run(10);
-            // The look-ahead ray (1 + speed / 40) meets the wall's face, 2.5 ahead, from 1.25 before it.
-            Assert.False(shot.activeSelf);
-            Assert.True(shot.transform.position.z > start.z + 1.2f && shot.transform.position.z < start.z + 2.5f);
+            // The shot's own trigger sphere sits on a projectile layer that its rays leave out; the
+            // stand-in has no such layer, so here the rays pass through triggers instead.
+            Physics.queriesHitTriggers = false;
+            try
+            {
+                projectile.createProjectile(0, Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, start, attributes, "Default", weapon, 0,
+                    new System.Collections.Generic.Dictionary<string, string>(), 0f, 0f, 0f);
+                Engine.Run(5);
+                // Ten units a second at 50 steps a second: 0.2 a step.
+                Assert.Equal(start.z + 1f, shot.transform.position.z, 3);
+                Assert.True(shot.activeSelf);
+                Engine.Run(10);
+                // The look-ahead ray (1 + speed / 40) meets the wall's face, 2.5 ahead, from 1.25 before it.
+                Assert.False(shot.activeSelf);
+                Assert.True(shot.transform.position.z > start.z + 1.2f && shot.transform.position.z < start.z + 2.5f);
+            }
+            finally { Physics.queriesHitTriggers = true; }
         }
     
         [Fact]
         public void DamageZoneHurtsAPlayerInsideOnceAnActivationAndNotWhileOff()
         {
-            StartRun.Run("--scene", "game", "--frames", "1");
+            var target = Gun(5).gameObject;
             var hazard = new GameObject("hazard");
-            hazard.transform.position = new Vector3(50, 0, 50);
+            hazard.transform.position = target.transform.position;
             var owner = hazard.AddComponent<Hazard>();
             var zoneObject = new GameObject("zone");
             zoneObject.transform.SetParent(hazard.transform, false);
             zoneObject.transform.localScale = new Vector3(4, 2, 4);
             zoneObject.AddComponent<BoxCollider>().isTrigger = true;
             var zone = zoneObject.AddComponent<DamageTrigger>();
-            var target = new GameObject("target") { tag = S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f() };
-            target.transform.position = new Vector3(50.5f, 0, 50);
-            target.AddComponent<BoxCollider>();
-            // The local player standing in the zone, registered in slot 0 as its spawn does.
-            target.AddComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>().playerNum = 0;
-            Players.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = target;
             DamageStats.lastHitTime = DamageStats.Encode(0f);
             DamageStats.totalDamage = DamageStats.Encode(0f);
             Engine.Run(3);
-            // Inside but off: the hazard knows, nothing is dealt.
+            // The local player stands inside while it is off: the hazard knows, nothing is dealt.
+            Assert.Equal(S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f(), target.tag);
             Assert.True(owner.playerInside);
             Assert.Equal(0f, DamageStats.Decode(DamageStats.totalDamage));
             zone.Activate(7f, null);
             Engine.Run(10);
-
             Assert.Equal(7f, DamageStats.Decode(DamageStats.totalDamage));
             zone.Deactivate(null, null);
             zone.Activate(7f, null);
             Engine.Run(2);
             Assert.Equal(14f, DamageStats.Decode(DamageStats.totalDamage));
             zone.Deactivate(null, null);
-            target.transform.position = new Vector3(60, 0, 60);
+            hazard.transform.position += new Vector3(10, 0, 10);
             Engine.Run(2);
             Assert.False(owner.playerInside);
         }
-    
+
         [Fact]
         public void BarrelSpinsUpAndTheHeatGlowFadesInWhileTheTriggerIsHeld()
         {
