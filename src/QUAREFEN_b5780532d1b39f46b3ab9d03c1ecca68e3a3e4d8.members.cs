@@ -102,7 +102,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // nearest collider. Extra pellets do not count toward the crit tally.
     void QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale, bool extraPellet)
     {
-        if (weaponHitAmount > 1)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 1)
             FirePiercingRaycast(direction, damage, force, damageScale, crit, range, shooterNum, Physics.DefaultRaycastLayers, extraPellet);
         else
             FireSingleRaycast(direction, damage, force, damageScale, crit, range, shooterNum, Physics.DefaultRaycastLayers, extraPellet);
@@ -134,7 +134,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (Physics.Raycast(gNozz.transform.position, direction, out hit, range, layerMask)) position = hit.point;
         position.y = 1;
         QUAREFEN_52453fc429715689d889164f3b1d23093463da26(direction, Vector3.Distance(gNozz.transform.position, position), true);
-        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, UnityScript.Lang.UnityBuiltins.parseFloat(wExplosive) / 60f, damage, shooterNum, UnityScript.Lang.UnityBuiltins.parseFloat(wShotSize) / 40f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
+        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60f, damage, shooterNum, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
     }
 
     bool PasswordMatches(object password)
@@ -159,7 +159,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     public void QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(object password, object temp)
     {
         if (!PasswordMatches(password)) return;
-        if (wMeleeWeapon != 0 || weaponIsReloading) return;
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || weaponIsReloading) return;
         isFiring = false;
         QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = false;
         weaponIsReloading = true;
@@ -274,7 +274,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
         // A burst already running fires its own shots.
         if (!isFiring || QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913) return;
-        if (wMeleeWeapon != 0 || (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
             StartCoroutine_Auto(QUAREFEN_aca44368c8f808661d1100fd294ecb145d76174f());
         else
             QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);

@@ -1,0 +1,401 @@
+// The weapons part's jobs, from the game scene that the start places: the player's gun firing at
+// an enemy in front of it, reload behind its password, the melee swing's hit box, a blast that
+// splits its damage, and a projectile that flies until scenery stops it.
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
+using Store = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
+using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+using EnemyBody = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
+using EnemyMove = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
+using Players = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
+using Cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
+using Combat = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+
+namespace Tests
+{
+    public class WeaponsTests
+    {
+        static int Enc(int n) => Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n);
+        static float Enc(float n) => Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n);
+        static int Dec(int n) => Store.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(n);
+        static string Password => S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f();
+
+        /// <summary>
+        /// The game scene, and the local player's weapon in it, with a slot as the missing loadout
+        /// code would fill it (its values in the encoded form the weapon keeps them in): slot 1 holds
+        /// a gun of one shot a pull, no spread, a shot every half second and the given rounds.
+        /// </summary>
+        static Weapon Gun(int rounds)
+        {
+            // Each shot of the local player appends to this remembered value; a new run starts without it.
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = string.Empty;
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var player = Cache.instance.cached_player0;
+            // The scene has no ground yet: the player is held where it stands.
+            var body = player.GetComponent<Rigidbody>();
+            if (body) body.useGravity = false;
+            var weapon = player.GetComponent<Weapon>();
+            weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Enc(0);
+            weapon.wShotsFired = Enc(1);
+            weapon.weaponHitAmount = Enc(1f);
+            weapon.wShotTime = Enc(30f);
+            weapon.ammo[1] = Enc(rounds);
+            // Damage 10 a hit (base 10, bonus 1, crit bonus 1) and no criticals.
+            Set(weapon, "QUAREFEN_ad0030f135e4b28572a01a8ff08e0bd4ffb3cbf7", Enc(10f));
+            Set(weapon, "wDB", Enc(1f));
+            Set(weapon, "wCDB", Enc(1f));
+            Set(weapon, "QUAREFEN_d261d682a97231c461f0d0f2431fdc76ee4a646a", Enc(0f));
+            // The scene's own enemies are put away: only the test's targets stand in the line of fire.
+            foreach (var go in Engine.Objects)
+                if (go.CompareTag(S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f())) go.transform.root.gameObject.SetActive(false);
+            // The spawn of slot 0 clears its entry of this table (the player part spawns it).
+            Players.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[0] = string.Empty;
+            return weapon;
+        }
+
+        static void Set(object target, string field, object value) =>
+            target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
+
+        static GameObject Enemy(Vector3 at)
+        {
+            var go = new GameObject("enemy") { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f() };
+            go.transform.position = at;
+            go.AddComponent<BoxCollider>();
+            go.AddComponent<EnemyMove>();
+            go.AddComponent<EnemyBody>();
+            return go;
+        }
+
+        [Fact]
+        public void HitscanShotStrikesTheEnemyInFrontAndDrawsItsTracerToTheHit()
+        {
+            var weapon = Gun(5);
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            Combat.tracers.Clear();
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            Assert.Equal(1, weapon.currentWeaponHitCount);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            var tracer = Assert.Single(Combat.tracers);
+            Assert.Equal(4.5f, Vector3.Distance(tracer.start, tracer.end), 3);
+            Engine.Run(1);
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
+        }
+
+        [Fact]
+        public void ShotBesideTheEnemyMissesAndFliesItsFullRange()
+        {
+            var weapon = Gun(5);
+            Enemy(weapon.transform.position + new Vector3(3, 0, 6));
+            Combat.tracers.Clear();
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            Assert.Equal(0, weapon.currentWeaponHitCount);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            Assert.Equal(15f, Vector3.Distance(Combat.tracers.Single().start, Combat.tracers.Single().end), 3);
+        }
+
+        [Fact]
+        public void OrdersNeedThePasswordAndAnEmptyMagazineReloadsInsteadOfFiring()
+        {
+            var weapon = Gun(0);
+            weapon.Fire("wrong", 0);
+            Assert.False(weapon.isFiring);
+            weapon.QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97("wrong", 0);
+            Assert.False(weapon.weaponIsReloading);
+            Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(1);
+            Assert.True(weapon.weaponIsReloading);
+            Assert.False(weapon.isFiring);
+            Assert.Equal(0, weapon.currentWeaponHitCount);
+        }
+    
+        [Fact]
+        public void MeleeSwingStrikesTheEnemyInItsHitBoxOnce()
+        {
+            var weapon = Gun(5);
+            weapon.wMeleeWeapon = Enc(1);
+            // The slot's kind list names it a big-box melee weapon.
+            weapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[1] = S.QUAREFEN_5c8504db715102ff63de10c9309d52e5b6ce1a74f();
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 1.5f));
+            weapon.Fire(Password, 0);
+            Engine.Run(2);
+            weapon.QUAREFEN_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Password, 0);
+            // The hit lands after the swing time (1 s): the box shows for three steps, then deals it once.
+            int frames = 2, shown = 0;
+            while (!weapon.bMB.activeSelf && frames < 70) { Engine.Run(1); frames++; }
+            Assert.InRange(frames, 45, 60);
+            Assert.Equal(150f, enemy.GetComponent<EnemyBody>().currentHealth);
+            while (weapon.bMB.activeSelf) { shown++; Engine.Run(1); }
+            Assert.Equal(3, shown);
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
+            Engine.Run(60);
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
+        }
+    
+        [Fact]
+        public void BlastWaitsItsDelayThenSplitsItsDamageAmongTheEnemiesInRangeAndSlowsThemWithFrost()
+        {
+            var weapon = Gun(5);
+            var centre = weapon.transform.position + new Vector3(0, 0, 10);
+            var near = Enemy(centre + new Vector3(-1.5f, 0, 0));
+            var other = Enemy(centre + new Vector3(1.5f, 0, 0.5f));
+            var far = Enemy(centre + new Vector3(0, 0, 8));
+            var blast = Combat.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(centre, 3f, 10f, null, 1f, 0, 0, 0, 0f, false, 1, weapon, false,
+                S.QUAREFEN_db184a425569a279b863f47821945d0db8d47c30f(), 0.5f, 2f, null, false, Vector3.zero, 1f);
+            // Targets are collected for three steps after the blast, then the damage is dealt.
+            Engine.Run(3);
+            Assert.Equal(150f, near.GetComponent<EnemyBody>().currentHealth);
+            Engine.Run(2);
+            // Two targets share 10 x 5 at 0.4 each; the one outside the sphere is untouched.
+            Assert.Equal(130f, near.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(130f, other.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(150f, far.GetComponent<EnemyBody>().currentHealth);
+            Assert.True(near.GetComponent<EnemyBody>().elementalEffectActive);
+            Assert.Equal(2f, near.GetComponent<EnemyBody>().elementalDurationTimer, 1);
+            Assert.True(near.GetComponent<EnemyMove>().cryoSpeedMulti < 1f);
+            Assert.False(far.GetComponent<EnemyBody>().elementalEffectActive);
+            // The blast object is put away three seconds later.
+            Engine.Run(160);
+            Assert.True(blast == null);
+        }
+    
+        [Fact]
+        public void ProjectileFliesAlongItsAimUntilAWallAheadStopsIt()
+        {
+            var weapon = Gun(5);
+            var start = weapon.transform.position + new Vector3(0, 0, 2);
+            var wall = new GameObject("wall");
+            wall.transform.position = start + new Vector3(0, 0, 3);
+            wall.AddComponent<BoxCollider>();
+            var shot = new GameObject("shot");
+            shot.AddComponent<SphereCollider>().isTrigger = true;
+            var projectile = shot.AddComponent<ProjectileCollisionCheck>();
+            var attributes = new System.Collections.Generic.Dictionary<string, string> { { "projectileMoveSpeed", "10" } };
+            // The shot's own trigger sphere sits on a projectile layer that its rays leave out; the
+            // stand-in has no such layer, so here the rays pass through triggers instead.
+            Physics.queriesHitTriggers = false;
+            try
+            {
+                projectile.createProjectile(0, Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, start, attributes, "Default", weapon, 0,
+                    new System.Collections.Generic.Dictionary<string, string>(), 0f, 0f, 0f);
+                Engine.Run(5);
+                // Ten units a second at 50 steps a second: 0.2 a step.
+                Assert.Equal(start.z + 1f, shot.transform.position.z, 3);
+                Assert.True(shot.activeSelf);
+                Engine.Run(10);
+                // The look-ahead ray (1 + speed / 40) meets the wall's face, 2.5 ahead, from 1.25 before it.
+                Assert.False(shot.activeSelf);
+                Assert.True(shot.transform.position.z > start.z + 1.2f && shot.transform.position.z < start.z + 2.5f);
+            }
+            finally { Physics.queriesHitTriggers = true; }
+        }
+    
+        [Fact]
+        public void DamageZoneHurtsAPlayerInsideOnceAnActivationAndNotWhileOff()
+        {
+            var target = Gun(5).gameObject;
+            var hazard = new GameObject("hazard");
+            hazard.transform.position = target.transform.position;
+            var owner = hazard.AddComponent<Hazard>();
+            var zoneObject = new GameObject("zone");
+            zoneObject.transform.SetParent(hazard.transform, false);
+            zoneObject.transform.localScale = new Vector3(4, 2, 4);
+            zoneObject.AddComponent<BoxCollider>().isTrigger = true;
+            var zone = zoneObject.AddComponent<DamageTrigger>();
+            DamageStats.lastHitTime = DamageStats.Encode(0f);
+            DamageStats.totalDamage = DamageStats.Encode(0f);
+            Engine.Run(3);
+            // The local player stands inside while it is off: the hazard knows, nothing is dealt.
+            Assert.Equal(S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f(), target.tag);
+            Assert.True(owner.playerInside);
+            Assert.Equal(0f, DamageStats.Decode(DamageStats.totalDamage));
+            zone.Activate(7f, null);
+            Engine.Run(10);
+            Assert.Equal(7f, DamageStats.Decode(DamageStats.totalDamage));
+            zone.Deactivate(null, null);
+            zone.Activate(7f, null);
+            Engine.Run(2);
+            Assert.Equal(14f, DamageStats.Decode(DamageStats.totalDamage));
+            zone.Deactivate(null, null);
+            hazard.transform.position += new Vector3(10, 0, 10);
+            Engine.Run(2);
+            Assert.False(owner.playerInside);
+        }
+
+        [Fact]
+        public void BarrelSpinsUpAndTheHeatGlowFadesInWhileTheTriggerIsHeld()
+        {
+            var weapon = Gun(50);
+            var barrel = new GameObject("barrel");
+            barrel.transform.SetParent(weapon.transform, false);
+            barrel.AddComponent<BarrelSpinner>();
+            var glow = new GameObject("glow");
+            glow.transform.SetParent(weapon.transform, false);
+            // Made inactive, so it wakes with its renderer set, as a prefab's part does.
+            glow.SetActive(false);
+            var heat = glow.AddComponent<HeatEffect>();
+            heat.targetRendererHeatEffect = glow.AddComponent<MeshRenderer>();
+            heat.targetRendererHeatEffect.material = new Material(Shader.Find("Standard")) { color = new Color(1, 0.5f, 0, 0) };
+            glow.SetActive(true);
+            weapon.Fire(Password, 0);
+            Engine.Run(15);
+            // Glow: 2.5 a second up to 0.75, so full after 0.3 s; the barrel turns ever faster.
+            Assert.Equal(0.75f, heat.targetRendererHeatEffect.materials[0].color.a, 3);
+            float angle = barrel.transform.localEulerAngles.z;
+            Assert.True(angle > 0f);
+            weapon.QUAREFEN_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Password, 0);
+            Engine.Run(15);
+            // Fading out at 1 a second: 0.3 s later it is at 0.45.
+            Assert.Equal(0.45f, heat.targetRendererHeatEffect.materials[0].color.a, 2);
+            Engine.Run(60);
+            Assert.Equal(0f, heat.targetRendererHeatEffect.materials[0].color.a, 3);
+            float rest = barrel.transform.localEulerAngles.z;
+            Engine.Run(5);
+            Assert.Equal(rest, barrel.transform.localEulerAngles.z, 3);
+        }
+    
+        [Fact]
+        public void PiercingShotStrikesEachEnemyInLineUntilAWallStopsIt()
+        {
+            var weapon = Gun(5);
+            weapon.weaponHitAmount = Enc(3f);
+            var front = Enemy(weapon.transform.position + new Vector3(0, 0, 4));
+            var behind = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            var wall = new GameObject("wall");
+            wall.transform.position = weapon.transform.position + new Vector3(0, 0, 8);
+            wall.AddComponent<BoxCollider>();
+            var hidden = Enemy(weapon.transform.position + new Vector3(0, 0, 10));
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            Assert.Equal(140f, front.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(140f, behind.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(150f, hidden.GetComponent<EnemyBody>().currentHealth);
+            // The count starts again at the next shot.
+            Assert.Equal(0, weapon.currentWeaponHitCount);
+        }
+    
+        [Fact]
+        public void HoldingTheFireButtonShootsTheEnemyInFrontThroughTheLocalControls()
+        {
+            var weapon = Gun(5);
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            Input.LoadScript(new[] { "5 button FireButton down", "6 button FireButton up" });
+            Engine.Run(6);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
+        }
+    
+        [Fact]
+        public void BurstFiresItsShotsApartSharingTheDamageAndTheMagazineShowsTheRoundsLeft()
+        {
+            var weapon = Gun(5);
+            weapon.wSelectiveFireType = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(S.QUAREFEN_0532cba858649cf7c03ff7db8d164472e15a5bc1f());
+            weapon.wSelectiveFireAmount = Enc(3f);
+            weapon.wSelectiveFireDuration = Enc(0.1f);
+            weapon.magDisplayGOs = Enumerable.Range(0, 5).Select(i => new GameObject("round" + i)).ToArray();
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(2);
+            Assert.Equal(150f - 10f / 3, enemy.GetComponent<EnemyBody>().currentHealth, 3);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            Engine.Run(12);
+            // Three shots a tenth of a second apart, a third of the damage each.
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth, 3);
+            Assert.Equal(2, Dec(weapon.ammo[1]));
+            Assert.Equal(new[] { true, true, false, false, false }, weapon.magDisplayGOs.Select(r => r.activeSelf).ToArray());
+        }
+    
+        [Fact]
+        public void SpreadShotFiresEachPelletAndAFrostGunDrawsAPooledFrostTracerForEach()
+        {
+            var weapon = Gun(5);
+            weapon.wShotsFired = Enc(3);
+            Set(weapon, "QUAREFEN_1a66d912678905b01987c6960d961df885337d3a", Enc(0));
+            weapon.wUniqueAttributes[S.QUAREFEN_72256b69cb81a326efe29dc0c570f6a4f5955911f()] = S.QUAREFEN_c76473de8d4d658c8d2bee3d2a63ef70f71871d2f();
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(3);
+            // Three pellets with no spread all strike; one round is used for the shot.
+            Assert.Equal(120f, enemy.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            var pool = EffectPoolManager.instance;
+            Assert.Equal(3, pool.cryostormTracerPool.Count);
+            var tracer = pool.cryostormTracerPool[0].GetComponent<QUAREFEN_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6>();
+            Assert.Equal(enemy.transform.position.z - 0.5f, tracer.endPoint.z, 3);
+            Assert.Same(pool.QUAREFEN_338284616adfc5517f3661a9b97e8d750c563ab7, tracer.transform.parent);
+            // The tracers fade and go back to the pool.
+            Engine.Run(20);
+            Assert.All(pool.cryostormTracerPool, t => Assert.False(t.activeSelf));
+        }
+    
+        [Fact]
+        public void MineGoesOffWhenAnEnemyStepsOnIt()
+        {
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var mine = new GameObject("mine");
+            mine.transform.position = new Vector3(30, 0, 30);
+            mine.AddComponent<SphereCollider>().isTrigger = true;
+            mine.AddComponent<AudioSource>().clip = new AudioClip { name = "blast" };
+            var detonator = mine.AddComponent<Detonator>();
+            mine.AddComponent<Mine>();
+            var enemy = Enemy(new Vector3(34, 0, 30));
+            Engine.Run(3);
+            Assert.Equal(0, detonator.explodeCount);
+            enemy.transform.position = new Vector3(30.5f, 0, 30);
+            Engine.Run(3);
+            // Entering sets it off once; standing on it does not again.
+            Assert.Equal(1, detonator.explodeCount);
+            Assert.True(mine.GetComponent<AudioSource>().isPlaying);
+        }
+
+        [Fact]
+        public void CryoPatchTakesItsSizeFadesAtTheEndAndGoesAfterItsLifetime()
+        {
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var patch = new GameObject("cryo");
+            patch.SetActive(false);
+            var sphere = patch.AddComponent<SphereCollider>();
+            sphere.isTrigger = true;
+            var decal = new GameObject("decal");
+            decal.transform.SetParent(patch.transform, false);
+            decal.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Standard")) { color = Color.white };
+            var cryo = patch.AddComponent<CryoSlowEffect>();
+            cryo.decalGameObject = decal;
+            patch.SetActive(true);
+            cryo.Initialize(1f, 3f, 0.4f, 3f);
+            Assert.Equal(2f, sphere.radius);
+            Engine.Run(25);
+            // Half a second left: the fade starts.
+            Assert.Equal(1f, decal.GetComponent<Renderer>().material.color.a, 2);
+            Engine.Run(15);
+            Assert.Equal(0.4f, decal.GetComponent<Renderer>().material.color.a, 2);
+            Engine.Run(11);
+            Assert.False(patch.activeSelf);
+        }
+    
+        [Fact]
+        public void ExplosiveRoundBurstsWhereItStrikesAndTheBlastHurtsTheEnemyThere()
+        {
+            var weapon = Gun(5);
+            weapon.wExplosive = Enc(120);
+            weapon.wShotSize = Enc(40);
+            Set(weapon, "QUAREFEN_1a66d912678905b01987c6960d961df885337d3a", Enc(0));
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(1);
+            var blast = Object.FindObjectOfType<Explosion>();
+            Assert.NotNull(blast);
+            // The round flies to the enemy's face and bursts there at height 1, radius 120 / 60.
+            Assert.Equal(enemy.transform.position.z - 0.5f, blast.transform.position.z, 3);
+            Assert.Equal(1f, blast.transform.position.y);
+            Assert.Equal(2f, blast.explosionRange);
+            Engine.Run(5);
+            // A lone target takes 0.7 of five times the damage.
+            Assert.Equal(150f - 10f * 5 * 0.7f, enemy.GetComponent<EnemyBody>().currentHealth, 3);
+        }
+    }
+}
