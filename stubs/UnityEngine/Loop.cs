@@ -84,7 +84,7 @@ namespace UnityEngine
             pendingLevel = null;
             objects.Clear(); pendingDestroy.Clear(); coroutines.Clear(); invokes.Clear(); timed.Clear();
             Log.Clear(); QuitRequested = false; SceneLoaded = null; levels.Clear();
-            Time.Reset(); Input.Reset(); GUI.Reset(); Physics.Reset(); Application.Reset(); PlayerPrefs.Reset();
+            Time.Reset(); Input.Reset(); GUI.Reset(); Physics.Reset(); Application.Reset(); PlayerPrefs.Reset(); Random.Reset();
         }
 
         public static void Write(string line)
