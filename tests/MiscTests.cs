@@ -83,5 +83,20 @@ namespace Tests
             Assert.Equal(Vector3.zero, car.transform.position);   // nothing sets its amounts
             Assert.False(display.gameObject.activeSelf);          // it turns itself off when enabled
         }
+
+        [Fact]
+        public void SpeedOverlayStaysHiddenAndTankMoveSumsItsSharedFields()
+        {
+            NewRun();
+            GUI.RecordFrames.Add(30);
+            new GameObject("speeds").AddComponent<SpeedDisplay>();
+            Engine.Run(30);
+            // Nothing turns the speed overlay on, so its panel never draws.
+            Assert.Empty(GUI.Screens[30]);
+            TankMove.QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = 2;
+            TankMove.QUAREFEN_fb3a4042df37c2697e1cf624b6bc77329525f616 = 3;
+            new GameObject("tank").AddComponent<TankMove>().Main();
+            Assert.Equal(5, TankMove.QUAREFEN_75463dc962e2ea6f2082faf74a7f7e7c53bc49b3);
+        }
     }
 }
