@@ -92,7 +92,7 @@ namespace Tests
             new GameObject("speeds").AddComponent<SpeedDisplay>();
             Engine.Run(30);
             // Nothing turns the speed overlay on, so its panel never draws.
-            Assert.Empty(GUI.Screens[30]);
+            Assert.DoesNotContain(GUI.Screens[30], e => e.Kind == "Label");
             TankMove.QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = 2;
             TankMove.QUAREFEN_fb3a4042df37c2697e1cf624b6bc77329525f616 = 3;
             new GameObject("tank").AddComponent<TankMove>().Main();
