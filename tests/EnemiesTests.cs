@@ -36,6 +36,8 @@ namespace Tests
             var rb = player.GetComponent<Rigidbody>();
             rb.useGravity = false; rb.velocity = Vector3.zero;
             player.transform.position = P;
+            // The player has health to take the enemies' hits (no save data is loaded; other tests leave theirs).
+            Store.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f(), 1000);
             // Screams (one draw in screamRatio at each tick) only where a test asks for them.
             attack.screamRatio = 100000;
         }

@@ -16,8 +16,11 @@ namespace Tests
     /// the printed screen. Screen is 1024x768: the eight-button menu's buttons are 180x40 at
     /// x 422, tops 199, 269, 319, 369, 439, 489, 539, 589.
     /// </summary>
-    public class HudTests
+    public class HudTests : System.IDisposable
     {
+        // A test leaves no screen open behind it: the tests after it play with the screens closed.
+        public void Dispose() => CloseScreens();
+
         static readonly int[] ButtonTop = { 199, 269, 319, 369, 439, 489, 539, 589 };
 
         /// <summary>The HUD's screen states are statics of the game's HUD class: closed before each run.</summary>

@@ -208,6 +208,8 @@ namespace Tests
             var zone = zoneObject.AddComponent<DamageTrigger>();
             DamageStats.lastHitTime = DamageStats.Encode(0f);
             DamageStats.totalDamage = DamageStats.Encode(0f);
+            // The player has health to take both hits (the save data holding it is not loaded here).
+            Store.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f(), 100);
             Engine.Run(3);
             // The local player stands inside while it is off: the hazard knows, nothing is dealt.
             Assert.Equal(S.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f(), target.tag);
