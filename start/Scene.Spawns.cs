@@ -16,12 +16,8 @@ namespace Start
         /// <summary>How many enemy kinds the manifest holds prefabs for (the enemy id indexes them).</summary>
         public const int EnemyKinds = 3;
 
-        /// <summary>The components an enemy prefab holds: its AI, movement and health, and a body.</summary>
-        static readonly string[] EnemyComponents =
-        {
-            "UnityEngine.Rigidbody", "UnityEngine.CapsuleCollider", "QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9",
-            "QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345", "QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7",
-        };
+        /// <summary>An enemy prefab: the enemy as its prefab holds it (its hub, AI, attack, movement, body and sounds), inactive.</summary>
+        static GameObject EnemyPrefab(string name) { var go = PlaceEnemy(name, Vector3.zero, Vector3.forward); go.SetActive(false); return go; }
 
         /// <summary>A prefab: an inactive object outside play that the game copies.</summary>
         static GameObject InactivePrefab(string name, params string[] components)
@@ -37,7 +33,7 @@ namespace Start
             // The enemy manifest (already on its named object) holds the prefabs the tables pool.
             var manifest = Find("QUAREFEN_35fc6f2ed30cf61cae70419420059a42294ed464f").GetComponent<Manifest>();
             manifest.zombiePrefab = new GameObject[EnemyKinds];
-            for (int id = 0; id < EnemyKinds; id++) manifest.zombiePrefab[id] = InactivePrefab("zombie" + id, EnemyComponents);
+            for (int id = 0; id < EnemyKinds; id++) manifest.zombiePrefab[id] = EnemyPrefab("zombie" + id);
             // A gore part is a loose body (the tables give each copy the velocity cap).
             string[] gore = { "UnityEngine.Rigidbody", "UnityEngine.BoxCollider", "QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f" };
             manifest.goreArm = InactivePrefab("goreArm", gore);
