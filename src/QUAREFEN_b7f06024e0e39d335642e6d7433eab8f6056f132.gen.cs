@@ -1,9 +1,30 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The bodies of this attack copy's compiled generators, ported from the plain copies.
-public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132
+// The bodies of this attack copy's compiled generators: they run the shared steps in EnemyAttackSteps.
+public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : IEnemyScreamCopy
 {
+	// The members the shared strike and scream (EnemyAttackSteps) read and set.
+	bool IEnemyStrikeCopy.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 { get { return QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871; } set { QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = value; } }
+	bool IEnemyStrikeCopy.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa { get { return QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa; } set { QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = value; } }
+	float IEnemyStrikeCopy.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf { get { return QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf; } }
+	GameObject IEnemyStrikeCopy.targetPlayer { get { return targetPlayer; } }
+	string IEnemyStrikeCopy.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a { get { return QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a; } }
+	QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 IEnemyStrikeCopy.movementComp { get { return movementComp; } }
+	Animation IEnemyStrikeCopy.animationMesh { get { return animationMesh; } }
+	GameObject IEnemyStrikeCopy.lookNozzle { get { return lookNozzle; } }
+	float IEnemyStrikeCopy.QUAREFEN_27b495c44487f4a55be2acaad44f19a4b7a039d2 { get { return QUAREFEN_27b495c44487f4a55be2acaad44f19a4b7a039d2; } }
+	QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 IEnemyScreamCopy.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 { get { return QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392; } }
+	int IEnemyScreamCopy.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd { get { return QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd; } set { QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = value; } }
+	bool IEnemyScreamCopy.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b { get { return QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b; } }
+	int IEnemyScreamCopy.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 { get { return QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28; } set { QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = value; } }
+	int IEnemyScreamCopy.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 { get { return QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4; } set { QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = value; } }
+	bool IEnemyScreamCopy.isFrostbiteSiren { get { return isFrostbiteSiren; } }
+	GameObject IEnemyScreamCopy.snowScreamStart { get { return snowScreamStart; } }
+	GameObject IEnemyScreamCopy.snowScreamCurrent { get { return snowScreamCurrent; } }
+	QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 IEnemyScreamCopy.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 { get { return QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1; } }
+	int IEnemyScreamCopy.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18 { get { return QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18; } }
+
 	internal sealed partial class kw
 	{
 		internal sealed partial class kx
@@ -12,49 +33,9 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132
 
 			public override bool MoveNext()
 			{
-				if (steps == null) steps = Strike();
+				if (steps == null) steps = EnemyAttackSteps.CopyStrike(self);
 				if (!steps.MoveNext()) return false;
 				return Yield(1, steps.Current);
-			}
-
-			// The melee strike, as the plain copy QUAREFEN_59650806....QUAREFEN_37a1a0d6... does
-			// it: only while the target stands in the attack zone and no other attack is busy; the
-			// enemy holds, plays one of its strike clips, and after the wind-up the strike lands if
-			// nothing solid is between the nozzle and the player inside 2.5 reaches.
-			private IEnumerator<WaitForSeconds> Strike()
-			{
-				var o = self;
-				if (o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) yield break;
-				if (!(bool)(Object)o.targetPlayer || o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(o.targetPlayer.name)) yield break;
-				o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
-				o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
-				if ((bool)(Object)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-				string anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
-				if ((bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
-				else if ((bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead;
-				float duration = 1f;
-				if ((bool)o.animationMesh[anim])
-				{
-					o.animationMesh.CrossFade(anim);
-					duration = o.animationMesh[anim].length / 2 / o.animationMesh[anim].speed + 0.025f;
-				}
-				yield return new WaitForSeconds(duration);
-				if ((bool)(Object)o.targetPlayer && (bool)(Object)o.lookNozzle && o.gameObject.activeSelf && o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(o.targetPlayer.name))
-				{
-					float obstacleDistance = 9999f;
-					float targetDistance = Mathf.Abs(o.targetPlayer.transform.position.x - o.lookNozzle.transform.position.x) + Mathf.Abs(o.targetPlayer.transform.position.z - o.lookNozzle.transform.position.z);
-					RaycastHit hit;
-					int layerMask = ~(1 << 10 | 1 << 11 | 1 << 12 | 1 << 14 | 1 << 16 | 1 << 17 | 1 << 19 | 1 << 20);
-					if (Physics.Raycast(o.lookNozzle.transform.position, o.lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, o.QUAREFEN_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()) && !hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()))
-						obstacleDistance = Mathf.Abs(hit.point.x - o.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - o.lookNozzle.transform.position.z);
-					QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)o.targetPlayer.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
-					if (!(obstacleDistance <= targetDistance) && !(targetDistance >= o.QUAREFEN_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f) && (bool)(Object)player)
-						player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
-				}
-				yield return new WaitForSeconds(duration + 0.1f);
-				if ((bool)(Object)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-				o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
-				o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = false;
 			}
 		}
 	}
@@ -66,115 +47,10 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132
 
 			public override bool MoveNext()
 			{
-				if (steps == null) steps = Scream();
+				if (steps == null) steps = EnemyAttackSteps.CopyScream(ccg);
 				if (!steps.MoveNext()) return false;
 				return Yield(1, steps.Current);
 			}
-
-			// The scream, as the plain copy QUAREFEN_59650806....hh does it: the enemy holds and
-			// screams (a frostbite siren sends four frost pulses while it screams), calls the horde
-			// in around the target, then moves on.
-			private IEnumerator<WaitForSeconds> Scream()
-			{
-				var o = ccg;
-		            float rushStamp = 75.25f;
-		            bool expectedFlag = true;
-		            float healthStamp = -42.25f;
-		            float waitStamp = -2.5f;
-		            float spawnStamp = 66.25f;
-		            float chaseStamp = -67.5f;
-		            float endStamp = 173.5f;
-		            float fade = 1f;
-		            if ((bool)o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392)
-		            {
-		                fade = o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
-		            }
-		
-		            o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
-		            // Runs only when the scream clip exists, no other attack holds the busy flag, the
-		            // ready flag is true, the object is active, and it is fully faded in. Otherwise only
-		            // the counters move.
-		            if (!(!(bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || o.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expectedFlag || !o.gameObject.activeSelf || fade < 1f))
-		            {
-		                o.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = o.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
-		                o.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
-		                o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
-		                // Busy flag. It blocks the spit attack and further screams until it is cleared at
-		                // line 230.
-		                o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
-		                if (o.isFrostbiteSiren)
-		                {
-		                    o.snowScreamStart.SetActive(true);
-		                    // Waits one frame after turning on the start effect, then holds it for 2 s
-		                    // before the scream animation begins.
-		                    yield return null;
-		
-		                    yield return new WaitForSeconds(2f);
-		
-		                }
-		
-		                // Movement stops for the whole scream and resumes at line 228.
-		                if ((bool)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-		                o.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-		                if ((bool)o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
-		                o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
-		                if (o.isFrostbiteSiren)
-		                {
-		                    // The start effect is swapped for the looping one while the blasts fire. Both
-		                    // are turned off again after the rush.
-		                    o.snowScreamStart.SetActive(false);
-		                    o.snowScreamCurrent.SetActive(true);
-		                    // Gap between blasts, taken as 70% of the scream clip split four ways, plus
-		                    // 0.25 s. A 2 s clip gives 0.25 + 2 × 0.7 / 4 = 0.6 s.
-		                    float pulseDelay = 0.25f + o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
-		                    yield return new WaitForSeconds(0.15f);
-		
-		                    // One blast fires here and four more in the loop, so five in all, each of
-		                    // radius 4 at the enemy's position. No blast fires while the damage value is 0
-		                    // or less.
-		                    if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
-		                    // The wait follows each blast, so the last blast is also followed by a full
-		                    // pulseDelay before the rush starts.
-		                    for (int pulse = 0; pulse < 4; pulse++)
-		                    {
-		                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
-		                        yield return new WaitForSeconds(pulseDelay);
-		                    }
-		                }
-		                else
-		                {
-		                    // Waits out the first 70% of the clip. Line 225 waits the remaining 30%, so
-		                    // the non-frost scream lasts exactly one clip length. Indexing the clip cannot
-		                    // fail here, because line 162 refused to start without it.
-		                    yield return new WaitForSeconds(o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
-		
-		                }
-		
-		                // Adds 3 only while rushSize is below 15, so the total can end at up to 17 (from
-		                // 14). No rush is added while the static flag is set.
-		                if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(3);
-		                // This is called twice with the same player, radius 30 and argument, so two groups
-		                // are sent towards the player.
-		                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(o.targetPlayer, 30f, o.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
-		                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(o.targetPlayer, 30f, o.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
-		                if (o.isFrostbiteSiren)
-		                {
-		                    o.snowScreamStart.SetActive(false);
-		                    o.snowScreamCurrent.SetActive(false);
-		                }
-		
-		                // The summoned attackers are already heading in while the last 30% of the scream
-		                // plays.
-		                yield return new WaitForSeconds(o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
-		
-		                if ((bool)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
-		                o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
-		                o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = false;
-		            }
-		
-		            o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
-		            yield return null;
-		        }
 		}
 	}
 }
