@@ -1,6 +1,8 @@
 /// <summary>
 /// Hidden text whose table is not in the project: each member gives its own name, so callers
 /// get a distinct, stable value; joiners join their arguments.
+/// The status bars' health, max health and armour keys are the hidden keys the damage intake
+/// (QUAREFEN_4839cf49…, Dungeon file) stores hp, max hp and shield under.
 /// </summary>
 public static class GameStrings
 {
@@ -11,7 +13,7 @@ public static class GameStrings
     public static string ArmourEmptyColour() { return "ArmourEmptyColour"; }
     public static string ArmourFullColour() { return "ArmourFullColour"; }
     public static string ArmourHighColour() { return "ArmourHighColour"; }
-    public static string ArmourKey() { return "ArmourKey"; }
+    public static string ArmourKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f(); }
     public static string ArmourLowColour() { return "ArmourLowColour"; }
     public static string attackAttr() { return "attackAttr"; }
     public static string AttackMoveState() { return "AttackMoveState"; }
@@ -66,7 +68,7 @@ public static class GameStrings
     public static string HealthEmptyColour() { return "HealthEmptyColour"; }
     public static string HealthFullColour() { return "HealthFullColour"; }
     public static string HealthHighColour() { return "HealthHighColour"; }
-    public static string HealthKey() { return "HealthKey"; }
+    public static string HealthKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f(); }
     public static string HealthLowColour() { return "HealthLowColour"; }
     public static string HealthMediumColour() { return "HealthMediumColour"; }
     public static string HorizontalAxis() { return "HorizontalAxis"; }
@@ -92,7 +94,7 @@ public static class GameStrings
     public static string LoadCountdownTextFinal() { return "LoadCountdownTextFinal"; }
     public static string LoadUnavailableMessage() { return "LoadUnavailableMessage"; }
     public static string MaxArmourKey() { return "MaxArmourKey"; }
-    public static string MaxHealthKey() { return "MaxHealthKey"; }
+    public static string MaxHealthKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(); }
     public static string MaxLevelText() { return "MaxLevelText"; }
     public static string MembershipKey() { return "MembershipKey"; }
     public static string MenuButton() { return "MenuButton"; }

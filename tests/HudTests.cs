@@ -44,12 +44,15 @@ namespace Tests
         }
 
         /// <summary>Escape at frame 10 opens the menu; then a click on the menu's button n (1-based) at frame 14.</summary>
-        static string MenuRun(int frames, string screens, params string[] more)
+        static string MenuRun(int frames, string screens, params string[] more) => MenuRun(StartRun.Run, frames, screens, more);
+
+        /// <summary>The same through the given run (StartRun.Again: a restart in the same data folder).</summary>
+        static string MenuRun(System.Func<string[], string> run, int frames, string screens, params string[] more)
         {
             CloseScreens();
             var input = new List<string> { "10 key Escape", "11 key Escape up" };
             input.AddRange(more);
-            return StartRun.Run("--scene", "game", "--frames", frames.ToString(), "--screen", screens, "--input", StartRun.InputFile(input.ToArray()));
+            return run(new[] { "--scene", "game", "--frames", frames.ToString(), "--screen", screens, "--input", StartRun.InputFile(input.ToArray()) });
         }
 
         static string MenuButton(int n, int frame = 14) => frame + " click 512 " + (ButtonTop[n - 1] + 20);
@@ -87,7 +90,7 @@ namespace Tests
         }
 
         [Fact]
-        public void OptionsScreenSavesAToggleThroughTheSettingsAndItsCloseButtonLeaves()
+        public void OptionsScreenSavesAToggleThatTheNextStartShowsAndItsCloseButtonLeaves()
         {
             // Film grain's toggle is at (447,289,20,20); the close button at (482,594,100,40).
             var output = MenuRun(22, "16,21", MenuButton(2), "17 click 457 299", "20 click 532 614");
@@ -97,10 +100,12 @@ namespace Tests
             Assert.True(GameSettings.instance.filmGrainOn);
             Assert.Equal(1, PlayerPrefs.GetInt(MenuText.FilmGrainKey(), 0));
             Assert.DoesNotContain("Box (272,179,520,470)", Screen(output, 21));
+            // A restart with the same data folder: the settings load reads the tick back.
+            Assert.Contains("Toggle (447,289,20,20) \"[x] \"", Screen(MenuRun(StartRun.Again, 17, "16", MenuButton(2)), 16));
         }
 
         [Fact]
-        public void SettingsMenuSavesAToggleThroughTheSettingsAndClosesWithItsButton()
+        public void SettingsMenuSavesAToggleThatTheNextStartShowsAndClosesWithItsButton()
         {
             // Boss health bars' toggle is at (683,382,20,20); the close button at (271,682,117,30).
             var output = MenuRun(21, "16,20", MenuButton(3), "17 click 693 392", "18 click 300 690");
@@ -111,6 +116,8 @@ namespace Tests
             Assert.Equal(0, PlayerPrefs.GetInt(cached_localization.text_strings_bossHealthBarsValue(), 1));
             Assert.DoesNotContain("Box (256,154,512,518)", Screen(output, 20));
             Assert.Equal(0, MainMenus.settingsMenuState);
+            // A restart with the same data folder: the settings load reads the cleared box back.
+            Assert.Contains("Toggle (683,382,20,20) \"[ ] \"", Screen(MenuRun(StartRun.Again, 17, "16", MenuButton(3)), 16));
         }
 
         [Fact]
@@ -191,16 +198,21 @@ namespace Tests
         }
 
         [Fact]
-        public void StatusPanelsShowTheStoredHealthWithItsColourAndTheWeaponPanelTakesTheAmmo()
+        public void HealthBarShowsThePlayersHealthAfterAHitWithItsColourAndTheWeaponPanelTakesTheAmmo()
         {
             CloseScreens();
             StartRun.Run("--scene", "game", "--frames", "2");
             var hud = HUDManager.instance;
             Assert.IsType<QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52>(hud);
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(GameStrings.HealthKey(), "40");
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(GameStrings.MaxHealthKey(), "100");
-            hud.playerStatusBarsUI.RefreshHealth();
+            // The player at 100 of 100 as the damage intake keeps them; a 60-point hit past the shield
+            // is stored by the intake, which then updates the bar from the same keys.
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f(), 100);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf(), 1);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf(), S.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f());
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(60, true, 0, 0, "");
             var bar = hud.playerStatusBarsUI.healthStatusUIPrefab;
+            Assert.Equal("40", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(S.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
             Assert.Equal(0.4f, bar.statusBarImage.fillAmount, 3);
             Assert.Equal(hud.Colour_status_orange, bar.statusBarImage.color);
             Assert.StartsWith("40" + GameStrings.ValueSeparator() + "100", bar.statusBarValueText.text);

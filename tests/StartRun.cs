@@ -14,6 +14,12 @@ namespace Tests
             var dir = Path.Combine(Path.GetTempPath(), "program-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("PROGRAM_DATA_DIR", dir);
+            return Again(args);
+        }
+
+        /// <summary>A restart: the start runs again in the last run's data folder.</summary>
+        public static string Again(params string[] args)
+        {
             // A new run starts with no web request still queued by an earlier run in this process.
             QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
             // A new run: the integrity guard's baseline is built again by the run's guard (its Start).
