@@ -1,6 +1,8 @@
 /// <summary>
 /// Hidden text whose table is not in the project: each member gives its own name, so callers
 /// get a distinct, stable value; joiners join their arguments.
+/// MapKey, ModeKey and RoundKey are the three stored values the session class keys its barricade
+/// log by (QUAREFEN_4839cf49….4), in that order.
 /// </summary>
 public static class Keys
 {
@@ -38,12 +40,12 @@ public static class Keys
     public static string LastUpdateKey() { return "LastUpdateKey"; }
     public static string Leaving() { return "Leaving"; }
     public static string LeftMessage() { return "LeftMessage"; }
-    public static string MapKey() { return "MapKey"; }
+    public static string MapKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f(); }
     public static string MaxArmor() { return "MaxArmor"; }
     public static string MaxArmorStat() { return "MaxArmorStat"; }
     public static string MessageNumKey() { return "MessageNumKey"; }
     public static string Mobility() { return "Mobility"; }
-    public static string ModeKey() { return "ModeKey"; }
+    public static string ModeKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f(); }
     public static string Motor() { return "Motor"; }
     public static string NameKey() { return "NameKey"; }
     public static string NameSuffix() { return "NameSuffix"; }
@@ -62,7 +64,7 @@ public static class Keys
     public static string ReporterKey() { return "ReporterKey"; }
     public static string Respawn() { return "Respawn"; }
     public static string RotationKey() { return "RotationKey"; }
-    public static string RoundKey() { return "RoundKey"; }
+    public static string RoundKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(); }
     public static string Score() { return "Score"; }
     public static string Sequence() { return "Sequence"; }
     public static string SessionId() { return "SessionId"; }
