@@ -378,7 +378,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.001f;
 			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(1f, 0.8f, 0.6f, 1f);
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Exponential;
-			object morningClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "dayAmbient");
+			object morningClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "morningAmbient");
 			if (!(morningClip is UnityEngine.AudioClip))
 			{
 				morningClip = RuntimeServices.Coerce(morningClip, typeof(UnityEngine.AudioClip));
@@ -418,7 +418,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.005f;
 			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(1f, 1f, 0.9f, 1f);
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Exponential;
-			object afternoonClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "dayAmbient");
+			object afternoonClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "afternoonAmbient");
 			if (!(afternoonClip is UnityEngine.AudioClip))
 			{
 				afternoonClip = RuntimeServices.Coerce(afternoonClip, typeof(UnityEngine.AudioClip));
@@ -433,7 +433,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 				QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0;
 				// Reads the same clip as the outdoor branch, so the indoor afternoon ambience is
 				// unchanged.
-				object indoorClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "dayAmbient");
+				object indoorClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "afternoonAmbient");
 				if (!(indoorClip is UnityEngine.AudioClip))
 				{
 					indoorClip = RuntimeServices.Coerce(indoorClip, typeof(UnityEngine.AudioClip));
@@ -464,7 +464,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.001f;
 			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(1f, 0.6f, 0.3f, 1f);
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Exponential;
-			object eveningClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "dayAmbient");
+			object eveningClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "eveningAmbient");
 			if (!(eveningClip is UnityEngine.AudioClip))
 			{
 				eveningClip = RuntimeServices.Coerce(eveningClip, typeof(UnityEngine.AudioClip));

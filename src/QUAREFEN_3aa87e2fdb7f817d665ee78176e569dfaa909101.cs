@@ -4,19 +4,15 @@ using Boo.Lang.Runtime;
 
 /// <summary>
 /// Scene-wide combat helpers: weapon blasts (an Explosion object placed and started), enemy area
-/// damage against players, floating damage numbers, shot tracers and one-shot effects. The engine
-/// stand-in draws nothing, so numbers, tracers and effects are kept as records that the HUD or a
-/// test can read; the newest 64 of each are kept.
+/// damage against players and shot tracers. Its hit effects and damage numbers are the effect
+/// pools' own (VFXSystemHandler: one class under two names). The engine stand-in draws nothing,
+/// so tracers are kept as records that the HUD or a test can read; the newest 64 are kept.
 /// </summary>
 public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
 {
-    public struct DamageNumber { public int playerNum; public Vector3 screenPos; public float damage; public Vector3 direction; public int kind; public float time; }
     public struct Tracer { public int playerNum; public Vector3 start; public Vector3 end; public Color startColor; public Color endColor; public Transform parent; public float time; }
-    public struct Effect { public Vector3 position; public Quaternion rotation; public object kind; public object flag; public float time; }
 
-    public static List<DamageNumber> damageNumbers = new List<DamageNumber>();
     public static List<Tracer> tracers = new List<Tracer>();
-    public static List<Effect> effects = new List<Effect>();
     const int Kept = 64;
 
     static void Keep<T>(List<T> list, T item) { list.Add(item); if (list.Count > Kept) list.RemoveAt(0); }
@@ -24,7 +20,7 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
     // A damage number at a screen point, drifting along the hit direction.
     public static void QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(int playerNum, Vector3 screenPos, float damage, Vector3 direction, int kind)
     {
-        Keep(damageNumbers, new DamageNumber { playerNum = playerNum, screenPos = screenPos, damage = damage, direction = direction, kind = kind, time = Time.time });
+        VFXSystemHandler.SpawnDamageNumber(playerNum, screenPos, damage, direction, kind);
     }
 
     // A tracer from the muzzle along the shot for its range, in the weapon's two colours.
@@ -38,15 +34,16 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
         Keep(tracers, new Tracer { playerNum = playerNum, start = start, end = start + direction.normalized * range, startColor = startColor, endColor = endColor, parent = parent, time = Time.time });
     }
 
-    // A one-shot effect at a place (a level-up burst, a search-box trap ...).
+    // A hit's blood smoke (and its floor decal) at a place.
     public static void QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(Vector3 position, Quaternion rotation, object kind, object flag)
     {
-        Keep(effects, new Effect { position = position, rotation = rotation, kind = kind, flag = flag, time = Time.time });
+        VFXSystemHandler.SpawnBloodSmoke(position, rotation, RuntimeServices.UnboxInt32(kind), RuntimeServices.ToBool(flag));
     }
 
+    // A search box's cosmetic burst, themed by its search type.
     public static void QUAREFEN_8a41badc8502194727df8df8a3a6bd774c4754c5(Vector3 position, object kind)
     {
-        QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(position, Quaternion.identity, kind, null);
+        VFXSystemHandler.SpawnCosmeticExplosion(position, kind.ToString());
     }
 
     /// <summary>

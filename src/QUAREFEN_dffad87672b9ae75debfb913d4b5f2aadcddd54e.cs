@@ -15,6 +15,9 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
     public UnityEngine.AudioClip arenaAmbient;
     public UnityEngine.AudioClip rainAmbient;
     public UnityEngine.AudioClip dayAmbient;
+    public UnityEngine.AudioClip morningAmbient;
+    public UnityEngine.AudioClip afternoonAmbient;
+    public UnityEngine.AudioClip eveningAmbient;
     public UnityEngine.AudioClip fogAmbient;
     public UnityEngine.AudioClip nightAmbient;
     public UnityEngine.AudioClip interiorAmbient;

@@ -36,6 +36,32 @@ namespace Start
             Add(new GameObject("QUAREFEN_15ff7901"), "QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd");
             PlaceMusic();
             PlaceEffectManifest();
+            // The effect pools' object (VFXSystemHandler, the QUAREFEN_3aa87e2f… the hit code calls).
+            Add(new GameObject("VFXSystemHandler"), "VFXSystemHandler");
+            // The damage numbers it takes from the effect pools: a prefab with the number's behaviour.
+            var pools = GameObject.Find("EffectPoolManager")?.GetComponent<EffectPoolManager>();
+            if (pools != null) pools.damageNumberPrefab = Asset("damageNumber", "DamageHUD");
+            // The ambience clips the environment pass reads from the loader by name (blank placeholders).
+            var loader = Find("QUAREFEN_566e34d9071e586890ef75721b5462b8cc248812f")?.GetComponent<QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e>();
+            foreach (var field in typeof(QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e).GetFields())
+                if (loader != null && field.FieldType == typeof(AudioClip) && field.Name.EndsWith("Ambient")) field.SetValue(loader, new AudioClip { name = field.Name });
+        }
+
+        /// <summary>
+        /// The time of day and the weather the start hands the environment pass once the scene is up,
+        /// as the game's server sends its world's state (the reader that passed it on is not in the
+        /// project): the accessors whose tokens the pass compares with; no weather accessor is clear.
+        /// </summary>
+        public static string TimeOfDay = "QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f", Weather = null;
+
+        static partial void StartEffects()
+        {
+            // The effect pools are built once the reference cache holds the effect manifest.
+            VFXSystemHandler.InitializeBloodPools();
+            VFXSystemHandler.InitializeRainPools();
+            VFXSystemHandler.InitializeSnowPool();
+            Engine.Write("start: time of day " + HiddenName(TimeOfDay) + ", weather " + (Weather == null ? "clear" : HiddenName(Weather)));
+            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(HiddenName(TimeOfDay), Weather == null ? string.Empty : HiddenName(Weather), QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6);
         }
 
         static void PlaceCamera()

@@ -25,7 +25,12 @@ namespace Tests
             VFXSystemHandler.weatherEffectsOn = 1;
             EffectOptions.lightning = 1;
             GameSettings.soundOn = true;
+            Start.Scenes.TimeOfDay = Night;
+            Start.Scenes.Weather = null;
         }
+
+        const string Morning = "QUAREFEN_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f", Afternoon = "QUAREFEN_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f",
+            Evening = "QUAREFEN_c7316c64d62b587200d3914af36a742c214acda5f", Night = "QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f", Rain = "QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf";
 
         /// <summary>The game scene after its first frame, with the level, weather and effect switches as a new run has them.</summary>
         static string Game(int frames = 1)
@@ -55,9 +60,8 @@ namespace Tests
         [Fact]
         public void BloodPoolsAreBuiltHiddenAndAPuffShowsThenHidesItself()
         {
+            // The start builds the pools once the scene is up.
             Game();
-            VFXSystemHandler.globalEffectManifest = null;
-            VFXSystemHandler.InitializeBloodPools();
             Assert.Equal(30, VFXSystemHandler.bloodSmoke.Length);
             Assert.Equal(50, VFXSystemHandler.bloodDecal.Length);
             Assert.All(VFXSystemHandler.bloodSmoke.Concat(VFXSystemHandler.bloodDecal), go => Assert.False(go.activeSelf));
@@ -88,9 +92,6 @@ namespace Tests
         public void RainFallsAroundThePlayerAndSwitchesOffBelowTheLevel()
         {
             Game();
-            VFXSystemHandler.globalEffectManifest = null;
-            VFXSystemHandler.InitializeBloodPools();
-            VFXSystemHandler.InitializeRainPools();
             VFXSystemHandler.nextRainDropID = 0;
             PreferenceConfig.weatherEffectsOn = true;
             var player = Player.transform.position;
@@ -105,7 +106,6 @@ namespace Tests
             Assert.False(drop.activeSelf);
 
             // Snow: flakes start at a fixed 8 units and cycle through 200 slots.
-            VFXSystemHandler.InitializeSnowPool();
             VFXSystemHandler.nextSnowWeatherID = 0;
             VFXSystemHandler.SpawnSnowFlake();
             Assert.True(VFXSystemHandler.snowWeather[0].activeSelf);
@@ -116,6 +116,31 @@ namespace Tests
             VFXSystemHandler.weatherEffectsOn = 0;
             VFXSystemHandler.SpawnRainDrop();
             Assert.False(VFXSystemHandler.rainDrop[1].activeSelf);
+        }
+
+        [Fact]
+        public void AShotThatHitsABanditShowsItsDamageNumberFromTheEffectPools()
+        {
+            Game();
+            var weapon = Player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            // The scene's enemy is put away; a bandit (a player body under a bandit's flag and slot)
+            // stands three units in front.
+            GameObject.Find(Start.Scenes.EnemyName).SetActive(false);
+            var bandit = (GameObject)Object.Instantiate(Player, Player.transform.position + new Vector3(0, 0, 3), Quaternion.identity);
+            var handler = bandit.GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            handler.playerNum = 21;
+            handler.isABandit = true;
+            // The weapon's single shot (its own hit code) straight at it.
+            typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetMethod("FireSingleRaycast", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(weapon, new object[] { Vector3.forward, 10f, 0f, 1f, 0, 15f, 0, Physics.DefaultRaycastLayers, false });
+            var number = Assert.Single(EffectPoolManager.instance.damageNumberPool, n => n.activeSelf).GetComponent<DamageHUD>();
+            // Unit against unit the damage is halved: 10 shows as 5.
+            Assert.Equal(5f, number.damageValue);
+            Engine.Run(1);
+            Assert.Contains(GUI.LastScreen, e => e.Kind == "Label" && e.Text == 5f.ToString(S.QUAREFEN_336bb9f0a725b63ca6ef6582202266611c662c2af()));
+            // Shown for its fade delay and lifetime, then back in the pool.
+            Engine.Run(60);
+            Assert.False(number.gameObject.activeSelf);
         }
 
         [Fact]
@@ -140,6 +165,9 @@ namespace Tests
         public void ApplyingATierRunsTheEnvironmentPassAndTheCacheFadesTheFog()
         {
             var output = Game();
+            // The start's own pass settles first (with the session counter at 0 it snaps).
+            Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
+            Engine.Run(1);
             Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
             Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
             RenderSettings.fogDensity = 0.5f;
@@ -308,23 +336,31 @@ namespace Tests
         }
 
         [Fact]
-        public void TheEnvironmentPassStartsTheMusicWhoseBundlesCannotBeHadFromThisMachine()
+        public void TheStartHandsThePassItsTimeAndWeatherAndFogSunAmbienceAndMusicFollow()
         {
-            Game();
+            // Night, clear: the night's targets and ambience; the music starts through the pass and
+            // its bundles cannot be had from this machine.
+            var output = Game();
+            Assert.Equal(S.QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f(), Environment.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54);
+            Assert.Contains("WWW: ", output.Split('\n').First(l => l.Contains("#L")));
+            Assert.Contains("WWW error", output);
             var music = Start.Scenes.Find("QUAREFEN_055f8d61d11a6ff082ae4f93242f6244548c09f3f");
-            // The music object follows the camera: where the camera ended the last frame.
-            var camera = Cache.instance.cached_mainCamera.transform.position;
-            Engine.Run(1);
-            Assert.True(Vector3.Distance(camera, music.transform.position) < 0.01f);
-            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
-            int before = Engine.Log.Count;
-            QualityManager.SetQualityLevel(2, false);
-            Engine.Run(5);
-            var log = Engine.Log.Skip(before).ToList();
-            Assert.Contains(log, l => l.StartsWith("WWW: ") && (l.Contains("#L") ));
-            Assert.Contains(log, l => l.StartsWith("WWW error"));
-            // No layer could be loaded, so no fader was made.
-            Assert.Empty(music.GetComponentsInChildren<AudioFader>());
+            Assert.True(Vector3.Distance(Cache.instance.cached_mainCamera.transform.position, music.transform.position) < 0.01f);
+            foreach (var (time, weather, clip, fog, intensity) in new[] {
+                (Night, (string)null, "nightAmbient", 0.05f, 0f), (Morning, null, "morningAmbient", 0.001f, 0.9f),
+                (Afternoon, null, "afternoonAmbient", 0.005f, 0.9f), (Evening, null, "eveningAmbient", 0.001f, 0.9f),
+                (Morning, Rain, "rainAmbient", 0.008f, 0.7f) })
+            {
+                Start.Scenes.TimeOfDay = time;
+                Start.Scenes.Weather = weather;
+                Game();
+                Assert.Equal(clip, Cache.instance.cached_mainCameraAudioSource.clip.name);
+                // With the session counter at 0 the fog and the sun snap to the pass's targets.
+                Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
+                Engine.Run(1);
+                Assert.Equal(fog, RenderSettings.fogDensity, 4);
+                Assert.Equal(intensity, Cache.instance.cached_sunLight.intensity, 3);
+            }
         }
 
         [Fact]

@@ -133,20 +133,20 @@ namespace Tests
             Game(2);
             var player = Player0;
             var handler = player.GetComponent<Handler>();
-            var effects = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.effects;
-            effects.Clear();
+            // The hit's blood smoke is the next puff of the effect pools.
+            int next = VFXSystemHandler.nextBloodSmokePoolID;
             handler.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(10f, 3, false, 1, 5, false);
-            var effect = Assert.Single(effects);
-            Assert.Equal(player.transform.position + new Vector3(0, 1.5f, 0), effect.position);
-            Assert.Equal(3, effect.kind);
+            var puff = VFXSystemHandler.bloodSmoke[next];
+            Assert.True(puff.activeSelf);
+            Assert.True(Vector3.Distance(player.transform.position + new Vector3(0, 1.5f, 0), puff.transform.position) < 1f);
             Assert.True(Voice(player).isPlaying);
             Assert.Contains(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9b7cc72f02b2b9c825becccaf592fcfeefbe38c1f(), Voice(player).clip.name);
             Assert.True(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 > 0);   // the report counted the hit
             // While the handler's shield flag is up, a hit shows and plays nothing.
-            effects.Clear(); Voice(player).Stop();
+            next = VFXSystemHandler.nextBloodSmokePoolID; Voice(player).Stop();
             handler.QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e = true;
             handler.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(10f, 3, false, 1, 5, false);
-            Assert.Empty(effects);
+            Assert.Equal(next, VFXSystemHandler.nextBloodSmokePoolID);
             Assert.False(Voice(player).isPlaying);
         }
 

@@ -522,21 +522,21 @@ namespace Tests
             var box = hazard.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(4, 1000, 4);
             hazard.AddComponent<HazardTrigger>().hType = "acid";
             hazard.SetActive(true);
-            // Each hit on the player's handler shows its hit effect.
-            var hits = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.effects;
-            hits.Clear();
+            // Each hit on the player's handler lays its blood decal from the effect pools.
+            int first = VFXSystemHandler.nextBloodDecalPoolID;
+            int Hits() => (VFXSystemHandler.nextBloodDecalPoolID - first + 50) % 50;
             MoveTo(new Vector3(160, 0, 50));
             Engine.Run(110);   // a little over two seconds inside: two hits
-            Assert.Equal(2, hits.Count);
+            Assert.Equal(2, Hits());
             MoveTo(Away);
             Engine.Run(110);
-            Assert.Equal(2, hits.Count);
+            Assert.Equal(2, Hits());
             // While paused, a hazard does nothing.
             PauseMenu.isPaused = true;
             MoveTo(new Vector3(160, 0, 50));
             Engine.Run(110);
             PauseMenu.isPaused = false; GameState.gameActive = wasActive; GameState.playerAlive = wasAlive;
-            Assert.Equal(2, hits.Count);
+            Assert.Equal(2, Hits());
         }
     }
 }
