@@ -51,8 +51,10 @@ namespace Start
         /// The time of day and the weather the start hands the environment pass once the scene is up,
         /// as the game's server sends its world's state (the reader that passed it on is not in the
         /// project): the accessors whose tokens the pass compares with; no weather accessor is clear.
+        /// Settings PROGRAM_TIME_OF_DAY and PROGRAM_WEATHER name other accessors.
         /// </summary>
-        public static string TimeOfDay = "QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f", Weather = null;
+        public static string TimeOfDay = System.Environment.GetEnvironmentVariable("PROGRAM_TIME_OF_DAY") ?? "QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f",
+            Weather = System.Environment.GetEnvironmentVariable("PROGRAM_WEATHER");
 
         static partial void StartEffects()
         {
