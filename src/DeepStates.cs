@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using UnityEngine.UI;
+using VisionBounds = QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938;
 
 [System.Serializable]
 public partial class DeepStates : MonoBehaviour {

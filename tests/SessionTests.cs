@@ -538,5 +538,20 @@ namespace Tests
             PauseMenu.isPaused = false; GameState.gameActive = wasActive; GameState.playerAlive = wasAlive;
             Assert.Equal(2, hits.Count);
         }
-    }
+
+        [Fact]
+        public void DeepStatesLevelCheckScalesByTheBandOfTheLevelCap()
+        {
+            // Level 10: the cap is 50 + 15 = 65, so a current value of 20 lies in the second quarter (0.9).
+            SecurePrefs.Set(ProtectedStrings.LevelKey(), "10");
+            SecurePrefs.Set(ProtectedStrings.CurrentValueKey(), "20");
+            int reports = Stored.reportCount;
+            IntegrityMonitor.expectedValue = 22;   // 0.9 * 25, truncated
+            DeepStates.VerifyScaledValue(25);
+            Assert.Equal(reports, Stored.reportCount);
+            IntegrityMonitor.expectedValue = 30;
+            DeepStates.VerifyScaledValue(25);
+            Assert.Equal(ProtectedStrings.MismatchKey() + " 22_30", Stored.reports.Last());
+        }
+}
 }
