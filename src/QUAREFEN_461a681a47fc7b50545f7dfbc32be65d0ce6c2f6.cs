@@ -25,6 +25,8 @@ public class QUAREFEN_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6 : MonoBehaviour
         QUAREFEN_c020cc8bf914655aa22969d6c5d2f4c7e45dd6c6(start, direction, range, null);
     }
 
+    public void Launch(Vector3 start, Vector3 direction, float range, Transform follow) { QUAREFEN_c020cc8bf914655aa22969d6c5d2f4c7e45dd6c6(start, direction, range, follow); }
+
     public void QUAREFEN_c020cc8bf914655aa22969d6c5d2f4c7e45dd6c6(Vector3 start, Vector3 direction, float range, Transform follow)
     {
         followStart = follow;

@@ -1,7 +1,11 @@
 using UnityEngine;
+using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 using Boo.Lang.Runtime;
+using SafeValue = SecureValue;
+using Manager = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3;
+using CryostormFTL = QUAREFEN_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6;
 
-public partial class Weapon : MonoBehaviour
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
 	/// <summary>
 	/// Falloff is applied to damage before dispatch, so every handler receives the distance-scaled
@@ -22,7 +26,7 @@ public partial class Weapon : MonoBehaviour
 		}
 		return hit.collider.CompareTag(WeaponOpts.BreakableTag()) && weapon.HitBreakable(hit, direction, damage, force, source, crit, shotContext);
 	}
-	private void Fire(object direction, object range)
+	private void FireAt(object direction, object range)
 	{
 		Weapon weapon = this;
 		weapon.FireShot(direction, range, false);

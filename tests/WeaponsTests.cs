@@ -85,6 +85,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ReadableHitDispatchScalesDamageByDistanceFalloff()
+        {
+            // Weapon.2's dispatch: an enemy body struck 7 units from the muzzle, with falloff from 5
+            // units halving every unit: 10 becomes 2.5; without falloff (-1) it stays 10.
+            var weapon = Gun(5);
+            var enemy = Enemy(weapon.gNozz.transform.position + new Vector3(0, 0, 7.5f));
+            Physics.Raycast(weapon.gNozz.transform.position, Vector3.forward, out RaycastHit hit, 20f);
+            Assert.Equal(7f, Vector3.Distance(weapon.gNozz.transform.position, hit.point), 3);
+            var handleHit = typeof(Weapon).GetMethod("HandleHit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            weapon.wDamageFalloffAmount = Enc(0.1f); weapon.wDamageFalloffStartRange = Enc(5f); weapon.wDamageFalloffSteepness = Enc(1f);
+            Assert.True((bool)handleHit.Invoke(weapon, new object[] { hit, Vector3.forward, 10f, Vector3.zero, 0f, 0, 20f, 0, Physics.DefaultRaycastLayers, false }));
+            Engine.Run(1);
+            Assert.Equal(147.5f, enemy.GetComponent<EnemyBody>().currentHealth);
+            weapon.wDamageFalloffAmount = Enc(-1f);
+            handleHit.Invoke(weapon, new object[] { hit, Vector3.forward, 10f, Vector3.zero, 0f, 0, 20f, 0, Physics.DefaultRaycastLayers, false });
+            Engine.Run(1);
+            Assert.Equal(137.5f, enemy.GetComponent<EnemyBody>().currentHealth);
+        }
+
+        [Fact]
         public void ShotBesideTheEnemyMissesAndFliesItsFullRange()
         {
             var weapon = Gun(5);
