@@ -1,6 +1,7 @@
 using UnityEngine;
+using PhotonViewID = System.Single;
 
-public partial class WeaponShot : MonoBehaviour 
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
     /// <summary>
     /// range bounds the first ray; the bounce ray and the bounce explosions use range / 2.2, e.g.

@@ -419,5 +419,25 @@ namespace Tests
             // A lone target takes 0.7 of five times the damage.
             Assert.Equal(150f - 10f * 5 * 0.7f, enemy.GetComponent<EnemyBody>().currentHealth, 3);
         }
-    }
+    
+        [Fact]
+        public void BouncingRoundThatStrikesAnEnemyBurstsJustPastItsFace()
+        {
+            // WeaponShot's round (the explosive round's readable twin): a struck enemy gets a pellet
+            // blast one shot-size (40 / 40) past the point struck, and the tracer runs to that point.
+            var weapon = Gun(5);
+            weapon.wShotSize = Enc(40);
+            var enemy = Enemy(weapon.gNozz.transform.position + new Vector3(0, 0, 6));
+            Combat.tracers.Clear();
+            var shoot = typeof(Weapon).GetMethod("ShootShotgun", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            shoot.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 20f, Physics.DefaultRaycastLayers });
+            Assert.Equal(5.5f, Vector3.Distance(Combat.tracers.Single().start, Combat.tracers.Single().end), 3);
+            var blast = Object.FindObjectOfType<Explosion>();
+            Assert.Equal(enemy.transform.position.z + 0.5f, blast.transform.position.z, 3);
+            // Nothing in the line of fire: no tracer, no blast.
+            Object.DestroyImmediate(enemy); Object.DestroyImmediate(blast.gameObject);
+            shoot.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 20f, Physics.DefaultRaycastLayers });
+            Assert.Single(Combat.tracers);
+        }
+}
 }
