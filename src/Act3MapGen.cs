@@ -558,5 +558,13 @@ public partial class Act3MapGen : HudCore
         // to MapOrigin, so it stays active when the map is hidden.
         mapMarker = (GameObject)Object.Instantiate(mapMarkerPrefab, new Vector3(19999.975f, 20000.1f, 19999.975f), Quaternion.identity);
         mapMarker.transform.localScale = new Vector3(0.075f, 0.075f, 0.075f);
+        // The map screens read all six outpost pointers: an outpost whose cell the grid does not
+        // hold gets its pointer here, beside the marker, still aimed at the map's corner.
+        if (!garagePointer) garagePointer = (GameObject)Object.Instantiate(hud.outpostPointerPrefab);
+        if (!fortPastorPointer) fortPastorPointer = (GameObject)Object.Instantiate(hud.outpostPointerPrefab);
+        if (!precinct13Pointer) precinct13Pointer = (GameObject)Object.Instantiate(hud.outpostPointerPrefab);
+        if (!doggsStockadePointer) doggsStockadePointer = (GameObject)Object.Instantiate(hud.outpostPointerPrefab);
+        if (!secronomPointer) secronomPointer = (GameObject)Object.Instantiate(hud.outpostPointerPrefab);
+        if (!ashwoodsPointer) ashwoodsPointer = (GameObject)Object.Instantiate(hud.outpostPointerPrefab);
     }
 }

@@ -7,7 +7,8 @@ using UnityEngine;
 /// </summary>
 public static class GameUI
 {
-    public static int menuState;
+    // The in-game menu is the HUD's eight-button menu (the one Escape opens).
+    public static int menuState { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876; } set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = value; } }
     public static bool hideHud;
     public static bool characterInfoHidden = true;
     public static bool forfeitPending;
@@ -32,12 +33,12 @@ public static class GameUI
 
     public static void OpenMenu()
     {
-        menuState = 1;
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
     }
 
     public static void CloseMenu()
     {
-        menuState = 0;
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
     }
 
     public static void ToggleHud(bool show)

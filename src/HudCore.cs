@@ -26,10 +26,11 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	public static int isOnMap { get { return QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317; } }
 	public static int isHudOff { get { return hideHud ? 1 : 0; } }
 
-	/// <summary>Builds the map quad, marker and minimap camera once the prefabs are in.</summary>
+	/// <summary>Builds the map quad, marker and minimap camera once the prefabs are in, then the world map.</summary>
 	public static void Setup()
 	{
 		QUAREFEN_11ded1c36d9e2099dd48fe33377a4f310f0aefec();
+		Act3MapGen.GenerateMap();
 	}
 
 	/// <summary>Empties the alert slots and the item image cache.</summary>
@@ -107,7 +108,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	public static void DrawInventory()
 	{
 		if (hideHud) return;
-		if (hudBackpack) GUI.DrawTexture(new Rect(10, Screen.height - 74, 64, 64), hudBackpack);
+		if (hudBackpack && !MenuPanel.hideBackpack) GUI.DrawTexture(new Rect(10, Screen.height - 74, 64, 64), hudBackpack);
 	}
 
 	public static void DrawBag() { }
@@ -131,9 +132,6 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 			// The press that opened it must not close it: the menu's back latch is taken.
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 		}
-		// The world map its map button opens is built (once, from the generated city) while the
-		// menu first shows.
-		if (QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 == 1) Act3MapGen.GenerateMap();
 		QUAREFEN_946fbd3a158e9263cf9824a6c856e1e34a4ecf04();
 	}
 

@@ -41,6 +41,9 @@ namespace Tests
             // The overview map is built once a run: a new run builds its own.
             Act3MapGen.mapGenerated = false;
             Act3MapGen.points.Clear();
+            // The chat feed is static too: a new run's chat box starts with none of an earlier run's lines.
+            GameHud.chatMessages.Clear(); GameHud.chatNames.Clear(); GameHud.chatColors.Clear();
+            GameHud.chatTimes.Clear(); GameHud.chatImportant.Clear(); GameHud.chatRanks.Clear();
         }
 
         /// <summary>Escape at frame 10 opens the menu; then a click on the menu's button n (1-based) at frame 14.</summary>
@@ -159,9 +162,10 @@ namespace Tests
             var box = Object.FindObjectOfType<ChatBox>();
             Assert.False(box.chatIsActive);
             Assert.Equal("", box.chatBoxInputField.text);
+            // The box shows the chat feed's lines (the start's system lines) and then the sent one.
             var shown = box.messageObjectPool.Where(t => t.gameObject.activeSelf).ToList();
-            Assert.Single(shown);
-            Assert.EndsWith("hello all", shown[0].text);
+            Assert.Equal(GameHud.chatMessages.Count + 1, shown.Count);
+            Assert.EndsWith("hello all", shown[^1].text);
             Assert.Equal(20, box.messageObjectPool.Count);
         }
 
@@ -173,7 +177,8 @@ namespace Tests
             var box = Object.FindObjectOfType<ChatBox>();
             Assert.True(box.chatIsActive);
             Assert.True(box.chatBoxInputField.gameObject.activeSelf);
-            Assert.DoesNotContain(box.messageObjectPool, t => t.gameObject.activeSelf);
+            // Only the chat feed's lines show: nothing was sent.
+            Assert.Equal(GameHud.chatMessages.Count, box.messageObjectPool.Count(t => t.gameObject.activeSelf));
         }
 
         [Fact]
@@ -403,8 +408,6 @@ namespace Tests
         {
             CloseScreens();
             StartRun.Run("--scene", "game", "--frames", "1");
-            GameHud.chatMessages.Clear(); GameHud.chatNames.Clear(); GameHud.chatColors.Clear();
-            GameHud.chatTimes.Clear(); GameHud.chatImportant.Clear(); GameHud.chatRanks.Clear();
             for (int i = 0; i < 20; i++) GameHud.AddMessage("", "m" + i);
             Assert.Equal(16, GameHud.chatMessages.Count);
             Assert.Equal("m4\n", GameHud.chatMessages[0]);
