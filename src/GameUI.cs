@@ -9,7 +9,7 @@ public static class GameUI
 {
     // The in-game menu is the HUD's eight-button menu (the one Escape opens).
     public static int menuState { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876; } set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = value; } }
-    public static bool hideHud;
+    public static bool hideHud { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.hideHud; } set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.hideHud = value; } }
     public static bool characterInfoHidden = true;
     public static bool forfeitPending;
     public static bool menuCountdownPending;
@@ -20,14 +20,10 @@ public static class GameUI
         get { return Screen.width * 0.5f; }
     }
 
-    /// <summary>The message line and the time it is shown until.</summary>
-    public static string message = string.Empty;
-    public static float messageUntil;
-
+    /// <summary>The timed message line: one of the HUD's alert lines for the given seconds.</summary>
     public static void ShowMessage(string text, float seconds)
     {
-        message = text;
-        messageUntil = Time.time + seconds;
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, seconds);
         if (!string.IsNullOrEmpty(text)) Debug.Log(text);
     }
 

@@ -68,12 +68,48 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		GUI.color = previous;
 	}
 
-	// Question marks over objects and names over players.
-	public static void DrawWorldMarkers() { }
+	// Question marks over objects and names over players. Without the uGUI HUD the names pass
+	// draws the marks with the names; with it, the marks are drawn here.
+	public static void DrawWorldMarkers() { if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance && Event.current.type == EventType.Repaint) QUAREFEN_e57767b42311567b98a8dd1d1c95213ff5028ef4(); }
 	public static void DrawOverheadNames() { QUAREFEN_77d74e243e931bcfc7df65907f2d1eb13be46ced(); }
-	public static void DrawMissionPointers() { }
-	public static void DrawOutpostPointers() { }
-	public static void DrawItemLabels() { }
+
+	// The overview map's pointers, named beside the map snippet (the world-map screen names them itself).
+	public static void DrawMissionPointers() { DrawPointerName(Act3MapGen.missionPointer, MainLoop.playerMarkerText, Colour_status_yellow); }
+	public static void DrawOutpostPointers()
+	{
+		DrawPointerName(Act3MapGen.garagePointer, GameText.Landmark1Name(), Colour_status_green);
+		DrawPointerName(Act3MapGen.fortPastorPointer, GameText.Landmark2Name(), Colour_status_green);
+		DrawPointerName(Act3MapGen.precinct13Pointer, GameText.Landmark3Name(), Colour_status_green);
+		DrawPointerName(Act3MapGen.doggsStockadePointer, GameText.Landmark4Name(), Colour_status_green);
+		DrawPointerName(Act3MapGen.secronomPointer, GameText.Landmark5Name(), Colour_status_green);
+		DrawPointerName(Act3MapGen.ashwoodsPointer, GameText.Landmark6Name(), Colour_status_green);
+	}
+
+	/// <summary>A pointer's name where the snippet's camera (its corner rectangle) shows it.</summary>
+	static void DrawPointerName(GameObject pointer, string text, Color colour)
+	{
+		QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b minimap = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance;
+		if (!pointer || hideHud || !minimap || !minimap.mapSnippetToggled || minimap.enlargedMinimap || isOnMap == 1) return;
+		float size = minimap.previousMinimapSize;
+		QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(Screen.width - (size + 20), Screen.height - (size + 20), size, size);
+		Vector3 point = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(pointer.transform.position);
+		GUI.color = colour;
+		GuiUtil.OutlinedLabel(new Rect(point.x - 100, Screen.height - point.y - 70, 200, 100), text, Color.black, Color.white, 2f);
+		GUI.color = Colour_white100;
+	}
+
+	// What each search box near the camera holds, under its question mark.
+	public static void DrawItemLabels()
+	{
+		if (hideHud || Event.current.type != EventType.Repaint) return;
+		Camera camera = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
+		foreach (QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box in QUAREFEN_5d0a414e66dae0bf60acb9e7e0b0ca3c3946b49e)
+		{
+			if (!box || !box.gameObject.activeSelf || Mathf.Abs(box.transform.position.x - camera.transform.position.x) >= 12 || Mathf.Abs(box.transform.position.z - camera.transform.position.z) >= 12) continue;
+			Vector3 point = camera.WorldToScreenPoint(box.transform.position + new Vector3(0, 2.5f, 0));
+			GUI.Label(new Rect(point.x - 100, Screen.height - point.y + 40, 200, 20), box.searchType);
+		}
+	}
 
 	// Dialog and chat box.
 	public static void DrawDialogueFeed()
@@ -111,7 +147,13 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		if (hudBackpack && !MenuPanel.hideBackpack) GUI.DrawTexture(new Rect(10, Screen.height - 74, 64, 64), hudBackpack);
 	}
 
-	public static void DrawBag() { }
+	// The bag beside the backpack, highlighted under the mouse (as the dialog's bag is).
+	public static void DrawBag()
+	{
+		Rect bag = new Rect(10, Screen.height - 110, 32, 32);
+		if (!hideHud && hudBag) GUI.DrawTexture(bag, bag.Contains(Event.current.mousePosition) && hudBagHighlighted ? hudBagHighlighted : hudBag);
+	}
+
 	public static void DrawPadlock() { QUAREFEN_9c2b8553ddd9cb38a8c59ac0a2eabdbbcf390db2(); }
 
 	/// <summary>
@@ -135,7 +177,13 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		QUAREFEN_946fbd3a158e9263cf9824a6c856e1e34a4ecf04();
 	}
 
-	public static void DrawDebugInfo() { }
+	// With debugging on: the player's position and the map cell it is in.
+	public static void DrawDebugInfo()
+	{
+		GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
+		if (DebugSettings.debugLevel == 1 && player) GUI.Label(new Rect(10, 110, 400, 20), player.transform.position + " " + QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 + "," + QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46);
+	}
+
 	public static void DrawInstructions() { QUAREFEN_e3dddb5063a519bf00fe362a12b49b62da79b3f6(); }
 
 	public static void DrawBlood(Texture hudBlood)
@@ -147,7 +195,12 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		GUI.color = previous;
 	}
 
-	public static void DrawSkulls() { }
+	// The local player's skull beside the health bar while its PvP flag (slot 0) is up.
+	public static void DrawSkulls()
+	{
+		SmartFoxHandler handler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+		if (!hideHud && hudSkull && handler && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(handler.QUAREFEN_d4589d90691f166eccad775717168ba8915c07fd[0]) == 1) GUI.DrawTexture(new Rect(172, Screen.height - 64, 20, 29), hudSkull);
+	}
 
 	public static void DrawHealthAndFoodBars(Texture2D barTexture)
 	{
@@ -158,7 +211,13 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		GUI.Label(new Rect(108, Screen.height - 36, 60, 20), QUAREFEN_b56a11918f7599fae820d82a8f37d40bae0637e1.ToString());
 	}
 
-	public static void DrawBlackBars(Texture hudBlack) { }
+	// The cut-scene bars while a bandit teaches (the minimap is hidden then).
+	public static void DrawBlackBars(Texture hudBlack)
+	{
+		if (!banditTeaching || !hudBlack) return;
+		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height / 8), hudBlack);
+		GUI.DrawTexture(new Rect(0, Screen.height - Screen.height / 8, Screen.width, Screen.height / 8), hudBlack);
+	}
 
 	public static void DrawAlerts()
 	{
@@ -173,8 +232,19 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		}
 	}
 
-	public static void DrawTopBar(Texture hudBlack) { }
-	public static void DrawBottomBar(Texture hudBlack) { }
+	// The bars that close in over the top and the bottom of the screen with the intro and outro fades.
+	public static void DrawTopBar(Texture hudBlack)
+	{
+		float height = Mathf.Max(introAlpha, outroAlpha) * Screen.height / 8;
+		if (height > 0 && hudBlack) GUI.DrawTexture(new Rect(0, 0, Screen.width, height), hudBlack);
+	}
+
+	public static void DrawBottomBar(Texture hudBlack)
+	{
+		float height = Mathf.Max(introAlpha, outroAlpha) * Screen.height / 8;
+		if (height > 0 && hudBlack) GUI.DrawTexture(new Rect(0, Screen.height - height, Screen.width, height), hudBlack);
+	}
+
 	public static void DrawFrenzyBar(Texture2D barTexture) { QUAREFEN_86fdd595abcefe0ceabfbc2517c1f0504e35471c(barTexture); }
 	public static void DrawFillBar(Texture2D barTexture) { QUAREFEN_d680d33d591d524fd4fc8dfc9f68c71eb51f231c(barTexture); }
 	public static void DrawCashBar(Texture2D barTexture) { QUAREFEN_a45412d8399a2ea2a5077ad0b5d55b36eade3be8(barTexture); }

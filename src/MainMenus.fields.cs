@@ -83,7 +83,7 @@ public partial class MainMenus
 		UserSettings.UpdateSettings("renderScale", scale.ToString());
 	}
 
-	static void SetShowPlayerNames(bool on)
+	public static void SetShowPlayerNames(bool on)
 	{
 		UserSettings.UpdateSettings("showPlayerNamesOn", on);
 	}

@@ -110,5 +110,10 @@ public partial class MenuPanel
 	/// <summary>The gameplay options shown outside a match: the settings menu's gameplay part.</summary>
 	public static void DrawExtraOptions()
 	{
+		// The one gameplay row of the settings menu this screen has not drawn: player names.
+		UnityEngine.GUI.Label(new UnityEngine.Rect(centerX - 50 - 160, centerY + 185, 200, 40), cached_localization.text_strings_showPlayerNames());
+		bool oldShowPlayerNames = MainMenus.showPlayerNamesOn;
+		MainMenus.showPlayerNamesOn = UnityEngine.GUI.Toggle(new UnityEngine.Rect(centerX - 50 - 15, centerY + 180, 20, 20), MainMenus.showPlayerNamesOn, string.Empty);
+		if (oldShowPlayerNames != MainMenus.showPlayerNamesOn) MainMenus.SetShowPlayerNames(MainMenus.showPlayerNamesOn);
 	}
 }

@@ -31,6 +31,7 @@ namespace Tests
             Hud.QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
             Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
             MenuPanel.menuState = 0;
+            MenuPanel.hideBackpack = false;
             MainMenus.settingsMenuState = 0;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
             // The scene's singletons: a new scene's own objects take the places again.
@@ -71,6 +72,7 @@ namespace Tests
             var output = MenuRun(18, "9,12,16", MenuButton(1));
             var before = Screen(output, 9);
             Assert.Contains("Texture (10,694,64,64) \"hudBackpack\"", before);
+            Assert.Contains("Texture (10,658,32,32) \"hudBag\"", before);
             Assert.Contains("Label (108,708,60,20) \"100\"", before);
             Assert.DoesNotContain("Box (412,179,200,460)", before);
             var menu = Screen(output, 12);
@@ -90,13 +92,17 @@ namespace Tests
         }
 
         [Fact]
-        public void OptionsScreenSavesAToggleThroughTheSettingsAndItsCloseButtonLeaves()
+        public void OptionsScreenSavesAToggleHidesTheBackpackAndItsCloseButtonLeaves()
         {
-            // Film grain's toggle is at (447,289,20,20); the close button at (482,594,100,40).
-            var output = MenuRun(22, "16,21", MenuButton(2), "17 click 457 299", "20 click 532 614");
+            // Film grain's toggle is at (447,289,20,20), show backpack's at (447,264,20,20); the close button at (482,594,100,40).
+            var output = MenuRun(22, "16,21", MenuButton(2), "17 click 457 299", "18 click 457 274", "20 click 532 614");
             var options = Screen(output, 16);
             Assert.Contains("Box (272,179,520,470)", options);
             Assert.Contains("Toggle (447,289,20,20) \"[ ] \"", options);
+            // Outside a match the gameplay rows end with the settings menu's player names row.
+            Assert.Contains("Toggle (447,564,20,20) \"[x] \"", options);
+            Assert.Contains("Texture (10,694,64,64) \"hudBackpack\"", options);
+            Assert.DoesNotContain("\"hudBackpack\"", Screen(output, 21));
             Assert.True(GameSettings.instance.filmGrainOn);
             Assert.Equal(1, PlayerPrefs.GetInt(MenuText.FilmGrainKey(), 0));
             Assert.DoesNotContain("Box (272,179,520,470)", Screen(output, 21));
@@ -119,14 +125,22 @@ namespace Tests
         [Fact]
         public void WorldMapOpensFromTheMenuWithZoomAndPanSliders()
         {
-            var screen = Screen(MenuRun(17, "16", MenuButton(6)), 16);
+            var output = MenuRun(17, "16", MenuButton(6));
+            var screen = Screen(output, 16);
+            Assert.DoesNotContain("NullReferenceException", output);
             Assert.Contains("Box (187,94,650,565)", screen);
+            // The landmarks (the overview map's outpost pointers), the centre button, the hints and the legend button.
+            Assert.Contains("\"Landmark1Name\"", screen);
+            Assert.Contains("\"Landmark3Detail\"", screen);
+            Assert.Contains("Button (207,494,100,25) \"CentreOnPlayerLabel\"", screen);
+            Assert.Contains("Label (207,524,300,20) \"MapHintLine1\"", screen);
+            Assert.Contains("Button (202,119,80,30) \"LegendButtonLabel\"", screen);
             Assert.Contains("HorizontalSlider (362,684,300,20)", screen);   // zoom
             Assert.Contains("HorizontalSlider (197,579,600,20)", screen);   // pan x
             Assert.Contains("VerticalSlider (807,119,20,450)", screen);     // pan z
             Assert.Contains("Button (462,609,100,40)", screen);             // close
             Assert.Equal(1, Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
-            // The act-3 overview map it shows was built while the menu showed: its root and camera.
+            // The act-3 overview map it shows was built when the HUD set up: its root and camera.
             Assert.True(Act3MapGen.MapOrigin);
             Assert.True(Act3MapGen.mapCamera.orthographic);
         }
@@ -464,6 +478,63 @@ namespace Tests
             Engine.Run(2);
             Assert.False(pickup.gameObject.activeSelf);
             Assert.False(pickup.enemyLootMarker.activeSelf);
+        }
+            [Fact]
+        public void MapSnippetButtonBeforeTheMenuShowsTheOverviewMapWithTheOutpostNames()
+        {
+            CloseScreens();
+            var snippet = S.QUAREFEN_4ff225960b597d20c73625efe17eb0ea1d989163f();
+            var output = StartRun.Run("--scene", "game", "--frames", "10", "--screen", "8", "--input",
+                StartRun.InputFile("5 button " + snippet + " down", "6 button " + snippet + " up"));
+            Assert.DoesNotContain("NullReferenceException", output);
+            Assert.True(MinimapCtl.instance.mapSnippetToggled);
+            Assert.True(Act3MapGen.MapOrigin.activeSelf);
+            Assert.Contains("\"Landmark6Name\"", Screen(output, 8));
+        }
+
+        [Fact]
+        public void MenuButtonOpensAndClosesTheEscapeMenu()
+        {
+            CloseScreens();
+            var output = StartRun.Run("--scene", "game", "--frames", "16", "--screen", "7,11,15", "--input", StartRun.InputFile(
+                "8 button MenuButton down", "9 button MenuButton up", "12 button MenuButton down", "13 button MenuButton up"));
+            Assert.DoesNotContain("Box (412,179,200,460)", Screen(output, 7));
+            Assert.Contains("Box (412,179,200,460)", Screen(output, 11));
+            Assert.DoesNotContain("Box (412,179,200,460)", Screen(output, 15));
+        }
+
+        [Fact]
+        public void ChatLineFromTheSmartFoxHandlerShowsInTheChatBox()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ExternMessage("OtherPlayer", "hello from two", Color.cyan);
+            Engine.Run(1);
+            var line = Object.FindObjectOfType<ChatBox>().messageObjectPool.Last(t => t.gameObject.activeSelf);
+            Assert.Contains("OtherPlayer", line.text);
+            Assert.EndsWith("hello from two", line.text);
+            Assert.Equal(Color.cyan, line.color);
+        }
+
+        [Fact]
+        public void FadeCutSceneSkullAndDebugLayersDrawFromTheHudState()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "2");
+            var pvp = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pvpStatusArray;
+            HudCore.introAlpha = 0.5f; HudCore.banditTeaching = true; DebugSettings.debugLevel = 1;
+            pvp[0] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1L);
+            var frame = UnityEngine.Time.frameCount + 1;
+            GUI.RecordFrames.Add(frame);
+            try { Engine.Run(1); }
+            finally { HudCore.introAlpha = 0f; HudCore.banditTeaching = false; DebugSettings.debugLevel = 0; pvp[0] = 0; }
+            var screen = GUI.Screens[frame].Select(e => e.ToString()).ToList();
+            Assert.Contains("Texture (0,0,1024,48) \"hudBlack\"", screen);     // the fade's top and bottom bars
+            Assert.Contains("Texture (0,720,1024,48) \"hudBlack\"", screen);
+            Assert.Contains("Texture (0,0,1024,96) \"hudBlack\"", screen);     // the cut-scene bars
+            Assert.Contains("Texture (172,704,20,29) \"hudSkull\"", screen);
+            Assert.Contains(screen, e => e.StartsWith("Label (10,110,400,20)"));
+            Assert.DoesNotContain(screen, e => e.Contains("hudHealth"));        // hidden during the fade
         }
     }
 }
