@@ -490,6 +490,17 @@ namespace Tests
             Assert.True(MinimapCtl.instance.mapSnippetToggled);
             Assert.True(Act3MapGen.MapOrigin.activeSelf);
             Assert.Contains("\"Landmark6Name\"", Screen(output, 8));
+            // In the mode the snippet draws in, it places all its markers.
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
+            try { Engine.Run(2); }
+            finally { QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 0; }
+            Assert.DoesNotContain(Engine.Log, l => l.Contains("NullReferenceException"));
+            var rig = MainLoop.mapCameraRig.transform.position;
+            foreach (var pointer in new[] { Act3MapGen.garagePointer, Act3MapGen.ashwoodsPointer })
+            {
+                Assert.InRange(pointer.transform.position.x, rig.x - 6.31f, rig.x + 6.31f);
+                Assert.InRange(pointer.transform.position.z, rig.z - 4.65f, rig.z + 4.65f);
+            }
         }
 
         [Fact]
