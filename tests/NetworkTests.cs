@@ -55,16 +55,14 @@ namespace Tests
         }
 
         [Fact]
-        public void SmartFoxConnectsLogsInAndJoinsTheLoopbackRoom()
+        public void ThePagesStartGameConnectsLogsInAndJoinsTheLoopbackRoom()
         {
-            Game(3);
-            int from = Engine.Log.Count;
-            UserData.ConnectMultiplayer();
-            Engine.Run(5);
+            // The page's StartGame connects to the server the page named: the stand-in on this machine.
+            var output = Game(8);
             var mp = SFSMultiplayer.singleton;
             var server = LoopbackServer.For(9933);
-            Assert.Contains(server.log, l => l.StartsWith("login guest_"));
-            Assert.Contains(server.log, l => l.StartsWith("join guest_"));
+            Assert.Contains("sfs 9933: login guest_1 @", output);
+            Assert.Contains("sfs 9933: join guest_1", output);
             Assert.True(mp.isLoggedIn);
             Assert.True(mp.isInRoom);
             Assert.Equal(server.TheRoom.GetId(), mp.currentRoom);
@@ -75,9 +73,7 @@ namespace Tests
         // The game connected and in the loopback room, with a second user ("peer") beside it.
         static SmartFoxClient ConnectedWithPeer()
         {
-            Game(3);
-            UserData.ConnectMultiplayer();
-            Engine.Run(3);
+            Game(6);
             var peer = new SmartFoxClient();
             peer.Connect("127.0.0.1", 9933);
             peer.Login("zone", "peer", string.Empty);
@@ -280,8 +276,8 @@ namespace Tests
         {
             ConnectedWithPeer();
             var mp = SFSMultiplayer.singleton;
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
-            QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.QUAREFEN_11b50681f33ce70435cbba036857f7ebc188877e();
+            // The page's StartGame made the session live and set its watch going.
+            Assert.Equal(1, QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
             int from = Engine.Log.Count;
             Engine.Run(20);
             Assert.NotNull(mp.smartFox);

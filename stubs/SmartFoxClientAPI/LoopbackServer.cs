@@ -32,6 +32,9 @@ namespace SmartFoxClientAPI
         /// <summary>Every message the server passed on, for the log and for tests.</summary>
         public readonly List<string> log = new List<string>();
 
+        /// <summary>A connection, room or chat event: kept, and written to the run's log as a server's console shows it.</summary>
+        void Note(string line) { log.Add(line); UnityEngine.Engine.Write("sfs " + port + ": " + line); }
+
         LoopbackServer(int port)
         {
             this.port = port;
@@ -80,7 +83,7 @@ namespace SmartFoxClientAPI
             var user = new User(nextUserId++, name);
             users[c] = user;
             c.me = user; c.myUserId = user.GetId(); c.myUserName = name;
-            log.Add("login " + name + " @" + zone);
+            Note("login " + name + " @" + zone);
             c.RaiseLogin(true, name, string.Empty);
             SendRoomList(c);
         }
@@ -113,7 +116,7 @@ namespace SmartFoxClientAPI
             if (room.userList.ContainsKey(u.GetId())) { c.RaiseJoinRoomError("already in room"); return; }
             if (room.GetUserCount() >= room.GetMaxUsers()) { c.RaiseJoinRoomError("room full"); return; }
             room.userList[u.GetId()] = u;
-            log.Add("join " + u.GetName());
+            Note("join " + u.GetName());
             c.RaiseJoinRoom(room);
             foreach (var o in Others(c)) o.RaiseUserEnterRoom(room.GetId(), u);
         }
@@ -129,7 +132,7 @@ namespace SmartFoxClientAPI
             if (!room.userList.ContainsKey(u.GetId())) return;
             var others = Others(c);
             room.userList.Remove(u.GetId());
-            log.Add("leave " + u.GetName());
+            Note("leave " + u.GetName());
             if (notifySelf) c.RaiseRoomLeft(room.GetId());
             foreach (var o in others) o.RaiseUserLeaveRoom(room.GetId(), u.GetId(), u.GetName());
         }
@@ -138,7 +141,7 @@ namespace SmartFoxClientAPI
         {
             User u;
             if (!InRoom(c, out u) || roomId != room.GetId()) return;
-            log.Add("public " + u.GetName() + ": " + message);
+            Note("public " + u.GetName() + ": " + message);
             foreach (var o in Members()) o.RaisePublicMessage(UtfCodec.Copy(message), u, room.GetId());
         }
 
@@ -146,7 +149,7 @@ namespace SmartFoxClientAPI
         {
             User u;
             if (!users.TryGetValue(c, out u)) return;
-            log.Add("moderator " + u.GetName() + ": " + message);
+            Note("moderator " + u.GetName() + ": " + message);
             foreach (var kv in users)
                 if (userId < 0 ? room.userList.ContainsKey(kv.Value.GetId()) : kv.Value.GetId() == userId)
                     kv.Key.RaiseModeratorMessage(UtfCodec.Copy(message), u);
@@ -155,7 +158,7 @@ namespace SmartFoxClientAPI
         /// <summary>The host side's broadcast to every logged-in user.</summary>
         public void SendAdminMessage(string message)
         {
-            log.Add("admin: " + message);
+            Note("admin: " + message);
             foreach (var c in users.Keys) c.RaiseAdminMessage(UtfCodec.Copy(message));
         }
 
