@@ -176,8 +176,9 @@ namespace Tests
             return port;
         }
 
-        // A tiny web service on this machine that answers every request with one reply text.
-        static System.Net.HttpListener Serve(int port, string reply)
+        // A tiny web service on this machine that answers every request with one reply text; each
+        // request's method, path and body are kept in heard when it is given.
+        static System.Net.HttpListener Serve(int port, string reply, System.Collections.Generic.List<string> heard = null)
         {
             var listener = new System.Net.HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -188,6 +189,7 @@ namespace Tests
                 {
                     System.Net.HttpListenerContext ctx;
                     try { ctx = await listener.GetContextAsync(); } catch { return; }
+                    if (heard != null) lock (heard) heard.Add(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + new System.IO.StreamReader(ctx.Request.InputStream).ReadToEnd());
                     var bytes = System.Text.Encoding.UTF8.GetBytes(reply);
                     ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     ctx.Response.Close();
@@ -250,6 +252,25 @@ namespace Tests
                 Assert.Equal("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(stored));
                 Assert.Equal(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839("127.0.0.2", -13).Split(','), mp.serverIPs);
             }
+        }
+
+        [Fact]
+        public void ALootBoxSearchReachesTheGamesServerThroughTheRedirect()
+        {
+            Game(3);
+            // The loot box's request goes to the game's address, built of hidden strings: on this
+            // machine it reaches the server the redirect names.
+            var box = Object.FindObjectsOfType<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>().Single();
+            var heard = new System.Collections.Generic.List<string>();
+            int port = FreePort();
+            using (Serve(port, "x", heard))
+            {
+                System.Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", "http://127.0.0.1:" + port);
+                try { QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(box); Engine.Run(30); }
+                finally { System.Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", null); }
+            }
+            string action = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef();
+            Assert.Contains(heard, h => h.StartsWith("POST / ") && h.Contains(System.Uri.EscapeDataString(action)));
         }
 
         [Fact]

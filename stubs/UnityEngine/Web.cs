@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine): WWW, WWWForm and AssetBundle. A request reads a file://
-// address, or an http(s) address that the setting PROGRAM_WEB_REDIRECT points at this machine (its
-// scheme and host are replaced by the setting's value, which must name localhost or 127.0.0.1).
+// address, or one of the game's addresses (an http(s) host, or an address built of hidden strings)
+// that the setting PROGRAM_WEB_REDIRECT points at this machine (its scheme and host are replaced by
+// the setting's value, which must name localhost or 127.0.0.1).
 // Anything else fails with an error, and the game's own error path runs.
 using System;
 using System.Collections.Generic;
@@ -48,16 +49,25 @@ namespace UnityEngine
         public static string EscapeURL(string s) => Uri.EscapeDataString(s ?? "");
         public static string UnEscapeURL(string s) => Uri.UnescapeDataString(s ?? "");
 
-        /// <summary>Where an address leads on this machine, or null when it leads nowhere that can be had.</summary>
+        /// <summary>Where an address leads on this machine, or null when it leads nowhere that can be had.
+        /// An address with no scheme is one the game built of hidden strings (tokens standing for one of
+        /// its addresses): redirected like a named host, keeping the path after its first '/' (or "/").</summary>
         public static string Resolve(string address)
         {
             if (string.IsNullOrEmpty(address)) return null;
             if (address.StartsWith("file://", StringComparison.OrdinalIgnoreCase)) return address;
-            if (!Uri.TryCreate(address, UriKind.Absolute, out var u) || (u.Scheme != "http" && u.Scheme != "https")) return null;
-            if (u.IsLoopback) return address;
+            string path;
+            if (Uri.TryCreate(address, UriKind.Absolute, out var u))
+            {
+                if (u.Scheme != "http" && u.Scheme != "https") return null;
+                if (u.IsLoopback) return address;
+                path = u.PathAndQuery;
+            }
+            else if (address.Contains("://")) return null;
+            else path = address.IndexOf('/') < 0 ? "/" : address.Substring(address.IndexOf('/'));
             var redirect = Environment.GetEnvironmentVariable("PROGRAM_WEB_REDIRECT");
             if (string.IsNullOrEmpty(redirect) || !Uri.TryCreate(redirect, UriKind.Absolute, out var r) || !r.IsLoopback) return null;
-            return redirect.TrimEnd('/') + u.PathAndQuery;
+            return redirect.TrimEnd('/') + path;
         }
 
         void Fetch(byte[] postData, Dictionary<string, string> headers)
