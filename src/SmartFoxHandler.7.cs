@@ -89,6 +89,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     }
                     slotPending[slotIndex] = false;
                     slotNames[slotIndex] = (string)data[Keys.PlayerName()];
+                    spawnPending = true;
                     slotByName[data[Keys.PlayerName()]] = slotIndex;
                     Scoreboard.joinCounts[slotIndex] = Scoreboard.joinCounts[slotIndex] + 1;
                     Scoreboard.SetPlayer(slotIndex, data[Keys.PlayerId()], data[Keys.Team()]);

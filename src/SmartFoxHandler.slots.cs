@@ -25,7 +25,9 @@ public partial class SmartFoxHandler
 	[System.NonSerialized]
 	public Hashtable[] slotData = new Hashtable[20];
 
-	// A slot's player data is kept, and its sequence, id, session and team taken from it.
+	// A slot's player data is kept, and its sequence, id, session and team taken from it; the
+	// player's name is stored as the slot's (the spawn that follows checks it), its position is the
+	// slot's, and a body already in the slot moves there (its movement's step toward a target).
 	public virtual void ApplyPlayerData(int slot, Hashtable data)
 	{
 		slotData[slot] = data;
@@ -33,6 +35,12 @@ public partial class SmartFoxHandler
 		if (data.ContainsKey(Keys.PlayerId())) slotIds[slot] = System.Convert.ToInt64(data[Keys.PlayerId()]);
 		if (data.ContainsKey(Keys.SessionId())) slotSessions[slot] = System.Convert.ToInt64(data[Keys.SessionId()]);
 		if (data.ContainsKey(Keys.Team())) slotTeams[slot] = System.Convert.ToString(data[Keys.Team()]);
+		if (data.ContainsKey(Keys.PlayerName())) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Combine(Keys.SlotPrefix(), slot.ToString(), Keys.NameSuffix()), data[Keys.PlayerName()]);
+		if (data.ContainsKey(Keys.PosXKey())) slotPositionX[slot] = System.Convert.ToSingle(data[Keys.PosXKey()]);
+		if (data.ContainsKey(Keys.PosZKey())) slotPositionY[slot] = System.Convert.ToSingle(data[Keys.PosZKey()]);
+		GameObject body = PlayerSpawner.spawnedPlayers[slot];
+		QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 movement = body ? body.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>() : null;
+		if (movement) movement.QUAREFEN_2f4e5a2d861c930eca2b56dc1490acb749a8450a(new Vector3(slotPositionX[slot], 0, slotPositionY[slot]) - body.transform.position, slotPositionX[slot], slotPositionY[slot], 0);
 	}
 
 	// A player who asks for a sync gets the state at once.
@@ -143,15 +151,15 @@ public partial class SmartFoxHandler
 		}
 	}
 
-	// The slots' bodies; a spawn places a slot's body at its start position.
+	// The slots' bodies: the player part's slot spawner (QUAREFEN_2761e409…), which spawns a body
+	// into a slot at a place on the ground (x, z) with a heading.
 	static class PlayerSpawner
 	{
-		public static GameObject[] spawnedPlayers { get { return QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.playerObjects; } }
+		public static GameObject[] spawnedPlayers { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
 
-		public static void Spawn(int slot, object x, object y, object z)
+		public static void Spawn(int slot, object x, object z, object angle)
 		{
-			GameObject body = spawnedPlayers[slot];
-			if (body) body.transform.position = new Vector3(System.Convert.ToSingle(x), System.Convert.ToSingle(z), System.Convert.ToSingle(y));
+			QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, angle);
 		}
 	}
 }

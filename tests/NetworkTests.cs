@@ -116,6 +116,14 @@ namespace Tests
             Engine.Run(2);
             Assert.Equal(1, System.Array.IndexOf(Handler.slotNames, "peer"));
             Assert.Contains(peerId, SFSMultiplayer.singleton.UsersInInstance);
+            // The peer's body is spawned into its slot where it stands, and moves as it reports.
+            var body = Handler.playerObjects[1];
+            Assert.NotNull(body);
+            Assert.Equal((10f, 20f), (body.transform.position.x, body.transform.position.z));
+            peer.SendObject(PlayerMessage(PeerFields.Replace("$10$20$0$1$100$0$-1$5$1$1$", "$30$40$0$1$100$0$-1$5$1$2$"), true, 2));
+            Engine.Run(2);
+            Assert.Same(body, Handler.playerObjects[1]);
+            Assert.Equal((30f, 40f), (body.transform.position.x, body.transform.position.z));
             peer.Disconnect();
             Engine.Run(2);
             Assert.DoesNotContain(peerId, SFSMultiplayer.singleton.UsersInInstance);
