@@ -43,7 +43,7 @@ public partial class SmartFoxHandler
 	}
 
 	// The synced enemies by id: the values the sender reported (remote), the values kept here
-	// (local), a number never set reading -1; the bodies under the object key.
+	// (local), a number never set reading -1; the body under the object key.
 	static class enemyManager
 	{
 		private static Dictionary<int, Hashtable> remote = new Dictionary<int, Hashtable>();
@@ -82,8 +82,16 @@ public partial class SmartFoxHandler
 		public static int GetRemote(int enemyId, string key) { return Number(Table(remote, enemyId)[key]); }
 		public static int GetLocal(int enemyId, string key) { return Number(Table(local, enemyId)[key]); }
 		public static string GetString(int enemyId, string key) { object value = Table(remote, enemyId)[key]; return value == null ? string.Empty : value.ToString(); }
-		public static GameObject GetObject(int enemyId, string key) { return Table(remote, enemyId)[key] as GameObject; }
-		public static GameObject GetLocalObject(int enemyId, string key) { return Table(local, enemyId)[key] as GameObject; }
+		// A synced enemy's body is the live enemy the enemy tables entered under its id.
+		public static GameObject GetObject(int enemyId, string key) { return key == Keys.ObjectKey() ? Body(enemyId) : Table(remote, enemyId)[key] as GameObject; }
+		public static GameObject GetLocalObject(int enemyId, string key) { return key == Keys.ObjectKey() ? Body(enemyId) : Table(local, enemyId)[key] as GameObject; }
+
+		private static GameObject Body(int enemyId)
+		{
+			for (int slot = 0; slot < QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918.Length; slot++)
+				if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[slot] == enemyId && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot]) return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot];
+			return null;
+		}
 		public static object ToLocalValue(object value) { return value; }
 
 		// A reported health between two readings is kept as their mean.
@@ -100,10 +108,10 @@ public partial class SmartFoxHandler
 			SetLocal(enemyId, Keys.StateKey(), 1);
 		}
 
+		// The enemy's body goes back to its pool (the enemy tables' removal of a record's enemies).
 		public static void DestroyEnemy(int enemyId)
 		{
-			GameObject body = GetObject(enemyId, Keys.ObjectKey()) ?? GetLocalObject(enemyId, Keys.ObjectKey());
-			if (body) Object.Destroy(body);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_582800ec9a0bbc5e21f825ba204044a4caa7db87(enemyId);
 			remote.Remove(enemyId);
 			local.Remove(enemyId);
 			int spawned = Utils.IndexOf(pendingSpawns, enemyId);

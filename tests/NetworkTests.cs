@@ -443,21 +443,32 @@ namespace Tests
         }
 
         [Fact]
-        public void EnemyRowsOfAPlayerMessageAreSyncedAndSpawnedOnce()
+        public void EnemyRowsOfAPlayerMessageSpawnAnEnemyOnceAndItsEndPoolsIt()
         {
             var peer = ConnectedWithPeer();
             var manager = typeof(SmartFoxHandler).GetNestedType("enemyManager", System.Reflection.BindingFlags.NonPublic);
             var pending = (UnityScript.Lang.Array)manager.GetField("pendingSpawns").GetValue(null);
             pending.Clear();
-            // id, type text, extra, enemy type, state (-1: not yet here), health, x*10, z*10, target: a new enemy.
-            for (int n = 1; n <= 2; n++)
+            // id, type text, extra, enemy type, state (-1: not yet here), health, x*10, z*10, target: a new
+            // enemy by the player, whose body the enemy tables spawn once, under the enemy's id.
+            for (int n = 1; n <= 3; n++)
             {
                 var message = PlayerMessage(PeerFields, true, n);
-                message["e"] = "5$t$x$1$-1$100$10$20$-1";
+                message["e"] = n < 3 ? "5$t$x$1$-1$100$1000$1000$-1" : "5$t$x$1$0$0$1000$1000$-1";
                 peer.SendObject(message);
                 Engine.Run(2);
+                if (n == 2)
+                {
+                    Assert.Equal(new object[] { 5 }, pending.Cast<object>().ToArray());
+                    var owners = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918;
+                    int slot = System.Array.IndexOf(owners, 5);
+                    Assert.Equal(-1, System.Array.IndexOf(owners, 5, slot + 1));
+                    Assert.Equal(new Vector3(100, 0, 100), QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot].transform.position);
+                }
             }
-            Assert.Equal(new object[] { 5 }, pending.Cast<object>().ToArray());
+            // Its end (state 0) sends the body back to its pool.
+            Assert.DoesNotContain(5, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918);
+            Assert.Empty(pending.Cast<object>());
         }
     }
 }
