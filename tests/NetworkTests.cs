@@ -55,10 +55,13 @@ namespace Tests
         }
 
         [Fact]
-        public void ThePagesStartGameConnectsLogsInAndJoinsTheLoopbackRoom()
+        public void ThePagesStartGameConnectsLogsInJoinsTheLoopbackRoomAndChats()
         {
-            // The page's StartGame connects to the server the page named: the stand-in on this machine.
-            var output = Game(8);
+            // The page's StartGame connects to the server the page named: the stand-in on this
+            // machine. Return opens the chat box, the typed line goes to the room with the next Return.
+            FreshPage();
+            var output = StartRun.Run("--scene", "game", "--frames", "40", "--input",
+                StartRun.InputFile("20 key Return down", "21 key Return up", "25 type hello", "30 key Return down", "31 key Return up"));
             var mp = SFSMultiplayer.singleton;
             var server = LoopbackServer.For(9933);
             Assert.Contains("sfs 9933: login guest_1 @", output);
@@ -68,6 +71,7 @@ namespace Tests
             Assert.Equal(server.TheRoom.GetId(), mp.currentRoom);
             Assert.Contains("NOTIFICATION_LOGIN_SUCCESS\n", GameHud.chatMessages);
             Assert.Contains("NOTIFICATION_AUTOJOIN_SUCCESS\n", GameHud.chatMessages);
+            Assert.Contains("sfs 9933: public guest_1: hello", output);
         }
 
         // The game connected and in the loopback room, with a second user ("peer") beside it.
