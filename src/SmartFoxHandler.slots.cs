@@ -152,7 +152,8 @@ public partial class SmartFoxHandler
 	}
 
 	// The slots' bodies: the player part's slot spawner (QUAREFEN_2761e409…), which spawns a body
-	// into a slot at a place on the ground (x, z) with a heading.
+	// into a slot at a place on the ground (x, z) with a heading. A user's body carries its sync
+	// state (PlayerSync), which DestroyPlayer zeroes when the body is kept for reuse.
 	static class PlayerSpawner
 	{
 		public static GameObject[] spawnedPlayers { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
@@ -160,6 +161,7 @@ public partial class SmartFoxHandler
 		public static void Spawn(int slot, object x, object z, object angle)
 		{
 			QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, angle);
+			spawnedPlayers[slot].AddComponent<PlayerSync>();
 		}
 	}
 }

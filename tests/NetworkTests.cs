@@ -171,14 +171,20 @@ namespace Tests
         [Fact]
         public void AServerKickDropsTheConnectionAndPlayGoesOnLocally()
         {
-            ConnectedWithPeer();
+            var peer = ConnectedWithPeer();
+            peer.SendObject(PlayerMessage(PeerFields, true, 1));
+            Engine.Run(2);
             var mp = SFSMultiplayer.singleton;
             Assert.True(mp.isInRoom);
+            int from = Engine.Log.Count;
             LoopbackServer.For(9933).Kick(mp.accountName);
             Engine.Run(2);
             Assert.Null(mp.smartFox);
             Assert.False(mp.isLoggedIn);
             Assert.False(mp.isInRoom);
+            // The other player's body is kept for reuse, its sync state zeroed.
+            Assert.Equal(0, Handler.playerObjects[1].GetComponent<SmartFoxHandler.PlayerSync>().state);
+            Assert.DoesNotContain(Engine.Log.Skip(from), l => l.StartsWith("Exception"));
         }
 
         static int FreePort()
