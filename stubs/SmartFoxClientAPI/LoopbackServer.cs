@@ -2,7 +2,8 @@
 // accepts the connection and the login (any zone; a name not already logged in, or none: a guest gets "guest_<id>"), lists one
 // room, lets a player join it (AutoJoin or by id/name), and passes public messages, room messages (objects),
 // user and room variables and extension messages back to the room's users, with enter/leave notices. An admin
-// message can be broadcast from the host side (SendAdminMessage). No game logic of the real server is rebuilt.
+// message can be broadcast from the host side (SendAdminMessage). Logins, joins, leaves and chat lines are
+// written to the run's log, as the server's console shows them. No game logic of the real server is rebuilt.
 using System;
 using System.Collections;
 using System.Collections.Generic;
