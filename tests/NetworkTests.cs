@@ -55,29 +55,29 @@ namespace Tests
         }
 
         [Fact]
-        public void SmartFoxConnectsLogsInAndJoinsTheLoopbackRoom()
+        public void ThePagesStartGameConnectsLogsInJoinsTheLoopbackRoomAndChats()
         {
-            Game(3);
-            int from = Engine.Log.Count;
-            UserData.ConnectMultiplayer();
-            Engine.Run(5);
+            // The page's StartGame connects to the server the page named: the stand-in on this
+            // machine. Return opens the chat box, the typed line goes to the room with the next Return.
+            FreshPage();
+            var output = StartRun.Run("--scene", "game", "--frames", "40", "--input",
+                StartRun.InputFile("20 key Return down", "21 key Return up", "25 type hello", "30 key Return down", "31 key Return up"));
             var mp = SFSMultiplayer.singleton;
             var server = LoopbackServer.For(9933);
-            Assert.Contains(server.log, l => l.StartsWith("login guest_"));
-            Assert.Contains(server.log, l => l.StartsWith("join guest_"));
+            Assert.Contains("sfs 9933: login guest_1 @", output);
+            Assert.Contains("sfs 9933: join guest_1", output);
             Assert.True(mp.isLoggedIn);
             Assert.True(mp.isInRoom);
             Assert.Equal(server.TheRoom.GetId(), mp.currentRoom);
             Assert.Contains("NOTIFICATION_LOGIN_SUCCESS\n", GameHud.chatMessages);
             Assert.Contains("NOTIFICATION_AUTOJOIN_SUCCESS\n", GameHud.chatMessages);
+            Assert.Contains("sfs 9933: public guest_1: hello", output);
         }
 
         // The game connected and in the loopback room, with a second user ("peer") beside it.
         static SmartFoxClient ConnectedWithPeer()
         {
-            Game(3);
-            UserData.ConnectMultiplayer();
-            Engine.Run(3);
+            Game(6);
             var peer = new SmartFoxClient();
             peer.Connect("127.0.0.1", 9933);
             peer.Login("zone", "peer", string.Empty);
@@ -120,6 +120,14 @@ namespace Tests
             Engine.Run(2);
             Assert.Equal(1, System.Array.IndexOf(Handler.slotNames, "peer"));
             Assert.Contains(peerId, SFSMultiplayer.singleton.UsersInInstance);
+            // The peer's body is spawned into its slot where it stands, and moves as it reports.
+            var body = Handler.playerObjects[1];
+            Assert.NotNull(body);
+            Assert.Equal((10f, 20f), (body.transform.position.x, body.transform.position.z));
+            peer.SendObject(PlayerMessage(PeerFields.Replace("$10$20$0$1$100$0$-1$5$1$1$", "$30$40$0$1$100$0$-1$5$1$2$"), true, 2));
+            Engine.Run(2);
+            Assert.Same(body, Handler.playerObjects[1]);
+            Assert.Equal((30f, 40f), (body.transform.position.x, body.transform.position.z));
             peer.Disconnect();
             Engine.Run(2);
             Assert.DoesNotContain(peerId, SFSMultiplayer.singleton.UsersInInstance);
@@ -163,14 +171,20 @@ namespace Tests
         [Fact]
         public void AServerKickDropsTheConnectionAndPlayGoesOnLocally()
         {
-            ConnectedWithPeer();
+            var peer = ConnectedWithPeer();
+            peer.SendObject(PlayerMessage(PeerFields, true, 1));
+            Engine.Run(2);
             var mp = SFSMultiplayer.singleton;
             Assert.True(mp.isInRoom);
+            int from = Engine.Log.Count;
             LoopbackServer.For(9933).Kick(mp.accountName);
             Engine.Run(2);
             Assert.Null(mp.smartFox);
             Assert.False(mp.isLoggedIn);
             Assert.False(mp.isInRoom);
+            // The other player's body is kept for reuse, its sync state zeroed.
+            Assert.Equal(0, Handler.playerObjects[1].GetComponent<SmartFoxHandler.PlayerSync>().state);
+            Assert.DoesNotContain(Engine.Log.Skip(from), l => l.StartsWith("Exception"));
         }
 
         static int FreePort()
@@ -180,8 +194,9 @@ namespace Tests
             return port;
         }
 
-        // A tiny web service on this machine that answers every request with one reply text.
-        static System.Net.HttpListener Serve(int port, string reply)
+        // A tiny web service on this machine that answers every request with one reply text; each
+        // request's method, path and body are kept in heard when it is given.
+        static System.Net.HttpListener Serve(int port, string reply, System.Collections.Generic.List<string> heard = null)
         {
             var listener = new System.Net.HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -192,6 +207,7 @@ namespace Tests
                 {
                     System.Net.HttpListenerContext ctx;
                     try { ctx = await listener.GetContextAsync(); } catch { return; }
+                    if (heard != null) lock (heard) heard.Add(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + new System.IO.StreamReader(ctx.Request.InputStream).ReadToEnd());
                     var bytes = System.Text.Encoding.UTF8.GetBytes(reply);
                     ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     ctx.Response.Close();
@@ -257,6 +273,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ALootBoxSearchReachesTheGamesServerThroughTheRedirect()
+        {
+            Game(3);
+            // The loot box's request goes to the game's address, built of hidden strings: on this
+            // machine it reaches the server the redirect names.
+            var box = Object.FindObjectsOfType<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>().Single();
+            var heard = new System.Collections.Generic.List<string>();
+            int port = FreePort();
+            using (Serve(port, "x", heard))
+            {
+                System.Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", "http://127.0.0.1:" + port);
+                try { QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(box); Engine.Run(30); }
+                finally { System.Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", null); }
+            }
+            string action = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef();
+            Assert.Contains(heard, h => h.StartsWith("POST / ") && h.Contains(System.Uri.EscapeDataString(action)));
+        }
+
+        [Fact]
         public void OutOfDateReplyOpensThePageAndQuits()
         {
             Game(3);
@@ -280,8 +315,8 @@ namespace Tests
         {
             ConnectedWithPeer();
             var mp = SFSMultiplayer.singleton;
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
-            QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance.QUAREFEN_11b50681f33ce70435cbba036857f7ebc188877e();
+            // The page's StartGame made the session live and set its watch going.
+            Assert.Equal(1, QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
             int from = Engine.Log.Count;
             Engine.Run(20);
             Assert.NotNull(mp.smartFox);
@@ -418,21 +453,32 @@ namespace Tests
         }
 
         [Fact]
-        public void EnemyRowsOfAPlayerMessageAreSyncedAndSpawnedOnce()
+        public void EnemyRowsOfAPlayerMessageSpawnAnEnemyOnceAndItsEndPoolsIt()
         {
             var peer = ConnectedWithPeer();
             var manager = typeof(SmartFoxHandler).GetNestedType("enemyManager", System.Reflection.BindingFlags.NonPublic);
             var pending = (UnityScript.Lang.Array)manager.GetField("pendingSpawns").GetValue(null);
             pending.Clear();
-            // id, type text, extra, enemy type, state (-1: not yet here), health, x*10, z*10, target: a new enemy.
-            for (int n = 1; n <= 2; n++)
+            // id, type text, extra, enemy type, state (-1: not yet here), health, x*10, z*10, target: a new
+            // enemy by the player, whose body the enemy tables spawn once, under the enemy's id.
+            for (int n = 1; n <= 3; n++)
             {
                 var message = PlayerMessage(PeerFields, true, n);
-                message["e"] = "5$t$x$1$-1$100$10$20$-1";
+                message["e"] = n < 3 ? "5$t$x$1$-1$100$1000$1000$-1" : "5$t$x$1$0$0$1000$1000$-1";
                 peer.SendObject(message);
                 Engine.Run(2);
+                if (n == 2)
+                {
+                    Assert.Equal(new object[] { 5 }, pending.Cast<object>().ToArray());
+                    var owners = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918;
+                    int slot = System.Array.IndexOf(owners, 5);
+                    Assert.Equal(-1, System.Array.IndexOf(owners, 5, slot + 1));
+                    Assert.Equal(new Vector3(100, 0, 100), QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot].transform.position);
+                }
             }
-            Assert.Equal(new object[] { 5 }, pending.Cast<object>().ToArray());
+            // Its end (state 0) sends the body back to its pool.
+            Assert.DoesNotContain(5, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918);
+            Assert.Empty(pending.Cast<object>());
         }
     }
 }

@@ -2,7 +2,8 @@
 // accepts the connection and the login (any zone; a name not already logged in, or none: a guest gets "guest_<id>"), lists one
 // room, lets a player join it (AutoJoin or by id/name), and passes public messages, room messages (objects),
 // user and room variables and extension messages back to the room's users, with enter/leave notices. An admin
-// message can be broadcast from the host side (SendAdminMessage). No game logic of the real server is rebuilt.
+// message can be broadcast from the host side (SendAdminMessage). Logins, joins, leaves and chat lines are
+// written to the run's log, as the server's console shows them. No game logic of the real server is rebuilt.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,6 +32,9 @@ namespace SmartFoxClientAPI
 
         /// <summary>Every message the server passed on, for the log and for tests.</summary>
         public readonly List<string> log = new List<string>();
+
+        /// <summary>A connection, room or chat event: kept, and written to the run's log as a server's console shows it.</summary>
+        void Note(string line) { log.Add(line); UnityEngine.Engine.Write("sfs " + port + ": " + line); }
 
         LoopbackServer(int port)
         {
@@ -80,7 +84,7 @@ namespace SmartFoxClientAPI
             var user = new User(nextUserId++, name);
             users[c] = user;
             c.me = user; c.myUserId = user.GetId(); c.myUserName = name;
-            log.Add("login " + name + " @" + zone);
+            Note("login " + name + " @" + zone);
             c.RaiseLogin(true, name, string.Empty);
             SendRoomList(c);
         }
@@ -113,7 +117,7 @@ namespace SmartFoxClientAPI
             if (room.userList.ContainsKey(u.GetId())) { c.RaiseJoinRoomError("already in room"); return; }
             if (room.GetUserCount() >= room.GetMaxUsers()) { c.RaiseJoinRoomError("room full"); return; }
             room.userList[u.GetId()] = u;
-            log.Add("join " + u.GetName());
+            Note("join " + u.GetName());
             c.RaiseJoinRoom(room);
             foreach (var o in Others(c)) o.RaiseUserEnterRoom(room.GetId(), u);
         }
@@ -129,7 +133,7 @@ namespace SmartFoxClientAPI
             if (!room.userList.ContainsKey(u.GetId())) return;
             var others = Others(c);
             room.userList.Remove(u.GetId());
-            log.Add("leave " + u.GetName());
+            Note("leave " + u.GetName());
             if (notifySelf) c.RaiseRoomLeft(room.GetId());
             foreach (var o in others) o.RaiseUserLeaveRoom(room.GetId(), u.GetId(), u.GetName());
         }
@@ -138,7 +142,7 @@ namespace SmartFoxClientAPI
         {
             User u;
             if (!InRoom(c, out u) || roomId != room.GetId()) return;
-            log.Add("public " + u.GetName() + ": " + message);
+            Note("public " + u.GetName() + ": " + message);
             foreach (var o in Members()) o.RaisePublicMessage(UtfCodec.Copy(message), u, room.GetId());
         }
 
@@ -146,7 +150,7 @@ namespace SmartFoxClientAPI
         {
             User u;
             if (!users.TryGetValue(c, out u)) return;
-            log.Add("moderator " + u.GetName() + ": " + message);
+            Note("moderator " + u.GetName() + ": " + message);
             foreach (var kv in users)
                 if (userId < 0 ? room.userList.ContainsKey(kv.Value.GetId()) : kv.Value.GetId() == userId)
                     kv.Key.RaiseModeratorMessage(UtfCodec.Copy(message), u);
@@ -155,7 +159,7 @@ namespace SmartFoxClientAPI
         /// <summary>The host side's broadcast to every logged-in user.</summary>
         public void SendAdminMessage(string message)
         {
-            log.Add("admin: " + message);
+            Note("admin: " + message);
             foreach (var c in users.Keys) c.RaiseAdminMessage(UtfCodec.Copy(message));
         }
 
