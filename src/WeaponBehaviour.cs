@@ -2,8 +2,9 @@ using System.Collections;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
+using overheat = NoiseGauge;
 
-public partial class WeaponBehaviour : MonoBehaviour
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
     /// <summary>
     /// Runs once per fixed step. Firing is handled before the overheat, spin and cooldown updates,
@@ -120,7 +121,7 @@ public partial class WeaponBehaviour : MonoBehaviour
                 {
                     myCooldown = 0;
                     pad04 = (int)(54 - pad19);
-                    hud.flashLabel = RuntimeServices.UnboxInt32(hud.Wrap(string.Empty));
+                    hud.flashLabel = (string)hud.Wrap(string.Empty);
                     pad08 = 40 + pad20;
                     hud.flashLabelSecure = SecureValue.Encode(string.Empty);
                     pad21 = pad22 - pad23;

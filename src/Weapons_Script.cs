@@ -1,6 +1,7 @@
 using UnityEngine;
+using Weapons_Script = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 
-public partial class Weapons_Script : MonoBehaviour
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
     void FireProjectileMethodSomething(int ownerNum, Vector3 projectileMoveDirection, float projectileSpeed, Vector3 projectileForce, int projectileGiveXP, int projectileCrit, float projectileRange, Vector3 projectilePosition, object projectileUniqueParams, string projectileLayerType, Weapons_Script projectileWeaponRef, int projectileMemberID, object newtUniqueAttributes, string newProjectileType)
     {

@@ -1,7 +1,8 @@
 using UnityEngine;
 using System;
+using wRPGWeaponScript = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 
-public partial class wRPGWeaponScript : MonoBehaviour
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
 	/// <summary>
 	/// The value built here lists layers to leave out, and the result is its bitwise complement.

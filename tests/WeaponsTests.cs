@@ -439,5 +439,29 @@ namespace Tests
             shoot.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 20f, Physics.DefaultRaycastLayers });
             Assert.Single(Combat.tracers);
         }
-}
+
+        [Fact]
+        public void StagedTickSpinsUpThenFiresAndCoolsTheNoiseGauge()
+        {
+            // WeaponBehaviour's fixed-step tick on the player weapon: the held fire order spins up over
+            // four ticks, the fifth fires the slot's gun (a round spent, the enemy struck); the noise
+            // gauge drains 0.25 a second meanwhile.
+            var weapon = Gun(5);
+            Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.wDxA[1] = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989("0");
+            Set(weapon, "wDxB", Enc(0f));
+            weapon.hud.state = 1;
+            weapon.GetComponent<QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a>().fadeAlpha = 1f;
+            Players.QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[0] = 5f;
+            weapon.Fire(Password, 0);
+            var tick = typeof(Weapon).GetMethod("WeaponTick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            for (int i = 0; i < 4; i++) tick.Invoke(weapon, null);
+            Assert.Equal(5, Dec(weapon.ammo[1]));
+            Assert.Equal(8f, weapon.spinUpTime);
+            tick.Invoke(weapon, null);
+            Assert.Equal(4, Dec(weapon.ammo[1]));
+            Assert.Equal(1, weapon.currentWeaponHitCount);
+            Assert.Equal(4.975f, Players.QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[0], 4);
+        }
+    }
 }
