@@ -20,7 +20,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	// A round whose first ray struck nothing ends the shot in progress, as a stop does.
 	void ResetFire(float damage, int shooterNum) { QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = false; }
 
-	float curFireOffset, shotFireOffset, reflectFireOffset, startFirePoint, curFireBaseOffset, fireOffsetStartPoint, fireOffset;
+	float curFireOffset, shotFireOffset, reflectFireOffset, startFirePoint, curFireBaseOffset, fireOffsetStartPoint;
 	float hitFireBaseOffset, hitFireStartPoint, missFireCurPoint, missFireBaseOffset, missFireStartPoint, explosionStartPoint, explosionCurPoint;
 	int curStartFirePoint, fireBaseOffset, hitFireOffset, fireResetOffset, missFireOffset, explosionFireOffset;
 }

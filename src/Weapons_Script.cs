@@ -1,5 +1,6 @@
 using UnityEngine;
 using Weapons_Script = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
+using Projectile_Controller = ProjectileCollisionCheck;
 
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
@@ -91,7 +92,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         projectileScript.transform.parent = transform;
         // Hands over the flat spawn position, the ray length dist, the shooter and the weapon
         // variant along with the caller's stats.
-        projectileScript.InitProjectile(ownerNum, projectileMoveDirection, projectileSpeed, projectileForce, projectileGiveXP, projectileCrit, projectileRange, spawnPosition, projectileUniqueParams, projectileLayerType, projectileWeaponRef, projectileMemberID, newtUniqueAttributes, dist, shooterObject, weaponVariant);
+        projectileScript.createProjectile(ownerNum, projectileMoveDirection, projectileSpeed, projectileForce, projectileGiveXP, projectileCrit, projectileRange, spawnPosition, projectileUniqueParams, projectileLayerType, projectileWeaponRef, projectileMemberID, newtUniqueAttributes, dist, shooterObject, weaponVariant);
     }
 
     /// <summary>
@@ -123,7 +124,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             // Ground fire needs both a ground fire type and at least one ground slot.
             AddInfernosToGround(playerNum, direction, speed, force, giveXP, crit, range, playerObject.transform.position, wUniqueAttributes, newStatus, "Neutral", this, memberID, muzzlePos, wSound);
         }
-        else if (wFlamethrower == 1)
+        else if (SecureValue.Decode(wFlamethrower) == 1)
         {
             // Spawns at the weapon's x and z but at the player's height.
             FireProjectileMethodSomething(playerNum, direction, speed, force, giveXP, crit, range, new Vector3(transform.position.x, playerObject.transform.position.y, transform.position.z), wUniqueAttributes, "Neutral", this, memberID, wUniqueAttributes, "Flamethrower_Projectile_Source");
@@ -134,11 +135,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
             // the pooled type names.
             FireProjectileMethodSomething(playerNum, direction, speed, force, giveXP, crit, range, playerObject.transform.position, wUniqueAttributes, "Neutral", this, memberID, wUniqueAttributes, wUniqueAttributes["NumSpawns"]);
         }
-        else if ((allowAltFiring == true) && (wHasAltFire == 1) && (wModelName == "Flamethrower_Source"))
+        else if ((allowAltFiring == true) && (SecureValue.Decode(wHasAltFire) == 1) && (wModelName == "Flamethrower_Source"))
         {
             FireStandardShot(direction, speed, force, giveXP, crit, range, wSound, newStatus, muzzlePos);
         }
-        else if ((weaponHitAmount <= 1) || (wExplosive > 0))
+        else if ((SecureValue.Decode(weaponHitAmount) <= 1) || (SecureValue.Decode(wExplosive) > 0))
         {
             FireStandardShot(direction, speed, force, giveXP, crit, range, wSound, newStatus, muzzlePos);
         }

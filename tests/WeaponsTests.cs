@@ -463,5 +463,43 @@ namespace Tests
             Assert.Equal(1, weapon.currentWeaponHitCount);
             Assert.Equal(4.975f, Players.QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[0], 4);
         }
+
+        [Fact]
+        public void FlamethrowerSpawnsItsShotFromTheScenesProjectilePool()
+        {
+            // Weapons_Script.Fire: a flamethrower sends a flame projectile of the scene's pools
+            // (MainManagerScript, placed here) from the weapon at height 1.5 along the aim.
+            var weapon = Gun(5);
+            var pools = new GameObject("pools").AddComponent<MainManagerScript>();
+            pools.flameProjectilePrefab = new GameObject("flame");
+            pools.flameProjectilePrefab.AddComponent<SphereCollider>().isTrigger = true;
+            pools.flameProjectilePrefab.AddComponent<ProjectileCollisionCheck>();
+            pools.flameProjectilePrefab.SetActive(false);
+            weapon.wFlamethrower = Enc(1);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            // The shot's own trigger sphere sits on a projectile layer its rays leave out; the stand-in has none.
+            Physics.queriesHitTriggers = false;
+            try { typeof(Weapon).GetMethods(flags).Single(m => m.Name == "Fire" && m.GetParameters().Length == 8).Invoke(weapon, new object[] { Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, null, null }); }
+            finally { Physics.queriesHitTriggers = true; }
+            var flame = Assert.Single(pools.flameProjectilePool).GetComponent<ProjectileCollisionCheck>();
+            Assert.True(flame.gameObject.activeSelf);
+            Assert.Equal(new Vector3(weapon.transform.position.x, 1.5f, weapon.transform.position.z), flame.transform.position);
+            Assert.Equal(Vector3.forward, flame.projectileMoveDirection);
+        }
+
+        [Fact]
+        public void FireChoiceByTheSlotsTypeBurstsACannonRoundAtTheEnemy()
+        {
+            // wRPGWeaponScript.CheckProjectile: the slot's type is the cannon, whose round bursts at
+            // the enemy's face.
+            var weapon = Gun(5);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            weapon.wExplosive = Enc(120);
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.weaponType[1] = wRPGKeys.weaponCannon();
+            typeof(Weapon).GetMethod("CheckProjectile", flags).Invoke(weapon, new object[] { 0, Vector3.forward, 10f, Vector3.zero, 0, 0, 20f, null, null, 20f, null, weapon, 0, false, 1f });
+            Engine.Run(1);
+            Assert.Equal(enemy.transform.position.z - 0.5f, Object.FindObjectOfType<Explosion>().transform.position.z, 3);
+        }
     }
 }
