@@ -52,6 +52,7 @@ public static class AnimationNames
     public static string Layer5Animation2() { return "Layer5Animation2"; }
     public static string Layer5Animation3() { return "Layer5Animation3"; }
     public static string Male() { return "Male"; }
+    public static string MoveForward() { return "MoveForward"; }
     public static string OverlayA() { return "OverlayA"; }
     public static string OverlayB() { return "OverlayB"; }
     public static string OverlayC() { return "OverlayC"; }
@@ -61,6 +62,8 @@ public static class AnimationNames
     public static string slowClipA = "slowClipA";
     public static string slowClipB = "slowClipB";
     public static string Sprint() { return "Sprint"; }
+    public static string Stun() { return "Stun"; }
+    public static string TargettablePlayer() { return "TargettablePlayer"; }
     public static string TopLayerA() { return "TopLayerA"; }
     public static string TopLayerB() { return "TopLayerB"; }
     public static string Turn() { return "Turn"; }

@@ -1,4 +1,8 @@
 using UnityEngine;
+// The encoded-value store, the hidden clip and record names, and the enemy tables, under the names this copy gives them.
+using bruteTagsComp = SecureValue;
+using bruteAnimationUsed = AnimationNames;
+using bruteTags = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c;
 
 public partial class BruteEnemy : MonoBehaviour
 {
@@ -130,7 +134,7 @@ public partial class BruteEnemy : MonoBehaviour
 			// this unit differs from the stored one, or is zero.
 			if(bruteTags.CountMatches(movementComp.targetId, bruteAnimationUsed.TargettablePlayer()) != bruteTagsComp.Decode(guardedTargetCount) || bruteTags.CountMatches(movementComp.targetId, bruteAnimationUsed.TargettablePlayer()) == 0)
 			{
-				StunnedMove();
+				StunnedMoveFireSetup();
 				if(bruteTags.CountMatches(movementComp.targetId, bruteAnimationUsed.TargettablePlayer()) < 1)
 				{
 					stunnedMoveResult 	= StunnedMoveNonPlayer(0f);

@@ -44,7 +44,8 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 	public void SetMovementEnabled(object canMove, object mode) { QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, mode); }
 	public void updateRotation(object canMove, object mode) { QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, mode); }
 	public void isStunned(object canMove, object mode) { QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, mode); }
-	public void SetStunState(object canMove, object mode) { QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, mode); }
+	// A stun holds the movement; its end lets it move again.
+	public void SetStunState(object stunned, object mode) { QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(!RuntimeServices.UnboxBoolean(stunned), mode); }
 
 	// Detect: the main player, while alive in the scene, is the target; without one the enemy
 	// patrols its point.

@@ -54,6 +54,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 	{
 		Dictionary<string, string> attrs = attributes as Dictionary<string, string>;
 		if (attrs != null) eUniqueAttributes = attrs;
+		hitCount++;
 		if (!isDead && gameObject.activeInHierarchy)
 			StartCoroutine_Auto(new ex(damage, force, Convert.ToInt32(exp), crit, show, Convert.ToInt32(shots), source, flagA, flagB, elementType, elementDuration, elementAmount, position, Convert.ToSingle(stagger), this).GetEnumerator());
 	}

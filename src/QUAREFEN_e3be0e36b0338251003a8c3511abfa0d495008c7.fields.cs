@@ -9,4 +9,9 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 	public bool onlyCustomAttacks;
 	public bool justDashed;
 	public bool siphonSpeedEnable;
+	// The hits the body has taken (its damage entry counts them; BruteEnemy's blood reads them).
+	public int hitCount;
+
+	// The stun set or cleared from outside (BruteEnemy's recovery clears it).
+	public void SetStunState(bool stunned, int mode) { isStunned = stunned; }
 }

@@ -45,7 +45,7 @@ namespace Tests
         /// <summary>The player's hit count: each hit that reaches its damage entry adds to it.</summary>
         int PlayerHits => player.GetComponent<Player>().QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3;
 
-        static readonly string[] EnemyClasses = { "b13742e9", "4989da2d", "e3be0e36", "0b589cf0", "5ea4b47e", "6868927d", "11b5b883", "692e8108", "4ce2d23b", "EnemySounds", "Skeleton", "Enemy.", "EnemyController", "5421f40f", "BoundsClamp", "CloakFader", "RiotZedShieldArm", "JackdawFlight", "HazardAttackController", "96af49fb", "d9c5e1cc" };
+        static readonly string[] EnemyClasses = { "b13742e9", "4989da2d", "e3be0e36", "0b589cf0", "5ea4b47e", "6868927d", "11b5b883", "692e8108", "4ce2d23b", "EnemySounds", "Skeleton", "Enemy.", "EnemyController", "BruteEnemy", "5421f40f", "BoundsClamp", "CloakFader", "RiotZedShieldArm", "JackdawFlight", "HazardAttackController", "96af49fb", "d9c5e1cc" };
 
         /// <summary>No exception came from the enemy's own classes during the run.</summary>
         static void NoEnemyFaults() =>
@@ -483,6 +483,39 @@ namespace Tests
             Assert.Equal(138f, body.currentHealth);
             Assert.Equal(0.6f, movement.cryoSpeedMulti, 3);
             Assert.True(RunUntil(() => movement.cryoSpeedMulti == 1f, 1.1f));
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void BruteEnemyBleedsAfterTwoHitsAndRecoversFromItsStun()
+        {
+            Scene();
+            var brute = enemy.AddComponent<BruteEnemy>();
+            var blood = new Texture2D(4, 4);
+            brute.movementComp = movement; brute.animationMesh = enemy.GetComponent<Animation>();
+            brute.blood = new Material((Shader)null); brute.bloodTexture = blood; brute.bloodThreshold = 10f;
+            brute.bruteStats = body; brute.bruteRegularSpeedNeededResolved = body;
+            // One hit leaves the skin as it is; the second gives it the blood texture.
+            enemy.GetComponent<Elements>().QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(5f);
+            Engine.Run(1);
+            Assert.Null(brute.blood.mainTexture);
+            enemy.GetComponent<Elements>().QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(5f);
+            Engine.Run(1);
+            Assert.Same(blood, brute.blood.mainTexture);
+
+            // A stun holds the chasing enemy (the player out of its reach); after 0.3 s it goes back to
+            // its state and target and moves again.
+            player.transform.position = P + new Vector3(40f, 0f, 6f);
+            Assert.True(RunUntil(movement.IsMoving, 1f));
+            string state = movement.state; GameObject target = movement.target;
+            brute.SetStunState(true, 0);
+            Engine.Run(1);
+            Assert.False(movement.IsMoving());
+            Engine.Run(10);
+            Assert.False(movement.IsMoving());
+            Assert.True(RunUntil(movement.IsMoving, 0.2f));
+            Assert.Equal(state, movement.state);
+            Assert.Same(target, movement.target);
             NoEnemyFaults();
         }
 
