@@ -155,14 +155,25 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         isFiring = false;
     }
 
-    // Reload: firing stops and the reload sound plays while the slot is refilled.
+    // The magazine of the held gun and its reload time (in 60-per-second frames), encoded as the
+    // loadout gives them (weapon.cs names them wClipSize and wReloadTime).
+    [System.NonSerialized]
+    public int wClipSize;
+    [System.NonSerialized]
+    public float wReloadTime;
+
+    // Reload, as weapon.cs doReload runs it: refused while a shot timer runs, for melee weapons and
+    // for a full magazine; firing stops, the reload sound plays and the timer holds the reload
+    // time, after which FixedUpdate refills the magazine.
     public void QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(object password, object temp)
     {
         if (!PasswordMatches(password)) return;
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || weaponIsReloading) return;
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b) > 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || weaponIsReloading
+            || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wClipSize)) return;
         isFiring = false;
         QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = false;
         weaponIsReloading = true;
+        QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b = wReloadTime;
         if (gNozzAudioSource && globalManifest)
         {
             gNozzAudioSource.Stop();
@@ -261,6 +272,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     public virtual void FixedUpdate()
     {
+        // Fire (the local control's order, each frame its button is down) holds the trigger for two
+        // steps: once it is no longer given, firing stops.
+        if (fireHeldSteps > 0 && --fireHeldSteps == 0) isFiring = false;
         float shotTimer = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b);
         if (shotTimer > 0)
         {
@@ -270,6 +284,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (weaponIsReloading)
         {
             weaponIsReloading = false;
+            QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] = wClipSize;
             QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
         }
         // A burst already running fires its own shots.
@@ -283,9 +298,15 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // The local controls' names for the same orders.
     public int currentWeapon { get { return QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a; } }
 
+    // The fixed steps the trigger stays down after the last Fire.
+    [System.NonSerialized]
+    public int fireHeldSteps;
+
     public void Fire(object password, object temp)
     {
-        QUAREFEN_3f96f949b0bf2f696cb9a935fe08d4c829515f79(password, temp);
+        if (!PasswordMatches(password)) return;
+        isFiring = true;
+        fireHeldSteps = 2;
     }
 
     public void StartAim(object password, object temp)

@@ -1,11 +1,13 @@
 // The weapons part's objects in the game scene: the parts of the player's weapon that its code
 // reaches through serialized fields (the muzzle with its sound source, the big and small melee hit
-// boxes, the swing animation), and the scene's pools of tracer and hit objects with their prefabs.
+// boxes, the swing animation) with the gun its loadout holds, and the scene's pools of tracer and
+// hit objects with their prefabs.
 using System.Linq;
 using UnityEngine;
 using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 using HitBox = QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5;
 using Tracer = QUAREFEN_461a681a47fc7b50545f7dfbc32be65d0ce6c2f6;
+using Store = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
 
 namespace Start
 {
@@ -23,7 +25,7 @@ namespace Start
         static partial void PlaceWeapons()
         {
             var holder = WeaponHolder();
-            if (holder) PlaceWeaponParts(holder);
+            if (holder) LoadGun(PlaceWeaponParts(holder));
             // The pools of tracers, lightning and hit marks, each with its holder below it, under the
             // pool class's readable name (QUAREFEN_37fe3262 with the readable scripts' pools).
             var pools = new GameObject("EffectPoolManager");
@@ -52,6 +54,26 @@ namespace Start
             if (!weapon.sMB) weapon.sMB = MeleeBox(player, "sMB", new Vector3(1, 1, 1));
             if (!player.GetComponentInChildren<Animation>()) WeaponChild(player, "model").AddComponent<Animation>();
             return weapon;
+        }
+
+        /// <summary>
+        /// The player's loadout in slot 1 (the slot the weapon starts on): a gun, its stats encoded
+        /// as the weapon keeps them. Nothing in the project loads an item's stats into the weapon,
+        /// so the prefab holds them: one round a pull, no spread, a shot every 30 frames (0.5 s),
+        /// damage 10 without criticals, a magazine of 8 reloaded in 90 frames (1.5 s).
+        /// </summary>
+        static void LoadGun(Weapon weapon)
+        {
+            weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+            weapon.wShotsFired = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+            weapon.weaponHitAmount = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+            weapon.wShotTime = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(30f);
+            weapon.wClipSize = weapon.ammo[1] = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(8);
+            weapon.wReloadTime = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(90f);
+            // The slots' kinds (none is a melee kind) and the damage, bonus, crit-bonus and crit fields.
+            for (int slot = 0; slot < 4; slot++) weapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[slot] = string.Empty;
+            foreach (var (field, value) in new[] { ("QUAREFEN_ad0030f135e4b28572a01a8ff08e0bd4ffb3cbf7", 10f), ("wDB", 1f), ("wCDB", 1f), ("QUAREFEN_d261d682a97231c461f0d0f2431fdc76ee4a646a", 0f) })
+                typeof(Weapon).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(weapon, Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value));
         }
 
         static GameObject MeleeBox(GameObject player, string name, Vector3 size)

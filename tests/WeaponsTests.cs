@@ -23,13 +23,12 @@ namespace Tests
         static string Password => S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f();
 
         /// <summary>
-        /// The game scene, and the local player's weapon in it, with a slot as the missing loadout
-        /// code would fill it (its values in the encoded form the weapon keeps them in): slot 1 holds
-        /// a gun of one shot a pull, no spread, a shot every half second and the given rounds.
+        /// The game scene, and the local player's weapon in it: the loadout's gun in slot 1 (one shot
+        /// a pull, no spread, a shot every half second, damage 10 without criticals) with the given rounds.
         /// </summary>
         static Weapon Gun(int rounds)
         {
-            // Each shot of the local player appends to this remembered value; a new run starts without it.
+            // Each shot of the local player adds to this remembered value; a new run starts without it.
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = string.Empty;
             StartRun.Run("--scene", "game", "--frames", "2");
             var player = Cache.instance.cached_player0;
@@ -37,16 +36,7 @@ namespace Tests
             var body = player.GetComponent<Rigidbody>();
             if (body) body.useGravity = false;
             var weapon = player.GetComponent<Weapon>();
-            weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Enc(0);
-            weapon.wShotsFired = Enc(1);
-            weapon.weaponHitAmount = Enc(1f);
-            weapon.wShotTime = Enc(30f);
             weapon.ammo[1] = Enc(rounds);
-            // Damage 10 a hit (base 10, bonus 1, crit bonus 1) and no criticals.
-            Set(weapon, "QUAREFEN_ad0030f135e4b28572a01a8ff08e0bd4ffb3cbf7", Enc(10f));
-            Set(weapon, "wDB", Enc(1f));
-            Set(weapon, "wCDB", Enc(1f));
-            Set(weapon, "QUAREFEN_d261d682a97231c461f0d0f2431fdc76ee4a646a", Enc(0f));
             // The scene's own enemies are put away: only the test's targets stand in the line of fire.
             foreach (var go in Engine.Objects)
                 if (go.CompareTag(S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f())) go.transform.root.gameObject.SetActive(false);
@@ -66,6 +56,40 @@ namespace Tests
             go.AddComponent<EnemyMove>();
             go.AddComponent<EnemyBody>();
             return go;
+        }
+
+        /// <summary>The local player's weapon after a run of the game scene with the given input.</summary>
+        static Weapon Run(int frames, out string output, params string[] input)
+        {
+            output = StartRun.Run("--scene", "game", "--frames", frames.ToString(), "--input", StartRun.InputFile(input));
+            return Cache.instance.cached_player0.GetComponent<Weapon>();
+        }
+
+        [Fact]
+        public void FireButtonFiresTheLoadoutGunWhileHeldEveryHalfSecondAndStopsWhenReleased()
+        {
+            // Held for 3 s: a shot every 0.5 s from the first frame, six of the eight rounds.
+            var weapon = Run(170, out var output, "10 button FireButton down", "160 button FireButton up");
+            Assert.Equal(2, Dec(weapon.ammo[1]));
+            Assert.DoesNotContain("Exception: OverflowException", output);
+            Assert.DoesNotContain("Exception: NullReferenceException", output);
+            Assert.False(weapon.isFiring);
+            Engine.Run(100);
+            Assert.Equal(2, Dec(weapon.ammo[1]));
+        }
+
+        [Fact]
+        public void ReloadButtonRefillsTheMagazineAfterTheReloadTime()
+        {
+            var weapon = Run(100, out _, "10 button FireButton down", "40 button FireButton up", "70 button ReloadButton down", "71 button ReloadButton up");
+            Assert.Equal(6, Dec(weapon.ammo[1]));
+            Assert.True(weapon.weaponIsReloading);
+            // 1.5 s after the press the magazine is full again; the button does nothing to a full one.
+            Engine.Run(50);
+            Assert.Equal(8, Dec(weapon.ammo[1]));
+            Assert.False(weapon.weaponIsReloading);
+            weapon.Reload();
+            Assert.False(weapon.weaponIsReloading);
         }
 
         [Fact]
@@ -243,13 +267,12 @@ namespace Tests
             heat.targetRendererHeatEffect = glow.AddComponent<MeshRenderer>();
             heat.targetRendererHeatEffect.material = new Material(Shader.Find("Standard")) { color = new Color(1, 0.5f, 0, 0) };
             glow.SetActive(true);
-            weapon.Fire(Password, 0);
-            Engine.Run(15);
+            // The trigger is held as the local control holds it: Fire each frame.
+            for (int frame = 0; frame < 15; frame++) { weapon.Fire(Password, 0); Engine.Run(1); }
             // Glow: 2.5 a second up to 0.75, so full after 0.3 s; the barrel turns ever faster.
             Assert.Equal(0.75f, heat.targetRendererHeatEffect.materials[0].color.a, 3);
             float angle = barrel.transform.localEulerAngles.z;
             Assert.True(angle > 0f);
-            weapon.QUAREFEN_5f0c028fa8d9e494f161dc0da48350b113dcbeae(Password, 0);
             Engine.Run(15);
             // Fading out at 1 a second: 0.3 s later it is at 0.45.
             Assert.Equal(0.45f, heat.targetRendererHeatEffect.materials[0].color.a, 2);
@@ -335,7 +358,7 @@ namespace Tests
         }
     
         [Fact]
-        public void MineGoesOffWhenAnEnemyStepsOnIt()
+        public void MineGoesOffWhenAnEnemyStepsOnItAndThrowsItOff()
         {
             StartRun.Run("--scene", "game", "--frames", "1");
             var mine = new GameObject("mine");
@@ -345,13 +368,17 @@ namespace Tests
             var detonator = mine.AddComponent<Detonator>();
             mine.AddComponent<Mine>();
             var enemy = Enemy(new Vector3(34, 0, 30));
+            var body = enemy.AddComponent<Rigidbody>();
+            body.useGravity = false;
             Engine.Run(3);
             Assert.Equal(0, detonator.explodeCount);
             enemy.transform.position = new Vector3(30.5f, 0, 30);
             Engine.Run(3);
-            // Entering sets it off once; standing on it does not again.
+            // Entering sets it off once; standing on it does not again. The blast throws the
+            // enemy that stepped on it away from the mine.
             Assert.Equal(1, detonator.explodeCount);
             Assert.True(mine.GetComponent<AudioSource>().isPlaying);
+            Assert.True(body.velocity.x > 5f && enemy.transform.position.x > 30.5f);
         }
 
         [Fact]
