@@ -62,6 +62,10 @@ public class EnemyLootPickup : MonoBehaviour {
 		}
 	}
 	
+	// The names the corpse (QUAREFEN_5421f40f…) calls them by.
+	public void QUAREFEN_151b15b10c4db0f41235dff413acc14769822de7(object target, object other) { SetTarget(target, other); }
+	public void QUAREFEN_eff52d2bebc3e0d8c4e62079c5a9f88a9924a884() { ClearTarget(); }
+
 	public virtual void ClearTarget(){
 		enemyLootMarker.gameObject.SetActive (false);
 		enemyLootMarkerOutline.gameObject.SetActive (false);

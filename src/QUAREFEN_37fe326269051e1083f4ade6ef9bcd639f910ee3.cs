@@ -33,10 +33,10 @@ public class QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3 : MonoBehaviour
         return Take(pool, prefab, holder);
     }
 
-    // The enemy loot marker comes from its own pool.
-    public GameObject QUAREFEN_729f7d46275611312f31fb61952c7a91901f7b87()
+    // The enemy loot marker (the minimap's EnemyLootPickup) comes from its own pool.
+    public EnemyLootPickup QUAREFEN_729f7d46275611312f31fb61952c7a91901f7b87()
     {
-        return Take(lootMarkerPool, lootMarkerPrefab, lootMarkerHolder);
+        return Take(lootMarkerPool, lootMarkerPrefab, lootMarkerHolder).GetComponent<EnemyLootPickup>();
     }
 
     public static GameObject Take(List<GameObject> pool, GameObject prefab, Transform holder)

@@ -3,7 +3,7 @@ using UnityEngine;
 using System.Collections;
 
 [System.Serializable]
-public class QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 : MonoBehaviour {
+public class QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 : EnemyRagdoll {
     [SerializeField][System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)] public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;

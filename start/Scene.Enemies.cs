@@ -1,6 +1,6 @@
 // The enemies part's scene objects: one enemy as the first scene file would have held it, near the
 // player: its component hub, controller, attack, movement, body, sounds and element receiver, with
-// the attack zone and the spray's damage box as its children.
+// the attack zone, the spray's damage box and the ragdoll its death leaves as its children.
 using UnityEngine;
 using S = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using Store = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
@@ -100,6 +100,28 @@ namespace Start
             // The burst a dying enemy carries: none, stored encoded as the pools' reset stores it.
             var body = enemy.GetComponent<QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7>();
             if (body) body.explodeDamage = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+
+            // The ragdoll its death leaves as the corpse: kept inactive under it, with the body the
+            // corpse fades and three bones (the loot box stands on the first, the loot marker
+            // follows the third).
+            var ragdoll = new GameObject(name + "Ragdoll");
+            ragdoll.transform.SetParent(enemy.transform, false);
+            ragdoll.SetActive(false);
+            var corpse = ragdoll.AddComponent<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+            corpse.body = new GameObject(name + "RagdollBody");
+            corpse.body.transform.SetParent(ragdoll.transform, false);
+            corpse.body.AddComponent<MeshRenderer>().material = new Material(GlobalPlayerManifest.shader_opaque) { name = name };
+            for (int i = 0; i < 3; i++)
+            {
+                var bone = new GameObject(name + "Bone" + i);
+                bone.transform.SetParent(ragdoll.transform, false);
+                bone.transform.localPosition = new Vector3(0f, 0.5f + 0.5f * i, 0f);
+                bone.AddComponent<BoxCollider>().isTrigger = true;
+                var boneBody = bone.AddComponent<Rigidbody>();
+                boneBody.isKinematic = true;
+                corpse.bones.Add(boneBody);
+            }
+            if (body) body.ragdollBody = ragdoll.transform;
 
             // The sounds' two sources: footsteps at the feet, the voice at the head.
             var sounds = enemy.GetComponent<QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a>();

@@ -40,7 +40,13 @@ namespace Start
             manifest.goreLeg = InactivePrefab("goreLeg", gore);
             manifest.goreTorso = InactivePrefab("goreTorso", gore);
             manifest.goreHead = InactivePrefab("goreHead", gore);
-            manifest.enemySearchBox = InactivePrefab("enemySearchBox");
+            // The loot box a looted corpse carries: a search box with its body and trigger, an asset
+            // outside the scene that the corpse copies.
+            var searchBox = new GameObject("enemySearchBox");
+            Add(searchBox, "UnityEngine.Rigidbody", "UnityEngine.BoxCollider", "QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a");
+            searchBox.GetComponent<BoxCollider>().isTrigger = true;
+            searchBox.GetComponent<Rigidbody>().useGravity = false;
+            manifest.enemySearchBox = GameObject.Prefab(searchBox);
             // The bar texture the health bars over bandits and bosses are drawn with (the cache's art).
             GameObject.Find("QUAREFEN_e7d63f29").GetComponent<Cache>().uiBarTexture = new Texture2D(8, 8) { name = "uiBarTexture" };
             // The enemy tables (their Start builds the pools from the manifest) and the rush's tick.

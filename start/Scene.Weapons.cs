@@ -37,6 +37,7 @@ namespace Start
             pool.QUAREFEN_8f854b58ee526219e6c1a6d44d46253c7ac75130 = WeaponChild(pools, "lightningHits").transform;
             pool.QUAREFEN_338284616adfc5517f3661a9b97e8d750c563ab7 = WeaponChild(pools, "cryostormTracers").transform;
             pool.lootMarkerHolder = WeaponChild(pools, "lootMarkers").transform;
+            pool.lootMarkerPrefab = EffectPrefab("lootMarker", typeof(EnemyLootPickup));
         }
 
         /// <summary>The weapon on the player with what its fields point at, each added only where missing.</summary>

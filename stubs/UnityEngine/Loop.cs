@@ -358,6 +358,13 @@ namespace UnityEngine
                         for (int i = 0; i < copy.Length; i++) if (copy.GetValue(i) is Object o && map.TryGetValue(o, out var n)) copy.SetValue(n, i);
                         f.SetValue(c, copy);
                     }
+                    // A list of objects is copied too, as the engine copies a serialized list.
+                    else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>) && typeof(Object).IsAssignableFrom(f.FieldType.GetGenericArguments()[0]) && f.GetValue(c) is System.Collections.IList l)
+                    {
+                        var copy = (System.Collections.IList)Activator.CreateInstance(f.FieldType);
+                        foreach (var item in l) copy.Add(item is Object o && map.TryGetValue(o, out var n) ? n : item);
+                        f.SetValue(c, copy);
+                    }
                 }
         }
 
