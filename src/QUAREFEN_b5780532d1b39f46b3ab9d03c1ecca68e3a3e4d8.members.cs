@@ -255,7 +255,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
 // The weapon's own upkeep: its parts are found on Awake, and each fixed step counts the shot timer
 // down (it is kept in 60-per-second frames, as WeaponBehaviour counts its fire delay) and, once it
-// has run out, starts the next use of the held weapon while the trigger is held.
+// has run out, ends a reload with a full magazine and starts the next use of the held weapon while
+// the trigger is held.
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
     public virtual void Awake()
