@@ -46,9 +46,8 @@ namespace Start
                 "QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7", "QUAREFEN_6868927dd7d76b88f3effb742a524c7e3125945a",
                 "QUAREFEN_11b5b8833e52e59bc70bb1135ba9239b779b955d");
             Add(enemy, extra);
-            // The stand-in's bodies meet no ground: the floor that holds the enemy up is not in
-            // the scene, so its body does not fall.
-            enemy.GetComponent<Rigidbody>().useGravity = false;
+            // The body stands on its feet: its capsule reaches from the ground up to 2.
+            enemy.GetComponent<CapsuleCollider>().center = new Vector3(0f, 1f, 0f);
             var animation = enemy.GetComponent<Animation>();
             var hub = enemy.GetComponent<QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
             if (hub) hub.enemyAnimationMesh = animation;
@@ -61,8 +60,9 @@ namespace Start
             var movement = enemy.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
             if (movement) movement.lookNozzle = nozzle;
 
-            // The attack zone: a trigger around the enemy that relays who stays in it and leaves.
-            var zone = new GameObject(name + "Zone") { layer = 11 };
+            // The attack zone: a trigger around the enemy that relays who stays in it and leaves; as a
+            // level keeps it, on layer 2 (Ignore Raycast), which the weapons' rays leave out.
+            var zone = new GameObject(name + "Zone") { layer = 2 };
             zone.transform.parent = enemy.transform;
             zone.transform.localPosition = new Vector3(0f, 1f, 1f);
             var zoneCollider = zone.AddComponent<SphereCollider>();

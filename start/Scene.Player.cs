@@ -33,6 +33,8 @@ namespace Start
         {
             var prefab = Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af");
             Add(prefab, PlayerComponents);
+            // The body stands on its feet: its capsule reaches from the ground up to 2.
+            prefab.GetComponent<CapsuleCollider>().center = new Vector3(0f, 1f, 0f);
             // The icon renderer the avatar hands its materials to (an Awake singleton of the scene).
             Add(new GameObject("QUAREFEN_6ba6f045"), "QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87");
             foreach (var child in PlayerChildren)

@@ -324,5 +324,25 @@ namespace Tests
             Rng.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(5 + 1000);
             Assert.Equal(first[0], Rng.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(3, 8));
         }
+
+        [Fact]
+        public void ThePlayerAndTheEnemyStandOnTheGroundAndTheGunsRayReachesTheEnemysBody()
+        {
+            NewDataFolder();
+            RunGame("--frames", "700", "--input", StartRun.InputFile("10 axis VerticalAxis -1", "400 axis VerticalAxis 0"));
+            var player = Cache.instance.cached_player0;
+            var enemy = GameObject.Find(Start.Scenes.EnemyName);
+            // After 14 s both stand on the level's floor (its top at 0), and the player has walked on it.
+            Assert.Equal(0f, player.transform.position.y, 2);
+            Assert.Equal(0f, enemy.transform.position.y, 2);
+            Assert.True(player.transform.position.z < 90f);
+            // From the start point, the gun's ray passes the enemy's trigger zones and stops at its body.
+            RunGame("--frames", "2");
+            player = Cache.instance.cached_player0;
+            enemy = GameObject.Find(Start.Scenes.EnemyName);
+            var nozzle = player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().gNozz.transform.position;
+            Assert.True(Physics.Raycast(nozzle, enemy.transform.position + Vector3.up - nozzle, out var hit));
+            Assert.Same(enemy.GetComponent<CapsuleCollider>(), hit.collider);
+        }
     }
 }

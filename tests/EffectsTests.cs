@@ -56,6 +56,8 @@ namespace Tests
         public void BloodPoolsAreBuiltHiddenAndAPuffShowsThenHidesItself()
         {
             Game();
+            // The scene's enemy is put away: its strikes on the player would spill blood of their own.
+            GameObject.Find(Start.Scenes.EnemyName).SetActive(false);
             VFXSystemHandler.globalEffectManifest = null;
             VFXSystemHandler.InitializeBloodPools();
             Assert.Equal(30, VFXSystemHandler.bloodSmoke.Length);
@@ -88,6 +90,8 @@ namespace Tests
         public void RainFallsAroundThePlayerAndSwitchesOffBelowTheLevel()
         {
             Game();
+            // The scene's enemy is put away: its strikes on the player would spill blood of their own.
+            GameObject.Find(Start.Scenes.EnemyName).SetActive(false);
             VFXSystemHandler.globalEffectManifest = null;
             VFXSystemHandler.InitializeBloodPools();
             VFXSystemHandler.InitializeRainPools();

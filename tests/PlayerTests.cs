@@ -22,9 +22,12 @@ namespace Tests
             // No profile is loaded at the start of a run (an earlier test may have loaded one).
             foreach (var name in new[] { "currentProfile", "profilePrefix" })
                 typeof(SecurePrefs).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, SaveKeys.NoProfile());
-            return input.Length == 0
-                ? StartRun.Run("--scene", "game", "--frames", frames.ToString())
-                : StartRun.Run("--scene", "game", "--frames", frames.ToString(), "--input", StartRun.InputFile(input));
+            // The scene's enemy is put away after the first frame: its strikes would cut into the player's own jobs.
+            StartRun.Run("--scene", "game", "--frames", "1");
+            GameObject.Find(Start.Scenes.EnemyName).SetActive(false);
+            UnityEngine.Input.LoadScript(input);
+            Engine.Run(frames - 1);
+            return string.Join("\n", Engine.Log);
         }
 
         [Fact]

@@ -390,8 +390,8 @@ namespace Tests
                 npc.isEventNPC = true;
                 return npc;
             }
-            var early = Make(new Vector3(60, 0, 60));
-            var late = Make(new Vector3(70, 0, 70));
+            var early = Make(new Vector3(60, 1, 60));
+            var late = Make(new Vector3(70, 1, 70));
             Assert.Contains(Placeholder.GetAll(), p => ReferenceEquals(p, early));
             int count = World.QUAREFEN_88ba5ca5deeda2ea4d94f267e2d446133edbc58f;
             early.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();

@@ -339,7 +339,7 @@ namespace Tests
         {
             StartRun.Run("--scene", "game", "--frames", "1");
             var mine = new GameObject("mine");
-            mine.transform.position = new Vector3(30, 0, 30);
+            mine.transform.position = new Vector3(30, 0.6f, 30);   // its trigger just above the ground
             mine.AddComponent<SphereCollider>().isTrigger = true;
             mine.AddComponent<AudioSource>().clip = new AudioClip { name = "blast" };
             var detonator = mine.AddComponent<Detonator>();

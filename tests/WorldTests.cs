@@ -31,6 +31,8 @@ namespace Tests
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
             // The integrity guard's baseline is built again by the new run's guard (its Start).
             QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
+            // No web request is still queued by an earlier run (a hit's report, say).
+            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
             // No exit or entrance is being arrived at (travel sets these), and the saved map cell
             // is this profile's.
             Generator.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
@@ -286,7 +288,7 @@ namespace Tests
                 blocked = new GameObject("blocked prop");
                 Box("probe", new Vector3(10, 0, 10), true, blocked.transform).AddComponent<QUAREFEN_4ab580c02e477670b668f8a15017a12f6f5db5cb>();
                 free = new GameObject("free prop");
-                Box("probe", new Vector3(60, 0, 60), true, free.transform).AddComponent<QUAREFEN_4ab580c02e477670b668f8a15017a12f6f5db5cb>();
+                Box("probe", new Vector3(60, 2, 60), true, free.transform).AddComponent<QUAREFEN_4ab580c02e477670b668f8a15017a12f6f5db5cb>();   // clear of the ground
                 raised = new GameObject("raised"); raised.transform.position = new Vector3(0, 3, 0); raised.AddComponent<GroundLevelClamp>();
                 sunk = new GameObject("sunk"); sunk.transform.position = new Vector3(0, -2, 0); sunk.AddComponent<GroundLevelClamp>();
             });

@@ -175,8 +175,9 @@ namespace UnityEngine
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
         {
             var hits = new List<RaycastHit>();
+            // A collider the ray starts inside is not reported, as the engine's rays do.
             foreach (var c in All(layerMask).ToList())
-                if (c.bounds.IntersectRay(ray, out float d) && d <= maxDistance) hits.Add(MakeHit(c, ray, d));
+                if (!c.bounds.Contains(ray.origin) && c.bounds.IntersectRay(ray, out float d) && d <= maxDistance) hits.Add(MakeHit(c, ray, d));
             return hits.OrderBy(h => h.distance).ToArray();
         }
         public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers) => RaycastAll(new Ray(origin, direction), maxDistance, layerMask);
@@ -212,8 +213,11 @@ namespace UnityEngine
         /// <summary>One physics step: move rigidbodies, then send trigger and collision messages.</summary>
         internal static void Simulate()
         {
-            foreach (var rb in Engine.objects.Where(g => g && g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody>()).ToList()) rb.Integrate(Time.fixedDeltaTime);
+            var bodies = Engine.objects.Where(g => g && g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody>()).ToList();
+            foreach (var rb in bodies) rb.Integrate(Time.fixedDeltaTime);
             var all = All(AllLayers).ToList();
+            var solid = all.Where(c => !c.isTrigger && c.attachedRigidbody == null).ToList();
+            foreach (var rb in bodies.Where(r => !r.isKinematic && r.detectCollisions)) Stop(rb, solid);
             var now = new HashSet<(Collider, Collider)>();
             var dynamic = all.Where(c => c.isTrigger || c.attachedRigidbody != null).ToList();
             foreach (var a in dynamic)
@@ -227,6 +231,29 @@ namespace UnityEngine
             foreach (var p in now) Send(p, touching.Contains(p) ? "Stay" : "Enter");
             foreach (var p in touching.Where(p => !now.Contains(p)).ToList()) Send(p, "Exit");
             touching.Clear(); touching.UnionWith(now);
+        }
+
+        /// <summary>A moving body meets solid colliders without a body (ground, walls): it is pushed out of each
+        /// the shortest way and loses its speed into it, so it stands on the ground instead of falling through.</summary>
+        static void Stop(Rigidbody rb, List<Collider> solid)
+        {
+            foreach (var own in rb.GetComponentsInChildren<Collider>().Where(c => c.enabled && !c.isTrigger && c.attachedRigidbody == rb))
+                foreach (var s in solid)
+                {
+                    Bounds a = own.bounds, b = s.bounds;
+                    if (ignored.Contains((own, s)) || !a.Intersects(b)) continue;
+                    int axis = 0; float push = float.MaxValue;
+                    for (int i = 0; i < 3; i++)
+                    {
+                        float up = b.max[i] - a.min[i], down = b.min[i] - a.max[i];
+                        float p = up < -down ? up : down;
+                        if (Math.Abs(p) < Math.Abs(push)) { push = p; axis = i; }
+                    }
+                    var move = Vector3.zero; move[axis] = push;
+                    rb.transform.position += move;
+                    var v = rb.velocity;
+                    if (v[axis] * push < 0) { v[axis] = 0; rb.velocity = v; }
+                }
         }
 
         static void Send((Collider a, Collider b) p, string phase)
