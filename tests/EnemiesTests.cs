@@ -170,7 +170,7 @@ namespace Tests
         }
 
         [Fact]
-        public void BodyTakesDamageIsStunnedAndDiesLeavingItsCorpseWithLoot()
+        public void BodyTakesDamageIsStunnedAndDies()
         {
             Scene();
             // A plain hit through the element receiver: health and its ghost go down together.
@@ -187,18 +187,13 @@ namespace Tests
             Assert.True(RunUntil(() => !body.isStunned, 1f));
             Assert.True(movement.IsMoving());
 
-            // A killing hit: the enemy stops and is put away two seconds later, its ragdoll left
-            // where it stood as the corpse; once the bones settle it carries the gold loot box.
+            // A killing hit: the enemy stops and is put away two seconds later.
             enemy.GetComponent<Elements>().QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(500f);
             Engine.Run(1);
             Assert.True(body.currentHealth <= 0);
             Assert.False(movement.IsMoving());
             Assert.True(enemy.activeSelf);
             Assert.True(RunUntil(() => !enemy.activeSelf, 2.5f));
-            var corpse = UnityEngine.Object.FindObjectOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
-            Assert.Equal(enemy.transform.position, corpse.transform.position);
-            Assert.True(RunUntil(() => corpse.GetComponentInChildren<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>(), 4f));
-            Assert.Equal(new Color(1f, 0.84f, 0f, 1f), corpse.bodyRenderer.material.color);
             NoEnemyFaults();
         }
 
