@@ -62,6 +62,8 @@ namespace Tests
         {
             // The start builds the pools once the scene is up.
             Game();
+            // The scene's enemy is put away: its strikes on the player would spill blood of their own.
+            GameObject.Find(Start.Scenes.EnemyName).SetActive(false);
             Assert.Equal(30, VFXSystemHandler.bloodSmoke.Length);
             Assert.Equal(50, VFXSystemHandler.bloodDecal.Length);
             Assert.All(VFXSystemHandler.bloodSmoke.Concat(VFXSystemHandler.bloodDecal), go => Assert.False(go.activeSelf));
@@ -92,6 +94,8 @@ namespace Tests
         public void RainFallsAroundThePlayerAndSwitchesOffBelowTheLevel()
         {
             Game();
+            // The scene's enemy is put away: its strikes on the player would spill blood of their own.
+            GameObject.Find(Start.Scenes.EnemyName).SetActive(false);
             VFXSystemHandler.nextRainDropID = 0;
             PreferenceConfig.weatherEffectsOn = true;
             var player = Player.transform.position;
