@@ -63,13 +63,13 @@ public partial class GameState
         playerZ = z;
     }
 
-    // One physics step: the stun and knockback timers run down, and a level-up waits for its
-    // threshold.
+    // One physics step: the stun and knockback timers run down, and the level goes up once the
+    // experience reaches its threshold.
     public static void FixedTick()
     {
         if (stunTimer > 0) stunTimer = Mathf.Max(0, stunTimer - Time.fixedDeltaTime);
         if (knockbackTimer > 0) knockbackTimer = Mathf.Max(0, knockbackTimer - Time.fixedDeltaTime);
-        if (!levelUpPending && SecureInt.Decode(experience) >= experienceForNextLevel) levelUpPending = true;
+        if (SecureInt.Decode(experience) >= experienceForNextLevel) LevelUp();
     }
 
     // The reset countdown's end: flags back to a live player, then the player itself.

@@ -137,6 +137,8 @@ namespace Tests
                 var output = RunGame("--frames", "2", "--screen", "2");
                 Assert.Contains("Warning: " + S.QUAREFEN_505f9c63160489e277f37ff3099fd9eb93625b1bf(), output);
                 Assert.Contains("LoadLevel: " + Start.Scenes.ErrorScene, output);
+                // Nothing of the game scene wakes on its way out.
+                Assert.DoesNotContain("NullReferenceException", output);
                 // The game scene is gone; the error scene's CE draws its two labels, centred.
                 Assert.Null(GameObject.Find(S.QUAREFEN_45719f118eceea8e509442431962cb76c24ea71ff()));
                 var labels = GUI.Screens[2].Where(e => e.Kind == "Label" && e.Rect.x == Screen.width / 2 - 250).ToList();
@@ -194,14 +196,13 @@ namespace Tests
             GameState.RatingProvider.rating = 100;
             Assert.Equal(90, GameState.AddExperience(60));
             GameState.FixedTick();
-            Assert.False(GameState.levelUpPending);
+            Assert.Equal(1, SecureInt.Decode(GameState.level));
+            // At its threshold, the player's control levels up in its physics step.
             GameState.AddExperience(1);
-            GameState.FixedTick();
-            Assert.True(GameState.levelUpPending);
-            GameState.LevelUp();
+            NewDataFolder();
+            RunGame("--frames", "5");
             Assert.Equal(2, SecureInt.Decode(GameState.level));
             Assert.Equal(200, GameState.experienceForNextLevel);
-            Assert.False(GameState.levelUpPending);
             GameState.experienceEnabled = false;
             Assert.Equal(0, GameState.AddExperience(50));
             GameState.experienceEnabled = true;
@@ -343,6 +344,18 @@ namespace Tests
             var nozzle = player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().gNozz.transform.position;
             Assert.True(Physics.Raycast(nozzle, enemy.transform.position + Vector3.up - nozzle, out var hit));
             Assert.Same(enemy.GetComponent<CapsuleCollider>(), hit.collider);
+        }
+
+        [Fact]
+        public void OncePlayHasBegunTheDistanceCheckerHidesARegisteredStructureFarFromThePlayer()
+        {
+            NewDataFolder();
+            RunGame("--frames", "5");
+            var far = new GameObject("far");
+            far.transform.position = Start.Scenes.PlayerStart + new Vector3(0, 0, 50);
+            far.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
+            Engine.Run(150);
+            Assert.False(far.activeSelf);
         }
     }
 }

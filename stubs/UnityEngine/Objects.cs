@@ -207,8 +207,9 @@ namespace UnityEngine
             foreach (var c in transform.children.ToArray()) c.gameObject.DestroyNow();
             if (activeInHierarchy) foreach (var c in components.ToArray()) Engine.Disabled(c);
             foreach (var c in components.ToArray()) { Engine.CallDestroy(c); c.destroyed = true; }
-            transform.SetParent(null);
+            // Destroyed before it leaves its parent: a child of an inactive object does not wake on the way out.
             destroyed = true;
+            transform.SetParent(null);
             Engine.objects.Remove(this);
         }
     }
