@@ -60,8 +60,10 @@ public class LevelRecord
 	public void SetNdetails(int value) { Ndetails = value; }
 	public string GetVoteStars() { return VoteStars; }
 	public void SetVoteStars(string value) { VoteStars = value; }
-	public void removeIDS() { ids = string.Empty; }
-	public void InitLevels() { Nlevel = 0; Ndetails = -1; VoteStars = string.Empty; }
+	// The ids are left out of a save: stripped before the record is written, put back after.
+	string savedIds = string.Empty;
+	public void removeIDS() { savedIds = ids; ids = string.Empty; }
+	public void InitLevels() { ids = savedIds; }
 }
 
 /// <summary>The mission store: JSON record lists kept per save slot in the player prefs.</summary>

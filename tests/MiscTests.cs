@@ -24,6 +24,10 @@ namespace Tests
             Assert.Equal(4, saved[0].level);
             Assert.Equal(2, saved[0].Nlevel);
             Assert.Equal("_m1_,_m2_", saved[0].VoteStars);
+            // The records are kept after a save: a second save writes them again.
+            string first = PlayerPrefs.GetString(sData.getSlot());
+            Details.SaveMissions(false);
+            Assert.Equal(first, PlayerPrefs.GetString(sData.getSlot()));
         }
 
         [Fact]
@@ -95,7 +99,8 @@ namespace Tests
             Assert.DoesNotContain(GUI.Screens[30], e => e.Kind == "Label");
             TankMove.QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = 2;
             TankMove.QUAREFEN_fb3a4042df37c2697e1cf624b6bc77329525f616 = 3;
-            new GameObject("tank").AddComponent<TankMove>().Main();
+            // The engine runs the script's top-level code (Main) when the object is loaded.
+            new GameObject("tank").AddComponent<TankMove>();
             Assert.Equal(5, TankMove.QUAREFEN_75463dc962e2ea6f2082faf74a7f7e7c53bc49b3);
         }
     }

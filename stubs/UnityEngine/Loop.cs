@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine): the player loop that plays the engine's part.
-// Awake/OnEnable on creation, Start before the first Update, then each frame FixedUpdate, trigger and
-// collision messages, Update, Invoke timers, coroutines, LateUpdate, OnGUI, end-of-frame coroutines and
-// pending destroys. Time advances a fixed step per frame, so a run is the same every time.
+// Awake, a UnityScript's Main and OnEnable on creation, Start before the first Update, then each frame
+// FixedUpdate, trigger and collision messages, Update, Invoke timers, coroutines, LateUpdate, OnGUI,
+// end-of-frame coroutines and pending destroys. Time advances a fixed step per frame, so a run is the same every time.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -209,7 +209,8 @@ namespace UnityEngine
 
         internal static void Created(Component c)
         {
-            if (c is MonoBehaviour mb && !mb.awoken) { mb.awoken = true; Call(mb, "Awake"); }
+            // A UnityScript's top-level code (its Main) runs when the object is loaded, after Awake.
+            if (c is MonoBehaviour mb && !mb.awoken) { mb.awoken = true; Call(mb, "Awake"); Call(mb, "Main"); }
             if (c is Behaviour b && b.enabled && !c.destroyed) Enabled(b);
         }
         internal static void Enabled(Component c) { if (c is MonoBehaviour mb) Call(mb, "OnEnable"); }
