@@ -12,9 +12,11 @@ public class QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd : SecurePrefs
 		return GetProfileFloat(key, hash);
 	}
 
+	// With no profile loaded SecurePrefs gives null; the store reads it as a new profile's missing
+	// key (PlayerPrefs' empty text), which its callers test before they read the text.
 	public static string QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(string key, bool hash)
 	{
-		return GetProfileString(key, hash);
+		return GetProfileString(key, hash) ?? string.Empty;
 	}
 
 	public static bool QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(string key, float value, bool hash)

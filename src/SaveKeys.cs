@@ -14,8 +14,8 @@ public static class SaveKeys
     public static string HashKey() { return "HashKey"; }
     public static string HashSalt() { return "HashSalt"; }
     public static string InitializedKey() { return "InitializedKey"; }
-    public static string MapX() { return "MapX"; }
-    public static string MapY() { return "MapY"; }
+    public static string MapX() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f(); }
+    public static string MapY() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f(); }
     public static string NoProfile() { return "NoProfile"; }
     public static string PosX() { return "PosX"; }
     public static string PosZ() { return "PosZ"; }

@@ -108,6 +108,8 @@ namespace Start
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
             GameState.playerActive = 1;
+            // The player's data it hands on: no search speed factor (-1, which the loot boxes read as none).
+            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(HiddenName("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f"), -1);
             var exits = Object.FindObjectsOfType<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884>();
             var list = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575;
             for (int i = 0; i < list.Length; i++) list[i] = i < exits.Length ? exits[i].gameObject : null;

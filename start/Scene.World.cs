@@ -99,12 +99,18 @@ namespace Start
             Generator.QUAREFEN_3dc73f82b0bca39125fb30037d9fde8033076a3c();
             Generator.LoadQuests();
             // A profile with a saved map cell is taken back there: the relocation (fade, saved
-            // position, area load) builds that cell. A new profile has no cell yet.
+            // position, area load) builds that cell. A new profile is in the origin cell (1000, 1000),
+            // the cell the grid's offsets start from, so travel steps from there.
             string savedX = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(HiddenName("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"));
             if (UnityScript.Lang.UnityBuiltins.parseInt(savedX) != 0)
             {
                 Engine.Write("start: relocate to the saved map cell");
                 QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.QUAREFEN_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(false, 0, 0, 0, 0);
+            }
+            else
+            {
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapX(), 1000);
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapY(), 1000);
             }
         }
     }

@@ -358,10 +358,12 @@ namespace Tests
             Assert.Equal(70f, player.transform.position.x);
             Assert.Equal(40f, player.transform.position.z);
 
-            // A profile with no saved cell has nowhere to go: the start level is loaded instead,
-            // which unloads the game scene.
+            // A profile with no saved cell (a new one is given the origin cell; a restart stores 0)
+            // has nowhere to go: the start level is loaded instead, which unloads the game scene.
             Game(0, () => PlayerAndCleanup());
             Engine.Run(2);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapX(), 0);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapY(), 0);
             Cache.instance.cached_loadingObject.QUAREFEN_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(false, 0, 0, 0, 0);
             Engine.Run(10);
             Assert.Contains("LoadLevel: " + Name("QUAREFEN_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f"), Engine.Log);
