@@ -108,8 +108,20 @@ namespace Start
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
             GameState.playerActive = 1;
-            // The player's data it hands on: no search speed factor (-1, which the loot boxes read as none).
-            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(HiddenName("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f"), -1);
+            // The player's data it hands on where the profile holds none (a new one): health and its
+            // maximum at the HUD's starting health, no shield, damage taken as dealt (multiplier 1,
+            // no extra multiplier: the empty marker), no search speed factor (-1, read as none).
+            void NewProfile(string accessor, object value)
+            {
+                if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(HiddenName(accessor)).Length == 0)
+                    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(HiddenName(accessor), value);
+            }
+            NewProfile("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f", QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df);
+            NewProfile("QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf", QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df);
+            NewProfile("QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f", 0);
+            NewProfile("QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf", 1);
+            NewProfile("QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf", HiddenName("QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f"));
+            NewProfile("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f", -1);
             var exits = Object.FindObjectsOfType<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884>();
             var list = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575;
             for (int i = 0; i < list.Length; i++) list[i] = i < exits.Length ? exits[i].gameObject : null;
