@@ -10,7 +10,8 @@ namespace Start
     {
         /// <summary>Where the session's world objects stand: inside the map square, apart from the player's start and each other.</summary>
         public static readonly Vector3 EntrancePos = new Vector3(40, 0, 50), StairPos = new Vector3(60, 0, 50),
-            StairMarkerPos = new Vector3(80, 0, 50), ExitPos = new Vector3(120, 0, 50), SearchBoxPos = new Vector3(140, 0, 50);
+            StairMarkerPos = new Vector3(80, 0, 50), ExitPos = new Vector3(120, 0, 50), SearchBoxPos = new Vector3(140, 0, 50),
+            HazardPos = new Vector3(160, 0, 50);
 
         static GameObject Trigger(string name, Vector3 position, params string[] components)
         {
@@ -90,6 +91,17 @@ namespace Start
             var sb = searchBox.AddComponent<BoxCollider>(); sb.isTrigger = true; sb.size = new Vector3(4, 1000, 4);
             Add(searchBox, "QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a");
             searchBox.SetActive(true);
+
+            // An acid pool: a hazard the handler hurts the player with once a second while they stand
+            // in it; its tuning (the level's data, read when it wakes) is 5 damage, movement unchanged.
+            foreach (var (key, value) in new[] { (GameStrings.DamageKey(), 5), (GameStrings.IntervalKey(), 1), (GameStrings.SpeedKey(), 1) })
+                QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.Concat(GameStrings.Empty(), "acid", key), value);
+            var hazard = new GameObject("hazard");
+            hazard.SetActive(false);
+            hazard.transform.position = HazardPos;
+            var pool = hazard.AddComponent<BoxCollider>(); pool.isTrigger = true; pool.size = new Vector3(4, 1000, 4);
+            hazard.AddComponent<HazardTrigger>().hType = "acid";
+            hazard.SetActive(true);
 
             // The scene's singletons: the box cleanup, the hazard handler, the hit feedback.
             Add(new GameObject("box cleanup"), "QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada");

@@ -511,21 +511,12 @@ namespace Tests
         [Fact]
         public void AHazardHitsThePlayerOncePerIntervalWhileTheyStandInIt()
         {
-            Game();
-            foreach (var (key, value) in new[] { (GameStrings.DamageKey(), 5), (GameStrings.IntervalKey(), 1), (GameStrings.SpeedKey(), 1) })
-                Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.Concat(GameStrings.Empty(), "acid", key), value);
-            int wasActive = GameState.gameActive, wasAlive = GameState.playerAlive;
-            GameState.gameActive = 1; GameState.playerAlive = 1; PauseMenu.isPaused = false;
-            var hazard = new GameObject("acid pool");
-            hazard.SetActive(false);
-            hazard.transform.position = new Vector3(160, 0, 50);
-            var box = hazard.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(4, 1000, 4);
-            hazard.AddComponent<HazardTrigger>().hType = "acid";
-            hazard.SetActive(true);
+            Game();   // the scene's acid pool: 5 damage a second
+            PauseMenu.isPaused = false;
             // Each hit on the player's handler shows its hit effect.
             var hits = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.effects;
             hits.Clear();
-            MoveTo(new Vector3(160, 0, 50));
+            MoveTo(Start.Scenes.HazardPos);
             Engine.Run(110);   // a little over two seconds inside: two hits
             Assert.Equal(2, hits.Count);
             MoveTo(Away);
@@ -533,9 +524,9 @@ namespace Tests
             Assert.Equal(2, hits.Count);
             // While paused, a hazard does nothing.
             PauseMenu.isPaused = true;
-            MoveTo(new Vector3(160, 0, 50));
+            MoveTo(Start.Scenes.HazardPos);
             Engine.Run(110);
-            PauseMenu.isPaused = false; GameState.gameActive = wasActive; GameState.playerAlive = wasAlive;
+            PauseMenu.isPaused = false;
             Assert.Equal(2, hits.Count);
         }
     }
