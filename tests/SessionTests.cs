@@ -216,16 +216,14 @@ namespace Tests
         [Fact]
         public void TheRoundEndsOnceEveryBarricadeStandsAndNoAttackerIsLeft()
         {
-            Game();
+            Game(2, "1 button " + Key("QUAREFEN_13b2713ff474ced4015ed424f83cdfdc29610c8ff") + " down");   // the round is held
             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;   // the level is up
             QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
             var exit = TheExit;
-            S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;   // the round is held
             Engine.Run(2);
             Assert.Equal(0, S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571);   // an open exit: no end
             Assert.False(S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6);
             exit.setBarricaded(true, 0);
-            S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;
             ClearHud();
             Engine.Run(1);
             Assert.Equal(1, S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571);
