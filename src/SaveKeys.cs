@@ -1,6 +1,7 @@
 /// <summary>
 /// Hidden text whose table is not in the project: each member gives its own name, so callers
-/// get a distinct, stable value; joiners join their arguments.
+/// get a distinct, stable value; joiners join their arguments. MapX and MapY are the map cell's keys,
+/// the hidden accessors the world part stores the cell under.
 /// </summary>
 public static class SaveKeys
 {
