@@ -145,20 +145,29 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		QUAREFEN_f31cee211d91eba1c2a151456879bbfed1efe561();
 	}
 
+	// The alert slot the message line is shown in.
+	static int messageSlot = -1;
+
 	/// <summary>
-	/// Shows a message in the first free alert slot for the given number of seconds; a message
-	/// already showing (a prompt repeated each frame) only has its time renewed.
+	/// Shows the HUD's one message line for the given number of seconds, in the first free alert
+	/// slot; a new message replaces the one still showing (its callers repeat a prompt or a progress
+	/// label each frame, and an empty message clears the line).
 	/// </summary>
 	public static void QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string message, float seconds)
 	{
-		for (int i = 0; i < 30; i++)
-			if (QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[i] > 0 && QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c[i] == message) { QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[i] = seconds; return; }
+		if (messageSlot >= 0 && QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[messageSlot] > 0)
+		{
+			QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c[messageSlot] = message;
+			QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[messageSlot] = seconds;
+			return;
+		}
 		for (int i = 0; i < 30; i++)
 		{
 			if (QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[i] <= 0)
 			{
 				QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c[i] = message;
 				QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[i] = seconds;
+				messageSlot = i;
 				return;
 			}
 		}
