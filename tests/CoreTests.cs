@@ -336,7 +336,9 @@ namespace Tests
             Assert.Equal(0f, player.transform.position.y, 2);
             Assert.Equal(0f, enemy.transform.position.y, 2);
             Assert.True(player.transform.position.z < 90f);
-            // From the start point, the gun's ray passes the enemy's trigger zones and stops at its body.
+            // From the start point (a new profile: a saved one goes back to its map cell), the gun's
+            // ray passes the enemy's trigger zones and stops at its body.
+            NewDataFolder(); StartRun.ForgetStoredValues();
             RunGame("--frames", "2");
             player = Cache.instance.cached_player0;
             enemy = GameObject.Find(Start.Scenes.EnemyName);

@@ -301,6 +301,7 @@ namespace Tests
         public void AFailedSearchMarksTheSearchedBoxAndStaysInTheScene()
         {
             Game(3);
+            GameObject.Find(Start.Scenes.EnemyName).SetActive(false);   // its strikes would send requests of their own
             var go = new GameObject("box");
             go.AddComponent<Rigidbody>(); go.AddComponent<BoxCollider>();
             var box = go.AddComponent<MenuRequests.SearchCriteria>();

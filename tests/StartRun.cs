@@ -18,12 +18,17 @@ namespace Tests
             QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
             // A new run: the integrity guard's baseline is built again by the run's guard (its Start).
             QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
-            // A new run starts as a new profile: no value stored by an earlier run (a map cell, the player's health).
-            foreach (var name in new[] { "storedValues", "storedDigests" })
-                ((System.Collections.IDictionary)typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
+            ForgetStoredValues();
             var output = new StringWriter();
             Assert.Equal(0, Start.Host.Run(args, output));
             return output.ToString();
+        }
+
+        /// <summary>A new run starts as a new process: no value an earlier run stored in memory (a map cell, the player's health).</summary>
+        public static void ForgetStoredValues()
+        {
+            foreach (var name in new[] { "storedValues", "storedDigests" })
+                ((System.Collections.IDictionary)typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
         }
 
         public static string InputFile(params string[] lines)
