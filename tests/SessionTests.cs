@@ -37,7 +37,10 @@ namespace Tests
         const string PlayerName = "QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af";
 
         /// <summary>The game scene, run for a few frames, with the session's shared state as a new session has it.</summary>
-        static string Game(int frames = 2, params string[] input)
+        static string Game(int frames = 2, params string[] input) => Game(null, frames, input);
+
+        /// <summary>The same, printing the screens of the given frames.</summary>
+        static string Game(string screens, int frames, params string[] input)
         {
             ClearHud();
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
@@ -52,9 +55,11 @@ namespace Tests
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
             S.SFSObject = null; S.QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = null;
+            MapTransfer.transferReady = 1;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
             if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }
+            if (screens != null) { args.Add("--screen"); args.Add(screens); }
             var output = StartRun.Run(args.ToArray());
             // The triggers know the local player by the name the reference cache finds it under
             // (QUAREFEN_ff2568e4…); the spawn names it from another hidden string and its slot, and
@@ -406,6 +411,22 @@ namespace Tests
             Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
             Assert.Equal(1, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2);   // through entrance 1
             Assert.Equal(0, MapTransfer.transferReady);   // a second travel waits for the move to finish
+        }
+
+        /// <summary>From the start: run south to the session's row of objects (z 50), then west to the building entrance.</summary>
+        static readonly string[] WalkToTheEntrance = { "5 button RunButton down", "5 axis VerticalAxis -1", "563 axis VerticalAxis 0",
+            "563 axis HorizontalAxis -1", "1233 axis HorizontalAxis 0" };
+
+        [Fact]
+        public void ANewPlayerWalkingIntoTheEntranceSeesItsPromptOnceAndTheUseButtonTravelsInFromTheOriginCell()
+        {
+            var output = Game("1238", 1250, WalkToTheEntrance.Concat(new[] { "1240 button GetUseButton down", "1242 button GetUseButton up" }).ToArray());
+            var screen = output.Substring(output.IndexOf("== screen, frame 1238 =="));
+            Assert.Single(screen.Split('\n'), l => l.Contains("\"" + MistUtils.GetSymbolPrompt() + "\""));
+            // A new profile is in the origin cell: the travel keeps the cell, enters the building and builds it.
+            Assert.Equal("1000", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
+            Assert.Contains("LoadLevelAdditive: ", output);
         }
 
         [Fact]
