@@ -91,9 +91,6 @@ namespace Tests
             System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c);
         }
 
-        /// <summary>The player's search speed as the server's player data gives it: -1, no factor.</summary>
-        static void NoSearchSpeedFactor() => Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f"), -1);
-
         static bool HudShows(string message) => QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c.Any(m => m != null && m.Contains(message));
 
         [Fact]
@@ -245,9 +242,8 @@ namespace Tests
         public void HoldingSearchOnALootBoxSearchesItAndTheSearchedBoxIsSavedAndRestored()
         {
             string search = Key("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
-            Game(2, "10 button " + search + " down");
+            Game(2, "10 button " + search + " down");   // a new profile: no search speed factor
             var box = Object.FindObjectsOfType<LootBox>().Single();
-            NoSearchSpeedFactor();
             OpenProfile();
             MoveTo(Start.Scenes.SearchBoxPos);
             Engine.Run(2);
@@ -275,7 +271,6 @@ namespace Tests
             string search = Key("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
             Game(2, "3 button " + search + " down");
             var box = Object.FindObjectsOfType<LootBox>().Single();
-            NoSearchSpeedFactor();
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
             MoveTo(Start.Scenes.SearchBoxPos);
             Engine.Run(20);
