@@ -142,6 +142,16 @@ namespace Tests
         }
 
         [Fact]
+        public void MenuButtonFiveReadsTheBarricadeLogBackOnANewProfileAndClosesTheMenu()
+        {
+            // Escape opens the menu; button 5 (its top at 439) reads the log back from the profile.
+            var output = Game("20", 20, "5 key Escape down", "6 key Escape up", "15 click 512 459");
+            Assert.DoesNotContain("NullReferenceException", output);
+            Assert.DoesNotContain("Button (", output.Substring(output.IndexOf("== screen, frame 20 ==")));
+            Assert.Empty(S.barricadeLog);
+        }
+
+        [Fact]
         public void StairMarkerClaimsItsNumberAndLeavingReleasesIt()
         {
             Game();
