@@ -334,6 +334,16 @@ namespace Tests
         }
 
         [Fact]
+        public void TheScenesEnemyTakesANewPlayersHealthFromTheStart()
+        {
+            var output = Game(250);   // the player stands at the start; the enemy comes and strikes
+            Assert.InRange(int.Parse(Read(Hp)), 1, 99);
+            Assert.Equal(0, S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964);
+            // Hits are taken at their weight: no report of a hit scaled to nothing.
+            Assert.DoesNotContain(Key("QUAREFEN_ebb413350453687087c9ed239669d9fd86ea6636f") + " 0", output);
+        }
+
+        [Fact]
         public void ALethalHitKillsThePlayerCreditsTheTopAttackerAndEndsTheSessionsHits()
         {
             Game();
