@@ -10,7 +10,8 @@ namespace Start
     {
         /// <summary>Where the session's world objects stand: inside the map square, apart from the player's start and each other.</summary>
         public static readonly Vector3 EntrancePos = new Vector3(40, 0, 50), StairPos = new Vector3(60, 0, 50),
-            StairMarkerPos = new Vector3(80, 0, 50), ExitPos = new Vector3(120, 0, 50), SearchBoxPos = new Vector3(140, 0, 50);
+            StairMarkerPos = new Vector3(80, 0, 50), ExitPos = new Vector3(120, 0, 50), SearchBoxPos = new Vector3(140, 0, 50),
+            HazardPos = new Vector3(160, 0, 50);
 
         static GameObject Trigger(string name, Vector3 position, params string[] components)
         {
@@ -91,6 +92,17 @@ namespace Start
             Add(searchBox, "QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a");
             searchBox.SetActive(true);
 
+            // An acid pool: a hazard the handler hurts the player with once a second while they stand
+            // in it; its tuning (the level's data, read when it wakes) is 5 damage, movement unchanged.
+            foreach (var (key, value) in new[] { (GameStrings.DamageKey(), 5), (GameStrings.IntervalKey(), 1), (GameStrings.SpeedKey(), 1) })
+                QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.Concat(GameStrings.Empty(), "acid", key), value);
+            var hazard = new GameObject("hazard");
+            hazard.SetActive(false);
+            hazard.transform.position = HazardPos;
+            var pool = hazard.AddComponent<BoxCollider>(); pool.isTrigger = true; pool.size = new Vector3(4, 1000, 4);
+            hazard.AddComponent<HazardTrigger>().hType = "acid";
+            hazard.SetActive(true);
+
             // The scene's singletons: the box cleanup, the hazard handler, the hit feedback.
             Add(new GameObject("box cleanup"), "QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada");
             Add(new GameObject("hazards"), "HazardTriggerHandler");
@@ -108,6 +120,20 @@ namespace Start
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
             GameState.playerActive = 1;
+            // The player's data it hands on where the profile holds none (a new one): health and its
+            // maximum at the HUD's starting health, no shield, damage taken as dealt (multiplier 1,
+            // no extra multiplier: the empty marker), no search speed factor (-1, read as none).
+            void NewProfile(string accessor, object value)
+            {
+                if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(HiddenName(accessor)).Length == 0)
+                    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(HiddenName(accessor), value);
+            }
+            NewProfile("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f", QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df);
+            NewProfile("QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf", QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df);
+            NewProfile("QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f", 0);
+            NewProfile("QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf", 1);
+            NewProfile("QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf", HiddenName("QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f"));
+            NewProfile("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f", -1);
             var exits = Object.FindObjectsOfType<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884>();
             var list = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575;
             for (int i = 0; i < list.Length; i++) list[i] = i < exits.Length ? exits[i].gameObject : null;

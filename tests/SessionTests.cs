@@ -37,7 +37,10 @@ namespace Tests
         const string PlayerName = "QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af";
 
         /// <summary>The game scene, run for a few frames, with the session's shared state as a new session has it.</summary>
-        static string Game(int frames = 2, params string[] input)
+        static string Game(int frames = 2, params string[] input) => Game(null, frames, input);
+
+        /// <summary>The same, printing the screens of the given frames.</summary>
+        static string Game(string screens, int frames, params string[] input)
         {
             ClearHud();
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
@@ -52,9 +55,11 @@ namespace Tests
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
             S.SFSObject = null; S.QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = null;
+            MapTransfer.transferReady = 1;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
             if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }
+            if (screens != null) { args.Add("--screen"); args.Add(screens); }
             var output = StartRun.Run(args.ToArray());
             // The triggers know the local player by the name the reference cache finds it under
             // (QUAREFEN_ff2568e4…); the spawn names it from another hidden string and its slot, and
@@ -85,9 +90,6 @@ namespace Tests
             System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e);
             System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c);
         }
-
-        /// <summary>The player's search speed as the server's player data gives it: -1, no factor.</summary>
-        static void NoSearchSpeedFactor() => Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f"), -1);
 
         static bool HudShows(string message) => QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c.Any(m => m != null && m.Contains(message));
 
@@ -137,6 +139,16 @@ namespace Tests
             MoveTo(Away);
             Engine.Run(2);
             Assert.Equal(0, PlayerState.currentStair);
+        }
+
+        [Fact]
+        public void MenuButtonFiveReadsTheBarricadeLogBackOnANewProfileAndClosesTheMenu()
+        {
+            // Escape opens the menu; button 5 (its top at 439) reads the log back from the profile.
+            var output = Game("20", 20, "5 key Escape down", "6 key Escape up", "15 click 512 459");
+            Assert.DoesNotContain("NullReferenceException", output);
+            Assert.DoesNotContain("Button (", output.Substring(output.IndexOf("== screen, frame 20 ==")));
+            Assert.Empty(S.barricadeLog);
         }
 
         [Fact]
@@ -216,16 +228,14 @@ namespace Tests
         [Fact]
         public void TheRoundEndsOnceEveryBarricadeStandsAndNoAttackerIsLeft()
         {
-            Game();
+            Game(2, "1 button " + Key("QUAREFEN_13b2713ff474ced4015ed424f83cdfdc29610c8ff") + " down");   // the round is held
             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;   // the level is up
             QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
             var exit = TheExit;
-            S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;   // the round is held
             Engine.Run(2);
             Assert.Equal(0, S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571);   // an open exit: no end
             Assert.False(S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6);
             exit.setBarricaded(true, 0);
-            S.QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = true;
             ClearHud();
             Engine.Run(1);
             Assert.Equal(1, S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571);
@@ -242,9 +252,8 @@ namespace Tests
         public void HoldingSearchOnALootBoxSearchesItAndTheSearchedBoxIsSavedAndRestored()
         {
             string search = Key("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
-            Game(2, "10 button " + search + " down");
+            Game(2, "10 button " + search + " down");   // a new profile: no search speed factor
             var box = Object.FindObjectsOfType<LootBox>().Single();
-            NoSearchSpeedFactor();
             OpenProfile();
             MoveTo(Start.Scenes.SearchBoxPos);
             Engine.Run(2);
@@ -272,7 +281,6 @@ namespace Tests
             string search = Key("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
             Game(2, "3 button " + search + " down");
             var box = Object.FindObjectsOfType<LootBox>().Single();
-            NoSearchSpeedFactor();
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
             MoveTo(Start.Scenes.SearchBoxPos);
             Engine.Run(20);
@@ -323,6 +331,16 @@ namespace Tests
             Assert.Equal("15", Read(Shield));
             S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(50, false, 6, 1, "");
             Assert.Equal("80", Read(Hp));
+        }
+
+        [Fact]
+        public void TheScenesEnemyTakesANewPlayersHealthFromTheStart()
+        {
+            var output = Game(250);   // the player stands at the start; the enemy comes and strikes
+            Assert.InRange(int.Parse(Read(Hp)), 1, 99);
+            Assert.Equal(0, S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964);
+            // Hits are taken at their weight: no report of a hit scaled to nothing.
+            Assert.DoesNotContain(Key("QUAREFEN_ebb413350453687087c9ed239669d9fd86ea6636f") + " 0", output);
         }
 
         [Fact]
@@ -408,6 +426,22 @@ namespace Tests
             Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
             Assert.Equal(1, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2);   // through entrance 1
             Assert.Equal(0, MapTransfer.transferReady);   // a second travel waits for the move to finish
+        }
+
+        /// <summary>From the start: run south to the session's row of objects (z 50), then west to the building entrance.</summary>
+        static readonly string[] WalkToTheEntrance = { "5 button RunButton down", "5 axis VerticalAxis -1", "563 axis VerticalAxis 0",
+            "563 axis HorizontalAxis -1", "1233 axis HorizontalAxis 0" };
+
+        [Fact]
+        public void ANewPlayerWalkingIntoTheEntranceSeesItsPromptOnceAndTheUseButtonTravelsInFromTheOriginCell()
+        {
+            var output = Game("1238", 1250, WalkToTheEntrance.Concat(new[] { "1240 button GetUseButton down", "1242 button GetUseButton up" }).ToArray());
+            var screen = output.Substring(output.IndexOf("== screen, frame 1238 =="));
+            Assert.Single(screen.Split('\n'), l => l.Contains("\"" + MistUtils.GetSymbolPrompt() + "\""));
+            // A new profile is in the origin cell: the travel keeps the cell, enters the building and builds it.
+            Assert.Equal("1000", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
+            Assert.Contains("LoadLevelAdditive: ", output);
         }
 
         [Fact]
@@ -511,21 +545,12 @@ namespace Tests
         [Fact]
         public void AHazardHitsThePlayerOncePerIntervalWhileTheyStandInIt()
         {
-            Game();
-            foreach (var (key, value) in new[] { (GameStrings.DamageKey(), 5), (GameStrings.IntervalKey(), 1), (GameStrings.SpeedKey(), 1) })
-                Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(GameStrings.Concat(GameStrings.Empty(), "acid", key), value);
-            int wasActive = GameState.gameActive, wasAlive = GameState.playerAlive;
-            GameState.gameActive = 1; GameState.playerAlive = 1; PauseMenu.isPaused = false;
-            var hazard = new GameObject("acid pool");
-            hazard.SetActive(false);
-            hazard.transform.position = new Vector3(160, 0, 50);
-            var box = hazard.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(4, 1000, 4);
-            hazard.AddComponent<HazardTrigger>().hType = "acid";
-            hazard.SetActive(true);
+            Game();   // the scene's acid pool: 5 damage a second
+            PauseMenu.isPaused = false;
             // Each hit on the player's handler lays its blood decal from the effect pools.
             int first = VFXSystemHandler.nextBloodDecalPoolID;
             int Hits() => (VFXSystemHandler.nextBloodDecalPoolID - first + 50) % 50;
-            MoveTo(new Vector3(160, 0, 50));
+            MoveTo(Start.Scenes.HazardPos);
             Engine.Run(110);   // a little over two seconds inside: two hits
             Assert.Equal(2, Hits());
             MoveTo(Away);
@@ -533,9 +558,9 @@ namespace Tests
             Assert.Equal(2, Hits());
             // While paused, a hazard does nothing.
             PauseMenu.isPaused = true;
-            MoveTo(new Vector3(160, 0, 50));
+            MoveTo(Start.Scenes.HazardPos);
             Engine.Run(110);
-            PauseMenu.isPaused = false; GameState.gameActive = wasActive; GameState.playerAlive = wasAlive;
+            PauseMenu.isPaused = false;
             Assert.Equal(2, Hits());
         }
 
@@ -553,5 +578,5 @@ namespace Tests
             DeepStates.VerifyScaledValue(25);
             Assert.Equal(ProtectedStrings.MismatchKey() + " 22_30", Stored.reports.Last());
         }
-}
+    }
 }
