@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 #pragma warning disable 109
-public partial class LoadoutStats : UnityEngine.MonoBehaviour {
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 {
 /// <summary>
 /// Rebuilds slot data and derived combat stats from stored prefs; an empty preset for playerNum
 /// means the player's own loadout, otherwise item variants are picked from the stored seed.

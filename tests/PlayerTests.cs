@@ -336,5 +336,44 @@ namespace Tests
             Assert.InRange(left, 271f, 359f);    // up and to the left
         }
 
+            [Fact]
+        public void TheLoadoutPacksTheProfilesSlotsAddsItemBonusesAndHalvesTheStatsOnLowArmour()
+        {
+            // LoadoutStats, a part of the player weapon: slots from the profile, the stats derived.
+            Game(2);
+            var weapon = Player0.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            var tank = Player0.AddComponent<TankControls>();
+            var warning = Player0.AddComponent<ArmorWarning>();
+            SecurePrefs.LoadProfile("player");
+            string prefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+            void Pref(string value, params string[] key) => SecurePrefs.SetProfileValue(prefix + string.Concat(key), value, false);
+            float Stat(string key) => float.Parse(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(prefix + key), System.Globalization.CultureInfo.InvariantCulture);
+            void Apply() => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetMethod("ApplyLoadoutStats", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(weapon, new object[] { true });
+            // Slot 1 is empty, slot 2 holds an item with a bonus. The code reads the bonus digits 6, 7
+            // and 8 places past the tag's start; the tag is a key giving its own name (8 long), so
+            // only the aiming digit (3) falls after it, reload and stability read the tag's own letters (0).
+            Pref("", Keys.SlotPrefix(), "1", Keys.SlotNameSuffix());
+            Pref("gun" + Keys.BonusTag() + "3", Keys.SlotPrefix(), "2", Keys.SlotNameSuffix());
+            Pref("icon2", Keys.SlotPrefix(), "2", Keys.SlotIconSuffix());
+            Pref("", Keys.SlotPrefix(), "3", Keys.SlotNameSuffix());
+            foreach (var key in new[] { Keys.Reload(), Keys.Aiming(), Keys.Stability() }) Pref("0", key);
+            Pref("100", Keys.Mobility()); Pref("1", Keys.Weight()); Pref("200", Keys.MaxArmor());
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.CurrentArmor(), "200");
+            Apply();
+            // The filled slot is packed into position 1 and remembers its profile index 2.
+            Assert.Equal("gun" + Keys.BonusTag() + "3", weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[1]);
+            Assert.Equal("icon2", weapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[1]);
+            Assert.Equal("", weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[2]);
+            Assert.Equal(24.8f, Stat(Keys.ReloadTime()), 3);
+            Assert.Equal(5 + Mathf.Round((3 - 25) / 2.5f), Stat(Keys.Accuracy()), 3);
+            Assert.Equal(1.25f, Stat(Keys.Spread()), 3);
+            Assert.Equal(2.3f * 1.5f * 1.35f, tank.hullRotationSpeed, 3);
+            Assert.False(warning.visible);
+            // Armour 49 of 200 is below a quarter: the warning shows and mobility is halved.
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.CurrentArmor(), "49");
+            Apply();
+            Assert.True(warning.visible);
+            Assert.Equal(2.3f * 1.3f * 1.35f, tank.hullRotationSpeed, 3);
+        }
     }
 }
