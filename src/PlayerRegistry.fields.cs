@@ -3,7 +3,8 @@
 public partial class PlayerRegistry
 {
     public static UnityEngine.GameObject[] playerObjects = new UnityEngine.GameObject[32];
-    public static string[] playerTags = new string[32];
+    // The weapon's set-up tags the debug players 97 and 98 too (UnitController).
+    public static string[] playerTags = new string[99];
     public static bool[] syncEnabled = NewSyncFlags();
 
     static bool[] NewSyncFlags()

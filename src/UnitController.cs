@@ -1,8 +1,14 @@
 using System.Collections;
 using Boo.Lang.Runtime;
 using UnityEngine;
+using UnitMovement = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
+using UnitBinding = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
+using UnitHealth = QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49;
+using UnitWeapons = QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a;
+using ThrusterEffect = QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5;
+using AnimationMeshSource = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
 
-public partial class UnitController : MonoBehaviour
+public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
     private void InitializeState()
     {
