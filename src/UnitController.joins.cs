@@ -10,7 +10,7 @@ using ThrusterEffect = QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5;
 // generator oe and of QUAREFEN_9f5888f7...) calls it by.
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
-	// The owner and its second reference, the local control and the loot component, found on set-up.
+	// The owner (its two references), the local control and QUAREFEN_89fbceb5..., found on set-up.
 	UnitBinding primaryBinding { get { return QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } set { QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = value; } }
 	UnitBinding secondaryBinding { get { return QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae; } set { QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae = value; } }
 	UnitHealth healthComponent { get { return QUAREFEN_676d6eb098892674896be740a424fe9ce718ff47; } set { QUAREFEN_676d6eb098892674896be740a424fe9ce718ff47 = value; } }
