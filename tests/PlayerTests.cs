@@ -339,5 +339,79 @@ namespace Tests
             Assert.InRange(left, 271f, 359f);    // up and to the left
         }
 
+            [Fact]
+        public void TheLoadoutPacksTheProfilesSlotsAddsItemBonusesAndHalvesTheStatsOnLowArmour()
+        {
+            // LoadoutStats, a part of the player weapon: slots from the profile, the stats derived.
+            Game(2);
+            var weapon = Player0.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            var tank = Player0.AddComponent<TankControls>();
+            var warning = Player0.AddComponent<ArmorWarning>();
+            SecurePrefs.LoadProfile("player");
+            string prefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
+            void Pref(string value, params string[] key) => SecurePrefs.SetProfileValue(prefix + string.Concat(key), value, false);
+            float Stat(string key) => float.Parse(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(prefix + key), System.Globalization.CultureInfo.InvariantCulture);
+            void Apply() => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetMethod("ApplyLoadoutStats", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(weapon, new object[] { true });
+            // Slot 1 is empty, slot 2 holds an item with a bonus. The code reads the bonus digits 6, 7
+            // and 8 places past the tag's start; the tag is a key giving its own name (8 long), so
+            // only the aiming digit (3) falls after it, reload and stability read the tag's own letters (0).
+            Pref("", Keys.SlotPrefix(), "1", Keys.SlotNameSuffix());
+            Pref("gun" + Keys.BonusTag() + "3", Keys.SlotPrefix(), "2", Keys.SlotNameSuffix());
+            Pref("icon2", Keys.SlotPrefix(), "2", Keys.SlotIconSuffix());
+            Pref("", Keys.SlotPrefix(), "3", Keys.SlotNameSuffix());
+            foreach (var key in new[] { Keys.Reload(), Keys.Aiming(), Keys.Stability() }) Pref("0", key);
+            Pref("100", Keys.Mobility()); Pref("1", Keys.Weight()); Pref("200", Keys.MaxArmor());
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.CurrentArmor(), "200");
+            Apply();
+            // The filled slot is packed into position 1 and remembers its profile index 2.
+            Assert.Equal("gun" + Keys.BonusTag() + "3", weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[1]);
+            Assert.Equal("icon2", weapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[1]);
+            Assert.Equal("", weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[2]);
+            Assert.Equal(24.8f, Stat(Keys.ReloadTime()), 3);
+            Assert.Equal(5 + Mathf.Round((3 - 25) / 2.5f), Stat(Keys.Accuracy()), 3);
+            Assert.Equal(1.25f, Stat(Keys.Spread()), 3);
+            Assert.Equal(2.3f * 1.5f * 1.35f, tank.hullRotationSpeed, 3);
+            Assert.False(warning.visible);
+            // Armour 49 of 200 is below a quarter: the warning shows and mobility is halved.
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.CurrentArmor(), "49");
+            Apply();
+            Assert.True(warning.visible);
+            Assert.Equal(2.3f * 1.3f * 1.35f, tank.hullRotationSpeed, 3);
+        }
+            [Fact]
+        public void TheWeaponsSetUpFindsItsPartsStartsItsTablesAndADebugWeaponPicksItsSlotOncePlayBegins()
+        {
+            // UnitController, the player weapon's readable set-up.
+            Game(2);
+            var weapon = Player0.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            object Field(string name) => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(weapon);
+            void SetUp() => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetMethod("InitializeState", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(weapon, null);
+            // A weapon in play finds its engine child's sound, and the big melee box's hit box.
+            var engine = new GameObject(Strings.EngineChildName());
+            engine.transform.parent = Player0.transform;
+            var sound = engine.AddComponent<AudioSource>();
+            SetUp();
+            Assert.Same(sound, Field("QUAREFEN_75a14bd8155feab49638afc4c727f97a4cf291b6"));
+            Assert.Same(weapon.bMB.GetComponent<QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5>(), Field("QUAREFEN_30593ca98e1dd39bc4f2195152df51c94b6883fd"));
+            Assert.Equal(1f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((float)Field("wDB")));
+            Assert.Equal(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weapon.ammo[1]));
+            // A debug weapon of the first debug player is number 97, with that player's slots; it
+            // sends its owner the PvP state 3 and waits for play before it picks a slot.
+            weapon.wDbg = true;
+            var name = Player0.name;
+            Player0.name = Strings.PlayerOneName();
+            SetUp();
+            Player0.name = name;
+            Assert.Equal(97, weapon.playerNum);
+            Assert.Equal(Strings.PlayerTag(), PlayerRegistry.playerTags[97]);
+            Assert.Equal(Strings.PlayerOneSlotName(), weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[3]);
+            Assert.Equal(3, Player0.GetComponent<Handler>().pvpStatus);
+            Engine.Run(2);
+            Assert.False((bool)Field("slotsReady"));
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1422b537319e44c7d98d1132153c40473973e620 = 1;
+            Engine.Run(2);
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1422b537319e44c7d98d1132153c40473973e620 = 0;
+            Assert.True((bool)Field("slotsReady"));
+        }
     }
 }
