@@ -3,6 +3,8 @@
 /// get a distinct, stable value; joiners join their arguments.
 /// MapKey, ModeKey and RoundKey are the three stored values the session class keys its barricade
 /// log by (QUAREFEN_4839cf49….4), in that order.
+/// PosXKey and PosZKey are the keys the state message sends the player's x and z under (tenths) and
+/// the enemy tables keep an enemy's under; Sequence is the message number the message reader keeps.
 /// </summary>
 public static class Keys
 {
@@ -56,8 +58,8 @@ public static class Keys
     public static string Paint() { return "Paint"; }
     public static string PlayerId() { return "PlayerId"; }
     public static string PlayerName() { return NameKey(); }
-    public static string PosXKey() { return "PosXKey"; }
-    public static string PosZKey() { return "PosZKey"; }
+    public static string PosXKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df(); }
+    public static string PosZKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f(); }
     public static string RandomIcon() { return "RandomIcon"; }
     public static string Reload() { return "Reload"; }
     public static string ReloadTime() { return "ReloadTime"; }
@@ -66,7 +68,7 @@ public static class Keys
     public static string RotationKey() { return "RotationKey"; }
     public static string RoundKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf(); }
     public static string Score() { return "Score"; }
-    public static string Sequence() { return "Sequence"; }
+    public static string Sequence() { return MessageNumKey(); }
     public static string SessionId() { return "SessionId"; }
     public static string Shield() { return "Shield"; }
     public static string SlotIconSuffix() { return "SlotIconSuffix"; }

@@ -34,10 +34,10 @@ public partial class SmartFoxHandler
 		playerKeys.Add(Keys.HealthKey());
 		playerKeys.Add(Keys.DeadKey());
 		playerKeys.Add(Keys.TargetKey());
-		// What the slot update reads besides: the sender's id, team, message sequence and session.
+		// What the slot update reads besides: the sender's id, team and session (its sequence is the
+		// message number).
 		playerKeys.Add(Keys.PlayerId());
 		playerKeys.Add(Keys.Team());
-		playerKeys.Add(Keys.Sequence());
 		playerKeys.Add(Keys.SessionId());
 		enemyKeys.Clear();
 		enemyKeys.Add(Keys.EnemyIdKey());

@@ -116,9 +116,9 @@ public partial class SmartFoxHandler : MonoBehaviour
 	[System.NonSerialized]
 	public long[] deadArray = new long[20];
 	[System.NonSerialized]
-	public long[] xPosArray = new long[20];
+	public float[] xPosArray = new float[20];
 	[System.NonSerialized]
-	public long[] zPosArray = new long[20];
+	public float[] zPosArray = new float[20];
 	[System.NonSerialized]
 	public long[] stateFlagArray = new long[20];
 	[System.NonSerialized]

@@ -16,8 +16,8 @@ public partial class SmartFoxHandler
 	[System.NonSerialized]
 	public long[] barValueB = new long[20];
 
-	public long[] QUAREFEN_f7402609fd7cd1fcee33bed712a570d265816374 { get { return xPosArray; } }
-	public long[] QUAREFEN_46d1f128198d8fd3c4f8e8f06d7318ffe9375b40 { get { return zPosArray; } }
+	public float[] QUAREFEN_f7402609fd7cd1fcee33bed712a570d265816374 { get { return xPosArray; } }
+	public float[] QUAREFEN_46d1f128198d8fd3c4f8e8f06d7318ffe9375b40 { get { return zPosArray; } }
 	public long[] QUAREFEN_d4589d90691f166eccad775717168ba8915c07fd { get { return pvpStatusArray; } }
 	public long[] QUAREFEN_debcf1edfd0312ab3ea477f2612405afe9c2fcb7 { get { return pingArray; } }
 	public long[] QUAREFEN_24599e8b0131d7cba74f281163e35972ac1b6412 { get { return barValueA; } }

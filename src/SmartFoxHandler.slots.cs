@@ -17,17 +17,17 @@ public partial class SmartFoxHandler
 	public long[] slotSessions = new long[20];
 	[System.NonSerialized]
 	public string[] slotTeams = new string[20];
-	[System.NonSerialized]
-	public float[] slotPositionX = new float[20];
-	[System.NonSerialized]
-	public float[] slotPositionY = new float[20];
+	// A slot's place on the ground (x, z), encoded: the other players' shared position arrays.
+	public float[] slotPositionX { get { return xPosArray; } }
+	public float[] slotPositionY { get { return zPosArray; } }
 	// The last data each slot's player sent.
 	[System.NonSerialized]
 	public Hashtable[] slotData = new Hashtable[20];
 
 	// A slot's player data is kept, and its sequence, id, session and team taken from it; the
-	// player's name is stored as the slot's (the spawn that follows checks it), its position is the
-	// slot's, and a body already in the slot moves there (its movement's step toward a target).
+	// player's name is stored as the slot's (the spawn that follows checks it), its position (sent
+	// in tenths) is the slot's, and a body already in the slot moves there (its movement's step
+	// toward a target).
 	public virtual void ApplyPlayerData(int slot, Hashtable data)
 	{
 		slotData[slot] = data;
@@ -36,11 +36,12 @@ public partial class SmartFoxHandler
 		if (data.ContainsKey(Keys.SessionId())) slotSessions[slot] = System.Convert.ToInt64(data[Keys.SessionId()]);
 		if (data.ContainsKey(Keys.Team())) slotTeams[slot] = System.Convert.ToString(data[Keys.Team()]);
 		if (data.ContainsKey(Keys.PlayerName())) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Combine(Keys.SlotPrefix(), slot.ToString(), Keys.NameSuffix()), data[Keys.PlayerName()]);
-		if (data.ContainsKey(Keys.PosXKey())) slotPositionX[slot] = System.Convert.ToSingle(data[Keys.PosXKey()]);
-		if (data.ContainsKey(Keys.PosZKey())) slotPositionY[slot] = System.Convert.ToSingle(data[Keys.PosZKey()]);
+		if (data.ContainsKey(Keys.PosXKey())) slotPositionX[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(System.Convert.ToSingle(data[Keys.PosXKey()]) * 0.1f);
+		if (data.ContainsKey(Keys.PosZKey())) slotPositionY[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(System.Convert.ToSingle(data[Keys.PosZKey()]) * 0.1f);
+		float x = Storage.Parse(slotPositionX[slot]), z = Storage.Parse(slotPositionY[slot]);
 		GameObject body = PlayerSpawner.spawnedPlayers[slot];
 		QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 movement = body ? body.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>() : null;
-		if (movement) movement.QUAREFEN_2f4e5a2d861c930eca2b56dc1490acb749a8450a(new Vector3(slotPositionX[slot], 0, slotPositionY[slot]) - body.transform.position, slotPositionX[slot], slotPositionY[slot], 0);
+		if (movement) movement.QUAREFEN_2f4e5a2d861c930eca2b56dc1490acb749a8450a(new Vector3(x, 0, z) - body.transform.position, x, z, 0);
 	}
 
 	// A player who asks for a sync gets the state at once.
@@ -65,7 +66,7 @@ public partial class SmartFoxHandler
 
 		public static long Parse(long value) { return Codec.Decode(value); }
 		public static string Parse(string value) { return Codec.Decode(value) ?? string.Empty; }
-		public static float Parse(float value) { return value; }
+		public static float Parse(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(value); }
 	}
 
 	static class SavedData

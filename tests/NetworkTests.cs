@@ -109,7 +109,8 @@ namespace Tests
         }
 
         static SmartFoxHandler Handler => Object.FindObjectOfType<SmartFoxHandler>();
-        const string PeerFields = "peer$1$2$3$h$10$20$0$1$100$0$-1$5$1$1$0";
+        // Its place in tenths, as the state message sends it (x 10, z 20).
+        const string PeerFields = "peer$1$2$3$h$100$200$0$1$100$0$-1$5$1$0";
 
         [Fact]
         public void PlayerDataFillsASlotAndALeavingUserIsTakenOff()
@@ -124,10 +125,15 @@ namespace Tests
             var body = Handler.playerObjects[1];
             Assert.NotNull(body);
             Assert.Equal((10f, 20f), (body.transform.position.x, body.transform.position.z));
-            peer.SendObject(PlayerMessage(PeerFields.Replace("$10$20$0$1$100$0$-1$5$1$1$", "$30$40$0$1$100$0$-1$5$1$2$"), true, 2));
+            // A later message (by its number) moves it; an older one is left unread.
+            peer.SendObject(PlayerMessage(PeerFields.Replace("$100$200$", "$300$400$"), true, 3));
+            peer.SendObject(PlayerMessage(PeerFields.Replace("$100$200$", "$500$600$"), true, 2));
             Engine.Run(2);
             Assert.Same(body, Handler.playerObjects[1]);
             Assert.Equal((30f, 40f), (body.transform.position.x, body.transform.position.z));
+            // The enemy tables read the other players' places from the shared position arrays.
+            Assert.Equal((30f, 40f), (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(Handler.QUAREFEN_f7402609fd7cd1fcee33bed712a570d265816374[1]),
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(Handler.QUAREFEN_46d1f128198d8fd3c4f8e8f06d7318ffe9375b40[1])));
             peer.Disconnect();
             Engine.Run(2);
             Assert.DoesNotContain(peerId, SFSMultiplayer.singleton.UsersInInstance);
@@ -166,6 +172,27 @@ namespace Tests
             string text = got[1].Substring(0, got[1].LastIndexOf('$'));
             Assert.Contains("42", text);
             Assert.Equal(QUAREFEN_247f1c90d8437fc6fb6919dbab97d610629c96fe.QUAREFEN_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(text), got[1].Substring(got[1].LastIndexOf('$') + 1));
+        }
+
+        [Fact]
+        public void TheSessionsStateMessageTellsAPeerWhereThePlayerStands()
+        {
+            var peer = ConnectedWithPeer();
+            var got = new System.Collections.Generic.List<string>();
+            peer.onObjectReceived += (obj, sender) => got.Add((string)obj["m"]);
+            Handler.HostMatch(1);
+            peer.SetUserVariables(new Hashtable { { "INSTANCE_ID", 1 } });
+            Engine.Run(2);
+            peer.ProcessEventQueue();
+            // The session's state message (the game's own): the player's place in tenths under the
+            // keys the message reader places a player by.
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true);
+            peer.ProcessEventQueue();
+            string text = got.Last();
+            var fields = text.Substring(Protocol.StateKey().Length, text.IndexOf(Protocol.SequenceKey()) - Protocol.StateKey().Length).Split('$');
+            var player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position;
+            Assert.Equal(Mathf.RoundToInt(player.x * 10).ToString(), fields[Handler.stateKeys.IndexOf(Keys.PosXKey())]);
+            Assert.Equal(Mathf.RoundToInt(player.z * 10).ToString(), fields[Handler.stateKeys.IndexOf(Keys.PosZKey())]);
         }
 
         [Fact]
