@@ -533,6 +533,31 @@ namespace Tests
         }
 
         [Fact]
+        public void BeamAmmoStrikesEveryEnemyAlongTheRayTheNearestFullTheNextHalf()
+        {
+            // Weapons_Script.Fire with the beam ammo type: the through-all ray (QUAREFEN_ca855c53…)
+            // damages the body of each enemy hit box in line, the nth hit taking damage / n.
+            var weapon = Gun(5);
+            weapon.wUniqueAttributes["AmmoType"] = "Beam";
+            GameObject Boxed(float z)
+            {
+                var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, z));
+                Object.DestroyImmediate(enemy.GetComponent<BoxCollider>());
+                var box = new GameObject("hitbox") { tag = enemy.tag };
+                box.transform.SetParent(enemy.transform, false);
+                box.AddComponent<BoxCollider>();
+                return enemy;
+            }
+            var front = Boxed(4);
+            var behind = Boxed(6);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(Weapon).GetMethods(flags).Single(m => m.Name == "Fire" && m.GetParameters().Length == 8).Invoke(weapon, new object[] { Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, null, null });
+            Engine.Run(2);
+            Assert.Equal(130f, front.GetComponent<EnemyBody>().currentHealth);
+            Assert.Equal(140f, behind.GetComponent<EnemyBody>().currentHealth);
+        }
+
+        [Fact]
         public void FireChoiceByTheSlotsTypeBurstsACannonRoundAtTheEnemy()
         {
             // wRPGWeaponScript.CheckProjectile: the slot's type is the cannon, whose round bursts at
