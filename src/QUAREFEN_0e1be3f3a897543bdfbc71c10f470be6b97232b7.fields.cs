@@ -16,6 +16,10 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     public static float QUAREFEN_f7f434675f5aa3b264a502168a3a8e7b51c3ddcb;
     [NonSerialized]
     public static float QUAREFEN_f8351467db8482ae1d42deda4dceacd3289933bd;
+    // Read late-bound under its own name `is` (a C# keyword) by the NPC AI: while it is set a melee
+    // civilian does not chase its target. No file in the project sets it.
+    [NonSerialized]
+    public static bool @is;
     [NonSerialized]
     private static float alpha;
     [NonSerialized]

@@ -427,6 +427,33 @@ namespace Tests
         }
 
         [Fact]
+        public void ACivilianSpawnedFromAPlaceholderStandsAtItsPostAndWithAMeleeWeaponWalksToAnEnemyNearIt()
+        {
+            Game();
+            // The shared list still holds the placeholders of earlier runs (a spawn leaves it as it was).
+            Placeholder.AllNPCs.Clear();
+            var go = new GameObject("placeholder");
+            go.transform.position = new Vector3(30, 0, 150);
+            go.AddComponent<Placeholder>().NPCType = "civilian";
+            NPCText.SpawnPendingNPCs();
+            Engine.Run(1);
+            var civilian = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[20];
+            var enemy = new GameObject("enemy");
+            enemy.transform.position = new Vector3(34, 0.5f, 150);
+            enemy.AddComponent<BoxCollider>();
+            Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[0] = enemy;
+            // Its gun keeps it at its post (only a bandit picks wander points): it turns and aims.
+            Engine.Run(50);
+            Assert.Equal(30f, civilian.transform.position.x, 1);
+            // With a melee weapon it walks up to the enemy within 5 units of its post.
+            var weapon = civilian.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            weapon.wMeleeWeapon = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+            Engine.Run(50);
+            Assert.True(civilian.transform.position.x > 32.5f);
+            Array.Clear(Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c, 20, 1);
+        }
+
+        [Fact]
         public void PauseHoldsTheActiveCharactersStillAndResumeLetsThemMoveAgain()
         {
             Game();
