@@ -67,16 +67,37 @@ namespace Start
             GameObject.Find("QUAREFEN_e7d63f29").GetComponent<QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a>().cached_seasonalMaterialEdits = seasonal;
 
             // What the cell scenes hold that the loader finds by name once they are loaded: a base
-            // scene its root, a street scene (named by its lot type) its centre, a block scene its root.
+            // scene its root, a street scene (named by its lot type) its centre, a block scene its root;
+            // a block also holds a building (an entrance and a barricade) whose interior the cell build
+            // decides, and a base its ground tile, which its cell sorter batches into the ground grid.
+            // The loader's list of completed interiors is inspector data not in the project: empty.
+            Find("QUAREFEN_566e34d9071e586890ef75721b5462b8cc248812f").GetComponent<QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e>().interiorsComplete = new string[0];
+            GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.SetParent(parent.transform, false); return go; }
             var blocks = new System.Collections.Generic.HashSet<string>();
             foreach (var list in new[] { manifest.miscBlocks, manifest.newBlocks, manifest.suburbanBlocks, manifest.industrialBlocks, manifest.urbanBlocks, manifest.officeBlocks, manifest.retailBlocks }) blocks.UnionWith(list);
             foreach (var landmark in LandmarkBlocks) blocks.Add(HiddenName(landmark));
             Engine.SceneLoaded += name =>
             {
                 if (name == null) return;
-                if (blocks.Contains(name)) new GameObject(HiddenName("QUAREFEN_544b3d7cfe5a764ff8d6411415085a46c89a2232f"));
+                if (blocks.Contains(name))
+                {
+                    var building = Child(new GameObject(HiddenName("QUAREFEN_544b3d7cfe5a764ff8d6411415085a46c89a2232f")), name + " building");
+                    var entrance = building.AddComponent<QUAREFEN_1f7e57fe1fcc1a8ea4835470894c6163c4b5ba4e>();
+                    entrance.noDist = true;
+                    entrance.entranceBoxes = new[] { Child(building, "entrance").AddComponent<QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527>().transform };
+                    entrance.entranceBarricades = new[] { Child(building, "barricade").transform };
+                    entrance.miscBarricades = new Transform[0];
+                }
                 else if (System.Array.Exists(LotTypes, t => HiddenName(t) == name)) new GameObject(HiddenName("QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf"));
-                else if (System.Array.Exists(CellBases, b => name.StartsWith(HiddenName(b)))) new GameObject(HiddenName("QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f"));
+                else if (System.Array.Exists(CellBases, b => name.StartsWith(HiddenName(b))))
+                {
+                    var ground = new GameObject(HiddenName("QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f"));
+                    var tile = Child(ground, "ground tile");
+                    tile.transform.position = new Vector3(50, 0, 90);
+                    tile.AddComponent<MeshFilter>().sharedMesh = new Mesh { name = "ground tile" };
+                    tile.AddComponent<MeshRenderer>();
+                    ground.AddComponent<ExteriorCellSorter>();
+                }
             };
         }
 

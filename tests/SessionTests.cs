@@ -445,6 +445,20 @@ namespace Tests
         }
 
         [Fact]
+        public void TheCellBuiltOnEnteringDecidesItsBuildingsInteriorsAndBatchesItsGround()
+        {
+            Game(1300, WalkToTheEntrance.Concat(new[] { "1240 button GetUseButton down", "1242 button GetUseButton up" }).ToArray());
+            // No interior is listed as completed, so a block's building is closed: its entrance goes.
+            var buildings = Object.FindObjectsOfType<QUAREFEN_1f7e57fe1fcc1a8ea4835470894c6163c4b5ba4e>();
+            Assert.NotEmpty(buildings);
+            Assert.All(buildings, b => Assert.True(b.isDeactivated && !b.entranceBoxes[0]));
+            // The base's ground tile at (50, 90) is in cell (2, 4) of the ground grid, drawn combined.
+            var tile = Object.FindObjectsOfType<MeshRenderer>().Single(r => r.name == "ground tile");
+            Assert.Equal(Start.Scenes.HiddenName("QUAREFEN_21f02d3321fffcabd44ffc84fd6bf8326a6a79aff") + "2_4", tile.transform.parent.name);
+            Assert.False(tile.enabled);
+        }
+
+        [Fact]
         public void StepsOnTheWorldMapMoveTheSavedCellOnlyIntoOpenCells()
         {
             Game();
