@@ -1,12 +1,13 @@
 /// <summary>
 /// Hidden text whose table is not in the project: each member gives its own name, so callers
 /// get a distinct, stable value; joiners join their arguments. MapX and MapY are the map cell's keys,
-/// the hidden accessors the world part stores the cell under.
+/// the hidden accessors the world part stores the cell under; AreaName is the area's, which the
+/// loader's relocation and the minimap read.
 /// </summary>
 public static class SaveKeys
 {
     public static string AreaId() { return "AreaId"; }
-    public static string AreaName() { return "AreaName"; }
+    public static string AreaName() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f(); }
     public static string AreaTag() { return "AreaTag"; }
     public static string Combine(params object[] parts) { return string.Concat(parts); }
     public static string CurrentVersion() { return "CurrentVersion"; }
