@@ -1,6 +1,7 @@
 // The world part's share of the game scene: what the scene held for the map generator and the loader
 // (the exterior manifest's block tables, the city's lot layout), and the calls the missing map loader
-// makes once the scene is up (fill the lot grid from its seed, load the quests, relocate the player).
+// makes (fill the lot grid from its seed and load the quests before the HUD wakes; once the scene is up,
+// relocate the player).
 using UnityEngine;
 using Generator = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7;
 
@@ -80,24 +81,35 @@ namespace Start
             };
         }
 
+        /// <summary>
+        /// The missing map loader's object: it wakes after the reference cache (whose manifest the
+        /// generator reads) and before the HUD, whose set-up builds the overview map from the lot grid.
+        /// </summary>
+        class MapLoader : MonoBehaviour
+        {
+            void Awake()
+            {
+                // A new run of the player: the generator's tables start empty, as in a fresh process.
+                System.Array.Clear(Generator.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a);
+                Generator.data.Clear();
+                Generator.questList.Clear();
+                // The city's lot layout (what the map asset held; a blank placeholder here): every cell
+                // of the 59 by 55 grid is a lot, not yet typed.
+                for (int x = 1; x <= 59; x++)
+                    for (int y = 1; y <= 55; y++)
+                    {
+                        Generator.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y] = 1;
+                        Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = " ";
+                    }
+                // The loader fills the lot grid from the seed and registers the quests.
+                QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(WorldSeed);
+                Generator.QUAREFEN_3dc73f82b0bca39125fb30037d9fde8033076a3c();
+                Generator.LoadQuests();
+            }
+        }
+
         static partial void StartWorld()
         {
-            // A new run of the player: the generator's tables start empty, as in a fresh process.
-            System.Array.Clear(Generator.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a);
-            Generator.data.Clear();
-            Generator.questList.Clear();
-            // The city's lot layout (what the map asset held; a blank placeholder here): every cell
-            // of the 59 by 55 grid is a lot, not yet typed.
-            for (int x = 1; x <= 59; x++)
-                for (int y = 1; y <= 55; y++)
-                {
-                    Generator.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y] = 1;
-                    Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = " ";
-                }
-            // The loader fills the lot grid from the seed and registers the quests.
-            QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(WorldSeed);
-            Generator.QUAREFEN_3dc73f82b0bca39125fb30037d9fde8033076a3c();
-            Generator.LoadQuests();
             // A profile with a saved map cell is taken back there: the relocation (fade, saved
             // position, area load) builds that cell. A new profile is in the origin cell (1000, 1000),
             // the cell the grid's offsets start from, so travel steps from there.

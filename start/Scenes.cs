@@ -64,6 +64,8 @@ namespace Start
                 Add(camera, "UnityEngine.Camera", "NoiseEffect", "UnityEngine.AudioSource", "MainCamera");
                 // The reference cache wakes first (its script order): the others' Awake read its instance.
                 Add(new GameObject("QUAREFEN_e7d63f29"), "QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a");
+                // The map loader wakes next: the lot grid is filled before the HUD wakes (Scene.World.cs).
+                new GameObject("map loader").AddComponent<MapLoader>();
                 foreach (var (accessor, components) in GameObjects) Add(new GameObject(HiddenName(accessor)), components);
                 foreach (var single in Singletons) Add(new GameObject(single), single);
                 // What each part's objects need beside them (Scene.<Part>.cs).

@@ -132,6 +132,8 @@ namespace Tests
         [Fact]
         public void WorldMapOpensFromTheMenuWithZoomAndPanSliders()
         {
+            // A first run in this process: the lot grid is empty until the start's map loader fills it.
+            System.Array.Clear(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb);
             var output = MenuRun(17, "16", MenuButton(6));
             var screen = Screen(output, 16);
             Assert.DoesNotContain("NullReferenceException", output);
@@ -139,6 +141,12 @@ namespace Tests
             // The landmarks (the overview map's outpost pointers), the centre button, the hints and the legend button.
             Assert.Contains("\"Landmark1Name\"", screen);
             Assert.Contains("\"Landmark3Detail\"", screen);
+            // The garage's and the ash woods' pointers are aimed at their cells, away from an unaimed
+            // outpost's (Fort Pastor's, landmark 2); the map has tiles.
+            string At(string name) => screen.Split('\n').First(l => l.EndsWith("\"" + name + "\"")).Split(')')[0];
+            Assert.NotEqual(At("Landmark2Name"), At("Landmark1Name"));
+            Assert.NotEqual(At("Landmark2Name"), At("Landmark6Name"));
+            Assert.True(Act3MapGen.MapOrigin.transform.childCount > 59 * 55);
             Assert.Contains("Button (207,494,100,25) \"CentreOnPlayerLabel\"", screen);
             Assert.Contains("Label (207,524,300,20) \"MapHintLine1\"", screen);
             Assert.Contains("Button (202,119,80,30) \"LegendButtonLabel\"", screen);
