@@ -255,8 +255,7 @@ public partial class Details : MonoBehaviour
 			// others are left out of the JSON array.
 			if ((uniteMasks[n].GetNlevel() > 0) || (uniteMasks[n].GetVoteStars().Length > 0))
 			{
-				// IDs are stripped before serializing and the record is reset afterwards with
-				// InitLevels.
+				// IDs are stripped before serializing and put back afterwards with InitLevels.
 				uniteMasks[n].removeIDS();
 				_otherMissions.Append(JsonMapper.ToJson(uniteMasks[n]));
 				iStarsIDS = (int)c;
