@@ -306,7 +306,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     public void Fire(object password, object temp)
     {
         if (!PasswordMatches(password)) return;
-        isFiring = true;
+        QUAREFEN_3f96f949b0bf2f696cb9a935fe08d4c829515f79(password, temp);
         fireHeldSteps = 2;
     }
 
