@@ -26,15 +26,17 @@ public class ChatBox : MonoBehaviour
     private void Update()
     {
         // The chat, admin and system lines the game's chat feed took since the last frame show
-        // as lines of this box, as a sent line does.
+        // as lines of this box, as a sent line does; the room's echo of the player's own line is
+        // passed over, as the send already shows it.
         for (int i = GameHud.chatMessages.FindLastIndex(line => (object)line == lastFeedLine) + 1; i < GameHud.chatMessages.Count; i++)
         {
+            lastFeedLine = GameHud.chatMessages[i];
+            if (GameHud.chatNames[i].Length > 0 && GameHud.chatNames[i] == sfsMultiplayerScript.accountName) continue;
             Text message = GetPooledMessage();
             // A system line has no sender: only its text shows, as a highlighted line's does.
             message.text = GameHud.chatMessages[i].TrimEnd('\n');
             if (GameHud.chatNames[i].Length > 0) message.text = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14d8a6faac9e07fad4b08d1009d8f42017ef3452f(), GameHud.chatNames[i], QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a0393433e8d49500c1b64806a79e05fdc2abfabdf(), message.text);
             ((Graphic)message).color = GameHud.chatColors[i];
-            lastFeedLine = GameHud.chatMessages[i];
         }
         if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Return))
         {

@@ -206,7 +206,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	{
 		if (hideHud) return;
 		if (hudHealth) GUI.DrawTexture(new Rect(84, Screen.height - 60, 20, 20), hudHealth);
-		GUI.Label(new Rect(108, Screen.height - 60, 60, 20), QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df.ToString());
+		GUI.Label(new Rect(108, Screen.height - 60, 60, 20), StatsPrefs.GetString(GameStrings.HealthKey()));
 		if (hudFood) GUI.DrawTexture(new Rect(84, Screen.height - 36, 20, 20), hudFood);
 		GUI.Label(new Rect(108, Screen.height - 36, 60, 20), QUAREFEN_b56a11918f7599fae820d82a8f37d40bae0637e1.ToString());
 	}

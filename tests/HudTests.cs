@@ -183,18 +183,28 @@ namespace Tests
         }
 
         [Fact]
-        public void ChatBoxOpensOnEnterAndShowsTheTypedLineWhenSent()
+        public void ChatBoxOpensOnEnterAndShowsTheTypedLineOnceBesideAnotherUsersLine()
         {
             CloseScreens();
+            // The page sends its servers again, so this run connects to the loopback server.
+            UserData.currentUrlSet = UserData.prodUrlSet = UserData.mpPortsSet = UserData.cdPortsSet = UserData.mpServersSet = false;
             StartRun.Run("--scene", "game", "--frames", "12", "--input",
                 StartRun.InputFile("5 key Return", "6 key Return up", "8 type hello all", "10 key Return", "11 key Return up"));
+            var peer = new SmartFoxClientAPI.SmartFoxClient();
+            peer.Connect("127.0.0.1", 9933);
+            peer.Login("zone", "peer", string.Empty);
+            peer.AutoJoin();
+            peer.SendPublicMessage("hello from peer");
+            Engine.Run(2);
             var box = Object.FindObjectOfType<ChatBox>();
             Assert.False(box.chatIsActive);
             Assert.Equal("", box.chatBoxInputField.text);
-            // The box shows the chat feed's lines (the start's system lines) and then the sent one.
+            // The box shows the chat feed's lines (the start's system lines, the other user's line) and
+            // the sent one; the room's echo of the sent line, in the feed, is passed over.
             var shown = box.messageObjectPool.Where(t => t.gameObject.activeSelf).ToList();
-            Assert.Equal(GameHud.chatMessages.Count + 1, shown.Count);
-            Assert.EndsWith("hello all", shown[^1].text);
+            Assert.Equal(GameHud.chatMessages.Count, shown.Count);
+            Assert.Single(shown, t => t.text.EndsWith("hello all"));
+            Assert.Single(shown, t => t.text.Contains("peer") && t.text.EndsWith("hello from peer"));
             Assert.Equal(20, box.messageObjectPool.Count);
         }
 
@@ -545,6 +555,17 @@ namespace Tests
             Assert.Contains("OtherPlayer", line.text);
             Assert.EndsWith("hello from two", line.text);
             Assert.Equal(Color.cyan, line.color);
+        }
+
+        [Fact]
+        public void HealthLabelFollowsTheStoredHealthAsTheEnemyHitsThePlayer()
+        {
+            CloseScreens();
+            var screen = Screen(StartRun.Run("--scene", "game", "--frames", "300", "--screen", "300"), 300);
+            var health = StatsPrefs.GetString(GameStrings.HealthKey());
+            Assert.NotEqual("100", health);
+            Assert.Contains("Label (108,708,60,20) \"" + health + "\"", screen);
+            Assert.StartsWith(health + GameStrings.ValueSeparator(), HUDManager.instance.playerStatusBarsUI.healthStatusUIPrefab.statusBarValueText.text);
         }
 
         [Fact]
