@@ -42,11 +42,19 @@ namespace Start
             int printed = 0;
             void Flush() { for (; printed < Engine.Log.Count; printed++) output.WriteLine(Engine.Log[printed]); }
 
-            if (scene == "loader") Scenes.Loader(frames, Flush);
-            else if (scene == "game") Scenes.Game(frames, Flush);
-            else throw new ArgumentException("unknown scene " + scene);
-            // The player closes after the frames asked for, as it does when the page is left.
-            if (!Engine.QuitRequested) Engine.SendQuit();
+            // The game's web host is a stand-in (stubs/WebHost): unless PROGRAM_WEB_REDIRECT names another,
+            // the start runs it for this run and points the redirect at it, then closes it.
+            using var web = Environment.GetEnvironmentVariable("PROGRAM_WEB_REDIRECT") == null ? Scenes.NewWebHost() : null;
+            if (web != null) Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", web.Address);
+            try
+            {
+                if (scene == "loader") Scenes.Loader(frames, Flush);
+                else if (scene == "game") Scenes.Game(frames, Flush);
+                else throw new ArgumentException("unknown scene " + scene);
+                // The player closes after the frames asked for, as it does when the page is left.
+                if (!Engine.QuitRequested) Engine.SendQuit();
+            }
+            finally { if (web != null) Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", null); }
             Flush();
             output.WriteLine("frames run: " + Time.frameCount);
             foreach (var s in screens)

@@ -16,6 +16,15 @@ namespace Start
         /// <summary>The page's user: id, password and session as the page hands them over.</summary>
         public const string PageUserId = "1", PagePassword = "page-password", PageSession = "page-session";
 
+        /// <summary>
+        /// The game's web host stand-in (stubs/WebHost) for a run: it signs its replies with the game's
+        /// own signing, as the reply reader checks them, under the reader's timestamp and signature keys.
+        /// </summary>
+        public static global::WebHost.LoopbackWebHost NewWebHost() => new global::WebHost.LoopbackWebHost(
+            text => QUAREFEN_247f1c90d8437fc6fb6919dbab97d610629c96fe.QUAREFEN_e9fa424f7bd24e5413e2b4b4f8c86241e51eb16c(QUAREFEN_e9d866d4f7a4dd2bfbe7edcda894c043e54aef1d.QUAREFEN_4fec0c78f5d6db2a046a17d00e6a72423e9dc64a(text, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9814a744cfd0bd0b42b281c05d0d2a81bcdf7be6f())),
+            QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f1d840904f4d563f2201fa4d78f38f390fced132f(),
+            QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e9fca3e4d184c89849bbb29784f0182b69b1b566f());
+
         /// <summary>The kill/event tally's Awake singleton, found by type.</summary>
         static partial void PlaceNetwork()
         {

@@ -91,9 +91,9 @@ namespace Start
         /// <summary>A scene object by the hidden name the game's code finds it under.</summary>
         public static GameObject Find(string accessor) => GameObject.Find(HiddenName(accessor));
 
-        /// <summary>The hidden name an object is found by: the same accessor the game's code calls.</summary>
+        /// <summary>The hidden name an object is found by: the same accessor the game's code calls (one declared nowhere gives its own name).</summary>
         public static string HiddenName(string accessor) =>
-            (string)typeof(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961).GetMethod(accessor).Invoke(null, null);
+            (string)typeof(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961).GetMethod(accessor)?.Invoke(null, null) ?? accessor;
 
         public static void Add(GameObject go, params string[] components)
         {
