@@ -349,6 +349,28 @@ namespace Tests
         }
 
         [Fact]
+        public void TheEnemysHitsArePostedToTheWebHostsStandInAndPlayStaysInTheGameScene()
+        {
+            // The damage intake posts the player's health through the request queue: the start's web
+            // host stand-in answers each post as the reply reader accepts it, so no try fails into the
+            // error scene; the redirect to it ends with the run.
+            var output = StartRun.Run("--scene", "game", "--frames", "600");
+            Assert.Matches(@"web \d+: POST /", output);
+            Assert.DoesNotContain("LoadLevel: " + Start.Scenes.ErrorScene, output);
+            Assert.Null(Environment.GetEnvironmentVariable("PROGRAM_WEB_REDIRECT"));
+        }
+
+        [Fact]
+        public void ATimeOfDayNamedByNoAccessorIsHandedThroughAsItsName()
+        {
+            NewDataFolder();
+            string was = Start.Scenes.TimeOfDay;
+            Start.Scenes.TimeOfDay = "Noon";
+            try { Assert.Contains("start: time of day Noon,", RunGame("--frames", "3")); }
+            finally { Start.Scenes.TimeOfDay = was; }
+        }
+
+        [Fact]
         public void OncePlayHasBegunTheDistanceCheckerHidesARegisteredStructureFarFromThePlayer()
         {
             NewDataFolder();
