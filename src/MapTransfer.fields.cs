@@ -17,9 +17,10 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
     public static bool flagA, flagB, flagC, flagD;
     public static string pendingText = string.Empty;
     public static object pendingTarget;
-    // The travel guard: armed (1) until a transfer starts, which disarms it so that a second call
-    // during the move is refused; transferEnabled 0 switches travel off.
-    public static int transferReady = 1;
+    // The travel guard, the session's QUAREFEN_e3d95f75…: armed (1) when the player is spawned or
+    // placed, disarmed by a transfer so that a second call during the move is refused;
+    // transferEnabled 0 switches travel off.
+    public static int transferReady { get { return QUAREFEN_e3d95f75a7f5e2a813d2e27b3b09ba1f9e29acd9; } set { QUAREFEN_e3d95f75a7f5e2a813d2e27b3b09ba1f9e29acd9 = value; } }
     public static int transferEnabled = 1;
     // 1 when the last move crossed the edge of the region x 1026..1039, y 981..990.
     public static int regionChanged;

@@ -170,6 +170,9 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_d9e8af455e917bde36ad8fe55b63458c742d8a54 = (int)(21f - QUAREFEN_b718d405d1ecb91f9ca2785d0c754100da51532d);
 					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_435f0e74520286ee13607daa3611272d0e2bce1e = (int)(75 - QUAREFEN_604401942a3aee26e969485a866f3afdb05e341f);
+					// The move ends as the slot-0 spawn does: travel armed again, the box taken down.
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e3d95f75a7f5e2a813d2e27b3b09ba1f9e29acd9 = 1;
+					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_aaa486a6e4b8ebc3249e3405ac8e31d971c01abd();
 				} else QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, sn, so, st);
 				// sr and sp are reread from the stored values here, so the choice made below
 				// depends on the saved location, not on the arguments passed in.

@@ -92,6 +92,9 @@ namespace Start
                 else if (System.Array.Exists(LotTypes, t => HiddenName(t) == name)) new GameObject(HiddenName("QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf"));
                 else if (System.Array.Exists(CellBases, b => name.StartsWith(HiddenName(b))))
                 {
+                    // The level loader's part for the cell built: the player is in the world again
+                    // (the flag the cell build clears, which the entrances wait for).
+                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe = 1;
                     var ground = new GameObject(HiddenName("QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f"));
                     var tile = Child(ground, "ground tile");
                     tile.transform.position = new Vector3(50, 0, 90);
