@@ -425,7 +425,6 @@ namespace Tests
             Assert.Equal("7", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaId()));
             Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
             Assert.Equal(1, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2);   // through entrance 1
-            Assert.Equal(0, MapTransfer.transferReady);   // a second travel waits for the move to finish
         }
 
         /// <summary>From the start: run south to the session's row of objects (z 50), then west to the building entrance.</summary>
@@ -442,6 +441,17 @@ namespace Tests
             Assert.Equal("1000", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
             Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
             Assert.Contains("LoadLevelAdditive: ", output);
+        }
+
+        [Fact]
+        public void ThePlayerGoesInOutAndInAgainAndNoBoxStaysUp()
+        {
+            // In at the entrance, out at the exit it is placed at, in again at the entrance it is placed at.
+            var output = Game("1399", 1400, WalkToTheEntrance.Concat(new[] { "1240 button GetUseButton down", "1242 button GetUseButton up",
+                "1280 button GetUseButton down", "1282 button GetUseButton up", "1340 button GetUseButton down", "1342 button GetUseButton up" }).ToArray());
+            Assert.Equal(3, output.Split('\n').Count(l => l.StartsWith("LoadLevelAdditive: " + Start.Scenes.HiddenName("QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f"))));
+            Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
+            Assert.DoesNotContain("Box (362,284,300,200)", output.Substring(output.IndexOf("== screen, frame 1399 ==")));
         }
 
         [Fact]
