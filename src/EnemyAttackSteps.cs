@@ -110,7 +110,8 @@ public static class EnemyAttackSteps
 	// The melee strike, as the plain copy QUAREFEN_59650806....QUAREFEN_37a1a0d6... does
 	// it: only while the target stands in the attack zone and no other attack is busy; the
 	// enemy holds, plays one of its strike clips, and after the wind-up the strike lands if
-	// nothing solid is between the nozzle and the player inside 2.5 reaches.
+	// nothing solid is between the nozzle and the player inside 2.5 reaches and the enemy has
+	// not died meanwhile (a dead enemy is not set moving again).
 	// The generators QUAREFEN_b7f06024....kx, QUAREFEN_b13742e9....eo, QUAREFEN_fefb37f6....lv and
 	// QUAREFEN_854f8b0e....jb all run this one strike.
 	internal static IEnumerator<WaitForSeconds> CopyStrike(IEnemyStrikeCopy o)
@@ -130,7 +131,7 @@ public static class EnemyAttackSteps
 			duration = o.animationMesh[anim].length / 2 / o.animationMesh[anim].speed + 0.025f;
 		}
 		yield return new WaitForSeconds(duration);
-		if ((bool)(Object)o.targetPlayer && (bool)(Object)o.lookNozzle && o.gameObject.activeSelf && o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(o.targetPlayer.name))
+		if ((bool)(Object)o.targetPlayer && (bool)(Object)o.lookNozzle && !o.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && o.gameObject.activeSelf && o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(o.targetPlayer.name))
 		{
 			float obstacleDistance = 9999f;
 			float targetDistance = Mathf.Abs(o.targetPlayer.transform.position.x - o.lookNozzle.transform.position.x) + Mathf.Abs(o.targetPlayer.transform.position.z - o.lookNozzle.transform.position.z);
@@ -143,7 +144,7 @@ public static class EnemyAttackSteps
 				player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 		}
 		yield return new WaitForSeconds(duration + 0.1f);
-		if ((bool)(Object)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+		if ((bool)(Object)o.movementComp && !o.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
 		o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 		o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = false;
 	}
@@ -260,6 +261,8 @@ internal interface IEnemyStrikeCopy
 {
 	bool QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 { get; set; }
 	bool QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa { get; set; }
+	// The dead mark the body's death sets (QUAREFEN_25570707..., SirenMonster's isDead).
+	bool QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b { get; set; }
 	float QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf { get; }
 	GameObject targetPlayer { get; }
 	string QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a { get; }

@@ -37,7 +37,8 @@ public class QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb : MonoBehaviour
         }
         QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 damageReceiver = hitTarget.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
         QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 targetInfo = hitTarget.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5();
-        damageReceiver.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3) penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), hitZone, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0.0f, 0.0f, newsUniqueAttributes, hit.point, 0);
+        // The number is shown above, so the body is not asked to show it.
+        damageReceiver.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3) penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), hitZone, false, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0.0f, 0.0f, newsUniqueAttributes, hit.point, 0);
         if (RuntimeServices.EqualityOperator(shooterIndex, 0))
         {
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(targetInfo.QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);

@@ -30,7 +30,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 	}
 
 	// Takes the target, nozzle and fade from the movement and the controller, as EnemyAttackBehaviour's
-	// RefreshState does; strikes when the target stands in the zone.
+	// RefreshState does; strikes when the target stands in the zone, until the body's death marks it.
 	public virtual void Update()
 	{
 		if (movementComp)
@@ -44,11 +44,11 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 		QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b = (bool)targetPlayer;
 		QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff = true;
 		if (QUAREFEN_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0) QUAREFEN_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
-		if (targetPlayer && !QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name))
+		if (targetPlayer && !QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name))
 			StartCoroutine_Auto(new en(this).GetEnumerator());
 	}
 
-	// Every 0.35 s while chasing and free: a scream at odds of 1 in screamRatio, else the spray when
+	// Every 0.35 s while chasing, free and alive: a scream at odds of 1 in screamRatio, else the spray when
 	// it is off cooldown, nothing solid stands in front and the target is within its reach (2.5
 	// spray radii on the ground).
 	private IEnumerator QUAREFEN_AttackTick()
@@ -56,7 +56,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 		while (true)
 		{
 			yield return new WaitForSeconds(0.35f);
-			if (!gameObject.activeSelf || !targetPlayer || QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871) continue;
+			if (!gameObject.activeSelf || !targetPlayer || QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b) continue;
 			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, screamRatio) == 1)
 				StartCoroutine_Auto(new er(this).GetEnumerator());
 			else if (!(QUAREFEN_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0) && lookNozzle && !QUAREFEN_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius) && !(Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z) >= theVomitRadius * 2.5f))

@@ -7,6 +7,7 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : IEnemyS
 	// The members the shared strike and scream (EnemyAttackSteps) read and set.
 	bool IEnemyStrikeCopy.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 { get { return QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871; } set { QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = value; } }
 	bool IEnemyStrikeCopy.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa { get { return QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa; } set { QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = value; } }
+	bool IEnemyStrikeCopy.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b { get { return QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b; } set { QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b = value; } }
 	float IEnemyStrikeCopy.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf { get { return QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf; } }
 	GameObject IEnemyStrikeCopy.targetPlayer { get { return targetPlayer; } }
 	string IEnemyStrikeCopy.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a { get { return QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a; } }

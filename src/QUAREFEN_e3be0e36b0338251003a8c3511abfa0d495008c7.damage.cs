@@ -98,10 +98,13 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 			}
 
 			// Health and its ghost go down together; an element slows and times out; the hit
-			// pushes the body and flashes it; a stagger holds the enemy; at no health the enemy
-			// dies: it stops, bursts if it carries explode damage (stored encoded, as the scream reads it),
-			// and is put away, its ragdoll left in its place as the corpse (the corpse component, the
-			// loot marker's EnemyRagdoll) with the loot the characters' deaths give their corpses.
+			// pushes the body and flashes it; with the show flag its damage number (at the hit's
+			// screen point, on this screen) and blood (at the body, as the player's damage routine
+			// spawns it) show; a stagger holds the enemy; at no health the enemy dies: its attack
+			// is marked dead (QUAREFEN_25570707..., which the strikes and the spray read), it stops,
+			// bursts if it carries explode damage (stored encoded, as the scream reads it), and is put
+			// away, its ragdoll left in its place as the corpse (the corpse component, the loot
+			// marker's EnemyRagdoll) with the loot the characters' deaths give their corpses.
 			private IEnumerator<object> Run()
 			{
 				QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 o = owner;
@@ -122,6 +125,11 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 				// A resistance of 1 takes the full push.
 				if (body && !body.isKinematic) body.AddForce(forceArgument * o.zedKnockbackResistance, ForceMode.Impulse);
 				o.flashTimer = 0.1f;
+				if (Boo.Lang.Runtime.RuntimeServices.ToBool(firstObjectArgument))
+				{
+					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(0, positionArgument, amountArgument, forceArgument, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(critArgument));
+					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(o.transform.position + new Vector3(0, 1.5f, 0), o.transform.rotation, critArgument, firstObjectArgument);
+				}
 				if (secondAmountArgument > 0 && o.zedStaggerResistance > 0 && o.currentHealth > 0)
 				{
 					o.isStunned = true;
@@ -130,6 +138,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 				}
 				if (o.currentHealth > 0) yield break;
 				o.isDead = true;
+				if (o.effectsComponent) ((IEnemyStrikeCopy)o.effectsComponent).QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b = true;
 				if (o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
 				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage) > 0) QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage), 4f, true, o.statsComponent);
 				yield return new WaitForSeconds(2f);

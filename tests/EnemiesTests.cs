@@ -198,6 +198,45 @@ namespace Tests
         }
 
         [Fact]
+        public void DeadEnemyStrikesNothingMoreAndStaysStill()
+        {
+            Scene();
+            // The player stands in the attack zone; the enemy dies in the wind-up of its strike.
+            enemy.transform.position = P + new Vector3(0f, 0f, 2.5f);
+            Assert.True(RunUntil(() => attack.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871, 1f));
+            int hits = PlayerHits;
+            enemy.GetComponent<Elements>().QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(500f);
+            Engine.Run(1);
+            var at = enemy.transform.position;
+            // Until it is put away, its strike lands nothing, no other starts and it does not move again.
+            Engine.Run(95);
+            Assert.True(enemy.activeSelf);
+            Assert.Equal(hits, PlayerHits);
+            Assert.False(movement.IsMoving());
+            Assert.Equal(at.z, enemy.transform.position.z, 3);
+            NoEnemyFaults();
+        }
+
+        [Fact]
+        public void ShotThatHitsTheEnemyShowsItsDamageNumberAndBlood()
+        {
+            Scene();
+            var weapon = player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            var pool = EffectPoolManager.instance;
+            int blood = VFXSystemHandler.bloodSmoke.Count(b => b.activeSelf);
+            // The loadout's gun, a frame later, fires one shot at the enemy in front.
+            Engine.Run(1);
+            weapon.Fire(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);
+            Engine.Run(2);
+            Assert.Equal(140f, body.currentHealth);
+            // One number of 10 from the pool, and blood at the enemy.
+            var number = Assert.Single(pool.damageNumberPool, n => n.activeSelf).GetComponent<DamageHUD>();
+            Assert.Equal(10f, number.damageValue);
+            Assert.Equal(blood + 1, VFXSystemHandler.bloodSmoke.Count(b => b.activeSelf));
+            NoEnemyFaults();
+        }
+
+        [Fact]
         public void SelfCheckReportsHealthThatLeftItsGhost()
         {
             Scene();
