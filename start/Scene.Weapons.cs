@@ -47,7 +47,7 @@ namespace Start
             if (!weapon.gNozz)
             {
                 weapon.gNozz = WeaponChild(player, "gNozz");
-                weapon.gNozz.transform.localPosition = new Vector3(0, 0, 1);
+                weapon.gNozz.transform.localPosition = new Vector3(0, 1, 1);
                 weapon.gNozz.AddComponent<AudioSource>();
             }
             // The hit boxes are made active: their Awake keeps their resting place and hides them.

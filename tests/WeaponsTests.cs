@@ -52,7 +52,7 @@ namespace Tests
         {
             var go = new GameObject("enemy") { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f() };
             go.transform.position = at;
-            go.AddComponent<BoxCollider>();
+            go.AddComponent<CapsuleCollider>().center = Vector3.up;
             go.AddComponent<EnemyMove>();
             go.AddComponent<EnemyBody>();
             return go;
@@ -76,6 +76,16 @@ namespace Tests
             Assert.False(weapon.isFiring);
             Engine.Run(100);
             Assert.Equal(2, Dec(weapon.ammo[1]));
+        }
+
+        [Fact]
+        public void FireButtonHitsTheScenesEnemyWithEachShotAsItComesOn()
+        {
+            // Three shots (frames 10, 40, 70) while the enemy closes in from 6 units ahead: the muzzle
+            // is at the height the bodies are hit, so each strikes it for 10.
+            var weapon = Run(75, out _, "10 button FireButton down");
+            Assert.Equal(5, Dec(weapon.ammo[1]));
+            Assert.Equal(120f, GameObject.Find(Start.Scenes.EnemyName).GetComponent<EnemyBody>().currentHealth);
         }
 
         [Fact]
@@ -132,7 +142,7 @@ namespace Tests
             // Weapon.2's dispatch: an enemy body struck 7 units from the muzzle, with falloff from 5
             // units halving every unit: 10 becomes 2.5; without falloff (-1) it stays 10.
             var weapon = Gun(5);
-            var enemy = Enemy(weapon.gNozz.transform.position + new Vector3(0, 0, 7.5f));
+            var enemy = Enemy(weapon.gNozz.transform.position + new Vector3(0, -1, 7.5f));
             Physics.Raycast(weapon.gNozz.transform.position, Vector3.forward, out RaycastHit hit, 20f);
             Assert.Equal(7f, Vector3.Distance(weapon.gNozz.transform.position, hit.point), 3);
             var handleHit = typeof(Weapon).GetMethod("HandleHit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
@@ -329,7 +339,7 @@ namespace Tests
             var front = Enemy(weapon.transform.position + new Vector3(0, 0, 4));
             var behind = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
             var wall = new GameObject("wall");
-            wall.transform.position = weapon.transform.position + new Vector3(0, 0, 8);
+            wall.transform.position = weapon.transform.position + new Vector3(0, 1, 8);
             wall.AddComponent<BoxCollider>();
             var hidden = Enemy(weapon.transform.position + new Vector3(0, 0, 10));
             weapon.Fire(Password, 0);
@@ -396,7 +406,7 @@ namespace Tests
         }
     
         [Fact]
-        public void MineGoesOffWhenAnEnemyStepsOnItAndThrowsItOff()
+        public void MineGoesOffWhenAnEnemyStepsOnItAndThrowsItOffToSlideToAStopOnTheGround()
         {
             StartRun.Run("--scene", "game", "--frames", "1");
             var mine = new GameObject("mine");
@@ -407,7 +417,6 @@ namespace Tests
             mine.AddComponent<Mine>();
             var enemy = Enemy(new Vector3(34, 0, 30));
             var body = enemy.AddComponent<Rigidbody>();
-            body.useGravity = false;
             Engine.Run(3);
             Assert.Equal(0, detonator.explodeCount);
             enemy.transform.position = new Vector3(30.5f, 0, 30);
@@ -417,6 +426,11 @@ namespace Tests
             Assert.Equal(1, detonator.explodeCount);
             Assert.True(mine.GetComponent<AudioSource>().isPlaying);
             Assert.True(body.velocity.x > 5f && enemy.transform.position.x > 30.5f);
+            // The ground's friction stops it where it lands, standing on the ground within the map.
+            Engine.Run(150);
+            Assert.Equal(Vector3.zero, body.velocity);
+            Assert.InRange(enemy.transform.position.x, 35f, 192f);
+            Assert.Equal(0f, enemy.transform.position.y, 2);
         }
 
         [Fact]
@@ -472,7 +486,7 @@ namespace Tests
             // blast one shot-size (40 / 40) past the point struck, and the tracer runs to that point.
             var weapon = Gun(5);
             weapon.wShotSize = Enc(40);
-            var enemy = Enemy(weapon.gNozz.transform.position + new Vector3(0, 0, 6));
+            var enemy = Enemy(weapon.gNozz.transform.position + new Vector3(0, -1, 6));
             Combat.tracers.Clear();
             var shoot = typeof(Weapon).GetMethod("ShootShotgun", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             shoot.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 20f, Physics.DefaultRaycastLayers });
@@ -542,10 +556,10 @@ namespace Tests
             GameObject Boxed(float z)
             {
                 var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, z));
-                Object.DestroyImmediate(enemy.GetComponent<BoxCollider>());
+                Object.DestroyImmediate(enemy.GetComponent<CapsuleCollider>());
                 var box = new GameObject("hitbox") { tag = enemy.tag };
                 box.transform.SetParent(enemy.transform, false);
-                box.AddComponent<BoxCollider>();
+                box.AddComponent<BoxCollider>().center = Vector3.up;
                 return enemy;
             }
             var front = Boxed(4);

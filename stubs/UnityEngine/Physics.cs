@@ -252,7 +252,10 @@ namespace UnityEngine
                     var move = Vector3.zero; move[axis] = push;
                     rb.transform.position += move;
                     var v = rb.velocity;
-                    if (v[axis] * push < 0) { v[axis] = 0; rb.velocity = v; }
+                    if (v[axis] * push < 0) v[axis] = 0;
+                    // Resting on it, the body loses sideways speed to friction (the engine's default 0.6) x gravity.
+                    float side = new Vector2(v.x, v.z).magnitude, keep = axis == 1 && push > 0 && side > 0 ? Math.Max(0f, 1f - 0.6f * gravity.magnitude * Time.fixedDeltaTime / side) : 1f;
+                    v.x *= keep; v.z *= keep; rb.velocity = v;
                 }
         }
 
