@@ -185,7 +185,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     public void QUAREFEN_9f5888f7febfb4e7a157f979d2a446e789bab01d(object password, object temp)
     {
-        SetBootLimitsForPlayer(password, temp);
+        ApplyTableValue(password, temp);
     }
 
     // Start of play: the shot counters and the firing state begin from zero.
@@ -253,22 +253,18 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 }
 
-// The weapon's own upkeep: its parts are found on Awake, and each fixed step counts the shot timer
-// down (it is kept in 60-per-second frames, as WeaponBehaviour counts its fire delay) and, once it
-// has run out, ends a reload with a full magazine and starts the next use of the held weapon while
-// the trigger is held.
+// The weapon's own upkeep: its set-up (InitializeState) runs on Awake, and each fixed step counts
+// the shot timer down (it is kept in 60-per-second frames, as WeaponBehaviour counts its fire delay)
+// and, once it has run out, ends a reload with a full magazine and starts the next use of the held
+// weapon while the trigger is held.
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
     public virtual void Awake()
     {
-        movementComponent = (QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6)GetComponent(typeof(QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6));
-        QUAREFEN_676d6eb098892674896be740a424fe9ce718ff47 = (QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49)GetComponent(typeof(QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49));
-        QUAREFEN_47775d633bf46841690df4ca38a81dee3e337646 = (QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a)GetComponent(typeof(QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a));
-        QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
         if (!animationMesh) animationMesh = (Animation)GetComponentInChildren(typeof(Animation));
         if (!QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d) QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d = gNozz;
         if (!QUAREFEN_b56d82a042a8db76dcec95e738bd75be58cd6b17) QUAREFEN_b56d82a042a8db76dcec95e738bd75be58cd6b17 = gNozz;
-        if (!gNozzAudioSource && gNozz) gNozzAudioSource = (AudioSource)gNozz.GetComponent(typeof(AudioSource));
+        InitializeState();
     }
 
     public virtual void FixedUpdate()

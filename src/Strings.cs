@@ -4,7 +4,7 @@
 /// </summary>
 public static class Strings
 {
-    public static string AccuracyKey() { return "AccuracyKey"; }
+    public static string AccuracyKey() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(); }
     public static string BalanceKey() { return "BalanceKey"; }
     public static string BalanceSpentKey() { return "BalanceSpentKey"; }
     public static string BarricadeLogKey() { return "BarricadeLogKey"; }

@@ -1,7 +1,8 @@
 // The weapons part's objects in the game scene: the parts of the player's weapon that its code
-// reaches through serialized fields (the muzzle with its sound source, the big and small melee hit
-// boxes, the swing animation) with the gun its loadout holds, and the scene's pools of tracer and
-// hit objects with their prefabs.
+// reaches through serialized fields or finds by name (the muzzle with its sound source, the big and
+// small melee hit boxes, the swing animation, the engine child), the gun loaded into the spawned
+// player's weapon, and the scene's pools of tracer and hit objects with their prefabs.
+using System.Collections;
 using System.Linq;
 using UnityEngine;
 using Weapon = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8;
@@ -25,7 +26,7 @@ namespace Start
         static partial void PlaceWeapons()
         {
             var holder = WeaponHolder();
-            if (holder) LoadGun(PlaceWeaponParts(holder));
+            if (holder) PlaceWeaponParts(holder);
             // The pools of tracers, lightning and hit marks, each with its holder below it, under the
             // pool class's readable name (QUAREFEN_37fe3262 with the readable scripts' pools).
             var pools = new GameObject("EffectPoolManager");
@@ -54,14 +55,27 @@ namespace Start
             if (!weapon.bMB) weapon.bMB = MeleeBox(player, "bMB", new Vector3(2, 1, 2));
             if (!weapon.sMB) weapon.sMB = MeleeBox(player, "sMB", new Vector3(1, 1, 1));
             if (!player.GetComponentInChildren<Animation>()) WeaponChild(player, "model").AddComponent<Animation>();
+            // The engine child the set-up finds by name, with its sound.
+            if (!player.transform.Find(Strings.EngineChildName())) WeaponChild(player, Strings.EngineChildName()).AddComponent<AudioSource>();
             return weapon;
+        }
+
+        /// <summary>Once the local player stands in the level (its weapon's set-up has emptied the slots), its gun is loaded.</summary>
+        static partial void StartWeapons() => Find("QUAREFEN_9d3543f3b83dbb3e75b0ad28b07ff142b27e469af").GetComponent<GlobalPlayerManifest>().StartCoroutine(LoadSpawnedGun());
+
+        static IEnumerator LoadSpawnedGun()
+        {
+            GameObject player;
+            while (!(player = Find("QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af"))) yield return null;
+            LoadGun(player.GetComponent<Weapon>());
         }
 
         /// <summary>
         /// The player's loadout in slot 1 (the slot the weapon starts on): a gun, its stats encoded
         /// as the weapon keeps them. Nothing in the project loads an item's stats into the weapon,
-        /// so the prefab holds them: one round a pull, no spread, a shot every 30 frames (0.5 s),
-        /// damage 10 without criticals, a magazine of 8 reloaded in 90 frames (1.5 s).
+        /// so the start does, into the spawned player's weapon: one round a pull, no spread, a shot
+        /// every 30 frames (0.5 s), damage 10 without criticals, a magazine of 8 reloaded in 90
+        /// frames (1.5 s).
         /// </summary>
         static void LoadGun(Weapon weapon)
         {

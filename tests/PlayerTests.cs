@@ -379,33 +379,30 @@ namespace Tests
             Assert.Equal(2.3f * 1.3f * 1.35f, tank.hullRotationSpeed, 3);
         }
             [Fact]
-        public void TheWeaponsSetUpFindsItsPartsStartsItsTablesAndADebugWeaponPicksItsSlotOncePlayBegins()
+        public void TheWeaponsAwakeRunsItsSetUpAndADebugWeaponPicksItsSlotOncePlayBegins()
         {
-            // UnitController, the player weapon's readable set-up.
+            // UnitController, the player weapon's readable set-up, run by the weapon's Awake.
             Game(2);
             var weapon = Player0.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
             object Field(string name) => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(weapon);
-            void SetUp() => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetMethod("InitializeState", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(weapon, null);
-            // A weapon in play finds its engine child's sound, and the big melee box's hit box.
-            var engine = new GameObject(Strings.EngineChildName());
-            engine.transform.parent = Player0.transform;
-            var sound = engine.AddComponent<AudioSource>();
-            SetUp();
-            Assert.Same(sound, Field("QUAREFEN_75a14bd8155feab49638afc4c727f97a4cf291b6"));
+            // The spawned player's weapon has found its engine child's sound, and the big melee box's hit box.
+            Assert.Same(Player0.transform.Find(Strings.EngineChildName()).GetComponent<AudioSource>(), Field("QUAREFEN_75a14bd8155feab49638afc4c727f97a4cf291b6"));
             Assert.Same(weapon.bMB.GetComponent<QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5>(), Field("QUAREFEN_30593ca98e1dd39bc4f2195152df51c94b6883fd"));
             Assert.Equal(1f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((float)Field("wDB")));
-            Assert.Equal(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weapon.ammo[1]));
-            // A debug weapon of the first debug player is number 97, with that player's slots; it
-            // sends its owner the PvP state 3 and waits for play before it picks a slot.
+            // A debug weapon of the first debug player (a copy of the player prefab under that player's
+            // name) is number 97, with that player's slots; it sends its owner the PvP state 3 and
+            // waits for play before it picks a slot.
+            var prefab = Object.FindObjectOfType<GlobalPlayerManifest>().mainPlayerPrefab;
+            prefab.SetActive(false);
+            var copy = Object.Instantiate(prefab);
+            copy.name = Strings.PlayerOneName();
+            weapon = copy.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
             weapon.wDbg = true;
-            var name = Player0.name;
-            Player0.name = Strings.PlayerOneName();
-            SetUp();
-            Player0.name = name;
+            copy.SetActive(true);
             Assert.Equal(97, weapon.playerNum);
             Assert.Equal(Strings.PlayerTag(), PlayerRegistry.playerTags[97]);
             Assert.Equal(Strings.PlayerOneSlotName(), weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[3]);
-            Assert.Equal(3, Player0.GetComponent<Handler>().pvpStatus);
+            Assert.Equal(3, copy.GetComponent<Handler>().pvpStatus);
             Engine.Run(2);
             Assert.False((bool)Field("slotsReady"));
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1422b537319e44c7d98d1132153c40473973e620 = 1;

@@ -353,7 +353,8 @@ namespace UnityEngine
                     {
                         if (f.GetValue(c) is Object o && map.TryGetValue(o, out var n)) f.SetValue(c, n);
                     }
-                    else if (f.FieldType.IsArray && typeof(Object).IsAssignableFrom(f.FieldType.GetElementType()) && f.GetValue(c) is System.Array a)
+                    // Each copy has arrays of its own (of objects or of values), as the engine's copies do.
+                    else if (f.FieldType.IsArray && f.GetValue(c) is System.Array a)
                     {
                         var copy = (System.Array)a.Clone();
                         for (int i = 0; i < copy.Length; i++) if (copy.GetValue(i) is Object o && map.TryGetValue(o, out var n)) copy.SetValue(n, i);
