@@ -237,6 +237,31 @@ namespace Tests
         }
 
         [Fact]
+        public void BackingAwayWithFireHeldFromTheStartKillsTheEnemyWhoseLootBoxIsThenSearched()
+        {
+            // As a user plays it, no health held: fire held while backing away from the chasing enemy;
+            // after the kill, back onto its corpse, and the search button held there.
+            string search = Start.Scenes.HiddenName("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
+            StartRun.Run("--scene", "game", "--frames", "1250", "--input", StartRun.InputFile("5 button FireButton down", "5 axis VerticalAxis -1",
+                "760 button FireButton up", "860 axis VerticalAxis 1", "990 axis VerticalAxis 0", "1035 button " + search + " down"));
+            enemy = Engine.Objects.Single(o => o.name == Start.Scenes.EnemyName);
+            // Fifteen hits of 10 kill it; two seconds later its ragdoll lies where it fell and, once the
+            // bones settle, carries the loot box.
+            Assert.False(enemy.activeSelf);
+            Assert.True(enemy.GetComponent<Body>().currentHealth <= 0);
+            var corpse = UnityEngine.Object.FindObjectOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
+            Assert.Equal(enemy.transform.position, corpse.transform.position);
+            var box = corpse.GetComponentInChildren<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+            // The search begins and posts its request; the web host answers it (a failed one would mark
+            // the box searchable), so the bar fills and stays full: nothing fills an enemy's box.
+            Assert.Equal(1, box.GetSearchState());
+            Assert.Same(box, QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6);
+            Assert.False(box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f);
+            Assert.Equal(box.searchDuration, box.searchProgress);
+            NoEnemyFaults();
+        }
+
+        [Fact]
         public void SelfCheckReportsHealthThatLeftItsGhost()
         {
             Scene();

@@ -103,24 +103,6 @@ namespace Tests
         }
 
         [Fact]
-        public void BackingAwayWithFireHeldFromTheStartKillsTheSceneEnemyWhichLeavesItsCorpseWithLoot()
-        {
-            var input = StartRun.InputFile("10 button FireButton down", "10 axis VerticalAxis -1", "1000 button FireButton up", "1000 axis VerticalAxis 0");
-            StartRun.Run("--scene", "game", "--frames", "1", "--input", input);
-            // The player has health to take the chasing enemy's strikes (no save data is loaded).
-            Store.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f(), 1000);
-            var enemy = GameObject.Find(Start.Scenes.EnemyName);
-            Engine.Run(1250);
-            // Fifteen hits of 10 kill it; two seconds later its ragdoll lies where it fell and,
-            // once the bones settle, carries the loot box.
-            Assert.False(enemy.activeSelf);
-            Assert.True(enemy.GetComponent<EnemyBody>().currentHealth <= 0);
-            var corpse = Object.FindObjectOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>();
-            Assert.Equal(enemy.transform.position, corpse.transform.position);
-            Assert.NotNull(corpse.GetComponentInChildren<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>());
-        }
-
-        [Fact]
         public void HitscanShotStrikesTheEnemyInFrontAndDrawsItsTracerToTheHit()
         {
             var weapon = Gun(5);

@@ -225,7 +225,8 @@ namespace UnityEngine
                 {
                     if (a == b || a.gameObject == b.gameObject || ignored.Contains((a, b))) continue;
                     var key = a.GetInstanceID() < b.GetInstanceID() ? (a, b) : (b, a);
-                    if (now.Contains(key) || !a.bounds.Intersects(b.bounds)) continue;
+                    // Colliders within their contact offsets (the engine's default 0.01 each) meet, so a body resting on the ground stays in a trigger it touches at an edge.
+                    if (now.Contains(key) || !new Bounds(a.bounds.center, a.bounds.size + Vector3.one * 0.04f).Intersects(b.bounds)) continue;
                     now.Add(key);
                 }
             foreach (var p in now) Send(p, touching.Contains(p) ? "Stay" : "Enter");
