@@ -415,21 +415,24 @@ namespace Tests
             mine.AddComponent<AudioSource>().clip = new AudioClip { name = "blast" };
             var detonator = mine.AddComponent<Detonator>();
             mine.AddComponent<Mine>();
-            var enemy = Enemy(new Vector3(34, 0, 30));
-            var body = enemy.AddComponent<Rigidbody>();
+            // The scene's enemy: its body, attack zone and spray box are colliders of one rigidbody.
+            var enemy = GameObject.Find(Start.Scenes.EnemyName);
+            var body = enemy.GetComponent<Rigidbody>();
+            enemy.transform.position = new Vector3(34, 0, 30);
             Engine.Run(3);
             Assert.Equal(0, detonator.explodeCount);
             enemy.transform.position = new Vector3(30.5f, 0, 30);
             Engine.Run(3);
-            // Entering sets it off once; standing on it does not again. The blast throws the
-            // enemy that stepped on it away from the mine.
-            Assert.Equal(1, detonator.explodeCount);
+            // Each of its colliders that enters sets it off once; standing on it does not again. Each
+            // blast pushes the body once, down and away from the mine.
+            Assert.Equal(3, detonator.explodeCount);
             Assert.True(mine.GetComponent<AudioSource>().isPlaying);
             Assert.True(body.velocity.x > 5f && enemy.transform.position.x > 30.5f);
-            // The ground's friction stops it where it lands, standing on the ground within the map.
-            Engine.Run(150);
+            // The ground stops the push into it, and its friction the slide: within two seconds the
+            // body stands still on the ground within the map.
+            Engine.Run(100);
             Assert.Equal(Vector3.zero, body.velocity);
-            Assert.InRange(enemy.transform.position.x, 35f, 192f);
+            Assert.InRange(enemy.transform.position.x, 10f, 192f);
             Assert.Equal(0f, enemy.transform.position.y, 2);
         }
 

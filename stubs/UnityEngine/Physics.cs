@@ -253,8 +253,9 @@ namespace UnityEngine
                     rb.transform.position += move;
                     var v = rb.velocity;
                     if (v[axis] * push < 0) v[axis] = 0;
-                    // Resting on it, the body loses sideways speed to friction (the engine's default 0.6) x gravity.
-                    float side = new Vector2(v.x, v.z).magnitude, keep = axis == 1 && push > 0 && side > 0 ? Math.Max(0f, 1f - 0.6f * gravity.magnitude * Time.fixedDeltaTime / side) : 1f;
+                    // On top of it, the body loses sideways speed to friction (the engine's default 0.6) x the speed
+                    // the ground stopped (gravity's step when resting, all of a landing's or a downward push's).
+                    float side = new Vector2(v.x, v.z).magnitude, keep = axis == 1 && push > 0 && side > 0 ? Math.Max(0f, 1f - 0.6f * (v.y - rb.velocity.y) / side) : 1f;
                     v.x *= keep; v.z *= keep; rb.velocity = v;
                 }
         }
