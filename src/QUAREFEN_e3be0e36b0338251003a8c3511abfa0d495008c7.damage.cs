@@ -122,8 +122,9 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 					if (o.movementComp) o.movementComp.cryoSpeedMulti = Mathf.Clamp01(1f - floatValue1 / 100f * (o.isBoss ? o.elementalBossSlowMulti : o.elementalRegularSlowMulti));
 				}
 				body = o.body;
-				// A resistance of 1 takes the full push.
-				if (body && !body.isKinematic) body.AddForce(forceArgument * o.zedKnockbackResistance, ForceMode.Impulse);
+				// A resistance of 1 takes the full push, a force over the physics step (the pushes are
+				// scaled by the step for it).
+				if (body && !body.isKinematic) body.AddForce(forceArgument * o.zedKnockbackResistance);
 				o.flashTimer = 0.1f;
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(firstObjectArgument))
 				{

@@ -48,11 +48,12 @@ namespace Tests
         static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
 
-        static GameObject Enemy(Vector3 at)
+        static GameObject Enemy(Vector3 at, bool rigid = false)
         {
             var go = new GameObject("enemy") { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f() };
             go.transform.position = at;
             go.AddComponent<CapsuleCollider>().center = Vector3.up;
+            if (rigid) go.AddComponent<Rigidbody>();
             go.AddComponent<EnemyMove>();
             go.AddComponent<EnemyBody>();
             return go;
@@ -450,7 +451,7 @@ namespace Tests
             weapon.wExplosive = Enc(120);
             weapon.wShotSize = Enc(40);
             Set(weapon, "QUAREFEN_1a66d912678905b01987c6960d961df885337d3a", Enc(0));
-            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6), rigid: true);
             weapon.Fire(Password, 0);
             Engine.Run(1);
             var blast = Object.FindObjectOfType<Explosion>();
@@ -462,6 +463,11 @@ namespace Tests
             Engine.Run(5);
             // A lone target takes 0.7 of five times the damage.
             Assert.Equal(150f - 10f * 5 * 0.7f, enemy.GetComponent<EnemyBody>().currentHealth, 3);
+            // The blast's push is a force over the physics step: the body slides to a stop on the ground.
+            Engine.Run(100);
+            Assert.Equal(Vector3.zero, enemy.GetComponent<Rigidbody>().velocity);
+            Assert.InRange(enemy.transform.position.z, 10f, 192f);
+            Assert.Equal(0f, enemy.transform.position.y, 2);
         }
     
         [Fact]
