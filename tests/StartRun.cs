@@ -26,6 +26,9 @@ namespace Tests
             QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
             // A new run: the loopback server has no users of an earlier run in this process.
             SmartFoxClientAPI.LoopbackServer.ResetAll();
+            // A new run: the player stands in no building's exit (an earlier run may have left it in one,
+            // and the barricade's exit prompt would take the HUD's message line every frame).
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.playerInExit = 0;
             ForgetStoredValues();
             var output = new StringWriter();
             Assert.Equal(0, Start.Host.Run(args, output));
