@@ -47,7 +47,7 @@ namespace Tests
             S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
             S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
             S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
-            S.playerInExit = 0; S.QUAREFEN_d0ccc89895798c8670b92fe2453649929c75f739 = null;
+            S.QUAREFEN_d0ccc89895798c8670b92fe2453649929c75f739 = null;
             PlayerState.currentStair = 0; GameState.currentStair = 0;
             S.barricadeLog.Clear(); S.searchedObjects.Clear();
             S.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Clear(); S.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Clear();
