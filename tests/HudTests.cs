@@ -186,8 +186,6 @@ namespace Tests
         public void ChatBoxOpensOnEnterAndShowsTheTypedLineOnceBesideAnotherUsersLine()
         {
             CloseScreens();
-            // The page sends its servers again, so this run connects to the loopback server.
-            UserData.currentUrlSet = UserData.prodUrlSet = UserData.mpPortsSet = UserData.cdPortsSet = UserData.mpServersSet = false;
             StartRun.Run("--scene", "game", "--frames", "12", "--input",
                 StartRun.InputFile("5 key Return", "6 key Return up", "8 type hello all", "10 key Return", "11 key Return up"));
             var peer = new SmartFoxClientAPI.SmartFoxClient();
@@ -548,7 +546,8 @@ namespace Tests
         public void ChatLineFromTheSmartFoxHandlerShowsInTheChatBox()
         {
             CloseScreens();
-            StartRun.Run("--scene", "game", "--frames", "2");
+            // By frame 5 the run has logged in to the loopback server and its join notice is in the box.
+            StartRun.Run("--scene", "game", "--frames", "5");
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.ExternMessage("OtherPlayer", "hello from two", Color.cyan);
             Engine.Run(1);
             var line = Object.FindObjectOfType<ChatBox>().messageObjectPool.Last(t => t.gameObject.activeSelf);

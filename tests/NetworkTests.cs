@@ -12,7 +12,6 @@ namespace Tests
         static void FreshPage()
         {
             UserData.userID = 0; UserData.password = string.Empty; UserData.session = string.Empty;
-            UserData.currentUrlSet = UserData.prodUrlSet = UserData.mpPortsSet = UserData.cdPortsSet = UserData.mpServersSet = false;
             GameGlobals.gameStarted = false;
             // Scene singletons of an earlier run are not destroyed by the engine's reset.
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = null;

@@ -432,26 +432,18 @@ namespace Tests
             "563 axis HorizontalAxis -1", "1233 axis HorizontalAxis 0" };
 
         [Fact]
-        public void ANewPlayerWalkingIntoTheEntranceSeesItsPromptOnceAndTheUseButtonTravelsInFromTheOriginCell()
-        {
-            var output = Game("1238", 1250, WalkToTheEntrance.Concat(new[] { "1240 button GetUseButton down", "1242 button GetUseButton up" }).ToArray());
-            var screen = output.Substring(output.IndexOf("== screen, frame 1238 =="));
-            Assert.Single(screen.Split('\n'), l => l.Contains("\"" + MistUtils.GetSymbolPrompt() + "\""));
-            // A new profile is in the origin cell: the travel keeps the cell, enters the building and builds it.
-            Assert.Equal("1000", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
-            Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
-            Assert.Contains("LoadLevelAdditive: ", output);
-        }
-
-        [Fact]
-        public void ThePlayerGoesInOutAndInAgainAndNoBoxStaysUp()
+        public void ANewPlayerGoesInOutAndInAgainSeeingThePromptOnceAndNoBoxStaysUp()
         {
             // In at the entrance, out at the exit it is placed at, in again at the entrance it is placed at.
-            var output = Game("1399", 1400, WalkToTheEntrance.Concat(new[] { "1240 button GetUseButton down", "1242 button GetUseButton up",
+            var output = Game("1238,1399", 1400, WalkToTheEntrance.Concat(new[] { "1240 button GetUseButton down", "1242 button GetUseButton up",
                 "1280 button GetUseButton down", "1282 button GetUseButton up", "1340 button GetUseButton down", "1342 button GetUseButton up" }).ToArray());
+            var screens = output.Split("== screen, frame ");
+            Assert.Single(screens[1].Split('\n'), l => l.Contains("\"" + MistUtils.GetSymbolPrompt() + "\""));
+            // A new profile is in the origin cell: each travel keeps the cell.
+            Assert.Equal("1000", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
             Assert.Equal(3, output.Split('\n').Count(l => l.StartsWith("LoadLevelAdditive: " + Start.Scenes.HiddenName("QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f"))));
             Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
-            Assert.DoesNotContain("Box (362,284,300,200)", output.Substring(output.IndexOf("== screen, frame 1399 ==")));
+            Assert.DoesNotContain("Box (362,284,300,200)", screens[2]);
         }
 
         [Fact]

@@ -69,24 +69,17 @@ namespace Tests
         [Fact]
         public void FireButtonFiresTheLoadoutGunWhileHeldEveryHalfSecondAndStopsWhenReleased()
         {
-            // Held for 3 s: a shot every 0.5 s from the first frame, six of the eight rounds.
-            var weapon = Run(170, out var output, "10 button FireButton down", "160 button FireButton up");
+            // Held for 3 s: a shot every 0.5 s from the first frame, six of the eight rounds. The first three
+            // (frames 10, 40, 70) each strike the scene's enemy for 10 as it closes in from 6 units ahead.
+            var weapon = Run(75, out _, "10 button FireButton down", "160 button FireButton up");
+            Assert.Equal(5, Dec(weapon.ammo[1]));
+            Assert.Equal(120f, GameObject.Find(Start.Scenes.EnemyName).GetComponent<EnemyBody>().currentHealth);
+            Engine.Run(95);
             Assert.Equal(2, Dec(weapon.ammo[1]));
-            Assert.DoesNotContain("Exception: OverflowException", output);
-            Assert.DoesNotContain("Exception: NullReferenceException", output);
+            Assert.DoesNotContain(Engine.Log, l => l.Contains("Exception: OverflowException") || l.Contains("Exception: NullReferenceException"));
             Assert.False(weapon.isFiring);
             Engine.Run(100);
             Assert.Equal(2, Dec(weapon.ammo[1]));
-        }
-
-        [Fact]
-        public void FireButtonHitsTheScenesEnemyWithEachShotAsItComesOn()
-        {
-            // Three shots (frames 10, 40, 70) while the enemy closes in from 6 units ahead: the muzzle
-            // is at the height the bodies are hit, so each strikes it for 10.
-            var weapon = Run(75, out _, "10 button FireButton down");
-            Assert.Equal(5, Dec(weapon.ammo[1]));
-            Assert.Equal(120f, GameObject.Find(Start.Scenes.EnemyName).GetComponent<EnemyBody>().currentHealth);
         }
 
         [Fact]
