@@ -35,7 +35,8 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	}
 
 	// A checked reply goes to its action's writer: an event reply by its code, any other reply's
-	// pairs into the stored values.
+	// pairs into the stored values. A search reply marks its box searchable, as a failed search
+	// does; the box keeps its contents flag (no pair of the reply is known to carry it).
 	public static void QUAREFEN_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(object action, KeyValuePair<List<string>, List<string>> response, object payload)
 	{
 		if (System.Convert.ToString(action) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f())
@@ -45,6 +46,8 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		else
 		{
 			QUAREFEN_fc79329bcb1c50a3f7749c8adadeedcad841f3db(response);
+			QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box = payload as QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a;
+			if (box != null && System.Convert.ToString(action) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef()) box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f = true;
 		}
 	}
 

@@ -26,7 +26,7 @@ public partial class QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a : MonoBeh
         get { return searchProgress; }
         set { searchProgress = value; }
     }
-    // A search request that failed quietly leaves the box searchable with its contents.
+    // A search reply leaves the box searchable; a request that failed quietly, with its contents too.
     public bool QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f {
         get { return searchEnabled; }
         set { searchEnabled = value; }

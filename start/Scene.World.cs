@@ -50,10 +50,11 @@ namespace Start
             manifest.officeBlocks = Names("office"); manifest.officeBlocksSize = Sizes();
             manifest.retailBlocks = Names("retail"); manifest.retailBlocksSize = Sizes();
             // Its prefab slots (vehicles, bodies, props, scenery, tiles, markers) get one blank
-            // placeholder each, named after the slot and kept inactive as a template.
+            // placeholder each, named after the slot: an asset (active, under the inactive holder),
+            // so its copies come out active as an engine prefab's do.
             foreach (var field in typeof(GlobalExteriorManifest).GetFields())
             {
-                GameObject Template() { var go = new GameObject(field.Name); go.SetActive(false); return go; }
+                GameObject Template() => Asset(field.Name);
                 if (field.FieldType == typeof(GameObject[]) && field.GetValue(manifest) == null) field.SetValue(manifest, new[] { Template() });
                 else if (field.FieldType == typeof(GameObject) && field.GetValue(manifest) == null) field.SetValue(manifest, Template());
             }

@@ -153,6 +153,8 @@ namespace Tests
             // Each copy stands inside the cell's bounds, off its corner squares.
             Assert.All(placed, o => Assert.InRange(o.transform.position.x, 20f, 180f));
             Assert.All(placed, o => Assert.InRange(o.transform.position.z, 20f, 180f));
+            // Copies of the pools' prefabs come out active, as an engine prefab's do.
+            Assert.All(placed, o => Assert.True(o.activeSelf));
         }
 
         [Fact]
