@@ -60,9 +60,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         return Mathf.Clamp01(volume);
     }
 
+    // The weapon rays' layers: all but those the damage triggers, projectiles and boxes stand on,
+    // the first commit's ~1690624 (Weapons_Script).
     int QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(int pvp, string elementalType, bool altFlag)
     {
-        return Physics.DefaultRaycastLayers;
+        return ~1690624;
     }
 
     // Hit credits for the slot, from a shot, swing or blast that struck an enemy.
@@ -103,9 +105,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     void QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale, bool extraPellet)
     {
         if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 1)
-            FirePiercingRaycast(direction, damage, force, damageScale, crit, range, shooterNum, Physics.DefaultRaycastLayers, extraPellet);
+            FirePiercingRaycast(direction, damage, force, damageScale, crit, range, shooterNum, QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4), extraPellet);
         else
-            FireSingleRaycast(direction, damage, force, damageScale, crit, range, shooterNum, Physics.DefaultRaycastLayers, extraPellet);
+            FireSingleRaycast(direction, damage, force, damageScale, crit, range, shooterNum, QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4), extraPellet);
     }
 
     // Routes a struck collider to its handler; false stops a piercing shot there.

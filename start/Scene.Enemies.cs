@@ -37,7 +37,9 @@ namespace Start
         /// </summary>
         public static GameObject PlaceEnemy(string name, Vector3 position, Vector3 facing, params string[] extra)
         {
-            var enemy = new GameObject(name) { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f(), layer = 11 };
+            // On layer 12, an enemy's layer (EnemyController.2 sets it for body type 3), which the
+            // weapons' rays (~1690624) and the shotgun's sweep take in.
+            var enemy = new GameObject(name) { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f(), layer = 12 };
             enemy.transform.position = position;
             enemy.transform.rotation = Quaternion.LookRotation(facing);
             Add(enemy, "UnityEngine.Rigidbody", "UnityEngine.CapsuleCollider", "UnityEngine.Animation",
@@ -60,9 +62,10 @@ namespace Start
             var movement = enemy.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>();
             if (movement) movement.lookNozzle = nozzle;
 
-            // The attack zone: a trigger around the enemy that relays who stays in it and leaves; as a
-            // level keeps it, on layer 2 (Ignore Raycast), which the weapons' rays leave out.
-            var zone = new GameObject(name + "Zone") { layer = 2 };
+            // The attack zone: a trigger around the enemy that relays who stays in it and leaves; on
+            // layer 10, the damage triggers' layer (the spray box's Awake sets it), which the weapons'
+            // rays leave out.
+            var zone = new GameObject(name + "Zone") { layer = 10 };
             zone.transform.parent = enemy.transform;
             zone.transform.localPosition = new Vector3(0f, 1f, 1f);
             var zoneCollider = zone.AddComponent<SphereCollider>();

@@ -344,7 +344,7 @@ namespace Tests
             player = Cache.instance.cached_player0;
             enemy = GameObject.Find(Start.Scenes.EnemyName);
             var nozzle = player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().gNozz.transform.position;
-            Assert.True(Physics.Raycast(nozzle, enemy.transform.position + Vector3.up - nozzle, out var hit));
+            Assert.True(Physics.Raycast(nozzle, enemy.transform.position + Vector3.up - nozzle, out var hit, Mathf.Infinity, ~1690624));
             Assert.Same(enemy.GetComponent<CapsuleCollider>(), hit.collider);
         }
 

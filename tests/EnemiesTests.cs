@@ -143,6 +143,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ShotPassesTheSprayBoxToTheEnemysBody()
+        {
+            Scene();
+            // Two steps back, the spray box (a trigger on layer 10 reaching toward the player) stands
+            // between the gun's muzzle and the enemy's body.
+            player.transform.position = P + Vector3.back * 2f;
+            Engine.Run(1);
+            player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().Fire(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);
+            Engine.Run(2);
+            Assert.Equal(140f, body.currentHealth);
+        }
+
+        [Fact]
         public void FrostScreamWindsUpPulsesAndLetsTheEnemyMoveAgain()
         {
             Scene();

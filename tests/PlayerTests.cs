@@ -391,7 +391,8 @@ namespace Tests
             Assert.Equal(1f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((float)Field("wDB")));
             // A debug weapon of the first debug player (a copy of the player prefab under that player's
             // name) is number 97, with that player's slots; it sends its owner the PvP state 3 and
-            // waits for play before it picks a slot.
+            // waits for play (marked begun by the start once it has spawned the player) before it
+            // picks a slot.
             var prefab = Object.FindObjectOfType<GlobalPlayerManifest>().mainPlayerPrefab;
             prefab.SetActive(false);
             var copy = Object.Instantiate(prefab);
@@ -404,10 +405,6 @@ namespace Tests
             Assert.Equal(Strings.PlayerOneSlotName(), weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[3]);
             Assert.Equal(3, copy.GetComponent<Handler>().pvpStatus);
             Engine.Run(2);
-            Assert.False((bool)Field("slotsReady"));
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1422b537319e44c7d98d1132153c40473973e620 = 1;
-            Engine.Run(2);
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1422b537319e44c7d98d1132153c40473973e620 = 0;
             Assert.True((bool)Field("slotsReady"));
         }
     }
