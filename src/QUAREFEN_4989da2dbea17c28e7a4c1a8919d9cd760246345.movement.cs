@@ -84,7 +84,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 		{
 			Transform self = QUAREFEN_21c2a6dd4911c00a06a5d2c18a8b84386da5150d;
 			Transform goal = QUAREFEN_993bb64e1a652777f2a979ae08226d1622bcf356;
-			if (QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 && hasTarget && goal && self)
+			if (IsMoving() && goal && self)
 			{
 				Vector3 to = goal.position - self.position;
 				to.y = 0;
@@ -130,9 +130,10 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 		if (QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850 && !QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850.isKinematic) QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850.velocity = Vector3.zero;
 	}
 
-	// Moving: allowed to move and holding somewhere to go (the enemy sounds step with it).
+	// Moving: allowed to move, holding somewhere to go and not marked dead by the body (a spray's end
+	// lets a dying enemy move again); the chase step and the enemy sounds step with it.
 	public bool IsMoving()
 	{
-		return QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 && hasTarget;
+		return QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 && hasTarget && !(enemyComponents && enemyComponents.QUAREFEN_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae() is IEnemyStrikeCopy attack && attack.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b);
 	}
 }

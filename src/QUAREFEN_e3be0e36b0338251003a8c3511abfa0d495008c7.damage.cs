@@ -99,7 +99,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 
 			// Health and its ghost go down together; an element slows and times out; the hit
 			// pushes the body and flashes it; with the show flag its damage number (at the hit's
-			// screen point, on this screen) and blood (at the body, as the player's damage routine
+			// screen point, for its shooter) and blood (at the body, as the player's damage routine
 			// spawns it) show; a stagger holds the enemy; at no health the enemy dies: its attack
 			// is marked dead (QUAREFEN_25570707..., which the strikes and the spray read), it stops,
 			// bursts if it carries explode damage (stored encoded, as the scream reads it), and is put
@@ -128,7 +128,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 				o.flashTimer = 0.1f;
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(firstObjectArgument))
 				{
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(0, positionArgument, amountArgument, forceArgument, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(critArgument));
+					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(secondObjectArgument), positionArgument, amountArgument, forceArgument, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(critArgument));
 					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(o.transform.position + new Vector3(0, 1.5f, 0), o.transform.rotation, critArgument, firstObjectArgument);
 				}
 				if (secondAmountArgument > 0 && o.zedStaggerResistance > 0 && o.currentHealth > 0)

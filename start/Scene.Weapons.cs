@@ -48,7 +48,7 @@ namespace Start
             if (!weapon.gNozz)
             {
                 weapon.gNozz = WeaponChild(player, "gNozz");
-                weapon.gNozz.transform.localPosition = new Vector3(0, 1, 1);
+                weapon.gNozz.transform.localPosition = new Vector3(0, 1, 0.5f);
                 weapon.gNozz.AddComponent<AudioSource>();
             }
             // The hit boxes are made active: their Awake keeps their resting place and hides them.

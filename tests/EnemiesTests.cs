@@ -214,6 +214,15 @@ namespace Tests
             Assert.Equal(hits, PlayerHits);
             Assert.False(movement.IsMoving());
             Assert.Equal(at.z, enemy.transform.position.z, 3);
+            // Killed mid-spray, it stays where it died too, after the spray's end has let it move again.
+            Scene();
+            Assert.True(RunUntil(() => attack.vEm.emit, 3f));
+            enemy.GetComponent<Elements>().QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(500f);
+            Engine.Run(1);
+            at = enemy.transform.position;
+            Engine.Run(95);
+            Assert.False(movement.IsMoving());
+            Assert.Equal(at.z, enemy.transform.position.z, 3);
             NoEnemyFaults();
         }
 
@@ -233,6 +242,12 @@ namespace Tests
             var number = Assert.Single(pool.damageNumberPool, n => n.activeSelf).GetComponent<DamageHUD>();
             Assert.Equal(10f, number.damageValue);
             Assert.Equal(blood + 1, VFXSystemHandler.bloodSmoke.Count(b => b.activeSelf));
+            // The next shot, half a second on, strikes it at its attack radius: the muzzle stands before it.
+            enemy.transform.position = P + new Vector3(0f, 0f, movement.aRad);
+            Engine.Run(25);
+            weapon.Fire(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);
+            Engine.Run(2);
+            Assert.Equal(130f, body.currentHealth);
             NoEnemyFaults();
         }
 
@@ -243,7 +258,7 @@ namespace Tests
             // after the kill, back onto its corpse, and the search button held there.
             string search = Start.Scenes.HiddenName("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
             StartRun.Run("--scene", "game", "--frames", "1250", "--input", StartRun.InputFile("5 button FireButton down", "5 axis VerticalAxis -1",
-                "760 button FireButton up", "860 axis VerticalAxis 1", "990 axis VerticalAxis 0", "1035 button " + search + " down"));
+                "700 button FireButton up", "750 axis VerticalAxis 1", "990 axis VerticalAxis 0", "1035 button " + search + " down"));
             enemy = Engine.Objects.Single(o => o.name == Start.Scenes.EnemyName);
             // Fifteen hits of 10 kill it; two seconds later its ragdoll lies where it fell and, once the
             // bones settle, carries the loot box.

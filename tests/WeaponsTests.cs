@@ -114,7 +114,7 @@ namespace Tests
             Assert.Equal(1, weapon.currentWeaponHitCount);
             Assert.Equal(4, Dec(weapon.ammo[1]));
             var tracer = Assert.Single(Combat.tracers);
-            Assert.Equal(4.5f, Vector3.Distance(tracer.start, tracer.end), 3);
+            Assert.Equal(5f, Vector3.Distance(tracer.start, tracer.end), 3);
             Engine.Run(1);
             Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
         }
