@@ -143,19 +143,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ShotPassesTheSprayBoxToTheEnemysBody()
-        {
-            Scene();
-            // Two steps back, the spray box (a trigger on layer 10 reaching toward the player) stands
-            // between the gun's muzzle and the enemy's body.
-            player.transform.position = P + Vector3.back * 2f;
-            Engine.Run(1);
-            player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>().Fire(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);
-            Engine.Run(2);
-            Assert.Equal(140f, body.currentHealth);
-        }
-
-        [Fact]
         public void FrostScreamWindsUpPulsesAndLetsTheEnemyMoveAgain()
         {
             Scene();
@@ -246,7 +233,9 @@ namespace Tests
             var weapon = player.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
             var pool = EffectPoolManager.instance;
             int blood = VFXSystemHandler.bloodSmoke.Count(b => b.activeSelf);
-            // The loadout's gun, a frame later, fires one shot at the enemy in front.
+            // Two steps back, the loadout's gun, a frame later, fires one shot at the enemy in front, through
+            // its spray box (a trigger on layer 10 reaching toward the player), which the ray passes.
+            player.transform.position = P + Vector3.back * 2f;
             Engine.Run(1);
             weapon.Fire(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);
             Engine.Run(2);
@@ -255,12 +244,6 @@ namespace Tests
             var number = Assert.Single(pool.damageNumberPool, n => n.activeSelf).GetComponent<DamageHUD>();
             Assert.Equal(10f, number.damageValue);
             Assert.Equal(blood + 1, VFXSystemHandler.bloodSmoke.Count(b => b.activeSelf));
-            // The next shot, half a second on, strikes it at its attack radius: the muzzle stands before it.
-            enemy.transform.position = P + new Vector3(0f, 0f, movement.aRad);
-            Engine.Run(25);
-            weapon.Fire(S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);
-            Engine.Run(2);
-            Assert.Equal(130f, body.currentHealth);
             NoEnemyFaults();
         }
 
@@ -271,7 +254,7 @@ namespace Tests
             // after the kill, back onto its corpse, and the search button held there.
             string search = Start.Scenes.HiddenName("QUAREFEN_3260f097c7ccd1e28ca9cf392018845be8f047bbf");
             StartRun.Run("--scene", "game", "--frames", "1250", "--input", StartRun.InputFile("5 button FireButton down", "5 axis VerticalAxis -1",
-                "700 button FireButton up", "750 axis VerticalAxis 1", "990 axis VerticalAxis 0", "1035 button " + search + " down"));
+                "500 button FireButton up", "500 axis VerticalAxis 1", "582 axis VerticalAxis 0", "1035 button " + search + " down"));
             enemy = Engine.Objects.Single(o => o.name == Start.Scenes.EnemyName);
             // Fifteen hits of 10 kill it; two seconds later its ragdoll lies where it fell and, once the
             // bones settle, carries the loot box.

@@ -69,13 +69,13 @@ namespace Tests
         [Fact]
         public void FireButtonFiresTheLoadoutGunWhileHeldEveryHalfSecondAndStopsWhenReleased()
         {
-            // Held for 3 s: a shot every 0.5 s from the first frame, six of the eight rounds. The first three
-            // (frames 10, 40, 70) each strike the scene's enemy for 10 as it closes in from 6 units ahead.
+            // Held for 3 s: a shot every 0.5 s from the first frame, six of the eight rounds. Each strikes the
+            // scene's enemy for 10 as it closes in from 6 units ahead, also once it stands at its attack radius.
             var weapon = Run(75, out _, "10 button FireButton down", "160 button FireButton up");
             Assert.Equal(5, Dec(weapon.ammo[1]));
-            Assert.Equal(120f, GameObject.Find(Start.Scenes.EnemyName).GetComponent<EnemyBody>().currentHealth);
             Engine.Run(95);
             Assert.Equal(2, Dec(weapon.ammo[1]));
+            Assert.Equal(90f, GameObject.Find(Start.Scenes.EnemyName).GetComponent<EnemyBody>().currentHealth);
             Assert.DoesNotContain(Engine.Log, l => l.Contains("Exception: OverflowException") || l.Contains("Exception: NullReferenceException"));
             Assert.False(weapon.isFiring);
             Engine.Run(100);
