@@ -104,10 +104,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // nearest collider. Extra pellets do not count toward the crit tally.
     void QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale, bool extraPellet)
     {
+        int layers = QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4);
         if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 1)
-            FirePiercingRaycast(direction, damage, force, damageScale, crit, range, shooterNum, QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4), extraPellet);
+            FirePiercingRaycast(direction, damage, force, damageScale, crit, range, shooterNum, layers, extraPellet);
         else
-            FireSingleRaycast(direction, damage, force, damageScale, crit, range, shooterNum, QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4), extraPellet);
+            FireSingleRaycast(direction, damage, force, damageScale, crit, range, shooterNum, layers, extraPellet);
     }
 
     // Routes a struck collider to its handler; false stops a piercing shot there.

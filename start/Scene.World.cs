@@ -54,9 +54,8 @@ namespace Start
             // so its copies come out active as an engine prefab's do.
             foreach (var field in typeof(GlobalExteriorManifest).GetFields())
             {
-                GameObject Template() => Asset(field.Name);
-                if (field.FieldType == typeof(GameObject[]) && field.GetValue(manifest) == null) field.SetValue(manifest, new[] { Template() });
-                else if (field.FieldType == typeof(GameObject) && field.GetValue(manifest) == null) field.SetValue(manifest, Template());
+                if (field.FieldType == typeof(GameObject[]) && field.GetValue(manifest) == null) field.SetValue(manifest, new[] { Asset(field.Name) });
+                else if (field.FieldType == typeof(GameObject) && field.GetValue(manifest) == null) field.SetValue(manifest, Asset(field.Name));
             }
 
             // The seasonal material edits that the reference cache holds (an inspector reference):
