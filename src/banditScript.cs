@@ -245,7 +245,7 @@ public class banditScript : MonoBehaviour {
 				grenadeTargetObject.SetActive(false);
 			}
 			spawnId = banditAI.GetSpawnId();
- 		banditHP = SecureValues.Encode( 0 );
+ 		banditHP = SecureValues.Encode( 0f );
 			BanditManager.instance.OnBanditKilled( banditAI.GetSpawnId() );
 			characterModel.PlayAnimation((object)StringTable.DeathAnimationName());
 			Destroy(gameObject);

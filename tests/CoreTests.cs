@@ -369,17 +369,5 @@ namespace Tests
             try { Assert.Contains("start: time of day Noon,", RunGame("--frames", "3")); }
             finally { Start.Scenes.TimeOfDay = was; }
         }
-
-        [Fact]
-        public void OncePlayHasBegunTheDistanceCheckerHidesARegisteredStructureFarFromThePlayer()
-        {
-            NewDataFolder();
-            RunGame("--frames", "5");
-            var far = new GameObject("far");
-            far.transform.position = Start.Scenes.PlayerStart + new Vector3(0, 0, 50);
-            far.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
-            Engine.Run(150);
-            Assert.False(far.activeSelf);
-        }
     }
 }

@@ -381,31 +381,33 @@ namespace Tests
             [Fact]
         public void TheWeaponsAwakeRunsItsSetUpAndADebugWeaponPicksItsSlotOncePlayBegins()
         {
-            // UnitController, the player weapon's readable set-up, run by the weapon's Awake.
-            Game(2);
-            var weapon = Player0.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-            object Field(string name) => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(weapon);
-            // The spawned player's weapon has found its engine child's sound, and the big melee box's hit box.
-            Assert.Same(Player0.transform.Find(Strings.EngineChildName()).GetComponent<AudioSource>(), Field("QUAREFEN_75a14bd8155feab49638afc4c727f97a4cf291b6"));
-            Assert.Same(weapon.bMB.GetComponent<QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5>(), Field("QUAREFEN_30593ca98e1dd39bc4f2195152df51c94b6883fd"));
-            Assert.Equal(1f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((float)Field("wDB")));
-            // A debug weapon of the first debug player (a copy of the player prefab under that player's
-            // name) is number 97, with that player's slots; it sends its owner the PvP state 3 and
-            // waits for play (marked begun by the start once it has spawned the player) before it
-            // picks a slot.
+            // The scene set up, no frame run yet: a debug weapon of the first debug player (a copy of
+            // the player prefab under that player's name) is number 97, with that player's slots; it
+            // sends its owner the PvP state 3 and waits for play (marked begun by the start once it has
+            // spawned the player) before it picks a slot.
+            StartRun.Run("--scene", "game", "--frames", "0");
             var prefab = Object.FindObjectOfType<GlobalPlayerManifest>().mainPlayerPrefab;
             prefab.SetActive(false);
             var copy = Object.Instantiate(prefab);
+            prefab.SetActive(true);
             copy.name = Strings.PlayerOneName();
-            weapon = copy.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            var weapon = copy.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            object Field(string name) => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(weapon);
             weapon.wDbg = true;
             copy.SetActive(true);
             Assert.Equal(97, weapon.playerNum);
             Assert.Equal(Strings.PlayerTag(), PlayerRegistry.playerTags[97]);
             Assert.Equal(Strings.PlayerOneSlotName(), weapon.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[3]);
             Assert.Equal(3, copy.GetComponent<Handler>().pvpStatus);
+            Assert.False((bool)Field("slotsReady"));
             Engine.Run(2);
             Assert.True((bool)Field("slotsReady"));
+            // UnitController, the player weapon's readable set-up, run by the weapon's Awake: the
+            // spawned player's weapon has found its engine child's sound, and the big melee box's hit box.
+            weapon = Player0.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
+            Assert.Same(Player0.transform.Find(Strings.EngineChildName()).GetComponent<AudioSource>(), Field("QUAREFEN_75a14bd8155feab49638afc4c727f97a4cf291b6"));
+            Assert.Same(weapon.bMB.GetComponent<QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5>(), Field("QUAREFEN_30593ca98e1dd39bc4f2195152df51c94b6883fd"));
+            Assert.Equal(1f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((float)Field("wDB")));
         }
     }
 }

@@ -55,7 +55,6 @@ namespace Tests
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
             S.SFSObject = null; S.QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = null;
-            MapTransfer.transferReady = 1;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
             if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }

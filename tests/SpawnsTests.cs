@@ -346,6 +346,12 @@ namespace Tests
             Assert.Equal(200, SecureValues.experienceGain);
             Assert.True(BanditRegistry.banditHealth[0] <= 0);
             Assert.Single(manager.killedSpawnIds);
+            // A hit on the dead bandit adds no damage share, no experience and no health.
+            var dealt = BanditEncounter.damageDealt;
+            bandit.TakeDamage(10f);
+            Assert.Equal(dealt, BanditEncounter.damageDealt);
+            Assert.Equal(200, SecureValues.experienceGain);
+            Assert.True(BanditRegistry.banditHealth[0] <= 0);
             Engine.Run(1);
             Assert.True(bandit == null);
         }

@@ -29,6 +29,9 @@ namespace Tests
             // A new run: the player stands in no building's exit (an earlier run may have left it in one,
             // and the barricade's exit prompt would take the HUD's message line every frame).
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.playerInExit = 0;
+            // A new run starts as a new process does: play not begun and travel not armed (the start
+            // marks play begun, the slot-0 spawn arms travel).
+            GameState.state = 0; MapTransfer.transferReady = 0;
             // A new run is a new page: the page's first sends of its servers and addresses are taken again.
             UserData.currentUrlSet = UserData.prodUrlSet = UserData.mpPortsSet = UserData.cdPortsSet = UserData.mpServersSet = false;
             ForgetStoredValues();

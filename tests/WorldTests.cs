@@ -203,36 +203,30 @@ namespace Tests
         [Fact]
         public void DistanceCullingHidesRegisteredStructuresFarFromThePlayerAndShowsThemAgainNearIt()
         {
-            int state = GameState.state;
-            try
+            GameObject near = null, far = null;
+            Game(1, () =>
             {
-                GameState.state = 1;
-                GameObject near = null, far = null;
-                Game(1, () =>
-                {
-                    near = new GameObject("near"); near.transform.position = new Vector3(30, 0, 20);
-                    far = new GameObject("far"); far.transform.position = new Vector3(60, 0, 0);
-                    // Registered as the scene's ground cells register themselves (small structures).
-                    near.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
-                    far.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
-                });
-                var player = Player;
-                player.GetComponent<Rigidbody>().isKinematic = true;
-                player.transform.position = Vector3.zero;
-                Engine.Run(120);
-                // The check runs once a second: more than 46 units off in x (or 36 in z) hides.
-                Assert.True(near.activeSelf);
-                Assert.False(far.activeSelf);
-                player.transform.position = new Vector3(50, 0, 0);
-                Engine.Run(60);
-                Assert.True(far.activeSelf);
-                // A cell change clears the registered structures away.
-                Cache.instance.cached_distanceChecker.QUAREFEN_aa5b799fc247da0dc95236dea6278c48c13ce5d5();
-                Engine.Run(1);
-                Assert.False(near);
-                Assert.False(far);
-            }
-            finally { GameState.state = state; }
+                near = new GameObject("near"); near.transform.position = new Vector3(30, 0, 20);
+                far = new GameObject("far"); far.transform.position = new Vector3(60, 0, 0);
+                // Registered as the scene's ground cells register themselves (small structures).
+                near.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
+                far.AddComponent<QUAREFEN_2483435a7b67ea09681fe44bcd9ea7d6675594c2>();
+            });
+            var player = Player;
+            player.GetComponent<Rigidbody>().isKinematic = true;
+            player.transform.position = Vector3.zero;
+            Engine.Run(120);
+            // The check runs once a second: more than 46 units off in x (or 36 in z) hides.
+            Assert.True(near.activeSelf);
+            Assert.False(far.activeSelf);
+            player.transform.position = new Vector3(50, 0, 0);
+            Engine.Run(60);
+            Assert.True(far.activeSelf);
+            // A cell change clears the registered structures away.
+            Cache.instance.cached_distanceChecker.QUAREFEN_aa5b799fc247da0dc95236dea6278c48c13ce5d5();
+            Engine.Run(1);
+            Assert.False(near);
+            Assert.False(far);
         }
 
         [Fact]
