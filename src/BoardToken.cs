@@ -14,6 +14,7 @@ public partial class BoardToken : MonoBehaviour
 			Reset();
 		}
 		
+		QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
 		SetRestingPlayerTransform();
 		memberID = RuntimeServices.UnboxInt32(member);
 		playerNum = RuntimeServices.UnboxInt32(pNum);
