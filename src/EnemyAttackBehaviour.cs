@@ -144,15 +144,16 @@ public partial class EnemyAttackBehaviour
 			{
 				attackCheckCounter = 0;
 				scratch5 = scratch8 - scratch7;
-				if (!IsPathBlocked(attackRange))
+				bool pathBlocked = IsPathBlocked(attackRange);
+				if (!pathBlocked)
 				{
 					StartCoroutine_Auto(MainAttackRoutine());
 					scratch4 = 31 + scratch3;
 				}
 				// MainAttackRoutine is expected to bump attackCheckCounter; it is reset just
-				// above, so a value still under 1 here trips the guard. Note this also fires when
+				// above, so a value still under 1 here trips the guard. The check is skipped when
 				// the path was blocked and no routine started.
-				if (attackCheckCounter < 1)
+				if (!pathBlocked && attackCheckCounter < 1)
 				{
 					IntegrityGuard.Fail();
 				}
@@ -266,13 +267,14 @@ public partial class EnemyAttackBehaviour
 				{
 					vomitCheckCounter = 0;
 					scratch15 = 80 + scratch8;
-					if (!IsPathBlocked(theVomitRadius))
+					bool vomitBlocked = IsPathBlocked(theVomitRadius);
+					if (!vomitBlocked)
 					{
 						StartCoroutine_Auto(VomitRoutine());
 					}
 					// Same check for VomitRoutine; a blocked path leaves the counter at 0 and
-					// still reaches the guard.
-					if (vomitCheckCounter < 1)
+					// skips the guard.
+					if (!vomitBlocked && vomitCheckCounter < 1)
 					{
 						IntegrityGuard.Fail();
 					}
