@@ -24,7 +24,7 @@ public partial class FrogifyAI : MonoBehaviour
 			attackTimer = 0;
 			if(movementComp) movementComp.SetCanMove(false, 0);
 			// Saved so the original movement state can be restored once the attack ends.
-			var previousState = movementComp.state;
+			var previousState = movementComp ? movementComp.state : default;
 			// Creatures flagged to attack while moving are released again at once and switched to
 			// the attack-move state.
 			if(attackWhileMoving && movementComp)
@@ -35,7 +35,7 @@ public partial class FrogifyAI : MonoBehaviour
 			isAttacking = true;
 			filler5 = 74;
 			if(animationMesh[hordeDirector.vomitAnimation]) animationMesh.CrossFade(hordeDirector.vomitAnimation);
-			if(fps.GetPlayerView().GetScreenEffects())fps.GetPlayerView().GetScreenEffects().PlayVomitEffect();
+			if(fps && fps.GetPlayerView().GetScreenEffects())fps.GetPlayerView().GetScreenEffects().PlayVomitEffect();
 			vomitEmitter.gameObject.SetActive(true);
 			filler6 = 6;
 			vomitEmitter.emit = true;
@@ -164,7 +164,7 @@ public partial class FrogifyAI : MonoBehaviour
 			}
 			if(movementComp) movementComp.SetCanMove(false, 0);
 				animationMesh.CrossFade(hordeDirector.screamAnimation);
-			if(fps.GetPlayerView().GetScreenEffects())fps.GetPlayerView().GetScreenEffects().PlayScreamEffect();
+			if(fps && fps.GetPlayerView().GetScreenEffects())fps.GetPlayerView().GetScreenEffects().PlayScreamEffect();
 			fillerCount2++;
 			filler11 = 16 + filler42;
 			if(isFrostbiteSiren)
