@@ -51,7 +51,9 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 	// The centre-and-spread path is used only when all three values are non-zero, so a centre on
 	// either axis at exactly 0, or a zero spread, falls back to the bounds path.
 	if (centerX != 0 && centerZ != 0 && spread != 0) {
+		int attempts = 0;
 		while (true) {
+			if (++attempts > 1000) {return null;}
 			 // Offset from centre is a whole step in [0, spread) minus half the spread minus 1,
 			 // plus a fraction of 0 to 0.98; e.g. centre 100, spread 20 gives about 89 to 108.98,
 			 // then truncated toward zero by the int cast.
@@ -63,8 +65,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 			if (!(posX < QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295) && !(posX > QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800) && !(posZ < QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5) && !(posZ > QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f)) {
 				// A point inside the bounds is still rejected if it falls in any of the four
 				// corner squares (both coordinates below 34 or above 165); the loop then draws
-				// again, so it ends only once a non-corner point turns up and never ends if the
-				// bounds hold none.
+				// again, and after 1000 draws with no accepted point the method returns null.
 				if (posX < 34 && posZ < 34 || (posX < 34 && posZ > 165 || (posX > 165 && posZ > 165 || posX > 165 && posZ < 34))) continue;
 				break;
 				}
