@@ -495,12 +495,19 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	[System.NonSerialized]
 	private static Color32 QUAREFEN_da06d00cdae5c8b56cdb82a985f66dd134bbbbc9 = new Color32((byte)65, (byte)35, (byte)5, (byte)255);
 	/// <summary>
-	/// The texture is created when the class is first initialized, not when a component instance
+	/// The texture is created before the first scene loads, not when a component instance
 	/// starts. Unity only allows Texture2D to be constructed on the main thread and outside
-	/// serialization callbacks, so the first use of this type has to happen in such a context. The
+	/// serialization callbacks, so it is not created by the static field initializer. The
 	/// texture is 25 × 25 = 625 pixels, which at 4 bytes each comes to 2500 bytes, and it has no
 	/// mipmaps. Its pixels stay undefined until SetPixels and Apply are called.
 	/// </summary>
 	[System.NonSerialized]
-	private static Texture2D QUAREFEN_80f614d9db87571eaf4ad0dbd9199cdcdcbfd2bc = new Texture2D(25, 25, TextureFormat.RGBA32, false);
+	private static Texture2D QUAREFEN_80f614d9db87571eaf4ad0dbd9199cdcdcbfd2bc = null;
+
+	[RuntimeInitializeOnLoadMethod(RuntimeInitializeLoadType.BeforeSceneLoad)]
+	private static void CreateSharedTextureBeforeSceneLoad() {
+		if (QUAREFEN_80f614d9db87571eaf4ad0dbd9199cdcdcbfd2bc == null) {
+			QUAREFEN_80f614d9db87571eaf4ad0dbd9199cdcdcbfd2bc = new Texture2D(25, 25, TextureFormat.RGBA32, false);
+		}
+	}
 }

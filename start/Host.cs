@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 
 namespace Start
@@ -16,6 +17,8 @@ namespace Start
             try { return Run(args, Console.Out); }
             catch (ArgumentException e) { Console.Error.WriteLine(e.Message); Console.Error.WriteLine(Usage); return 2; }
         }
+
+        static bool beforeSceneLoadDone;
 
         public const string Usage = "usage: start [--scene loader|game] [--frames N] [--input FILE] [--screen N[,N...]]";
 
@@ -37,6 +40,13 @@ namespace Start
             }
             Engine.Reset();
             Engine.Echo = false;
+            // The player calls each [RuntimeInitializeOnLoadMethod(BeforeSceneLoad)] method once, before the first scene loads.
+            if (!beforeSceneLoadDone)
+            {
+                beforeSceneLoadDone = true;
+                foreach (var method in typeof(GameState).Assembly.GetTypes().SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)))
+                    if (method.GetCustomAttribute<RuntimeInitializeOnLoadMethodAttribute>()?.loadType == RuntimeInitializeLoadType.BeforeSceneLoad) method.Invoke(null, null);
+            }
             if (input != null) Input.LoadScriptFile(input);
             foreach (var s in screens) GUI.RecordFrames.Add(s);
             int printed = 0;
