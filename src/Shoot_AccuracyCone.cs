@@ -7,6 +7,7 @@ public class Shoot_AccuracyCone : MonoBehaviour {
     public Color accuracyConeEndColor;
     [System.NonSerialized]
     public float endWidth;
+    private Material coneMaterial;
 
     public Shoot_AccuracyCone () {
         accuracyConeStartColor = new Color(0.5f, 0.0f, 0.0f, 0.05f);
@@ -25,7 +26,8 @@ public class Shoot_AccuracyCone : MonoBehaviour {
     void generateConeBase () {
         accuracyLineRenderer.receiveShadows = false;
         accuracyLineRenderer.useWorldSpace = true;
-        accuracyLineRenderer.material = new Material(Shader.Find("Particles/Additive"));
+        if (coneMaterial == null) coneMaterial = new Material(Shader.Find("Particles/Additive"));
+        accuracyLineRenderer.material = coneMaterial;
         accuracyLineRenderer.SetPosition(0, transform.position);
         accuracyLineRenderer.SetPosition(1, transform.position + (transform.forward * 15));
         accuracyLineRenderer.SetWidth(0, endWidth);
