@@ -53,7 +53,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
             {
                 owner.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
                 if ((bool)owner.movementComp) owner.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                string previousState = owner.movementComp.state;
+                string previousState = (bool)owner.movementComp ? owner.movementComp.state : null;
                 // When the enemy may attack on the move, movement is re-enabled at once and
                 // switched to another state. The old state is kept so it can be restored at line
                 // 116.
@@ -70,7 +70,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                 owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c = (int)(QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c + QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_2f5a143ed621c2660b19251bad02361e110622cd);
                 if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9]) owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
-                if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
+                if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
                 // The particle object is activated and emitting before the 0.9 s wind-up, so the
                 // spray shows before the hit is checked.
                 owner.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
@@ -231,7 +231,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                 // Movement stops for the whole scream and resumes at line 228.
                 if ((bool)owner.movementComp) owner.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
                 owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-                if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
+                if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
                 owner.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = owner.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_181621f8b5c87e9654052a42d91abf19a0470d7a = QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524;
                 if (owner.isFrostbiteSiren)
