@@ -140,9 +140,8 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 			QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
 			if ((Object)movementComp != (Object)null)movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
 			// The state is read before it is overwritten below so it can be restored when the
-			// attack ends. This read dereferences movementComp without the null check used on the
-			// line above.
-			previousState = movementComp.state;
+			// attack ends.
+			previousState = (Object)movementComp != (Object)null ? movementComp.state : null;
 			if (attackWhileMoving && (Object)movementComp != (Object)null)
 			{
 				movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
