@@ -51,9 +51,8 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                 siren.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
                 if (siren.movementComp)
                     siren.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                // movementComp is read here without the null check used on the lines around it.
                 // The saved state is written back after the attack when attackWhileMoving is set.
-                string previousState = siren.movementComp.state;
+                string previousState = siren.movementComp ? siren.movementComp.state : null;
                 // With attackWhileMoving, movement is switched back on and put into a substitute
                 // state for the duration of the spray. The saved state is restored on line 114.
                 if (siren.attackWhileMoving && siren.movementComp)
@@ -71,7 +70,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_894febc45bd104083fe60e45a2e321e8fc93172a = QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_678565050eb9c24c484b5b6b2366a17a0fd80b5e - QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_048f4745f15cd885746ecf475896fe4630c881bd;
                 if (siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
                     siren.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
-                if (siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+                if (siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                     siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
                 siren.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_72e7a638f1a117b4181cd1de6b631933cd12cb94 = (int)(79.75f - QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_b82b66aabe96b7415c65f7cf54dde0a073a41264);
@@ -221,7 +220,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                 if (siren.movementComp)
                     siren.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
                 siren.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-                if (siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+                if (siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                     siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
                 siren.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = siren.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_2fedff38801c722305e5f9f580d68dde8e3a9fa8 = QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_4b54ad8bd17bbdd580049ed62f8c8e7bb3817d21 - QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_d41eb5554ea0b416409cff07fa685c0a7f9064e4;
