@@ -84,7 +84,7 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
                         self.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
                         if ((bool)self.movementComp) self.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
                         // Saved here so the movement state can be put back after the attack.
-                        previousState = self.movementComp.state;
+                        previousState = (bool)self.movementComp ? self.movementComp.state : null;
                         // With attackWhileMoving set, movement is switched back on and given
                         // another state for the attack. Otherwise it stays stopped until the
                         // cleanup.
@@ -100,7 +100,7 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
                         self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                         QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_7fb8642566791a154c09b6f818be338c8bb05b1f = (int)startValue;
                         if ((bool)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9]) self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
-                        if ((bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
+                        if ((bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
                         self.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
                         QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_e0e55595b83b48504d5b3f03e0c3b57afebe311a = 6;
                         self.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.emit = true;
