@@ -36,9 +36,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
             if (movementComp) movementComp.updateRotation(false, 0);
             // The state is saved before it is overwritten so the same value can be restored after
             // the breath ends.
-            string state = movementComp.state;
-            // This check reads movementComp after movementComp.state has already been read, so a
-            // missing movementComp fails on the line above first.
+            string state = movementComp ? movementComp.state : null;
             if (attackWhileMoving && movementComp)
             {
                 movementComp.updateRotation(true, 0);
@@ -49,7 +47,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
             isDying = true;
             scratch3 = 145;
             if (animationMesh[attackWhileRushing.altattack]) animationMesh.CrossFade(attackWhileRushing.altattack);
-            if (screenFaderObj.buildItSoundData().GetSoundMachine()) screenFaderObj.buildItSoundData().GetSoundMachine().buildYrMachine();
+            if (screenFaderObj && screenFaderObj.buildItSoundData().GetSoundMachine()) screenFaderObj.buildItSoundData().GetSoundMachine().buildYrMachine();
             breathEffect.gameObject.SetActive(true);
             scratch4 = 83f;
             breathEffect.emit = true;
@@ -200,7 +198,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
             if (movementComp) movementComp.updateRotation(false, 0);
             animationMesh.CrossFade(attackWhileRushing.scream);
 
-            if (screenFaderObj.buildItSoundData().GetSoundMachine())
+            if (screenFaderObj && screenFaderObj.buildItSoundData().GetSoundMachine())
                 screenFaderObj.buildItSoundData().GetSoundMachine().PlayScream();
 
             screamCounter++;
