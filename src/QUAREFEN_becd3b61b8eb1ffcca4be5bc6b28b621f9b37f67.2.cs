@@ -157,7 +157,7 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 					}
 					// The movement state must be read before the attackWhileMoving branch
 					// overwrites it, or the restore at line 97 would put back the attack state.
-					previousState = self.movementComp.state;
+					previousState = (bool)self.movementComp ? self.movementComp.state : null;
 					if (self.attackWhileMoving && (bool)self.movementComp)
 					{
 						self.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1((object)true, (object)0);
@@ -173,7 +173,7 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 					{
 						self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
 					}
-					if ((bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+					if ((bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 					{
 						self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
 							.QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
