@@ -31,9 +31,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
             attackPhase = 0;
             if (movementComp) movementComp.SetCanMove(false, 0);
 
-            // movementComp.state is read here even though the calls around it check movementComp,
-            // so this line needs a non-null movement component.
-            string oldMovementState = movementComp.state;
+            string oldMovementState = movementComp ? movementComp.state : null;
             // With attackWhileMoving the enemy is allowed to move again in the siren attack state;
             // the previous state is kept so it can be restored after the vomit.
             if (attackWhileMoving && movementComp)
@@ -50,9 +48,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
             animationLengthSetting = 115;
             if (animationMesh[profile.vomitAnimation]) animationMesh.CrossFade(profile.vomitAnimation);
 
-            // director is dereferenced here without the null check used above, so this path needs
-            // a director.
-            if (director.GetPlayerPrefabs().GetAmplifyColorEffect()) director.GetPlayerPrefabs().GetAmplifyColorEffect().FadeEffect();
+            if (director && director.GetPlayerPrefabs().GetAmplifyColorEffect()) director.GetPlayerPrefabs().GetAmplifyColorEffect().FadeEffect();
             gasEmitter.gameObject.SetActive(true);
             pukeVolume = -26.5f;
             gasEmitter.emit = true;
@@ -194,7 +190,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
             if (movementComp) movementComp.SetCanMove(false, 0);
             animationMesh.CrossFade(profile.screamAnimation);
 
-            if (director.GetPlayerPrefabs().GetAmplifyColorEffect()) director.GetPlayerPrefabs().GetAmplifyColorEffect().ScreamEffect();
+            if (director && director.GetPlayerPrefabs().GetAmplifyColorEffect()) director.GetPlayerPrefabs().GetAmplifyColorEffect().ScreamEffect();
             screamCounter++;
             screamOffset = 63.25f;
             if (isFrostbiteSiren)
