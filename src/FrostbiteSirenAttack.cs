@@ -20,12 +20,12 @@ public partial class FrostbiteSirenAttack : MonoBehaviour
         if (!isAttacking && canAttack == beTrue && inMeleeRange == beTrue && gameObject.activeSelf && !(fadeAlpha < 1))
         {
             if (movementComp) movementComp.CanMove(false, 0);
-            string prevState = movementComp.state;
+            string prevState = movementComp ? movementComp.state : null;
             if (attackWhileMoving && movementComp) { movementComp.CanMove(true, 0); movementComp.state = GameStrings.AttackState(); }
             playSound = true;
             isAttacking = true;
             if (animationMesh[thisData.shootPresent]) animationMesh.CrossFade(thisData.shootPresent);
-            if (cutsceneManager.GetPlayer().GetPlayerRage()) cutsceneManager.GetPlayer().GetPlayerRage().TemporaryStart();
+            if (cutsceneManager && cutsceneManager.GetPlayer().GetPlayerRage()) cutsceneManager.GetPlayer().GetPlayerRage().TemporaryStart();
             theFrostbiteFlash.gameObject.SetActive(true);
             theFrostbiteFlash.emit = true;
             TeleportAttack();
@@ -92,7 +92,7 @@ public partial class FrostbiteSirenAttack : MonoBehaviour
             }
             if (movementComp) movementComp.CanMove(false, 0);
             animationMesh.CrossFade(thisData.attackLoop);
-            if (cutsceneManager.GetPlayer().GetPlayerRage()) cutsceneManager.GetPlayer().GetPlayerRage().PlayerHasSound();
+            if (cutsceneManager && cutsceneManager.GetPlayer().GetPlayerRage()) cutsceneManager.GetPlayer().GetPlayerRage().PlayerHasSound();
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);
