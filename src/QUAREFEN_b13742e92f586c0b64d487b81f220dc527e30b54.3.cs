@@ -167,7 +167,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
                         }
                         // This is saved before any override so the cleanup can put the exact
                         // earlier state back.
-                        previousState = owner.movementComp.state;
+                        previousState = (bool)owner.movementComp ? owner.movementComp.state : null;
                         if (owner.attackWhileMoving && (bool)owner.movementComp)
                         {
                             owner.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
@@ -185,7 +185,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
                             // later wait.
                             owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
                         }
-                        if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+                        if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                         {
                             owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
                         }
