@@ -76,7 +76,7 @@ public partial class SirenMonster : MonoBehaviour {
             {
                 animationMesh.CrossFade(monsterDirector.vomitAnimation);
             }
-            if ((monsterBase.GetSounds().GetVoice() != null))
+            if ((monsterBase != null && monsterBase.GetSounds().GetVoice() != null))
             {
                 monsterBase.GetSounds().GetVoice().PlayVomit();
             }
@@ -236,7 +236,7 @@ public partial class SirenMonster : MonoBehaviour {
                 movementComp.SetMovementEnabled(false, 0);
             }
             animationMesh.CrossFade(monsterDirector.screamAnimation);
-            if ((monsterBase.GetSounds().GetVoice() != null))
+            if ((monsterBase != null && monsterBase.GetSounds().GetVoice() != null))
             {
                 monsterBase.GetSounds().GetVoice().PlayScream();
             }
