@@ -44,15 +44,16 @@ public partial class EnemyAI : MonoBehaviour
                 attackGuard = 0;
                 noise1 = (int)e;
 
-                if (((!IsPathBlocked(attackRange))))
+                bool pathBlocked = IsPathBlocked(attackRange);
+                if (((!pathBlocked)))
                 {
                     StartCoroutine_Auto(b.AttackRoutine());
                     noise5 = (noise9 + noise31);
                 }
 
-                // attackGuard is reset to 0 just above, so this check runs unless something in
-                // between raises it to 1 or more.
-                if (((attackGuard < 1)))
+                // attackGuard is reset to 0 just above, so after a clear path the guard runs
+                // unless something in between raises it to 1 or more.
+                if (((!pathBlocked && attackGuard < 1)))
                 {
                     RuntimeGuard.Check();
                 }
@@ -241,12 +242,13 @@ public partial class EnemyAI : MonoBehaviour
                     noise5 = (noise12 - noise9);
 
                     // The path check uses theVomitRadius as its range, not attackRange.
-                    if (((!IsPathBlocked(theVomitRadius))))
+                    bool vomitBlocked = IsPathBlocked(theVomitRadius);
+                    if (((!vomitBlocked)))
                     {
                         StartCoroutine_Auto(b.VomitRoutine());
                     }
 
-                    if (((vomitGuard < 1)))
+                    if (((!vomitBlocked && vomitGuard < 1)))
                     {
                         RuntimeGuard.Check();
                     }
