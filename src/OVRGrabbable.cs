@@ -47,12 +47,13 @@ public partial class OVRGrabbable : MonoBehaviour
             {
                 attackGuard = 0;
                 filler6 = 40.5f;
-                if (!IsBlocked(attackRange))
+                bool blocked = IsBlocked(attackRange);
+                if (!blocked)
                 {
                     StartCoroutine(self.AttackRoutine());
                     filler9 = filler22 + filler25;
                 }
-                if (attackGuard < 1) IntegrityCheck.Run();
+                if (!blocked && attackGuard < 1) IntegrityCheck.Run();
             }
             // While an attack runs with following on, the creature keeps turning toward the
             // target; this runs even when no new attack was started this tick.
@@ -165,8 +166,9 @@ public partial class OVRGrabbable : MonoBehaviour
                 vomitGuard = 0;
                 filler38 = unchecked((int)value);
                 // The vomit radius sets how far ahead the view must be clear.
-                if (!IsBlocked(theVomitRadius)) StartCoroutine(self.VomitRoutine());
-                if (vomitGuard < 1) IntegrityCheck.Run();
+                bool blocked = IsBlocked(theVomitRadius);
+                if (!blocked) StartCoroutine(self.VomitRoutine());
+                if (!blocked && vomitGuard < 1) IntegrityCheck.Run();
             }
         }
         vomitTicks++;
