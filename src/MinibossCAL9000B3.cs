@@ -133,12 +133,13 @@ public partial class MinibossCAL9000B3: MonoBehaviour
 			if (targetNameKey == SecureValue.Encode(targetPlayer.name) && !isAttacking && attackReady && !isStunned)
 			{
 				attackCheckCount = 0;
-				if (!HasObstacleAhead(attackRange))
+				bool obstacleAhead = HasObstacleAhead(attackRange);
+				if (!obstacleAhead)
 				{
 					StartCoroutine(AttackRoutine());
 				}
-				// The obstacle check path must raise attackCheckCount, or the guard trips.
-				if (attackCheckCount < 1) IntegrityGuard.Trip();
+				// With no obstacle, AttackRoutine must raise attackCheckCount, or the guard trips.
+				if (!obstacleAhead && attackCheckCount < 1) IntegrityGuard.Trip();
 			}
 			if (isLockedOn && attackFollowsPlayer)
 			{
