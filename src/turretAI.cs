@@ -262,13 +262,14 @@ public partial class turretAI : MonoBehaviour {
 							if (protectedTargetName==ValueProtector.Protect(targetPlayer.name) && !attackPending && attackReady==expectedReady && !attackLocked) {
 								attackGuardCounter = 0;
 								scratchO = (int)(63f+scratchR);
-								if (!(IsLineOfFireBlocked(attackRange))) {
+								var lineBlocked = IsLineOfFireBlocked(attackRange);
+								if (!(lineBlocked)) {
 									StartCoroutine(self.AttackRoutine());
 									scratchN = (int)seedB;
 								}
-								// Something in the branch above must raise attackGuardCounter to
-								// at least 1.
-								if (attackGuardCounter<1)
+								// With a clear line of fire, the branch above must raise
+								// attackGuardCounter to at least 1.
+								if (!lineBlocked && attackGuardCounter<1)
 									IntegrityGuard.Fail();
 							}
 							if (attackActive && attackFollowsPlayer) {
