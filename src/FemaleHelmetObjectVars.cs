@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Boo.Lang;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using UScript_UI = global::UnityEngine.UI;
 
 [Serializable]
 public class FemaleHelmetObjectVars : MonoBehaviour

@@ -1,7 +1,6 @@
 using UnityEngine;
 using StatusUI = StatusBarUI;
 using LocalPlayer = HUDManager;
-using SpriteUtility = UnityEngine.Sprite;
 using UnityScript.Lang;
 
 [System.Serializable]
@@ -92,7 +91,7 @@ public class IconsHandler : MonoBehaviour
 
 			// The icon sprite is rebuilt from the texture on every update, so a texture swapped
 			// into armourIconTexture shows on the next call.
-			armourStatusUIPrefab.statusBarIcon.sprite = SpriteUtility.Create(armourIconTexture, new Rect(0, 0, armourIconTexture.width, armourIconTexture.height), Vector2.zero);
+			armourStatusUIPrefab.statusBarIcon.sprite = Sprite.Create(armourIconTexture, new Rect(0, 0, armourIconTexture.width, armourIconTexture.height), Vector2.zero);
 			armourStatusUIPrefab.UpdateStatusUI(GetArmourColorName(armourPercentageValue), armourCurrentValue, armourMaxValue, armourPercentageValue, LocalPlayer.instance.GetBarFillColor(armourPercentageValue));
 		}
 		else
