@@ -107,7 +107,7 @@ private void ApplyLoadoutStats(bool initial) {
 		camouflage = (int) Mathf.Round(camouflage * 0.5F);
 	}
 	else if (GetArmorWarning()) GetArmorWarning().SetVisible(false);
-	float armorRatio = (float) 1F;
+	float armorRatio = 1F;
 	// Elevation bonus counts twice in the armour total; e.g. maxArmor 100, bonusElevation 5,
 	// armorBonus 10 gives 100/120 ≈ 0.83. A total of 0 makes the ratio NaN.
 	float armorTotal = (float) maxArmor + 2 * (float) bonusElevation + (float) armorBonus;

@@ -65,7 +65,7 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 		factorI = 69.5F;
 		// A move of -1 on x while the stored position is already the origin cell (1000, 1000) does
 		// not move the player. It wipes all progress and restarts at the starting spot.
-		if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(mx, ((int)(-1))) && mapX == 1000 && mapY == 1000)
+		if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(mx, -1) && mapX == 1000 && mapY == 1000)
 		{
 			transferReady = 0;
 			factorO = (factorP - factorQ);
@@ -99,13 +99,13 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 			factorW = (factorN - factorX);
 			FloatStore.Clear();
 			factorY = 90.75F;
-			FloatStore.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(SaveKeys.PosX(), UnityScript.Lang.UnityBuiltins.parseFloat(20F), ((bool)(false)));
+			FloatStore.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(SaveKeys.PosX(), UnityScript.Lang.UnityBuiltins.parseFloat(20F), false);
 			factorR = -30F;
 			// The start depth is 28 plus a random offset. Rand(1, 1000) - 500 spans -499..500, so
 			// after scaling by 0.006 the offset runs from about -2.99 to +3.0.
-			FloatStore.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(SaveKeys.PosZ(), UnityScript.Lang.UnityBuiltins.parseFloat((28F + ((Dice.Rand(1, 1000) - 500) * 0.006F))), ((bool)(false)));
+			FloatStore.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(SaveKeys.PosZ(), UnityScript.Lang.UnityBuiltins.parseFloat((28F + ((Dice.Rand(1, 1000) - 500) * 0.006F))), false);
 			factorR = 31;
-			FloatStore.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(SaveKeys.Rotation(), "0", ((bool)(false)));
+			FloatStore.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(SaveKeys.Rotation(), "0", false);
 			counterJ = (counterE - counterA);
 			FloatStore.Save();
 			counterM = System.Convert.ToInt32((63 - counterI));
@@ -165,7 +165,7 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 			// The region test must read the old position from the store, so it has to run before
 			// MapX and MapY are overwritten below. regionChanged is 1 only when the move crosses
 			// the edge of the box x 1026..1039, y 981..990.
-			if(InRegion(((int)(1026)), ((int)(1039)), ((int)(981)), ((int)(990)), ((int)(UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapX())))), UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapY()))) != InRegion(((int)(1026)), ((int)(1039)), ((int)(981)), ((int)(990)), mapX, mapY)) regionChanged = 1;
+			if(InRegion(1026, 1039, 981, 990, ((int)(UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapX())))), UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapY()))) != InRegion(1026, 1039, 981, 990, mapX, mapY)) regionChanged = 1;
 			else regionChanged = 0;
 			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.MapX(), ((object)(mapX))}, typeof(UnityEngine.MonoBehaviour));
 			offsetC = (counterG + factorE);
@@ -192,9 +192,9 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 			counterK = (int)((7 - factorA));
 			// The position is parsed from the untyped x and z and stored with the flag set to
 			// true, while the reset path stores it with false.
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosX(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {((object)(x))}, typeof(UnityEngine.MonoBehaviour)), ((bool)(true))}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosX(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {((object)(x))}, typeof(UnityEngine.MonoBehaviour)), true}, typeof(UnityEngine.MonoBehaviour));
 			factorS = (72.25F + factorO);
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosZ(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {((object)(z))}, typeof(UnityEngine.MonoBehaviour)), ((bool)(true))}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosZ(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {((object)(z))}, typeof(UnityEngine.MonoBehaviour)), true}, typeof(UnityEngine.MonoBehaviour));
 			offsetD = 63.25F;
 			flagD = true;
 			counterJ = -54;

@@ -11,14 +11,14 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 	public virtual void QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c(object baseValue, object origin, object amount, object grantExp, object firstFlag, object payload, object pvp, object pNum, object member, object extraValue, object chainsaw, object secondFlag, object wsel, object multiplier, object unused, object lastValue)
 	{
 		this.Setup(baseValue, origin, amount, grantExp, firstFlag, payload, pvp, pNum, member, extraValue, chainsaw, secondFlag, wsel, multiplier, unused, lastValue);
-		QUAREFEN_3901aa8df33b44457e74ddce47b5f60ac9b4c5ee = (float)-47.25f;
+		QUAREFEN_3901aa8df33b44457e74ddce47b5f60ac9b4c5ee = -47.25f;
 	}
 	private static void ShuffleStateA(object arg0, object arg1, object arg2, object arg3, object arg4)
 	{
 		float seed = (float)-64L;
 		QUAREFEN_65b43774485d0032d652090a49961d72ade898ae = (float)68L;
 		QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221 = QUAREFEN_92461039a8ab20810d517d2be722f3ca649ed4f8 - QUAREFEN_4d75b19cf4b571591d4bfcf494ac85e9fcd4b263;
-		QUAREFEN_0105569bd35ba0d01ee1b858002a570546a75cca = (float)-34.25f;
+		QUAREFEN_0105569bd35ba0d01ee1b858002a570546a75cca = -34.25f;
 		QUAREFEN_bf88f972f642f9100648db665bd51643b2240642 = (float)123L;
 		if (!(QUAREFEN_6267983f2467cbca7e8d4d3e0b471cf311f83d50 <= (float)63L))
 		{
@@ -26,7 +26,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		}
 		if (!(QUAREFEN_60ec523230f52818300a40c7665419553b038a87 <= (float)QUAREFEN_a7a5c13660169118c3238b3a7475efa33fdb518c))
 		{
-			QUAREFEN_f40ed7032258419ccc5f761531704e9b17e7326e = (float)23.75f;
+			QUAREFEN_f40ed7032258419ccc5f761531704e9b17e7326e = 23.75f;
 			QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7 = QUAREFEN_8d64c32d378f822e0f0ca913d3a89e59010cca5c - QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29;
 			QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7 = (float)13L;
 		}
@@ -42,7 +42,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221 = (int)seed;
 		if (!(QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 <= (float)QUAREFEN_92461039a8ab20810d517d2be722f3ca649ed4f8))
 		{
-			QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 = (float)-10.75f;
+			QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 = -10.75f;
 		}
 		QUAREFEN_4d75b19cf4b571591d4bfcf494ac85e9fcd4b263 = (int)(QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7 + QUAREFEN_1c7a4921031c58b0adec0d882b413054fc492421);
 	}
@@ -54,8 +54,8 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 	private void Setup(object baseValue, object origin, object amount, object grantExp, object firstFlag, object payload, object pvp, object pNum, object member, object extraValue, object chainsaw, object secondFlag, object wsel, object multiplier, object unused, object lastValue)
 	{
 		bool expectedActive = true;
-		float seedA = (float)66.25f;
-		float seedB = (float)39.75f;
+		float seedA = 66.25f;
+		float seedB = 39.75f;
 		float seedC = (float)174L;
 		float seedD = (float)28L;
 		float seedE = (float)22L;
@@ -87,7 +87,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = RuntimeServices.UnboxInt32(amount);
 		QUAREFEN_e5e9dd741368f5ebaec11f85d31193aedaa89542 = (float)(59 - QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7);
 		willGrantExp = RuntimeServices.UnboxInt32(grantExp);
-		QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff = (float)10.25f;
+		QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff = 10.25f;
 		QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
 		QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 = QUAREFEN_bf88f972f642f9100648db665bd51643b2240642 + QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff;
 		// The payload is kept as the object it was passed as, without unboxing.
@@ -128,15 +128,15 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 	{
 		QUAREFEN_4d75b19cf4b571591d4bfcf494ac85e9fcd4b263 = (int)(54 + QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7);
 		QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221 = 36;
-		QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0 = (float)85.25f;
+		QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0 = 85.25f;
 		if (QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002 == (float)43L)
 		{
 			QUAREFEN_b1839b3ef80a0a56ab77dca93028a588259e357f = (float)(89.25f - QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002);
 			QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 = (int)(QUAREFEN_6267983f2467cbca7e8d4d3e0b471cf311f83d50 + QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7);
 		}
 		QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 = (int)(QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7 + QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002);
-		QUAREFEN_aeed710400263793daa2b74f0b1ae628babbdfcc = (float)159.5f;
-		QUAREFEN_2a666c25f6e538cfa924d3c6ad43d6580b0dd879 = (float)87.25f + QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff;
+		QUAREFEN_aeed710400263793daa2b74f0b1ae628babbdfcc = 159.5f;
+		QUAREFEN_2a666c25f6e538cfa924d3c6ad43d6580b0dd879 = 87.25f + QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff;
 	}
 	/// <summary>
 	/// Sizes and places this object from the weapon. Width goes to x and length to z; y always
@@ -144,8 +144,8 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 	/// </summary>
 	private void ApplyScale()
 	{
-		float seedA = (float)17.25f;
-		float seedB = (float)15.5f;
+		float seedA = 17.25f;
+		float seedB = 15.5f;
 		// Start from the stored base scale and position on every call, so repeated setups never
 		// stack the length offset below.
 		transform.localScale = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
@@ -174,15 +174,15 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		// above.
 		if (QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31fe0e11e6d029d98f7fd8f5f71dd883b25784a7f()))
 		{
-			x = (float)1.65f;
+			x = 1.65f;
 			QUAREFEN_e5e9dd741368f5ebaec11f85d31193aedaa89542 = (float)28L;
-			z = (float)1.65f;
-			QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 = (float)30.75f;
+			z = 1.65f;
+			QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 = 30.75f;
 		}
 		// Move forward by half the length, less 0.5, so the object stretches out from one end
 		// instead of growing both ways. For example, z = 3 moves it +1.0, z = 1 leaves it in
 		// place, and z = 1.65 moves it +0.325.
-		transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, transform.localPosition.z + z / (float)2 - (float)0.5f);
+		transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, transform.localPosition.z + z / (float)2 - 0.5f);
 		QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002 = (int)(QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002 + QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221);
 		// Scale is set after the position, but the position math above uses only z and not the
 		// transform's scale, so the order of these two steps does not matter.
@@ -191,7 +191,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 	}
 	private static void ShuffleStateC(object arg0, object arg1, object arg2, object arg3, object arg4)
 	{
-		float seed = (float)-8.5f;
+		float seed = -8.5f;
 		if (!(QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 <= QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1))
 		{
 			QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 = (int)seed;
@@ -199,7 +199,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 			QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0 = (float)(60 - QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0);
 		}
 		QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 = (int)(QUAREFEN_675e16d6ee17e1b6bcbd0b6e89afd6b2c4a80152 - QUAREFEN_bf88f972f642f9100648db665bd51643b2240642);
-		QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7 = (float)-15.75f;
+		QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7 = -15.75f;
 		if (!(QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 >= (float)QUAREFEN_3b43398cd63b8ea7cef9487df28900f7c9c3439f))
 		{
 			QUAREFEN_3901aa8df33b44457e74ddce47b5f60ac9b4c5ee = (float)93L;
@@ -207,7 +207,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		QUAREFEN_4d75b19cf4b571591d4bfcf494ac85e9fcd4b263 = (int)(QUAREFEN_0105569bd35ba0d01ee1b858002a570546a75cca - QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1);
 		if (!(QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0 > (float)72L))
 		{
-			QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = (float)48.25f;
+			QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = 48.25f;
 		}
 		QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff = (float)7L;
 	}

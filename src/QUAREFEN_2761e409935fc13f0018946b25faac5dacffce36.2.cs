@@ -75,13 +75,13 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		QUAREFEN_af4327bcfdec725e4b1b3f074504a85a5ea69458 = 81 + QUAREFEN_bbf042498822859c26d0f065e651d75185e6452e;
 		QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerIndex] = (long)(0);
 		QUAREFEN_9b20d3e18f920dbd14d05dc62c7865d7c40251f6 = 43 - QUAREFEN_a2676a3743f959e1cf7df74edb7f8e00671627d4;
-		QUAREFEN_5ff1d58957ed517795416073e9fea48cd875edd6[playerIndex] = (float)((float)(RuntimeServices.UnboxSingle(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(((float)(0f))))));
+		QUAREFEN_5ff1d58957ed517795416073e9fea48cd875edd6[playerIndex] = (float)((float)(RuntimeServices.UnboxSingle(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0f))));
 		QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = -5;
 		QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerIndex] = false;
 		QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = QUAREFEN_c749db24b7bc4b40f6effeb4c44a997b1a99c701 - QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18;
 		QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerIndex] = false;
 		QUAREFEN_a535a689e09cb115f410f623a92882aa6f3d3ab8 = (int)(75.25f + QUAREFEN_b6ad4b3e88fc4fb8df69225a49a0e371e66962aa);
-		QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[playerIndex] = (int)(0);
+		QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[playerIndex] = 0;
 		QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = 23 - QUAREFEN_a2676a3743f959e1cf7df74edb7f8e00671627d4;
 		bool changeName = false;
 		string myNAd = string.Empty;
@@ -89,7 +89,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		{
 			myNAd = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
 			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())));
-			QUAREFEN_a5f0e85db9f66a53a1481dde1e8b1b244b24a339 = (float)(71f);
+			QUAREFEN_a5f0e85db9f66a53a1481dde1e8b1b244b24a339 = 71f;
 			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f())));
 			QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db = 25;
 		}
@@ -118,7 +118,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// NPCID is stored as a long here but unboxed as an int further down. It must
 				// therefore be a boxed value that both unboxings accept.
 				QUAREFEN_ed822dcf1e4f0b60873248a1238d3dae63022bfa[playerIndex] = RuntimeServices.UnboxInt64((object)( NPCID ));
-				QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = (float)(33f);
+				QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = 33f;
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 tempShipClassUpdater = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
 				string NPCPrefix = (string)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f());
 				object NPCVal = RuntimeServices.Coerce(NPCType, typeof(string));
@@ -253,14 +253,14 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				{
 					QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34 PIS = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_d2c1ecf72fdd9f237c93510c20582b3668b6adde();
 					NPC.isBandit = true;
-					NPC.QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c = (int)(3);
+					NPC.QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c = 3;
 					QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = 174;
-					NPC.pvpStatus = (int)(((int)(3)));
+					NPC.pvpStatus = (int)(3);
 					QUAREFEN_c361ad013be427206fa7f3b3d9aefd768a710982 = QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 + QUAREFEN_fdc7f199f0a8ff717ea21d7c63a2ca703fa8e874;
-					NPC.QUAREFEN_efc77d4bec4510ec47c28a32b43210608548edb7.pvpStatus = (int)(((int)(3)));
+					NPC.QUAREFEN_efc77d4bec4510ec47c28a32b43210608548edb7.pvpStatus = (int)(3);
 					QUAREFEN_5b7ec3ae7559def31cce01cce3ef8022063034e6 = (int)(22.75f + QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b);
-					NPC.QUAREFEN_0c7bb3a18985d9effef8a616faa6202f977c96bd.pvpStatus = (int)(((int)(3)));
-					QUAREFEN_a12a9e4ef853d24cb868cf3476b90e7f8768a853 = (float)(20f);
+					NPC.QUAREFEN_0c7bb3a18985d9effef8a616faa6202f977c96bd.pvpStatus = (int)(3);
+					QUAREFEN_a12a9e4ef853d24cb868cf3476b90e7f8768a853 = 20f;
 				}
 				string temp = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f();
 				object temp2 = RuntimeServices.Coerce(NPCType, typeof(string));
@@ -275,7 +275,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				NPC.QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0);
 				QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18 = 104;
 				QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[playerIndex] = ((QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2)(object)clone.GetComponent(typeof(QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2)));
-				QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = (float)(4.5f);
+				QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = 4.5f;
 			}
 			else
 			{
@@ -283,7 +283,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// become true only here too, so the later call through SFSHandler never runs with
 				// the default value.
 				SFSHandler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
-				QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b = (float)(127f);
+				QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b = 127f;
 				UnityEngine.Object.Destroy(((UnityEngine.Object)(clone.GetComponent<QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49>())));
 				QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = 139;
 				UnityEngine.Object.Destroy(((UnityEngine.Object)(clone.GetComponent<QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2>())));
@@ -293,7 +293,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				QUAREFEN_40edb6be2941721e2e65eaaae877ec51c1d0bdd8[playerIndex] = RuntimeServices.UnboxInt64(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
 				QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = 101;
 				QUAREFEN_7028f24d8a8dac29f69d84616d6c4a9e69f49019[playerIndex] = true;
-				QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = (float)(56.75f);
+				QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = 56.75f;
 				QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerIndex] = (string)(string.Empty);
 				QUAREFEN_04bbaa0107bb731d89216b8d531e07db0bcf3a11 = 66 + QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81;
 				// The component may be absent from the prefab. Its setup runs only when it exists,
@@ -308,7 +308,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				QUAREFEN_89ec23b0262c0ced7662129339df6581d38b0f85[playerIndex] = TempScript;
 				QUAREFEN_fb54c3a04ca477e7b5eeb7ca4182e346a2966c5b = QUAREFEN_2b1aed81e3bec13c67a17f02bcfacf760f9271cc + QUAREFEN_7e1ff3f801bb3ede8ae8ce4231b0b43f0039517e;
 				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())));
-				QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = (float)(((float)(-16f)));
+				QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = (float)(-16f);
 				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f())));
 				QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = -24;
 				// The name stored for this player is compared with the name the network handler
@@ -333,7 +333,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 			QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerIndex] = (string)(string.Empty);
 			QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = (int)(31 - QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86);
 			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(string.Empty);
-			QUAREFEN_a12a9e4ef853d24cb868cf3476b90e7f8768a853 = (float)(26.5f);
+			QUAREFEN_a12a9e4ef853d24cb868cf3476b90e7f8768a853 = 26.5f;
 			UnityEngine.Object.Destroy(((UnityEngine.Object)(clone.GetComponent<QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6>())));
 			QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db + QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401;
 			UnityEngine.Object.Destroy(((UnityEngine.Object)(clone.GetComponent<QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2>())));
@@ -348,7 +348,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		((QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)clone.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8))).QUAREFEN_edac0df691d10cb4a45583d424f5ab2aec7c5ae6((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()))))), 0);
 		QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b - QUAREFEN_a535a689e09cb115f410f623a92882aa6f3d3ab8;
 		((QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6)(object)clone.GetComponent(typeof(QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6))).QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0f);
-		QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = (float)(8.5f);
+		QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = 8.5f;
 		// Runs after all components know their slot. Moving it above the setup calls would let it
 		// read slot data that is not yet filled.
 		QUAREFEN_2c24d4d47e96e1ffc71ebf17745b0fda3068e3f6(playerIndex);
@@ -366,7 +366,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b77acc06c675b4690ab1fd0d2b4994841de22501();
 			QUAREFEN_194713ff5fba8869ed4bdabaee2078363b531547 = 83.25f - QUAREFEN_af4327bcfdec725e4b1b3f074504a85a5ea69458;
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4();
-			QUAREFEN_194713ff5fba8869ed4bdabaee2078363b531547 = (float)(-4f);
+			QUAREFEN_194713ff5fba8869ed4bdabaee2078363b531547 = -4f;
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_aaa486a6e4b8ebc3249e3405ac8e31d971c01abd();
 			QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = 4;
 			if(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)

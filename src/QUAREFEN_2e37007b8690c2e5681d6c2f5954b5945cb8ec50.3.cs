@@ -147,7 +147,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
         // The float field is added to the int 88 and then truncated toward zero when cast back to
         // int.
-        QUAREFEN_dd2b23906412a51a3e04acbd1a12a4a408ec0ffe = ((int)((int)88 + QUAREFEN_2c8ba72cca7d5c33b0e778afb19c77d36ff8c0ae));
+        QUAREFEN_dd2b23906412a51a3e04acbd1a12a4a408ec0ffe = ((int)(88 + QUAREFEN_2c8ba72cca7d5c33b0e778afb19c77d36ff8c0ae));
         QUAREFEN_238a9e6408775babae907530670712d42364047f = 55.75f;
         if (QUAREFEN_687b9232729129ddd5a81a0aac93c11c4788932d != 9)
             QUAREFEN_6f71e32f16bbb22680e6ff1c46f83703eb83e1e0 = QUAREFEN_339aa6dc2622558413ac118f64a301d8b2aacf35 - QUAREFEN_ae1ca0f6d634037c1423f3c923e4a0573f56ba14;
@@ -285,7 +285,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         if (!(QUAREFEN_687b9232729129ddd5a81a0aac93c11c4788932d > 63))
             QUAREFEN_339aa6dc2622558413ac118f64a301d8b2aacf35 = 127;
         QUAREFEN_ae8281df03da4b81acce2d90f4df055efc4c3041 = ((int)second);
-        QUAREFEN_0da76991b21dbfe9bd2187a1bfc4acc8f3ae6b5c = (((int)((int)85 + QUAREFEN_04f6c36274f16f89315e2b9dbecabd127b4611e8)));
+        QUAREFEN_0da76991b21dbfe9bd2187a1bfc4acc8f3ae6b5c = (((int)(85 + QUAREFEN_04f6c36274f16f89315e2b9dbecabd127b4611e8)));
         if (!(QUAREFEN_f697a39fcc2638568ec68c95b01385ace3262da1 >= 92.5f))
             QUAREFEN_499016d0ec7923977c7f3a9c650a2f186d5349cd = 64 - QUAREFEN_90e8536d24b326580797564e78d822f9b33878ba;
         QUAREFEN_2bb06531cd0924970883bee1bb8d1405306ceba0 = ((int)third);

@@ -49,7 +49,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : UnityEn
         bool result;
         // Commas are rejected before parsing because TryParse accepts group separators under many
         // cultures. A null string throws here instead of returning false.
-        if (@string.IndexOf((string) ",") > -1) result = false;
+        if (@string.IndexOf(",") > -1) result = false;
         else
         {
             double parsed;

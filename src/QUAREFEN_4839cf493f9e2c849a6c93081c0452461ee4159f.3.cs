@@ -244,7 +244,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = (int)(4 - 4);
 
                         QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (int)(24 - 24);
-                        QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = (float)-33f;
+                        QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = -33f;
                     }
 
                     // firstValue and secondValue are placed in the message as passed, without any

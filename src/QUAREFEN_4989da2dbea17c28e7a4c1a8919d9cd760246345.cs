@@ -211,29 +211,23 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
                 - QUAREFEN_cfae783fe7b40add7782df765351bfef761d7e48;
         }
 
-        QUAREFEN_79458926a4bcd55fe3335869f746b7c0fc0f06d5 = (float)
-            ( -7.5f );
-        QUAREFEN_6df828cf4cd5a64bcabb04eefadc8383f1401baa = (int)
-            ( 137 );
+        QUAREFEN_79458926a4bcd55fe3335869f746b7c0fc0f06d5 = -7.5f;
+        QUAREFEN_6df828cf4cd5a64bcabb04eefadc8383f1401baa = 137;
         QUAREFEN_2f59a3771217d70786336d08f0d047561bb11a74 =
             ( QUAREFEN_2b05c2cc54c1df4632e4a2c757474124afe880a7
               + QUAREFEN_b600ddf0c025ed3f5861bcb354f6ebeaee59e475
             );
-        QUAREFEN_1e7bcc48a4d7fc6a68e77d50de033fb2f14b873a = (float)
-            ( 56.75f );
+        QUAREFEN_1e7bcc48a4d7fc6a68e77d50de033fb2f14b873a = 56.75f;
         if ((bool)(!(QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f
                      > QUAREFEN_dea589c18f921371018ef2b7ceeaf5fbfa354751
         )))
         {
-            QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f = (float)
-            ( -23f );
+            QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f = -23f;
         }
         if (QUAREFEN_c066df35d14b7623244c9c605131c2ea57749dc6 == 87)
         {
-            QUAREFEN_a8df3e13cb67cf3ca8efcbecaa9ca5b9fecd5f78 = (float)
-                ( 156f );
-            QUAREFEN_b600ddf0c025ed3f5861bcb354f6ebeaee59e475 = (int)
-                ( 136 );
+            QUAREFEN_a8df3e13cb67cf3ca8efcbecaa9ca5b9fecd5f78 = 156f;
+            QUAREFEN_b600ddf0c025ed3f5861bcb354f6ebeaee59e475 = 136;
         }
 
         QUAREFEN_f861704087f849749c8520542026d90d7ac3c116 = (int)
@@ -248,8 +242,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         if (QUAREFEN_321c1a4311b2f77e8244414b12eefd45844f63b3
             != QUAREFEN_c4824da717e55854d0b1f13493b03c85275d84be)
         {
-            QUAREFEN_1c255375e9622299a9e58d15d123292db1f5a3b2 = (float)
-                ( 30.5f );
+            QUAREFEN_1c255375e9622299a9e58d15d123292db1f5a3b2 = 30.5f;
             QUAREFEN_87b181bc335acc0dfa3a7e0f4e521d048b515525 = (float)
                 ( 42.5f
                   + QUAREFEN_2ff0a160ff504441fd658ee845d5632d6fdb6321
@@ -273,8 +266,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
             self = this;
         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_ea1182935118d7d74a1e2485705c79bb61811ad9
-            = (int)
-            ( 0 );
+            = 0;
         QUAREFEN_2083eefe5450289a5025e7bc1fd0440a457d059b = (int)
             ( startValue );
         // The reset must run between clearing the counter and testing it. Moving this call would
@@ -314,10 +306,8 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         // Marks the reset as having run. The caller checks this counter straight after calling
         // this method.
         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_ea1182935118d7d74a1e2485705c79bb61811ad9
-            = (int)
-            ( 1 );
-        QUAREFEN_87b181bc335acc0dfa3a7e0f4e521d048b515525 = (float)
-            ( -20.25f );
+            = 1;
+        QUAREFEN_87b181bc335acc0dfa3a7e0f4e521d048b515525 = -20.25f;
         // Unity's bool conversion treats a destroyed object as false. A cached player that has
         // been destroyed is therefore fetched again, while a live one is kept.
         if ((bool)(!(bool)(UnityEngine.Object)mainPlayer))
@@ -343,26 +333,21 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
               + QUAREFEN_c2108c0653883aabf395b5514cae179693ca38de
             );
         hasTarget = false;
-        QUAREFEN_a8552311dbc6e5d8c8647b9c7e92baf12aef38f4 = (int)
-            ( -18 );
+        QUAREFEN_a8552311dbc6e5d8c8647b9c7e92baf12aef38f4 = -18;
         // Dropping the player reference here means the enemy stops chasing whoever it followed
         // before the reset.
         targetPlayer = null;
-        QUAREFEN_a8df3e13cb67cf3ca8efcbecaa9ca5b9fecd5f78 = (float)
-            ( 145f );
+        QUAREFEN_a8df3e13cb67cf3ca8efcbecaa9ca5b9fecd5f78 = 145f;
         // -1 matches the field's initial value, so after a reset this reads as "none" just as it
         // does at spawn.
-        QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18 = (int)
-            ( -1 );
+        QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
         QUAREFEN_87b181bc335acc0dfa3a7e0f4e521d048b515525 =
             ( 88.5f
               + QUAREFEN_0e076808bb494451bfc8ae08b3949ce14f220277
             );
         QUAREFEN_3d262820f883f5f2a755cd1119d08efe6149e298 = string.Empty;
-        QUAREFEN_757b8038d475d9a6844c464eb511d7a37a763709 = (float)
-            ( -47.5f );
-        QUAREFEN_dd1d72f9620b772210e0d211cf6931cb74b7ab86 = (bool)
-            ( false );
+        QUAREFEN_757b8038d475d9a6844c464eb511d7a37a763709 = -47.5f;
+        QUAREFEN_dd1d72f9620b772210e0d211cf6931cb74b7ab86 = false;
         QUAREFEN_a8552311dbc6e5d8c8647b9c7e92baf12aef38f4 = (int)
             ( firstValue );
         // The state is reset to the same value the field is initialised with, so a reset enemy
@@ -370,27 +355,21 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         state = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f();
         QUAREFEN_2b05c2cc54c1df4632e4a2c757474124afe880a7 = (int)
             ( secondValue );
-        QUAREFEN_0fcc91babf59ac79e1cc6343857f9b4a5c59e3f9 = (bool)
-            ( false );
+        QUAREFEN_0fcc91babf59ac79e1cc6343857f9b4a5c59e3f9 = false;
         QUAREFEN_2083eefe5450289a5025e7bc1fd0440a457d059b = (int)
             ( 6
               + QUAREFEN_5e5afa51623482d76278f3b5a3fa079d056586e9
             );
         QUAREFEN_5c3aca813ab6fa253d0cc63cea0e14efbc46e056 = string.Empty;
-        QUAREFEN_573f1d660ee1bd6245340f82c4fbb0c437245d5b = (float)
-            ( 90.75f );
-        QUAREFEN_46fbfc148e506327a0aa9a46e9d7465a4e960abd = (bool)
-            ( false );
+        QUAREFEN_573f1d660ee1bd6245340f82c4fbb0c437245d5b = 90.75f;
+        QUAREFEN_46fbfc148e506327a0aa9a46e9d7465a4e960abd = false;
         QUAREFEN_6f5357b975cc5e5890768d0dfea5f0802111df59 =
             ( QUAREFEN_2b05c2cc54c1df4632e4a2c757474124afe880a7
               - QUAREFEN_c4824da717e55854d0b1f13493b03c85275d84be
             );
-        QUAREFEN_801883871c547a25cb3ed9262883e5078c5c0934 = (int)
-            ( 0 );
-        QUAREFEN_d1fab9b2783801ab33c064edd5e0fcbf4e40e421 = (float)
-            ( -77.5f );
-        QUAREFEN_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 = (int)
-            ( 0 );
+        QUAREFEN_801883871c547a25cb3ed9262883e5078c5c0934 = 0;
+        QUAREFEN_d1fab9b2783801ab33c064edd5e0fcbf4e40e421 = -77.5f;
+        QUAREFEN_e85bf691d7d1b4138c8632e68b79b5fcf8598d57 = 0;
         QUAREFEN_b54a474428c0b717125a9ee53c521215e36e52c0 = (float)
             ( 95
               + QUAREFEN_006b576574328490fc27b5d0d86a7ceec9a2c039
@@ -403,24 +382,19 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
             ( 68.25f
               + QUAREFEN_6df828cf4cd5a64bcabb04eefadc8383f1401baa
             );
-        QUAREFEN_030340caf05c0c7673c20706c19f5b4e5c006e5b = (float)
-            ( 1f );
-        QUAREFEN_33d923251f415eaf21c7f2dece093ec7fd5a82a3 = (float)
-            ( -35.5f );
+        QUAREFEN_030340caf05c0c7673c20706c19f5b4e5c006e5b = 1f;
+        QUAREFEN_33d923251f415eaf21c7f2dece093ec7fd5a82a3 = -35.5f;
         QUAREFEN_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2 = (float)
             ( 0 );
-        QUAREFEN_b600ddf0c025ed3f5861bcb354f6ebeaee59e475 = (float)
-            ( -4.75f );
-        QUAREFEN_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f = (bool)
-            ( false );
+        QUAREFEN_b600ddf0c025ed3f5861bcb354f6ebeaee59e475 = -4.75f;
+        QUAREFEN_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f = false;
         QUAREFEN_c066df35d14b7623244c9c605131c2ea57749dc6 = (int)
             ( 72
               - QUAREFEN_c7d694df7f3bc9c687555f4413059dace74cba4d
             );
         // Identity means no rotation is carried over from before the reset.
         QUAREFEN_65fd5cffd1e95f556b6949d1e0d11a55f2f43337 = UnityEngine.Quaternion.identity;
-        QUAREFEN_1b44b80b4514acbca5af818d53821ac2c744e96b = (float)
-            ( 12.5f );
+        QUAREFEN_1b44b80b4514acbca5af818d53821ac2c744e96b = 12.5f;
         // The patrol point is offset from the enemy only on x and z, each by a value from Rand(-5,
         // 5). The y offset is 0, so the point stays at the enemy's own height. For example, an
         // enemy at (10, 2, 10) with rolls of 3 and -4 gets its point at (13, 2, 6).
@@ -448,8 +422,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
             ( 36
               - QUAREFEN_2f59a3771217d70786336d08f0d047561bb11a74
             );
-        QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = (bool)
-            ( true );
+        QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = true;
         QUAREFEN_c4824da717e55854d0b1f13493b03c85275d84be =
             ( 69
               - QUAREFEN_1e7bcc48a4d7fc6a68e77d50de033fb2f14b873a
@@ -461,25 +434,21 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
             );
         // Reset clears this flag. The query method at the end of the class therefore reports false
         // for a freshly reset enemy until something sets it again.
-        QUAREFEN_b91f612e84b30e813747d3cebaaef7e8c832044a = (bool)
-            ( false );
+        QUAREFEN_b91f612e84b30e813747d3cebaaef7e8c832044a = false;
         QUAREFEN_c066df35d14b7623244c9c605131c2ea57749dc6 = (int)
             ( fourthValue );
-        QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = (int)
-            ( 0 );
+        QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = 0;
         QUAREFEN_0e076808bb494451bfc8ae08b3949ce14f220277 =
             ( 27
               - QUAREFEN_2b05c2cc54c1df4632e4a2c757474124afe880a7
             );
-        QUAREFEN_5241a84fbb82c3c9d966c3f249c792580b3378fd = (bool)
-            ( false );
+        QUAREFEN_5241a84fbb82c3c9d966c3f249c792580b3378fd = false;
         QUAREFEN_79458926a4bcd55fe3335869f746b7c0fc0f06d5 =
             ( QUAREFEN_1c255375e9622299a9e58d15d123292db1f5a3b2
               + QUAREFEN_c7d694df7f3bc9c687555f4413059dace74cba4d
             );
         // This flag is set back to true, matching its field initialiser.
-        QUAREFEN_0b5a820893bb9e6670cd051f61365314f6834b50 = (bool)
-            ( true );
+        QUAREFEN_0b5a820893bb9e6670cd051f61365314f6834b50 = true;
         QUAREFEN_573f1d660ee1bd6245340f82c4fbb0c437245d5b =
             ( QUAREFEN_5e5afa51623482d76278f3b5a3fa079d056586e9
               + QUAREFEN_6f5357b975cc5e5890768d0dfea5f0802111df59
@@ -488,8 +457,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         // reset, so their first step sees the fresh state. Each reset starts a new instance of
         // each routine.
         StartCoroutine_Auto(self.QUAREFEN_24a0917e02e2523346c521bd6187e7f6cabf58aa());
-        QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f = (float)
-            ( 38.75f );
+        QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f = 38.75f;
         // This second routine is started right after the first and runs alongside it.
         StartCoroutine_Auto(self.QUAREFEN_2d0532826cf5af0bd0fd8cc1431da67cdf15c4d2());
         QUAREFEN_c066df35d14b7623244c9c605131c2ea57749dc6 = (int)

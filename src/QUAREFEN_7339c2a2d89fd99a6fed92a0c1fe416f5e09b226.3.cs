@@ -14,8 +14,8 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         float sixthValue = (float) (91.25);
         if (QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada == QUAREFEN_5d73ffa06cd989a4bbcfaa0bfacd70fae607669f)
         {
-            QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730 = ((int) (2));
-            QUAREFEN_dcaae8f4d675d1886f0dfcdab0584614fcaae70a = ((int) (89));
+            QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730 = 2;
+            QUAREFEN_dcaae8f4d675d1886f0dfcdab0584614fcaae70a = 89;
             QUAREFEN_9fb080720f5d3d997c40c11fd4b9255050f9cb3d = (((int) (firstValue)));
             QUAREFEN_a893a67fc0282d872566d6684050edd0a4b39705 = (((float) (71.25)) + QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209);
         }
@@ -23,18 +23,18 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         {
             QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada = (((float) (73.25)) - QUAREFEN_c9961a9177c12ad67f6216a85b503739d231da8e);
         }
-        if (QUAREFEN_b596a9214fe125d2930b7d2efebd3abc97e9e88f >= ((int) (28)))
+        if (QUAREFEN_b596a9214fe125d2930b7d2efebd3abc97e9e88f >= 28)
         {
             QUAREFEN_b596a9214fe125d2930b7d2efebd3abc97e9e88f = ((int) (((float) (76.25)) + QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209));
             QUAREFEN_24e54205ffa573cc12732d3b621944cca75d7a9e = ((int) (((float) (23)) - QUAREFEN_cbd9859cc21f62d7021de381b66fa08923ab2f90));
         }
         if (QUAREFEN_9c97046bb955fb6c90163e66b6ca90eddc5818ae == ((float) (99.25)))
         {
-            QUAREFEN_350714739194743bada4ea9da57b81d9cb50b5fd = ((int) (43));
+            QUAREFEN_350714739194743bada4ea9da57b81d9cb50b5fd = 43;
             QUAREFEN_c00ac2644b2a0d9cccd1bc11dab01a1a8865133e = (((int) (secondValue)));
             QUAREFEN_cbd9859cc21f62d7021de381b66fa08923ab2f90 = (((int) (thirdValue)));
         }
-        if (QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5 > ((int) (89)))
+        if (QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5 > 89)
         {
             QUAREFEN_c00ac2644b2a0d9cccd1bc11dab01a1a8865133e = (((int) (fourthValue)));
             QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 = ((float) (-60.75));
@@ -49,7 +49,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         {
             QUAREFEN_9fb080720f5d3d997c40c11fd4b9255050f9cb3d = (((int) (fifthValue)));
         }
-        QUAREFEN_cbd9859cc21f62d7021de381b66fa08923ab2f90 = ((int) (16));
+        QUAREFEN_cbd9859cc21f62d7021de381b66fa08923ab2f90 = 16;
         if (!(QUAREFEN_c00ac2644b2a0d9cccd1bc11dab01a1a8865133e >= QUAREFEN_9c97046bb955fb6c90163e66b6ca90eddc5818ae))
         {
             QUAREFEN_c9961a9177c12ad67f6216a85b503739d231da8e = ((float) (-19.75));
@@ -69,7 +69,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         float firstValue = (float) (60.50);
         float secondValue = (float) (43.50);
         QUAREFEN_e23147338e85c6de5ecc162b31781308da86a305 = (((int) (firstValue)));
-        QUAREFEN_ad67e875698e1c06c4d2c3755dde1301f37bd7a3 = ((int) (40)) - QUAREFEN_9fb080720f5d3d997c40c11fd4b9255050f9cb3d;
+        QUAREFEN_ad67e875698e1c06c4d2c3755dde1301f37bd7a3 = 40 - QUAREFEN_9fb080720f5d3d997c40c11fd4b9255050f9cb3d;
         if (QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730 != ((float) (29)))
         {
             QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 = ((float) (QUAREFEN_30b2200ca49c3ebe8e00f518f1fb68366a939aea + QUAREFEN_b596a9214fe125d2930b7d2efebd3abc97e9e88f));
@@ -115,7 +115,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 
     static void StepStateUpdate (object gameObject, object behaviour, object animator, object stateInfo, object nextStateInfo)
     {
-        float firstValue = (float) (91f);
+        float firstValue = 91f;
         float secondValue = (float) (167.75);
         if (!(QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 > QUAREFEN_02c2b010325957f286253155a5ec81cc1eb58024))
         {
@@ -123,7 +123,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
             QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada = ((float) (67 + QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730));
             QUAREFEN_48e49e2f6f8b82489d0115e346e38fbf71955d57 = ((float) (0.25 + QUAREFEN_a893a67fc0282d872566d6684050edd0a4b39705));
         }
-        QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9 = ((int) (104));
+        QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9 = 104;
         QUAREFEN_c46538452b590c626a6f97b6f7e5d60aa71f61d2 = ((int) (QUAREFEN_9fb080720f5d3d997c40c11fd4b9255050f9cb3d - QUAREFEN_9fb080720f5d3d997c40c11fd4b9255050f9cb3d));
         QUAREFEN_c6fffc65c1cc2d44761962ff47b647b86349b842 = (((int) (firstValue)));
         QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5 = ((int) (QUAREFEN_4cf5e6328540a22df4d17d1860ff1c4330d13a69 - QUAREFEN_24e54205ffa573cc12732d3b621944cca75d7a9e));
@@ -145,7 +145,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         QUAREFEN_a144ff52878082b63dd3cbfb007a860adcddcc85 = (((int) (seed)));
         // A mode of 0 is replaced by the stored field value. From this point on, every later use
         // of mode sees the substituted value rather than the 0 that was passed in.
-        if (mode == ((int) (0)))
+        if (mode == 0)
         {
             mode = QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_d81ddeea0bc0c4154849c3d7b4b8558d5927bda1;
         }
@@ -155,19 +155,19 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         QUAREFEN_5d73ffa06cd989a4bbcfaa0bfacd70fae607669f = ((float) (26 - QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9));
         string action = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f();
         QUAREFEN_3ca0796cea8b62ec93d887fe457c47ef514a70b6 = ((float) (62));
-        int priority = ((int) (5));
+        int priority = 5;
         QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730 = ((float) (QUAREFEN_9c97046bb955fb6c90163e66b6ca90eddc5818ae + QUAREFEN_c9961a9177c12ad67f6216a85b503739d231da8e));
-        int hasCode = ((int) (0));
+        int hasCode = 0;
         QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada = ((float) (QUAREFEN_02c2b010325957f286253155a5ec81cc1eb58024 + QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9));
         // Only a positive code counts as carrying a code, so hasCode is 1 for code 5 and 0 for
         // code 0 or -3.
-        if (code > ((int) (0)))
+        if (code > 0)
         {
-            hasCode = ((int) (1));
+            hasCode = 1;
         }
         // A code of zero or below marks the start of a level session. Its realtime timestamp is
         // kept so later reports can be measured against it.
-        if (code <= ((int) (0)))
+        if (code <= 0)
         {
             QUAREFEN_839a70594fd78302dc347ce4de32256437b0b951 = UnityEngine.Time.realtimeSinceStartup;
         }
@@ -214,14 +214,14 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // For a session start, this pair is added only on the first send in the process. The field
         // it checks is set to true just below and never reset here, so the order of the check and
         // the set matters.
-        if (code <= ((int) (0)) && !QUAREFEN_5265d717f8128bad62acd1efe2639651a5f69a22)
+        if (code <= 0 && !QUAREFEN_5265d717f8128bad62acd1efe2639651a5f69a22)
         {
             keys.Add(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2af24fdee73e4fb6660021592647a30870a491cff());
             values.Add("1");
         }
         // A positive code also passes a string built around the code, plus the loadHash, to a
         // separate call. This happens before the main send below.
-        if (code > ((int) (0)))
+        if (code > 0)
         {
             QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), (object)code), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_df7244bcccc5cd8d7b798c34e8f2a0a6a4f9fdd9f()), (object)loadHash);
         }
@@ -232,7 +232,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // Positive codes take the overload with an extra false argument, while other codes use the
         // shorter call. The remaining arguments are the same in both branches, including the
         // category, action and priority of 5 built above.
-        if (code > ((int) (0)))
+        if (code > 0)
         {
             QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(category, action, QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(code), priority, hasCode, keys, values, (object)code, false);
         }
@@ -248,14 +248,14 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         float secondValue = (float) (113.25);
         if (QUAREFEN_b7ffb0654dd57ce46358499aa1f44dc3645f6f77 != ((float) (75.50)))
         {
-            QUAREFEN_78502994b3425aad2a6e6c6619388f596d47e194 = ((float) (-9f));
+            QUAREFEN_78502994b3425aad2a6e6c6619388f596d47e194 = -9f;
             QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5 = ((int) (((float) (QUAREFEN_ad67e875698e1c06c4d2c3755dde1301f37bd7a3 + QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7))));
         }
-        QUAREFEN_5a083927df955b598b394966d367532ebf5ed7cf = ((int) (84));
-        if (QUAREFEN_c6fffc65c1cc2d44761962ff47b647b86349b842 > ((int) (10)))
+        QUAREFEN_5a083927df955b598b394966d367532ebf5ed7cf = 84;
+        if (QUAREFEN_c6fffc65c1cc2d44761962ff47b647b86349b842 > 10)
         {
             QUAREFEN_02c2b010325957f286253155a5ec81cc1eb58024 = (((int) (firstValue)));
-            QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9 = ((int) (41));
+            QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9 = 41;
             QUAREFEN_5d73ffa06cd989a4bbcfaa0bfacd70fae607669f = ((float) (44.50));
         }
         QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 = ((float) (84 + QUAREFEN_9fb080720f5d3d997c40c11fd4b9255050f9cb3d));
@@ -263,7 +263,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada = ((float) (74.50 - QUAREFEN_78502994b3425aad2a6e6c6619388f596d47e194));
         QUAREFEN_b7ffb0654dd57ce46358499aa1f44dc3645f6f77 = ((int) (QUAREFEN_350714739194743bada4ea9da57b81d9cb50b5fd + QUAREFEN_9c97046bb955fb6c90163e66b6ca90eddc5818ae));
         QUAREFEN_5a083927df955b598b394966d367532ebf5ed7cf = (((int) (secondValue)));
-        QUAREFEN_02c2b010325957f286253155a5ec81cc1eb58024 = ((int) (29));
+        QUAREFEN_02c2b010325957f286253155a5ec81cc1eb58024 = 29;
     }
 
     public static void QUAREFEN_56d392d002629c66da540037b197dafd7d838496 (System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> entries, object code)
@@ -284,7 +284,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
             QUAREFEN_c6fffc65c1cc2d44761962ff47b647b86349b842 = ((int) (QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7 - QUAREFEN_a144ff52878082b63dd3cbfb007a860adcddcc85));
             QUAREFEN_c9961a9177c12ad67f6216a85b503739d231da8e = ((float) (123));
         }
-        if (!(QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 <= ((int) (18))))
+        if (!(QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 <= 18))
         {
             QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7 = ((float) (9.25));
         }

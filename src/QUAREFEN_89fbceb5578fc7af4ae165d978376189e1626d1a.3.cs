@@ -257,7 +257,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
         if (QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1)
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.StartCoroutine(QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.instance.QUAREFEN_cdb6c1a64b0788fc676a85a555a39b0937f9637d(this, QUAREFEN_90be777870136dd7b5a5864c28368627fea2b117));
         else
-            QUAREFEN_bc33e94a1f72def371251628f251a63412afdbf4((System.Boolean)(true));
+            QUAREFEN_bc33e94a1f72def371251628f251a63412afdbf4(true);
         // The flag is cleared after use, so the next call starts on the direct path unless
         // something sets it again.
         QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1 = false;

@@ -17,7 +17,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			QUAREFEN_ed1ab51aa41f1824d3497b284342e586fee85d21 (  ) ;
 			QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = (float) (70 + QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e);
 			GUI.color = Colour_white100;
-			QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264 = (int) 60;
+			QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264 = 60;
 			Color colour = GUI.color;
 			// At alpha 0.17 the full-width backdrop shows only as a faint strip under the fill.
 			colour.a = (float) 0.17;
@@ -130,7 +130,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			colour.a = (float) 0.17;
 			Color tempColour;
 			GUI.color = (  tempColour = colour );
-			QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c = (int) 67;
+			QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c = 67;
 			// This bar uses the same screen position as the other two. When more than one amount
 			// is positive, the bars draw over each other in call order.
 			GUI.DrawTexture ( new Rect ( Screen.width / 2 - 100, (float) (Screen.height - 39), (float) 200, (float) 7 ), barTexture ) ;

@@ -193,7 +193,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                 // Each map unit moves the snippet camera by 0.36 / 78 world units, measured from x
                 // = 101 and z = 100. For example, x = 179 gives (179 - 101) / 78 * 0.36 = 0.36,
                 // while z = 100 gives 0.
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), (float) 0f, (float) (((z - 100f) / 78f) * 0.36f));
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), 0f, (float) (((z - 100f) / 78f) * 0.36f));
             }
             // The second object sits 15 units above the snippet camera here, but ApplyMapSnippet
             // places it 10 units above. The height the player sees therefore changes after the
@@ -379,7 +379,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                     x = Mathf.Floor(UnityBuiltins.parseFloat(num10) / 1000f);
                     z = UnityBuiltins.parseFloat(num10) % 1000f;
                 }
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), (float) 0f, (float) (((z - 100f) / 78f) * 0.36f));
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), 0f, (float) (((z - 100f) / 78f) * 0.36f));
             }
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3(0.025f, 10f, 0.025f);
             // The snippet camera zooms to orthographic size 2.5 while shown and returns to 5 when

@@ -69,7 +69,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					((UnityEngine.Object)levelRoot).name=( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8f50b12d5737030a430240714a8ca2cda32ff301f() );
 					QUAREFEN_0e222985148d866676f43397ff1d25a0a02ee98b = (int)( 30+QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc );
 					levelRoot.tag=( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6edb0169e510970da3a5ede16b4b2f7f5f96a90bf() );
-					QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668 = (int)( -13 );
+					QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668 = -13;
 				}
 				break;
 			}
@@ -99,13 +99,13 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 			// this mode and 0.1 seconds in the other.
 			UnityEngine.Time.maximumDeltaTime=( 0.33f );
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_456c6f777efab822f972d81a4ac005320d0c462e=( true );
-			QUAREFEN_48bc0471f38293f32487d5e6ad9852baee331b33 = (int)( 14 );
+			QUAREFEN_48bc0471f38293f32487d5e6ad9852baee331b33 = 14;
 			// These two settings are each written twice, once through the 1 overload and once
 			// through the 0.1f overload, and the order of the pairs is kept as written.
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_33bcb63a7d0ae8eb441786217af8afa7ed959191 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67( 1 ) );
 			QUAREFEN_d9e8af455e917bde36ad8fe55b63458c742d8a54 = (int)( QUAREFEN_212168a6053548bafea349dbd9a699a44fef4823-QUAREFEN_3560e46e50228a3c32b4567591f408b3b9c7f484 );
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( 1 );
-			QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 = (int)( 145 );
+			QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 = 145;
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_cf4b250e85a6354519f001874805c586949343bc = Boo.Lang.Runtime.RuntimeServices.UnboxSingle( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67( 0.1f ) );
 			QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc = 80.75f;
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_2aba30e01ea18a541d6c524b3e154b5183e2fad5 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( 0.1f );
@@ -123,31 +123,31 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 		QUAREFEN_e2a0721e8d221ec778828da1ca9d82589e649bfc = QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376-QUAREFEN_0d010a0dd0df475ab9f0c6c1df23836987330246;
 		QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b = 60.75f;
 		if (QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf==QUAREFEN_267165bdfee2c9c42c04dfa51edf513b19f1e34b) QUAREFEN_d38ce2d2aa448f19e230c3104caf44b466d3dca3 = (int)( value );
-		QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668 = (int)( 17 );
+		QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668 = 17;
 		QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf = 9+QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376;
 	}
 	public int QUAREFEN_2195efb54d73540b7aec31d3c01034a9c1856b1c() {
 		float filler = 13.75f;
 		int result;
 		// Returns 0 without touching the list unless both of these flags are set.
-		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838) result = (int)( 0 );
-		else if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ccbc73bbdeb16fd54e2add775631aece7e380b77) result = (int)( 0 );
+		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838) result = 0;
+		else if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ccbc73bbdeb16fd54e2add775631aece7e380b77) result = 0;
 		else {
 			string storedText = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f() );
 			int targetCount = UnityScript.Lang.UnityBuiltins.parseInt( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3331f8854ea29061522b17daaf88dc8444eea79df() ) );
-			int activated = (int)( 0 );
+			int activated = 0;
 			// A missing or empty stored value, or one equal to the marker value, means there is
 			// nothing to activate this time.
-			if (string.IsNullOrEmpty( storedText ) || storedText==QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) result = (int)( 0 );
-			else if (targetCount <= QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef) result = (int)( 0 );
-			else if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) result = (int)( 0 );
+			if (string.IsNullOrEmpty( storedText ) || storedText==QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) result = 0;
+			else if (targetCount <= QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef) result = 0;
+			else if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) result = 0;
 			else {
 				// Activates only the shortfall between the saved target and the count already
 				// active. With a target of 5 and 2 already active, it makes 3 more attempts.
 				for (int index = 0; index < targetCount-QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef; index++) {
 					// The upper bound is Count-1, so the pick always falls inside the list as it
 					// stands now.
-					int pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( (int)( 0 ) , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
+					int pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
 					UnityEngine.GameObject candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[(int)pick];
 					// Keeps drawing until it finds a live box that is still inactive; destroyed or
 					// already active entries are dropped from the list, so each retry picks from a
@@ -162,10 +162,10 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 							result = (int)( activated );
 							return result;
 						}
-						pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( (int)( 0 ) , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
-						QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12 = (int)( 155 );
+						pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
+						QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12 = 155;
 						candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[(int)pick];
-						QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b = (int)( 136 );
+						QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b = 136;
 					}
 					candidate.SetActive( true );
 					QUAREFEN_62209e5fe5f38af514b1d2a7dcffcd17f1953247 = (float)( 162 );
@@ -176,7 +176,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					eventItem.exemptFromChecks=( true );
 					QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b = QUAREFEN_1f9b19e9005ce76290c4df83f863c40818468717-QUAREFEN_951c2d11ec32022c93c0d6fb5449d4074f81c8c1;
 					eventItem.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
-					QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc = (int)( 87 );
+					QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc = 87;
 					QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add( candidate );
 					QUAREFEN_713c7485ae9c331fd6f12c02d34bf1a737ae1c9d = (int)( QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12-QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b );
 					activated++;
@@ -185,7 +185,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 				// The total is updated only when the loop runs to completion. The next call then
 				// measures its shortfall from this new count.
 				QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef+=activated;
-				QUAREFEN_e2a0721e8d221ec778828da1ca9d82589e649bfc = (int)( 78 );
+				QUAREFEN_e2a0721e8d221ec778828da1ca9d82589e649bfc = 78;
 				result = (int)( activated );
 			}
 		}
@@ -197,7 +197,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 		QUAREFEN_604401942a3aee26e969485a866f3afdb05e341f = QUAREFEN_212168a6053548bafea349dbd9a699a44fef4823+QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b;
 		if (!(QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b >= 35)) {
 			QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12 = (int)( value );
-			QUAREFEN_03bc8c83b4e65a61a4253bc1da330dd96193b0d4 = (int)( 165 );
+			QUAREFEN_03bc8c83b4e65a61a4253bc1da330dd96193b0d4 = 165;
 			QUAREFEN_b4c4baa91f15481eadf79421b572ae6dcc749359 = (float)( 184 );
 		}
 		if (!(QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668 <= QUAREFEN_763053f4dcc1afda13db49c8dfdb8b9296ab971c)) {

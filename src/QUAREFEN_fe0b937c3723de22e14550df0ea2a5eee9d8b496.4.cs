@@ -350,7 +350,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 // later save calls so they include the reset value.
                 QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
                 QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = (71.5f - QUAREFEN_fd1a0f865ea9469ac6a47e3a0a2faa0866af2a12);
-                QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f())))), ((System.String)("0")), false);
+                QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f())))), "0", false);
                 QUAREFEN_9e62f54b28145c9c3b4b617c9f1550f3318eb9f7 = (97 - QUAREFEN_bee51f36c99131898753b531727f27fd0be22050);
                 QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                 QUAREFEN_2469a94b93a808da7dc3b6c6bfbc57b66b9ca7d0 = (int)saveValue;

@@ -54,7 +54,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : UnityEn
     private float QUAREFEN_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = (float) (0.0);
     private string QUAREFEN_1e9eebcbfe29d8dfd3356ca6ade8b681b7717ec2 = string.Empty;
     private int QUAREFEN_0e6f662bb6187f4a71c5e4b70aa94d2edad75d54 = 0;
-    private string QUAREFEN_ed35b26e011a9367527366e7d5c86968132393fb = (string) "a";
+    private string QUAREFEN_ed35b26e011a9367527366e7d5c86968132393fb = "a";
     private int QUAREFEN_a7f55c231e3ee4fb14c2afa8fcb81e76ad152f91 = 0;
     private int QUAREFEN_8f737a7f058c38c347232b8f3a175edf8083a698 = 0;
     private int QUAREFEN_ee28c4e3f93028d05054b722d3dd8b011ac06c6a = 0;

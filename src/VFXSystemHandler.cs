@@ -61,7 +61,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
     [NonSerialized()]
     public static GameObject mainPlayer;
     [NonSerialized()]
-    public static int weatherEffectsOn = (int)1;
+    public static int weatherEffectsOn = 1;
 
     /// <summary>
     /// Must run before InitializeRainPools and InitializeSnowPool and before any Spawn method. It
@@ -78,7 +78,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         bloodDecal = new GameObject[50];
         bloodSmokeVH = new VFXHandler[30];
         bloodDecalBH = new BloodDecalHandler[50];
-        int i = (int)0;
+        int i = 0;
         for ( ; i < UnityScript.Lang.Extensions.get_length((System.Array)bloodSmoke); i++ ) {
             object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(globalEffectManifest, "bloodEffectEmitter");
             if ( ! ( prefab is UnityEngine.Object ) ) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -94,12 +94,12 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
             bloodSmoke[i].GetComponent<UnityEngine.ParticleEmitter>().enabled = false;
             bloodSmoke[i].SetActive(false);
         }
-        i = (int)0;
+        i = 0;
         for ( ; i < UnityScript.Lang.Extensions.get_length((System.Array)bloodDecal); i++ ) {
             // A decal prefab is drawn at random for each slot, here and not at spawn time. The
             // pool therefore holds a fixed mix of variants, and the order of reuse decides which
             // variant appears.
-            object prefab = Boo.Lang.Runtime.RuntimeServices.GetSlice(globalEffectManifest, "bloodDecal", new System.Object[ ] {UnityScript.Lang.UnityBuiltins.parseInt(RandomHelper.Rand((int)0, (int)2))});
+            object prefab = Boo.Lang.Runtime.RuntimeServices.GetSlice(globalEffectManifest, "bloodDecal", new System.Object[ ] {UnityScript.Lang.UnityBuiltins.parseInt(RandomHelper.Rand(0, 2))});
             if ( ! ( prefab is UnityEngine.Object ) ) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance = UnityEngine.Object.Instantiate((UnityEngine.Object)prefab, new UnityEngine.Vector3((float)0, (float)(-100000), (float)0), UnityEngine.Quaternion.identity);
             if ( ! ( instance is UnityEngine.GameObject ) ) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
@@ -114,7 +114,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
     public static void InitializeRainPools () {
         rainDrop = new GameObject[100];
         rainDropRDH = new RainDropHandler[100];
-        int i = (int)0;
+        int i = 0;
         for ( ; i < UnityScript.Lang.Extensions.get_length((System.Array)rainDrop); i++ ) {
             object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(globalEffectManifest, "rainDrop");
             if ( ! ( prefab is UnityEngine.Object ) ) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -128,7 +128,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         // whichever pool the current level uses. The two sizes must stay equal.
         toxicRainDrop = new GameObject[100];
         toxicRainDropRDH = new RainDropHandler[100];
-        i = (int)0;
+        i = 0;
         for ( ; i < UnityScript.Lang.Extensions.get_length((System.Array)toxicRainDrop); i++ ) {
             object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(globalEffectManifest, "toxicRainDrop");
             if ( ! ( prefab is UnityEngine.Object ) ) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -145,7 +145,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
     public static void InitializeSnowPool () {
         snowWeather = new GameObject[200];
         snowWeatherSWH = new SnowWeatherHandler[200];
-        for ( int i = (int)0; i < UnityScript.Lang.Extensions.get_length((System.Array)snowWeather); i++ ) {
+        for ( int i = 0; i < UnityScript.Lang.Extensions.get_length((System.Array)snowWeather); i++ ) {
             object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(globalEffectManifest, "snowWeather");
             if ( ! ( prefab is UnityEngine.Object ) ) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance = UnityEngine.Object.Instantiate((UnityEngine.Object)prefab, new UnityEngine.Vector3((float)0, (float)(-100000), (float)0), UnityEngine.Quaternion.identity);
@@ -162,7 +162,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
     public static void SpawnRainDrop () {
         // Both the static switch and the user preference must be on. Either one being off skips
         // the spawn.
-        if ( weatherEffectsOn == (int)0 || ! PreferenceConfig.weatherEffectsOn) return;
+        if ( weatherEffectsOn == 0 || ! PreferenceConfig.weatherEffectsOn) return;
         // The player is looked up lazily and cached. If no player exists yet, nothing is spawned
         // and the lookup is tried again on the next call.
         if ( ( UnityEngine.Object )mainPlayer == (UnityEngine.Object)null ) mainPlayer = GeneralizedEventSystem.instance.cached_player0;
@@ -170,10 +170,10 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         // The horizontal offset comes from RandomHelper.Rand(-9, 9) on x and on z, so drops fall
         // in a square around the player. The height is a fixed world y of 12 and does not follow
         // the player's height.
-        float x = mainPlayer.transform.position.x + RandomHelper.Rand((int)-9, (int)9);
+        float x = mainPlayer.transform.position.x + RandomHelper.Rand(-9, 9);
         float y = (float)12;
         Vector3 playerPosition = mainPlayer.transform.position;
-        Vector3 position = new Vector3(x, y, playerPosition.z + RandomHelper.Rand((int)-9, (int)9));
+        Vector3 position = new Vector3(x, y, playerPosition.z + RandomHelper.Rand(-9, 9));
         // On the toxic rain level, drops come from the toxic pool. The shared cursor still
         // advances.
         if ( LevelState.currentLevel == GameStrings.ToxicRainArea() ) {
@@ -181,14 +181,14 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
             toxicRainDropRDH[nextRainDropID].SetActive(true);
             toxicRainDropRDH[nextRainDropID].Rain();
             nextRainDropID++;
-            if ( nextRainDropID == UnityScript.Lang.Extensions.get_length((System.Array)toxicRainDrop) ) nextRainDropID = (int)0;
+            if ( nextRainDropID == UnityScript.Lang.Extensions.get_length((System.Array)toxicRainDrop) ) nextRainDropID = 0;
         }
         else {
             rainDrop[nextRainDropID].transform.position = position;
             rainDropRDH[nextRainDropID].SetActive(true);
             rainDropRDH[nextRainDropID].Rain();
             nextRainDropID++;
-            if ( nextRainDropID == UnityScript.Lang.Extensions.get_length((System.Array)rainDrop) ) nextRainDropID = (int)0;
+            if ( nextRainDropID == UnityScript.Lang.Extensions.get_length((System.Array)rainDrop) ) nextRainDropID = 0;
         }
     }
     /// <summary>
@@ -196,20 +196,20 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
     /// cycle through 200 slots.
     /// </summary>
     public static void SpawnSnowFlake () {
-        if ( weatherEffectsOn == (int)0 || ! PreferenceConfig.weatherEffectsOn) return;
+        if ( weatherEffectsOn == 0 || ! PreferenceConfig.weatherEffectsOn) return;
         if ( ( UnityEngine.Object )mainPlayer == (UnityEngine.Object)null ) {
             mainPlayer = GeneralizedEventSystem.instance.cached_player0;
         }
         if ( ( UnityEngine.Object )mainPlayer == (UnityEngine.Object)null ) return;
-        float x = mainPlayer.transform.position.x + RandomHelper.Rand((int)-9, (int)9);
+        float x = mainPlayer.transform.position.x + RandomHelper.Rand(-9, 9);
         float y = (float)8;
         Vector3 playerPosition = mainPlayer.transform.position;
-        Vector3 position = new Vector3(x, y, playerPosition.z + RandomHelper.Rand((int)-9, (int)9));
+        Vector3 position = new Vector3(x, y, playerPosition.z + RandomHelper.Rand(-9, 9));
         snowWeather[nextSnowWeatherID].transform.position = position;
         snowWeatherSWH[nextSnowWeatherID].SetActive((object)true);
         nextSnowWeatherID++;
         if ( nextSnowWeatherID == UnityScript.Lang.Extensions.get_length((System.Array)snowWeather) ) {
-            nextSnowWeatherID = (int)0;
+            nextSnowWeatherID = 0;
         }
     }
     public static void WeatherHook () {
@@ -409,12 +409,12 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
             // Uses real time rather than scaled game time, so the stamp keeps moving while the
             // game is paused or slowed.
             lastBloodDecalTime = (float)UnityEngine.Time.realtimeSinceStartup;
-            int count = (int)1;
-            if ( crit == (int)1 ) {
-                count = (int)RandomHelper.Rand((int)3, (int)4);
+            int count = 1;
+            if ( crit == 1 ) {
+                count = (int)RandomHelper.Rand(3, 4);
             }
-            for ( int n = (int)1; n <= count; n++ ) {
-                Vector3 offset = new Vector3((float)( position.x + (float)RandomHelper.Rand((int)1, (int)10) * spread - (float)5 * spread ), (float)( position.y + (float)RandomHelper.Rand((int)1, (int)10) * spread - (float)5 * spread ), (float)( position.z + (float)RandomHelper.Rand((int)1, (int)10) * spread - (float)5 * spread ));
+            for ( int n = 1; n <= count; n++ ) {
+                Vector3 offset = new Vector3((float)( position.x + (float)RandomHelper.Rand(1, 10) * spread - (float)5 * spread ), (float)( position.y + (float)RandomHelper.Rand(1, 10) * spread - (float)5 * spread ), (float)( position.z + (float)RandomHelper.Rand(1, 10) * spread - (float)5 * spread ));
                 bloodSmoke[nextBloodSmokePoolID].SetActive(true);
                 bloodSmoke[nextBloodSmokePoolID].transform.position = offset;
                 bloodSmoke[nextBloodSmokePoolID].transform.rotation = rotation;
@@ -422,18 +422,18 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
                 // velocity settings from the first.
                 bloodSmokeVH[nextBloodSmokePoolID].SetColorVelocity((float)n);
                 // Only the first puff is emitted with a true argument.
-                bloodSmokeVH[nextBloodSmokePoolID].StartCoroutine(bloodSmokeVH[nextBloodSmokePoolID].Emit(((n == (int)1)? true : false) ));
+                bloodSmokeVH[nextBloodSmokePoolID].StartCoroutine(bloodSmokeVH[nextBloodSmokePoolID].Emit(((n == 1)? true : false) ));
                 nextBloodSmokePoolID++;
-                if ( nextBloodSmokePoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodSmoke) ) nextBloodSmokePoolID = (int)0;
+                if ( nextBloodSmokePoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodSmoke) ) nextBloodSmokePoolID = 0;
                 // Only the first puff gets a decal, so a crit burst still leaves one decal.
-                if ( n == (int)1 ) {
+                if ( n == 1 ) {
                     // The hit rotation is flattened: pitch and roll are cleared and yaw is
                     // randomised from 1 to 360, so the decal lies flat at a random heading.
                     Vector3 angles = rotation.eulerAngles;
                     angles.x = 0;
                     rotation.eulerAngles = angles;
                     angles = rotation.eulerAngles;
-                    angles.y = (float)RandomHelper.Rand((int)1, (int)360);
+                    angles.y = (float)RandomHelper.Rand(1, 360);
                     rotation.eulerAngles = angles;
                     angles = rotation.eulerAngles;
                     angles.z = 0;
@@ -445,7 +445,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
                     bloodDecal[nextBloodDecalPoolID].transform.rotation = rotation;
                     bloodDecalBH[nextBloodDecalPoolID].StartTimer();
                     nextBloodDecalPoolID++;
-                    if ( nextBloodDecalPoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodDecal) ) nextBloodDecalPoolID = (int)0;
+                    if ( nextBloodDecalPoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodDecal) ) nextBloodDecalPoolID = 0;
                 }
             }
         }
@@ -458,27 +458,27 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         if ( PreferenceConfig.allowBlood ) {
             float spread = (float)(range / (float)5);
             lastBloodDecalTime = (float)UnityEngine.Time.realtimeSinceStartup;
-            int count = (int)1;
-            if ( crit == (int)1 ) {
-                count = (int)RandomHelper.Rand((int)10, (int)15);
+            int count = 1;
+            if ( crit == 1 ) {
+                count = (int)RandomHelper.Rand(10, 15);
             }
-            for ( int n = (int)1; n <= count; n++ ) {
+            for ( int n = 1; n <= count; n++ ) {
                 // Each axis is offset by Rand(1, 15) * spread - 7 * spread. With range 5 the
                 // spread is 1, so offsets run from -6 for a draw of 1 to +8 for a draw of 15.
-                Vector3 offset = new Vector3((float)( position.x + (float)RandomHelper.Rand((int)1, (int)15) * spread - (float)7 * spread ), (float)( position.y + (float)RandomHelper.Rand((int)1, (int)15) * spread - (float)7 * spread ), (float)( position.z + (float)RandomHelper.Rand((int)1, (int)15) * spread - (float)7 * spread ));
+                Vector3 offset = new Vector3((float)( position.x + (float)RandomHelper.Rand(1, 15) * spread - (float)7 * spread ), (float)( position.y + (float)RandomHelper.Rand(1, 15) * spread - (float)7 * spread ), (float)( position.z + (float)RandomHelper.Rand(1, 15) * spread - (float)7 * spread ));
                 bloodSmoke[nextBloodSmokePoolID].SetActive(true);
                 bloodSmoke[nextBloodSmokePoolID].transform.position = offset;
                 bloodSmoke[nextBloodSmokePoolID].transform.rotation = rotation;
                 bloodSmokeVH[nextBloodSmokePoolID].SetColorVelocity((float)n);
-                bloodSmokeVH[nextBloodSmokePoolID].StartCoroutine(bloodSmokeVH[nextBloodSmokePoolID].Emit(((n == (int)1)? true : false) ));
+                bloodSmokeVH[nextBloodSmokePoolID].StartCoroutine(bloodSmokeVH[nextBloodSmokePoolID].Emit(((n == 1)? true : false) ));
                 nextBloodSmokePoolID++;
-                if ( nextBloodSmokePoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodSmoke) ) nextBloodSmokePoolID = (int)0;
-                if ( n == (int)1 ) {
+                if ( nextBloodSmokePoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodSmoke) ) nextBloodSmokePoolID = 0;
+                if ( n == 1 ) {
                     Vector3 angles = rotation.eulerAngles;
                     angles.x = 0;
                     rotation.eulerAngles = angles;
                     angles = rotation.eulerAngles;
-                    angles.y = (float)RandomHelper.Rand((int)1, (int)360);
+                    angles.y = (float)RandomHelper.Rand(1, 360);
                     rotation.eulerAngles = angles;
                     angles = rotation.eulerAngles;
                     angles.z = 0;
@@ -488,7 +488,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
                     bloodDecal[nextBloodDecalPoolID].transform.rotation = rotation;
                     bloodDecalBH[nextBloodDecalPoolID].StartTimer();
                     nextBloodDecalPoolID++;
-                    if ( nextBloodDecalPoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodDecal) ) nextBloodDecalPoolID = (int)0;
+                    if ( nextBloodDecalPoolID == UnityScript.Lang.Extensions.get_length((System.Array)bloodDecal) ) nextBloodDecalPoolID = 0;
                 }
             }
         }
@@ -586,7 +586,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
     /// on. If the pool returns null, the number is dropped.
     /// </summary>
     public static void SpawnDamageNumber ( int displayMode, Vector3 screenPosition, float damage, Vector3 damageDirection, int colorKey ) {
-        if ( displayMode == (int)0 && ( UnityEngine.Object )DisplaySettings.instance != (UnityEngine.Object)null && ( UnityEngine.Object )EffectPoolManager.instance != (UnityEngine.Object)null && DisplaySettings.instance.damageNumbersOn) {
+        if ( displayMode == 0 && ( UnityEngine.Object )DisplaySettings.instance != (UnityEngine.Object)null && ( UnityEngine.Object )EffectPoolManager.instance != (UnityEngine.Object)null && DisplaySettings.instance.damageNumbersOn) {
             DamageNumber number = EffectPoolManager.instance.GetUsableDamageNumber();
             if ( ( UnityEngine.Object )number != (UnityEngine.Object)null ) {
                 ((UnityEngine.Component)number).gameObject.SetActive(true);
@@ -608,7 +608,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
     /// enabled. If the pool returns null, the shot has no tracer.
     /// </summary>
     public static void SpawnFixerTracer ( int tracerMode, Vector3 muzzlePosition, Vector3 lockPosition, float curDistance, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor, UnityEngine.Transform lockedOrigin ) {
-        if ( tracerMode == (int)0 && ( UnityEngine.Object )EffectPoolManager.instance != (UnityEngine.Object)null && ( UnityEngine.Object )DisplaySettings.instance != (UnityEngine.Object)null && DisplaySettings.instance.tracersOn) {
+        if ( tracerMode == 0 && ( UnityEngine.Object )EffectPoolManager.instance != (UnityEngine.Object)null && ( UnityEngine.Object )DisplaySettings.instance != (UnityEngine.Object)null && DisplaySettings.instance.tracersOn) {
             BulletTracer nextTracer = EffectPoolManager.instance.GetUsableTracer();
             if ( ( UnityEngine.Object )nextTracer != (UnityEngine.Object)null ) {
                 ((UnityEngine.Component)nextTracer).gameObject.SetActive(true);

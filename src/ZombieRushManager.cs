@@ -180,7 +180,7 @@ public partial class ZombieRushManager : MonoBehaviour {
 					g=Quaternion.AngleAxis(RandomUtil.Rand(1,360),Vector3.up);
 					padD=(int)(padT+padH);
 					int r=Spawn_Function();
-					SpawnZombie(r,e,g,GameStrings.ActiveState(),(int)(0),false,0.0f,false,t);
+					SpawnZombie(r,e,g,GameStrings.ActiveState(),0,false,0.0f,false,t);
 					padE=(int)(13-padB);
 				}
 			}

@@ -66,7 +66,7 @@ public class banditScript : MonoBehaviour {
 			mainBone =characterRig.mainFemale;
  		}
 		characterStatus.isABandit = true;
- 		characterModel.isABandit=(bool)(true);
+ 		characterModel.isABandit=true;
  		// Set as part of marking this character as a bandit.
  		weapon.pvpStatus = 3;
  		CreateAimVisuals();

@@ -65,27 +65,27 @@ public partial class turretAI : MonoBehaviour {
 		// these clips blend over the base layers.
 		if (animationMesh) {
 			if (animationMesh[AnimationNames.attackClipA]) {
-				(animationMesh[AnimationNames.attackClipA].layer) = (int)2;
+				(animationMesh[AnimationNames.attackClipA].layer) = 2;
 				(animationMesh[AnimationNames.attackClipA].speed) = (1f*attackRateMulti);
 				scratchB = 4;
 			}
 			if (animationMesh[AnimationNames.slowClipA]) {
-				(animationMesh[AnimationNames.slowClipA].layer) = (int)2;
+				(animationMesh[AnimationNames.slowClipA].layer) = 2;
 				(animationMesh[AnimationNames.slowClipA].speed) = 0.7f;
 				scratchN = (int)seedB;
 			}
 			if (animationMesh[AnimationNames.slowClipB]) {
-				(animationMesh[AnimationNames.slowClipB].layer) = (int)2;
+				(animationMesh[AnimationNames.slowClipB].layer) = 2;
 				(animationMesh[AnimationNames.slowClipB].speed) = 0.7f;
 				scratchN = (int)(55-scratchS);
 			}
 			if (animationMesh[AnimationNames.attackClipB]) {
-				(animationMesh[AnimationNames.attackClipB].layer) = (int)2;
+				(animationMesh[AnimationNames.attackClipB].layer) = 2;
 				(animationMesh[AnimationNames.attackClipB].speed) = (1f*attackRateMulti);
 				scratchC = (int)seedC;
 			}
 			if (animationMesh[AnimationNames.attackClipC]) {
-				(animationMesh[AnimationNames.attackClipC].layer) = (int)2;
+				(animationMesh[AnimationNames.attackClipC].layer) = 2;
 				(animationMesh[AnimationNames.attackClipC].speed) = (1f*attackRateMulti);
 				scratchT = (int)seedD;
 			}

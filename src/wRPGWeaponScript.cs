@@ -16,7 +16,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(isLocal, (object)wRPGKeys.localValue()))
 		{
 			num2 |= 524288;
-			maskWeight = ((float)0.75f) + maskWeightBase;
+			maskWeight = 0.75f + maskWeightBase;
 		}
 		// The comparison runs through the Boo runtime because pvpStatus is an untyped object. Any
 		// status of 2 or higher takes this branch.
