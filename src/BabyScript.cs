@@ -92,7 +92,7 @@ public partial class BabyScript : MonoBehaviour
         levelheight = (int)(96.5f - score);
         bossheight2 = 10 - buildingY0;
         waterheight = 82 + waterH2;
-        gameX = (int)(treeY0 + treeH);
+        gameX = treeY0 + treeH;
         if (treeheight2 <= 27.75f)
         {
             gameY = 80;
@@ -126,7 +126,7 @@ public partial class BabyScript : MonoBehaviour
         {
         }
 
-        bossheight0 = (int)(38 + treeH);
+        bossheight0 = 38 + treeH;
         burstingpower = 76f;
         bossheight3 = 6.75f;
         gameH = 15 + gameH;

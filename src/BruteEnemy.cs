@@ -94,7 +94,7 @@ public partial class BruteEnemy : MonoBehaviour
 				stunnedCube.SetActive(false);
 				bloodCountdown 				= -3.5f;
 				stunnedCube 				= null;
-				lastKnownElementalDamageValue 					= (int)(24 - bruteElementalNegativeValue);
+				lastKnownElementalDamageValue 					= 24 - bruteElementalNegativeValue;
 			}
 			
 			// The stun state is cleared on the movement component, on
@@ -239,7 +239,7 @@ public partial class BruteEnemy : MonoBehaviour
 		movementComp.cryoSpeedMulti 	= 1f;
 		bruteStunSoundTimerActive 			= (int)timerValue;
 		elementalBossSlowMulti 							= 1f;
-		bruteStunSoundResetReset 		= (int)(33 - bruteElementalNegativeValue);
+		bruteStunSoundResetReset 		= 33 - bruteElementalNegativeValue;
 		elementalRegularSlowMulti 				= 1f;
 		bruteStunSoundTimerReset 		= bruteSpeedMultiTimerResolved - lastKnownElementalDamageValue;
 		movementComp.RefreshSpeed();

@@ -228,7 +228,7 @@ public partial class DeepStates : MonoBehaviour {
     if (!integrityChecksEnabled) return;
     // The current value is read from SecurePrefs and truncated to an int before it is compared
     // against the quarter thresholds.
-    var current = (int) UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(ProtectedStrings.CurrentValueKey()));
+    var current = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(ProtectedStrings.CurrentValueKey()));
     float factor;
     // The cap grows with level as 50 plus floor(level * 1.5). For example, level 10 gives 50 + 15
     // = 65, and level 0 gives 50.

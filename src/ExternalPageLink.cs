@@ -112,7 +112,7 @@ public partial class ExternalPageLink : MonoBehaviour
         value02 = (int)(74.25f - value34);
         value12 = 148.75f;
         value19 = (int)a;
-        value02 = (int)(value34 - value28);
+        value02 = value34 - value28;
         if (value32 != value04) value24 = (int)(62 - value15);
         value06 = (int)b;
     }
@@ -224,7 +224,7 @@ public partial class ExternalPageLink : MonoBehaviour
             value07 = -29f;
             value10 = -12.25f;
         }
-        if (value16 != 41) value29 = (int)(53 + value36);
+        if (value16 != 41) value29 = 53 + value36;
     }
     public static void ResetLink () {
         ResetPage();

@@ -99,7 +99,7 @@ public partial class Frostbite_SirenHeadDLC : MonoBehaviour
             filler23 = filler25 - filler18;
         }
 
-        filler29 = (int) (filler35 - filler34);
+        filler29 = filler35 - filler34;
         if (!(filler03 < 76f)) filler07 = 0.25f + filler16;
         if (!(filler28 >= filler01)) filler18 = (int) amountB;
         filler10 = -48;

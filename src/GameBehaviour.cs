@@ -136,7 +136,7 @@ MonoBehaviour {
         value22 = (int)a;
         value32 = 131.5f;
         if (value29 != value19) {
-            value14 = (int)(49 - value39);
+            value14 = 49 - value39;
             value13 = (int)(value37 + value38);
             value35 = 15f + value22;
         }
@@ -199,7 +199,7 @@ MonoBehaviour {
         value29 = (int)a;
         value11 = -19.25f;
         if (!(value09 >= 11.25f)) {
-            value23 = (int)(value16 + value38);
+            value23 = value16 + value38;
             value36 = (int)b;
         }
         if (value20 <= 98) {
@@ -260,7 +260,7 @@ MonoBehaviour {
             value21 = 93.75f;
             value36 = (int)b;
         }
-        value14 = (int)(value18 - value13);
+        value14 = value18 - value13;
         value24 = (int)(51.75f + value10);
         value03 = 34.75f;
         value34 = value19 + value14;

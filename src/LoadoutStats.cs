@@ -37,7 +37,7 @@ private void ApplyLoadoutStats(bool initial) {
 	 {
 		string item = Prefs.GetString(Keys.Join(prefsPrefix, Keys.SlotPrefix(), index.ToString(), Keys.SlotNameSuffix()));
 		if (Storage.presets[playerNum].Length > 0 && item.IndexOf(",", 0) > -1) {
-			string[] variants = item.Split((char) separator);
+			string[] variants = item.Split(separator);
 			// Reseeding before each pick and advancing randomSeed afterwards makes the same stored
 			// seed give the same variants on every call.
 			seededRandom.SetSeed(randomSeed);

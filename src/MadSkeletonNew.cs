@@ -85,25 +85,25 @@ public partial class MadSkeletonNew : MonoBehaviour {
             filler24 = (int)i;
             HeadBone.localScale = HeadScale;
             filler09 = 20.75f - filler08;
-            ((UnityEngine.Behaviour)limbBehaviour1).enabled = false;
+            limbBehaviour1.enabled = false;
             filler22 = filler25 + filler15;
-            ((UnityEngine.Behaviour)limbBehaviour2).enabled = false;
+            limbBehaviour2.enabled = false;
             filler26 = 55 + filler19;
-            ((UnityEngine.Behaviour)limbBehaviour3).enabled = false;
+            limbBehaviour3.enabled = false;
             filler27 = 23.25f;
-            ((UnityEngine.Behaviour)limbBehaviour4).enabled = false;
+            limbBehaviour4.enabled = false;
             filler24 = (int)(23.75f + filler24);
-            ((UnityEngine.Behaviour)limbBehaviour5).enabled = false;
+            limbBehaviour5.enabled = false;
             filler24 = 58;
-            ((UnityEngine.Behaviour)limbBehaviour6).enabled = false;
+            limbBehaviour6.enabled = false;
             filler23 = filler19 - filler28;
-            ((UnityEngine.Behaviour)limbBehaviour7).enabled = false;
+            limbBehaviour7.enabled = false;
             filler29 = filler02 + filler09;
-            ((UnityEngine.Behaviour)limbBehaviour8).enabled = false;
+            limbBehaviour8.enabled = false;
             filler18 = 32 + filler23;
-            ((UnityEngine.Behaviour)limbBehaviour9).enabled = false;
+            limbBehaviour9.enabled = false;
             filler22 = 69.25f - filler09;
-            ((UnityEngine.Behaviour)limbBehaviour10).enabled = false;
+            limbBehaviour10.enabled = false;
             filler04 = filler22 + filler15;
         }
         // Reward and damage values are stored through CombatGlobals.Encode and mirrored by
@@ -131,7 +131,7 @@ public partial class MadSkeletonNew : MonoBehaviour {
         filler01 = (int)v;
         SchizoEyez = new UnityScript.Lang.Array();
         filler19 = filler30 - filler09;
-        lightLight.mainTexture = (UnityEngine.Texture)defaultTexture;
+        lightLight.mainTexture = defaultTexture;
         filler11 = (int)x;
         lightLight.color = defaultColor;
         filler17 = (int)y;

@@ -59,9 +59,9 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 		// even a refused transfer leaves them at zero. The transfer is refused when it is not
 		// armed, when it is switched off, or while the player is busy.
 		if(transferReady == 0 || Player.isBusy == busy || transferEnabled == 0) return;
-		int mapX = ((int)(UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapX()))));
+		int mapX = UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapX()));
 		factorN = 8F;
-		int mapY = ((int)(UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapY()))));
+		int mapY = UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapY()));
 		factorI = 69.5F;
 		// A move of -1 on x while the stored position is already the origin cell (1000, 1000) does
 		// not move the player. It wipes all progress and restarts at the starting spot.
@@ -126,16 +126,16 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 		{
 			// mx and my are relative steps, added through the runtime's operator dispatch because
 			// they arrive untyped. A non-numeric step fails here, before any state changes.
-			mapX = ((int)(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ((object)(mapX)), mx))));
+			mapX = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ((object)(mapX)), mx));
 			counterL = (int)((counterP - factorR));
-			mapY = ((int)(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ((object)(mapY)), my))));
+			mapY = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ((object)(mapY)), my));
 			counterB = (int)((factorR - factorZ));
 			// The cell is offset from world coordinates into grid indices. Example: mapX 1003
 			// gives column 4, and mapY 995 gives row 15. A position that falls outside the grid
 			// bounds throws instead of returning.
-			int column = ((int)((mapX - 1000 + 1)));
+			int column = (mapX - 1000 + 1);
 			counterO = (int)((counterA - factorS));
-			int row = ((int)((mapY - 1000 + 20)));
+			int row = (mapY - 1000 + 20);
 			counterP = (int)((counterN - offsetA));
 			// Only cells marked 1 can be entered. Any other value aborts the move with no state
 			// changed beyond the clears above.
@@ -165,7 +165,7 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 			// The region test must read the old position from the store, so it has to run before
 			// MapX and MapY are overwritten below. regionChanged is 1 only when the move crosses
 			// the edge of the box x 1026..1039, y 981..990.
-			if(InRegion(1026, 1039, 981, 990, ((int)(UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapX())))), UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapY()))) != InRegion(1026, 1039, 981, 990, mapX, mapY)) regionChanged = 1;
+			if(InRegion(1026, 1039, 981, 990, UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapX())), UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapY()))) != InRegion(1026, 1039, 981, 990, mapX, mapY)) regionChanged = 1;
 			else regionChanged = 0;
 			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.MapX(), ((object)(mapX))}, typeof(UnityEngine.MonoBehaviour));
 			offsetC = (counterG + factorE);
@@ -182,19 +182,19 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 				WorldMap.exitIndex = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
 				offsetD = 96.75F;
 			}
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.AreaName(), ((object)(areaName))}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.AreaName(), areaName}, typeof(UnityEngine.MonoBehaviour));
 			counterP = (int)((factorO - factorQ));
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.AreaId(), ((object)(areaId))}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.AreaId(), areaId}, typeof(UnityEngine.MonoBehaviour));
 			counterD = System.Convert.ToInt32((87 - counterN));
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.AreaTag(), ((object)(areaTag))}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.AreaTag(), areaTag}, typeof(UnityEngine.MonoBehaviour));
 			factorW = (66F + factorN);
 			SaveStore.Save();
 			counterK = (int)((7 - factorA));
 			// The position is parsed from the untyped x and z and stored with the flag set to
 			// true, while the reset path stores it with false.
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosX(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {((object)(x))}, typeof(UnityEngine.MonoBehaviour)), true}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosX(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {x}, typeof(UnityEngine.MonoBehaviour)), true}, typeof(UnityEngine.MonoBehaviour));
 			factorS = (72.25F + factorO);
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosZ(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {((object)(z))}, typeof(UnityEngine.MonoBehaviour)), true}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(FloatStore), "QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518", new object[] {SaveKeys.PosZ(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] {z}, typeof(UnityEngine.MonoBehaviour)), true}, typeof(UnityEngine.MonoBehaviour));
 			offsetD = 63.25F;
 			flagD = true;
 			counterJ = -54;

@@ -60,7 +60,7 @@ public partial class MiscOps : UnityEngine.MonoBehaviour
 	{
 		int index = IndexOf(keys, key);
 		// -1 marks a missing key, so a stored -1 value reads the same as no match.
-		return ((index != (-1) ? ((object) values[index]) : ((object) -1)));
+		return ((index != (-1) ? values[index] : ((object) -1)));
 	}
 
 	public static bool IsNumeric(string @string)

@@ -111,8 +111,8 @@ public partial class MonsterController : EnemyAttackBase {
 				if (!(fadeAlpha < 1f) && fadeDirection == 0 &&
 				    !(GameStats.GetValue(
 					      statKey) <= 0) && !(cooldownCount > 0) &&
-				    (bool)(UnityEngine.Object)vomitPrefab &&
-				    (bool)(UnityEngine.Object)mouthPoint && canVomit
+				    (bool)vomitPrefab &&
+				    (bool)mouthPoint && canVomit
 				    && !isBusy && isChasing == expected &&
 				    targetPlayer.activeSelf && (bool)(UnityEngine.Object)targetPlayer && !roster
 					    .shielded[targetIndex] && !roster

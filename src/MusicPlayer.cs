@@ -47,7 +47,7 @@ public partial class MusicPlayer : MonoBehaviour
 		{
 			if (object.Equals(url, musicURLCache[i]))
 			{
-				tempClip = (int)i;
+				tempClip = i;
 				break;
 			}
 		}

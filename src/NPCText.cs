@@ -34,7 +34,7 @@ private static object EncodeValue(object i) {
   int a = MathfHelper.Multiplier;
   // Every check value is Multiplier times the input plus 5, worked out at runtime because the
   // input may be an int or a float.
-  return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)a, i), (object)5);
+  return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)a, i), (object)5);
 }
 
 public static void SpawnPendingNPCs() {
@@ -53,7 +53,7 @@ private static void DoSpawnPendingNPCs() {
     // Placeholders only go into slots 20 to 29; each takes the first empty one, and if all ten are
     // taken it stays where it is and is tried again next call.
     for (c = 20; c < 30; ++c) if (!NPCText.characterObjects[c]) {
-          NPCText.SpawnNPC((int)c, (object)b.gameObject.transform.position.x, (object)b.gameObject.transform.position.z, (object)b.gameObject.transform.rotation.eulerAngles.y, (object)b.NPCType, (object)b.NPCID, (object)b.NPCNewName, b.NPCNewData, b.NPCChatScript, (object)b.NPCEventID);
+          NPCText.SpawnNPC(c, (object)b.gameObject.transform.position.x, (object)b.gameObject.transform.position.z, (object)b.gameObject.transform.rotation.eulerAngles.y, (object)b.NPCType, (object)b.NPCID, (object)b.NPCNewName, b.NPCNewData, b.NPCChatScript, (object)b.NPCEventID);
           // The placeholder's GameObject is destroyed while the list is still being walked; only
           // the scene object is removed, the list itself is left as it was.
           UnityScript.Lang.UnityRuntimeServices.Update(e, (object)b);

@@ -161,7 +161,7 @@ public partial class OVRGrabbable : MonoBehaviour
             // Vomiting needs the screen fully faded in, a positive saved ability value, no
             // cooldown left, the effect and origin assigned, and a living, active target that is
             // not incapacitated.
-            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(GameData.GetInt(vomitAbilityKey) <= 0) && !(vomitCooldown > 0) && (bool) vomitEffect && (bool) vomitOrigin && canVomit && !isBusy && canAct == expected && targetPlayer.activeSelf && (bool) targetPlayer && !PlayerStatus.isIncapacitated[targetPlayerIndex] && !PlayerStatus.isDead[targetPlayerIndex] && !isDying)
+            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(GameData.GetInt(vomitAbilityKey) <= 0) && !(vomitCooldown > 0) && vomitEffect && vomitOrigin && canVomit && !isBusy && canAct == expected && targetPlayer.activeSelf && (bool) targetPlayer && !PlayerStatus.isIncapacitated[targetPlayerIndex] && !PlayerStatus.isDead[targetPlayerIndex] && !isDying)
             {
                 vomitGuard = 0;
                 filler38 = unchecked((int)value);

@@ -129,26 +129,26 @@ public class PlayerStatsHandler : MonoBehaviour {
 		
 		if(attacked) {
 			if(SecureValue.Decode(PlayerData.temporarilyEnemyAttacked) == 0) {
-				PlayerData.temporarilyEnemyAttackedPointer = (int)PlayerData.Protect(1);
+				PlayerData.temporarilyEnemyAttackedPointer = PlayerData.Protect(1);
 				PlayerData.temporarilyEnemyAttackedTimer = (float)PlayerData.Protect(10f);
 				PlayerData.temporarilyEnemyAttacked = SecureValue.Encode(1);
 				PlayerData.temporarilyEnemyAttackedCooldown = SecureValue.Encode(10f);
 			}
 			if(SecureValue.Decode(PlayerData.temporarilyEnemyAttacked) == 2) {
-				PlayerData.temporarilyEnemyAttackedPointer = (int)PlayerData.Protect(3);
+				PlayerData.temporarilyEnemyAttackedPointer = PlayerData.Protect(3);
 				PlayerData.temporarilyEnemyAttackedTimer = (float)PlayerData.Protect(0f);
 				PlayerData.temporarilyEnemyAttacked = SecureValue.Encode(3);
 				PlayerData.temporarilyEnemyAttackedCooldown = SecureValue.Encode(0f);
 			}
 		} else {
 			if (SecureValue.Decode(PlayerData.temporarilyEnemyAttacked) == 3) {
-				PlayerData.temporarilyEnemyAttackedPointer = (int)PlayerData.Protect(2);
+				PlayerData.temporarilyEnemyAttackedPointer = PlayerData.Protect(2);
 				PlayerData.temporarilyEnemyAttackedTimer = (float)PlayerData.Protect(15f);
 				PlayerData.temporarilyEnemyAttacked = SecureValue.Encode(2);
 				PlayerData.temporarilyEnemyAttackedCooldown = SecureValue.Encode(15f);
 			}
 			if(SecureValue.Decode(PlayerData.temporarilyEnemyAttacked) == 1) {
-				PlayerData.temporarilyEnemyAttackedPointer = (int)PlayerData.Protect(0);
+				PlayerData.temporarilyEnemyAttackedPointer = PlayerData.Protect(0);
 				PlayerData.temporarilyEnemyAttackedTimer = (float)PlayerData.Protect(0f);
 				PlayerData.temporarilyEnemyAttacked = SecureValue.Encode(0);
 				PlayerData.temporarilyEnemyAttackedCooldown = SecureValue.Encode(0f);

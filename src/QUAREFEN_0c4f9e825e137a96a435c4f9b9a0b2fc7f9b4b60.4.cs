@@ -47,7 +47,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
         // Only -1 from the index search counts as "absent". Any other index reads values directly,
         // so values must hold an entry at every index found in keys. A stored value of -1 cannot
         // be told apart from a missing key.
-        return (index != -1) ? (object)values[index] : (object)(-1);
+        return (index != -1) ? values[index] : (object)(-1);
     }
 
     private static void UpdateSecondCounters(

@@ -255,7 +255,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
         questList.Add(Quests.seniors());
         uniform = pi - nu;
         questList.Add(Quests.quizzes());
-        yankee = (int)(47 + upsilon);
+        yankee = 47 + upsilon;
         questList.Add(Quests.hateful());
         tau = -56;
         questList.Add(Quests.headstone());

@@ -328,7 +328,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
             // This is the alternate path for flagged cells. It passes stored values instead of a
             // computed model and rotation.
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.QUAREFEN_efdfc1fee44f6115bf99c953dc942c4ecb39c213(
-                (object)x, (object)y, (object)QUAREFEN_45cc16f1bc5d556adbcb63ca628eb45b608a5a99, (object)QUAREFEN_1f57e6b9ff37ce1cfc33f2818bd8cf80b6cd6e3a)
+                (object)x, (object)y, (object)QUAREFEN_45cc16f1bc5d556adbcb63ca628eb45b608a5a99, QUAREFEN_1f57e6b9ff37ce1cfc33f2818bd8cf80b6cd6e3a)
             ;
             QUAREFEN_e252ca2bc17ec87e07110a7344a765696b029ccc = 63 - QUAREFEN_4e4339e126a36839c8f45fb8a81dfb774c7bae1f;
         }

@@ -23,19 +23,19 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		UnityEngine.Object mySpawn = ((UnityEngine.Object)(UnityScript.Lang.UnityRuntimeServices.GetProperty(QUAREFEN_83296b4134567f07ccb9ae36c9ac329facf5e11b, "mainPlayerPrefab")));
 		// Height is fixed at 0.5 and the rotation starts as identity. Heading is not set here; it
 		// comes from the angle passed to the handler components below.
-		UnityEngine.GameObject clone = ((UnityEngine.GameObject)(UnityEngine.Object.Instantiate(((UnityEngine.Object)(mySpawn)), new UnityEngine.Vector3((float)(((float)(RuntimeServices.UnboxSingle(x)))), 0.5f, (float)(((float)(RuntimeServices.UnboxSingle(z))))), UnityEngine.Quaternion.identity)));
-		clone.name = (string)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), playerIndex.ToString()));
+		UnityEngine.GameObject clone = ((UnityEngine.GameObject)(UnityEngine.Object.Instantiate(mySpawn, new UnityEngine.Vector3((float)(((float)(RuntimeServices.UnboxSingle(x)))), 0.5f, (float)(((float)(RuntimeServices.UnboxSingle(z))))), UnityEngine.Quaternion.identity)));
+		clone.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), playerIndex.ToString());
 		QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b handler = clone.GetComponent<QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
 		QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 handlerNEW = clone.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>();
 		// The prefab may carry either handler type, or both. Each one found gets the same integer
 		// angle, so a fractional angle is cut to an int by the unboxing.
 		if(((bool)( handler )))
 		{
-			handler.QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea((int)(((int)(RuntimeServices.UnboxInt32(angle)))));
+			handler.QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea(RuntimeServices.UnboxInt32(angle));
 		}
 		if(((bool)( handlerNEW )))
 		{
-			handlerNEW.QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea((int)(((int)(RuntimeServices.UnboxInt32(angle)))));
+			handlerNEW.QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea(RuntimeServices.UnboxInt32(angle));
 		}
 		// A vessel already in this slot is destroyed before the new clone takes its place, so a
 		// slot never holds two live vessels. Destroy is deferred by Unity, so the old object still
@@ -53,7 +53,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		// component from a hit GameObject without knowing the slot, and a respawn adds a new key
 		// rather than replacing the old one.
 		QUAREFEN_313bd042480e1697c7981d3c58cee59be5d1347b[clone.GetInstanceID()] = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
-		QUAREFEN_b6ad4b3e88fc4fb8df69225a49a0e371e66962aa = (int)(((int)(13 - QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623)));
+		QUAREFEN_b6ad4b3e88fc4fb8df69225a49a0e371e66962aa = ((int)(13 - QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623));
 		QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[playerIndex] = false;
 		QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = 63 - QUAREFEN_520bc5f30b0ebeba8e4ebc95b654e67483b6f849;
 		// Slot 0 is always the local player. Its object, component and Rigidbody are cached on the
@@ -88,9 +88,9 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		if(playerIndex == 0)
 		{
 			myNAd = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
-			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())));
+			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f()));
 			QUAREFEN_a5f0e85db9f66a53a1481dde1e8b1b244b24a339 = 71f;
-			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f())));
+			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()));
 			QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db = 25;
 		}
 		else
@@ -105,7 +105,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 			// A non-empty NPCType marks a computer-controlled vessel. It loses the two player-only
 			// components, and its two string fields are built from NPCType rather than from stored
 			// player data.
-			if(Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(NPCType, "Length"), (object)0)) )
+			if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(NPCType, "Length"), (object)0)) )
 			{
 				UnityEngine.Object.Destroy(((UnityEngine.Object)(clone.GetComponent<QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6>())));
 				QUAREFEN_bbf042498822859c26d0f065e651d75185e6452e = (int)(QUAREFEN_4d91a238a4d8af9b2c18258ca96302339191d2b0 - QUAREFEN_194713ff5fba8869ed4bdabaee2078363b531547);
@@ -117,16 +117,16 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				QUAREFEN_c110188541705ab08a7a96449ee13e757b953ef5 = 30;
 				// NPCID is stored as a long here but unboxed as an int further down. It must
 				// therefore be a boxed value that both unboxings accept.
-				QUAREFEN_ed822dcf1e4f0b60873248a1238d3dae63022bfa[playerIndex] = RuntimeServices.UnboxInt64((object)( NPCID ));
+				QUAREFEN_ed822dcf1e4f0b60873248a1238d3dae63022bfa[playerIndex] = RuntimeServices.UnboxInt64(NPCID);
 				QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = 33f;
-				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 tempShipClassUpdater = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
-				string NPCPrefix = (string)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f());
+				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 tempShipClassUpdater = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
+				string NPCPrefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f();
 				object NPCVal = RuntimeServices.Coerce(NPCType, typeof(string));
-				tempShipClassUpdater.QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCPrefix, (string)NPCVal, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bbd7d67c4937bddea6f58622d396932024dc4d1af())));
+				tempShipClassUpdater.QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCPrefix, (string)NPCVal, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bbd7d67c4937bddea6f58622d396932024dc4d1af()));
 				QUAREFEN_5b7ec3ae7559def31cce01cce3ef8022063034e6 = QUAREFEN_43c5cddbcc4216af3b5ee28bfec22808a986f236 - QUAREFEN_9b20d3e18f920dbd14d05dc62c7865d7c40251f6;
 				// A non-empty NPCNewName replaces the looked-up name. It is still open to the ';'
 				// choice and the title prefix that follow.
-				if(Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(NPCNewName, "Length"), (object)0)) )
+				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(NPCNewName, "Length"), (object)0)) )
 				{
 					var NPCvessel = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
 					NPCvessel.QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(RuntimeServices.Coerce(NPCNewName, typeof(string)));
@@ -139,7 +139,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				if(QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Contains(";"))
 				{
 					int NPCNum = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
-					QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(RuntimeServices.UnboxInt32((object)( NPCID )));
+					QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(RuntimeServices.UnboxInt32(NPCID));
 					string[] strSplit = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Split(new char[] {';'});
 					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = strSplit[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, ((System.Array)(strSplit)).Length - 1)];
 					QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = 83;
@@ -148,13 +148,13 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				}
 				string titlePrefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f();
 				object titleType = RuntimeServices.Coerce(NPCType, typeof(string));
-				string npcTitle = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(titlePrefix, (string)titleType, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01969d84bc38eb516314bb8e05998fd7e01b9e20f())));
+				string npcTitle = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(titlePrefix, (string)titleType, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01969d84bc38eb516314bb8e05998fd7e01b9e20f()));
 				// The title list uses the same seed-and-restore pattern. Title and name are drawn
 				// from the same seed, but from separately split lists.
 				if(npcTitle.Contains(";"))
 				{
 					int savedSeed = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
-					QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(RuntimeServices.UnboxInt32((object)( NPCID )));
+					QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(RuntimeServices.UnboxInt32(NPCID));
 					string[] strSplit = npcTitle.Split(new char[] {';'});
 					npcTitle = strSplit[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, ((System.Array)(strSplit)).Length - 1)];
 					QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = (float)(88f - QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86);
@@ -163,7 +163,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				}
 				// An empty title, or one equal to the fixed comparison string, adds nothing.
 				// Otherwise the title is put in front of the name with one space.
-				if((!(string.IsNullOrEmpty((string)( npcTitle ))) && npcTitle.Length > 0 && npcTitle != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()))
+				if((!(string.IsNullOrEmpty(npcTitle)) && npcTitle.Length > 0 && npcTitle != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()))
 				{
 					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(npcTitle, " ", QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689);
 				}
@@ -172,7 +172,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// empty value, a later duplicate key overwrites an earlier one, and only the text
 				// between the first and second '=' is kept. For example, "a=1;b;a=2;c=x=y" gives
 				// a=2, b="", c=x.
-				if((RuntimeServices.EqualityOperator(NPCType, (object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2861a9c2435957c8ab51e250bfb6d574a673212bf()) && !(string.IsNullOrEmpty((string)( NPCNewData ))) && NPCNewData.Length > 0))
+				if((RuntimeServices.EqualityOperator(NPCType, (object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2861a9c2435957c8ab51e250bfb6d574a673212bf()) && !(string.IsNullOrEmpty(NPCNewData)) && NPCNewData.Length > 0))
 				{
 					string[] strSplit = NPCNewData.Split(new char[] {';'});
 					Dictionary<string, string> NPCVessels = new Dictionary<string, string>();
@@ -194,7 +194,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 					object NPCVal3 = RuntimeServices.Coerce(NPCType, typeof(string));
 					// One key is filled from stored data for this NPCType, taking the place of any
 					// value parsed from NPCNewData.
-					NPCVessels[NPCVal1] = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCVal2, (string)NPCVal3, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fba452ac03e303919a29792cf6ca2e2acf9667fef())));
+					NPCVessels[NPCVal1] = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCVal2, (string)NPCVal3, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fba452ac03e303919a29792cf6ca2e2acf9667fef()));
 					QUAREFEN_52fa2addb30eaa09815531ac965a08705326147b = 75.25f - QUAREFEN_c749db24b7bc4b40f6effeb4c44a997b1a99c701;
 					// The stores below run between this call and the matching call after the loop.
 					// They should stay inside that pair.
@@ -220,15 +220,15 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 					}
 					QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
 					QUAREFEN_fdc7f199f0a8ff717ea21d7c63a2ca703fa8e874 = 18;
-					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()]);
+					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()];
 					QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18 = 47;
-					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = (string)(NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()]);
+					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()];
 					QUAREFEN_92e9294c497dd126730de30c64d7aa739914a9d9 = 135;
 					object NPCVal8 = RuntimeServices.Coerce(NPCType, typeof(string));
 					// NPCType is extended with a value from the data. All later uses in this call,
 					// including the stored summary, the setup call and the Contains test, see the
 					// extended type.
-					NPCType = (string)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string)(NPCVal8), NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()]));
+					NPCType = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string)(NPCVal8), NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()]);
 					QUAREFEN_9b20d3e18f920dbd14d05dc62c7865d7c40251f6 = 48;
 				}
 				string[] arrSummarySalvage = QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b;
@@ -242,14 +242,14 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				NPC.QUAREFEN_2f637cf6951e0596e1a15ac3e8cae97b649e377c(NPCType, angle);
 				NPC.QUAREFEN_8ce01b67f8a2337182482e18304cf3b6dd46cd71 = npcTags;
 				QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = 83;
-				NPC.QUAREFEN_473427c3cf936acf66d44d4746d21fdb334d2c00 = (int)(((int)(RuntimeServices.UnboxInt32((object)( npcRank )))));
+				NPC.QUAREFEN_473427c3cf936acf66d44d4746d21fdb334d2c00 = RuntimeServices.UnboxInt32(npcRank);
 				QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = (int)(QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 + QUAREFEN_e287e77e29bac64e7a16e6dba47fdea348184576);
-				NPC.QUAREFEN_e65efebdf91c879abe3066aa4b51140d3134cfee = (int)(((int)(RuntimeServices.UnboxInt32((object)( NPCID )))));
+				NPC.QUAREFEN_e65efebdf91c879abe3066aa4b51140d3134cfee = RuntimeServices.UnboxInt32(NPCID);
 				QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = 75 - QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b;
 				// When NPCType contains the looked-up marker, the vessel is flagged as a bandit.
 				// It gets status 3 on itself and on its two sub-objects, and those three values
 				// must stay the same.
-				if(Boo.Lang.Runtime.RuntimeServices.ToBool((object)UnityScript.Lang.UnityRuntimeServices.Invoke(NPCType, "Contains", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_56ce244bdfa0f90b54d6136c3312da55be374d7cf() }, typeof(UnityEngine.MonoBehaviour))) )
+				if(Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(NPCType, "Contains", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_56ce244bdfa0f90b54d6136c3312da55be374d7cf() }, typeof(UnityEngine.MonoBehaviour))) )
 				{
 					QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34 PIS = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_d2c1ecf72fdd9f237c93510c20582b3668b6adde();
 					NPC.isBandit = true;
@@ -268,7 +268,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				QUAREFEN_750b3333d8350df64f931ded859fe078299ba4e8 = 100;
 				// The looked-up list is stored only if it is non-empty and differs from the
 				// comparison string. It is split on ';' into an array.
-				if((!(string.IsNullOrEmpty((string)( id ))) && id != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && id.Length > 0))
+				if((!(string.IsNullOrEmpty(id)) && id != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && id.Length > 0))
 				{
 					NPC.QUAREFEN_0815a90ddf9f6fbbcd04db4861f19863a87624b9 = id.Split(new char[] {';'});
 				}
@@ -294,7 +294,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = 101;
 				QUAREFEN_7028f24d8a8dac29f69d84616d6c4a9e69f49019[playerIndex] = true;
 				QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = 56.75f;
-				QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerIndex] = (string)(string.Empty);
+				QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerIndex] = string.Empty;
 				QUAREFEN_04bbaa0107bb731d89216b8d531e07db0bcf3a11 = 66 + QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81;
 				// The component may be absent from the prefab. Its setup runs only when it exists,
 				// but the slot table stores the result either way, possibly null.
@@ -307,9 +307,9 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				}
 				QUAREFEN_89ec23b0262c0ced7662129339df6581d38b0f85[playerIndex] = TempScript;
 				QUAREFEN_fb54c3a04ca477e7b5eeb7ca4182e346a2966c5b = QUAREFEN_2b1aed81e3bec13c67a17f02bcfacf760f9271cc + QUAREFEN_7e1ff3f801bb3ede8ae8ce4231b0b43f0039517e;
-				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())));
+				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f()));
 				QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = (float)(-16f);
-				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = (string)(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f())));
+				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()));
 				QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = -24;
 				// The name stored for this player is compared with the name the network handler
 				// reports for the slot. A mismatch queues a name update, which is sent only after
@@ -330,9 +330,9 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 			QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = -10;
 			QUAREFEN_7028f24d8a8dac29f69d84616d6c4a9e69f49019[playerIndex] = false;
 			QUAREFEN_92e9294c497dd126730de30c64d7aa739914a9d9 = -61;
-			QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerIndex] = (string)(string.Empty);
+			QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerIndex] = string.Empty;
 			QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = (int)(31 - QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86);
-			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(string.Empty);
+			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = string.Empty;
 			QUAREFEN_a12a9e4ef853d24cb868cf3476b90e7f8768a853 = 26.5f;
 			UnityEngine.Object.Destroy(((UnityEngine.Object)(clone.GetComponent<QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6>())));
 			QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db + QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401;
@@ -345,7 +345,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db = 136;
 		((QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)clone.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8))).QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0);
 		QUAREFEN_fbf9397083f98a1771fd98c548a15916a7409869 = 24 - QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18;
-		((QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)clone.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8))).QUAREFEN_edac0df691d10cb4a45583d424f5ab2aec7c5ae6((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()))))), 0);
+		((QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)clone.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8))).QUAREFEN_edac0df691d10cb4a45583d424f5ab2aec7c5ae6((object)UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()))), 0);
 		QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b - QUAREFEN_a535a689e09cb115f410f623a92882aa6f3d3ab8;
 		((QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6)(object)clone.GetComponent(typeof(QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6))).QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0f);
 		QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = 8.5f;

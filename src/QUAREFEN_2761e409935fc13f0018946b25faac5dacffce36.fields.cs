@@ -73,7 +73,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     public static object QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(object value)
     {
         int factor = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
-        return RuntimeServices.InvokeBinaryOperator("op_Addition", (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), (object)5);
+        return RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), (object)5);
     }
 
     /// <summary>

@@ -166,7 +166,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         int code = str.Length;
         if (code > 0)
         {
-            code += System.Convert.ToInt32(((char)str[0]));
+            code += System.Convert.ToInt32(str[0]);
             code += System.Convert.ToInt32(str.Length - 1);
             // This side effect happens only for non-empty strings and always stores 90.
             QUAREFEN_c30183606373222a1ffe994823157947a6de71fc = ((int)marker);
@@ -199,9 +199,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [DuckTyped]
     public static object QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(bool @bool)
     {
-        object result = (!@bool) ? QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(((object)((int)UnityBuiltins.parseInt(
-    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3))) : QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(((object)((int)UnityBuiltins.parseInt(
-    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())))));
+        object result = (!@bool) ? QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(((object)(UnityBuiltins.parseInt(
+    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3))) : QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(((object)UnityBuiltins.parseInt(
+    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
         return result;
     }
     /// <summary>
@@ -244,8 +244,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         // The two assignments around the addition change static fields as a side effect. They do
         // not affect the returned value.
         QUAREFEN_a9d132bab9498cee032992f340ea4bf609be38c1 = 93 - QUAREFEN_2c8ba72cca7d5c33b0e778afb19c77d36ff8c0ae;
-        object result = RuntimeServices.InvokeBinaryOperator("op_Addition", value, ((object)((int)offset * 4)));
-        QUAREFEN_06bb7f7720abe730472ff3bc8f170a9a8ddff041 = (((int)((int)(42f - QUAREFEN_05ca07629a402cdf38ab7f81e43d831162be1036))));
+        object result = RuntimeServices.InvokeBinaryOperator("op_Addition", value, ((object)(offset * 4)));
+        QUAREFEN_06bb7f7720abe730472ff3bc8f170a9a8ddff041 = ((int)(42f - QUAREFEN_05ca07629a402cdf38ab7f81e43d831162be1036));
         return result;
     }
     /// <summary>
@@ -265,8 +265,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         float third = -6.25f;
         if (!(QUAREFEN_de267c0a907bb09cf9da8e14d3b21a9c6593e6fe <= QUAREFEN_a9d132bab9498cee032992f340ea4bf609be38c1))
         {
-            QUAREFEN_7a023ace83d755733dfaabc66a60730fae463596 = ((int)((int)(QUAREFEN_687b9232729129ddd5a81a0aac93c11c4788932d - QUAREFEN_88547e5e2e8221bfdb8e302ac7d24e90c1a5bd1d)));
-            QUAREFEN_896dfde7e074f9946584ac89a21eb2080a1dcd98 = ((int)((int)(QUAREFEN_485bd80f4fb58715d81345fb0c287377326cf24b - QUAREFEN_31610419d3a75e083be0b0a0a6b510bd3340873a)));
+            QUAREFEN_7a023ace83d755733dfaabc66a60730fae463596 = (int)(QUAREFEN_687b9232729129ddd5a81a0aac93c11c4788932d - QUAREFEN_88547e5e2e8221bfdb8e302ac7d24e90c1a5bd1d);
+            QUAREFEN_896dfde7e074f9946584ac89a21eb2080a1dcd98 = (int)(QUAREFEN_485bd80f4fb58715d81345fb0c287377326cf24b - QUAREFEN_31610419d3a75e083be0b0a0a6b510bd3340873a);
             QUAREFEN_dd2b23906412a51a3e04acbd1a12a4a408ec0ffe = QUAREFEN_499016d0ec7923977c7f3a9c650a2f186d5349cd - QUAREFEN_bed14521782e8a4fa15d08f46f103d4daf6f564d;
         }
         if (!(QUAREFEN_b54f71aae384ce0ffea67f915bbbe06b25e6ab79 < 14))
@@ -278,9 +278,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
         if (QUAREFEN_cbb6aba3498ce4ed58bc5e46afc266cd497f2e6a < QUAREFEN_cbb6aba3498ce4ed58bc5e46afc266cd497f2e6a)
         {
-            QUAREFEN_499016d0ec7923977c7f3a9c650a2f186d5349cd = ((int)((int)(QUAREFEN_419d0543356092ee8c968a0adbc2a5286dffd73f + QUAREFEN_1fd855c443f4a3cb944871ebc3109e3801a874e5)));
+            QUAREFEN_499016d0ec7923977c7f3a9c650a2f186d5349cd = (int)(QUAREFEN_419d0543356092ee8c968a0adbc2a5286dffd73f + QUAREFEN_1fd855c443f4a3cb944871ebc3109e3801a874e5);
             QUAREFEN_499016d0ec7923977c7f3a9c650a2f186d5349cd = ((int)first);
-            QUAREFEN_2bb06531cd0924970883bee1bb8d1405306ceba0 = (((int)((int)(23.75f - QUAREFEN_7a023ace83d755733dfaabc66a60730fae463596))));
+            QUAREFEN_2bb06531cd0924970883bee1bb8d1405306ceba0 = ((int)(23.75f - QUAREFEN_7a023ace83d755733dfaabc66a60730fae463596));
         }
         if (!(QUAREFEN_687b9232729129ddd5a81a0aac93c11c4788932d > 63))
             QUAREFEN_339aa6dc2622558413ac118f64a301d8b2aacf35 = 127;

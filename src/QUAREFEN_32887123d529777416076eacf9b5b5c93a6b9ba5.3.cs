@@ -11,7 +11,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : UnityEn
         int index = QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key);
         // -1 is returned both for a missing key and for a stored value of -1.
         return index != -1
-            ? (object)values[index]
+            ? values[index]
             : (object)(-1);
     }
 

@@ -174,7 +174,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 
                         if(QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 < (int)(10 - 10))
                         {
-                            QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 = (int)UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_293f4c5114c9ad642cd285830820bffda4544b4ff()));
+                            QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 = UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_293f4c5114c9ad642cd285830820bffda4544b4ff()));
                         }
                         // The countdown restarts at a random value between the two loaded bounds.
                         // The fallback therefore repeats only after that many further sends.
@@ -206,10 +206,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // The multiplier works out to 7*17-109 = 10 and the result is rounded to an
                     // int. For example, 0.37 becomes 3.7 and then 4. A half value such as 0.25
                     // gives 2.5, which Mathf.RoundToInt rounds to the even number 2.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = (int)Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 )*(7 * 17f - 109f));
+                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 )*(7 * 17f - 109f));
                     QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208 = (int)(QUAREFEN_a8dc3b7b28c6c33c2166e9bc5b7f5ae788aa7525 - QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41);
                     // This multiplier also works out to 2*2+6 = 10, with the same rounding.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = (int)Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 )*(2 * 2f + 6f));
+                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 )*(2 * 2f + 6f));
                     QUAREFEN_cb5175e01b0b91d63f7a5b4d76e8eca6c348227e = (int)seedC;
                     QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f5458f0196fa3e76957af2af9534904d9100c3cf()] = valueText;
                     QUAREFEN_8d48539d4c65eb3ed379b81868064ec3bf2e1895 =       65 - QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce;
@@ -260,7 +260,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // other than "1", is sent as "0".
                     if(setting == null || setting != ((int)(3 - 2)).ToString())
                     {
-                        setting = (string)((int)(3 - 3)).ToString();
+                        setting = ((int)(3 - 3)).ToString();
                         QUAREFEN_6b9f64f313401e1d6fc06cd526127da31fdee540 = (int)seedG;
                     }
                     QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_acc18fa9415b3df51e294387d596935b309d7256f()] = setting;

@@ -185,7 +185,7 @@ private static void QUAREFEN_06238b434eea9d5e7091ca82b6fe7ad94477e918 () {
 		object _54_isCleaned = barricadeLog[(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_380232530fcec3958b9029040f6668e3a2df7a66(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", _53_cable_button_spot_script.exitNum.ToString()))];
 		// A missing key, or a value that is not greater than zero, falls into the else branch, so
 		// absent entries reset the cable to its inactive state instead of leaving it unchanged.
-		if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(_54_isCleaned, null))) if (Boo.Lang.Runtime.RuntimeServices.ToBool((object) Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", _54_isCleaned, 0))) {
+		if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(_54_isCleaned, null))) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", _54_isCleaned, 0))) {
 			// An entry greater than zero restores the cable as active: the first call gets true
 			// and the second gets 1000, while the else branch passes false and 0.
 			_53_cable_button_spot_script.QUAREFEN_df31e7da4dd453e430dce63dd23945d114056270(true, 0);
@@ -252,7 +252,7 @@ private static void QUAREFEN_bcea669af8c17ada7af31f08ddb893b2fe4aa050 () {
 		_45_isCleaned = barricadeLog[(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_380232530fcec3958b9029040f6668e3a2df7a66(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_", _46_entrances[_44_i].buildingID.ToString(), "_", _46_entrances[_44_i].entranceNum.ToString()))];
 		// The test is greater than zero, so a logged value of 0 or a negative value clears the
 		// barricade the same way a missing key does.
-		if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(_45_isCleaned, null))) if (Boo.Lang.Runtime.RuntimeServices.ToBool((object) Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", _45_isCleaned, 0))) {
+		if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(_45_isCleaned, null))) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", _45_isCleaned, 0))) {
 			_46_entrances[_44_i].isBarricaded = true;
 			QUAREFEN_ccf20c01dd224531bfb6a08305b281c166cc7b28 = 61 - QUAREFEN_f3fdbe2a2bdc01345b054f6edbe74690d88dd3a2 ;
 		} else _46_entrances[_44_i].isBarricaded = false;
@@ -308,9 +308,9 @@ private static void QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7 () {
 			// A key is kept when the current stage prefix (first value, "_", second value, "_")
 			// appears anywhere in it, because IndexOf above -1 means a match at any position; so a
 			// key from another stage whose later parts contain that text is kept too.
-			if (((object) UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Key")).ToString().IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_")) > -1) {
+			if (UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Key").ToString().IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_")) > -1) {
 				_218_newBarricadeLog[UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Value");
-				UnityScript.Lang.UnityRuntimeServices.Update(_220_log_enumerator, (object)_219_de);
+				UnityScript.Lang.UnityRuntimeServices.Update(_220_log_enumerator, _219_de);
 			}
 		}
 		// The trimmed table replaces the log reference rather than having keys removed one by one,
@@ -329,9 +329,9 @@ private static void QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7 () {
 		_223_de = _224_log_enumerator.Current;
 		// Only entries whose value is greater than zero are listed, so only active barricades and
 		// cables are saved; inactive ones are dropped from the saved string.
-		if (!(Boo.Lang.Runtime.RuntimeServices.ToBool((object) Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", (object) UnityScript.Lang.UnityRuntimeServices.GetProperty(_223_de, "Value"), (object) 0)))) continue; 
-		_221_liveCables[_222_index] = ((object) UnityScript.Lang.UnityRuntimeServices.GetProperty(_223_de, "Key")).ToString();
-		UnityScript.Lang.UnityRuntimeServices.Update(_224_log_enumerator, (object)_223_de);
+		if (!(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(_223_de, "Value"), (object) 0)))) continue; 
+		_221_liveCables[_222_index] = UnityScript.Lang.UnityRuntimeServices.GetProperty(_223_de, "Key").ToString();
+		UnityScript.Lang.UnityRuntimeServices.Update(_224_log_enumerator, _223_de);
 		_222_index++;
 		QUAREFEN_46c63fd822316e07786ed20bc913e2f1f1763324 = (int) (45.25f + QUAREFEN_e623a16b961dcfdbe4ac862259ebf14bac4b93d3);
 		// Leaves the loop once 100 keys are stored, so the index never goes past the end of the

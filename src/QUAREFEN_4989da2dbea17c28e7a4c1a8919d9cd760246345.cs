@@ -218,7 +218,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
               + QUAREFEN_b600ddf0c025ed3f5861bcb354f6ebeaee59e475
             );
         QUAREFEN_1e7bcc48a4d7fc6a68e77d50de033fb2f14b873a = 56.75f;
-        if ((bool)(!(QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f
+        if ((!(QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f
                      > QUAREFEN_dea589c18f921371018ef2b7ceeaf5fbfa354751
         )))
         {
@@ -276,7 +276,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
             ( 80 );
         // After a normal reset the counter holds 1, so this branch is skipped unless the counter
         // was zeroed again during the reset.
-        if ((bool)(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_ea1182935118d7d74a1e2485705c79bb61811ad9
+        if ((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_ea1182935118d7d74a1e2485705c79bb61811ad9
                 == 0))
         {
             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961
@@ -310,7 +310,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         QUAREFEN_87b181bc335acc0dfa3a7e0f4e521d048b515525 = -20.25f;
         // Unity's bool conversion treats a destroyed object as false. A cached player that has
         // been destroyed is therefore fetched again, while a live one is kept.
-        if ((bool)(!(bool)(UnityEngine.Object)mainPlayer))
+        if ((!(bool)(UnityEngine.Object)mainPlayer))
         {
             mainPlayer = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         }

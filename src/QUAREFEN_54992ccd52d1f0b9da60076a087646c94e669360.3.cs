@@ -14,7 +14,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 		float value = 85.75f;
 		QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 self = this;
 		self.QUAREFEN_fda27b0b6e45e08163e15abd0aa311e58638b636();
-		QUAREFEN_2e1f106ba082582a5fa07ea72a5886d35c7f4a4a = (int)( QUAREFEN_4448ce2ed3f100d09b287404fbe8d201b9cbe98a + QUAREFEN_e2cfafa1b9a298868aad041c56039f4241f2d952 );
+		QUAREFEN_2e1f106ba082582a5fa07ea72a5886d35c7f4a4a = QUAREFEN_4448ce2ed3f100d09b287404fbe8d201b9cbe98a + QUAREFEN_e2cfafa1b9a298868aad041c56039f4241f2d952;
 		// Leaves the trigger untouched when no target player is assigned.
 		if (!((UnityEngine.Object)targetPlayer)) return;
 		bool isTarget = (other.gameObject).name == targetPlayer.name;
@@ -65,7 +65,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 	}
 	public static int QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a( UnityScript.Lang.Array list,  object item ) {
 		int index = 0;
-		for (; index < list.length; index++) if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator( item, (object)list[index]))  return index;
+		for (; index < list.length; index++) if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator( item, list[index]))  return index;
 		return -1;
 	}
 	[Boo.Lang.DuckTyped]
@@ -73,7 +73,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 		int index = QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a( keys, key );
 		// A missing key returns -1 instead of null, so a stored value of -1 cannot be told apart
 		// from a miss.
-		return index != -1 ? (object)values[index] : (object)-1;
+		return index != -1 ? values[index] : (object)-1;
 	}
 	public static bool QUAREFEN_6e7adce1154e4567b1d3c69f1402090f60803866( string @string ) {
 		bool result;

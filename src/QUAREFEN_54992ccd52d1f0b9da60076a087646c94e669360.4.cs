@@ -57,7 +57,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 				self.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
 				QUAREFEN_daf2dd2fe17d9683a63c60a9784af733ab1b4900 = -26.5f;
 				self.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.emit = true;
-				QUAREFEN_55a23314f2f7b70f8d2614f9cad63dc31c5914f3 = (int)(QUAREFEN_364d7249499c2e3f2abb09ea27edb814b7acf268 - QUAREFEN_d6f1df8cd7cd03b23cc36550631990ab1467f24f);
+				QUAREFEN_55a23314f2f7b70f8d2614f9cad63dc31c5914f3 = QUAREFEN_364d7249499c2e3f2abb09ea27edb814b7acf268 - QUAREFEN_d6f1df8cd7cd03b23cc36550631990ab1467f24f;
 				self.QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247();
 				QUAREFEN_958fb61adcaea416e53e58ac2c3d2577ccf692bb = 72;
 				// The spew starts, and the hit check runs only after this 0.9 second wind-up.
@@ -108,9 +108,9 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 				self.QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247();
 				QUAREFEN_ffa787763572ce01be041122a4673e88cab8280e = QUAREFEN_2e1f106ba082582a5fa07ea72a5886d35c7f4a4a + QUAREFEN_958fb61adcaea416e53e58ac2c3d2577ccf692bb;
 				self.QUAREFEN_a31b4dc8535c524a513b5af666b1d6cba4875f64 = self.QUAREFEN_9b578acda64b0abc70cd85dd2cfab99886620329;
-				QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = (int)(QUAREFEN_67865e5dc33c26b41f8d00875ab0f9d58a512f32 + QUAREFEN_d6f1df8cd7cd03b23cc36550631990ab1467f24f);
+				QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = QUAREFEN_67865e5dc33c26b41f8d00875ab0f9d58a512f32 + QUAREFEN_d6f1df8cd7cd03b23cc36550631990ab1467f24f;
 				self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_cc79857cb08305735b96848be4406dd8ec08fc5d((object)0, (object)0);
-				QUAREFEN_507e86ad00b189f5422b7586c6018d81d441f4be = (int)(QUAREFEN_d6f1df8cd7cd03b23cc36550631990ab1467f24f + QUAREFEN_ca546f07d04d1acee5d1b75d0c59d2ebd7580942);
+				QUAREFEN_507e86ad00b189f5422b7586c6018d81d441f4be = QUAREFEN_d6f1df8cd7cd03b23cc36550631990ab1467f24f + QUAREFEN_ca546f07d04d1acee5d1b75d0c59d2ebd7580942;
 				self.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
 				QUAREFEN_3c423e12a51045a115b6ef04a53c3fde34141b03 = (int)(69.75f + QUAREFEN_578caf446e07f34aa0e6cd19afb3070082a0c8d2);
 				if (self.attackWhileMoving && (UnityEngine.Object)self.movementComp) self.movementComp.state = previousState;
@@ -168,7 +168,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 					// One frame passes so the start effect shows, then there is a two second
 					// build-up before the scream animation begins.
 					yield return null;
-					QUAREFEN_67865e5dc33c26b41f8d00875ab0f9d58a512f32 = (int)(QUAREFEN_4448ce2ed3f100d09b287404fbe8d201b9cbe98a + QUAREFEN_364d7249499c2e3f2abb09ea27edb814b7acf268);
+					QUAREFEN_67865e5dc33c26b41f8d00875ab0f9d58a512f32 = QUAREFEN_4448ce2ed3f100d09b287404fbe8d201b9cbe98a + QUAREFEN_364d7249499c2e3f2abb09ea27edb814b7acf268;
 					yield return new WaitForSeconds(2f);
 					QUAREFEN_fc6a97800294562823a1b1fdceb299bb1d74f927 = 160.75f;
 				}

@@ -158,7 +158,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 				}
 			}
 			animationMesh.CrossFade(anim);
-			QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)(QUAREFEN_07c51c2e3019095d647c635b1bea346acca013ea - QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46);
+			QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = QUAREFEN_07c51c2e3019095d647c635b1bea346acca013ea - QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46;
 			// The multiplier is raised to a floor of 0.5 before it is used in the duration branch
 			// below.
 			if (!(QUAREFEN_62162e22f2b3aa3072c5b5176440252efb71fa4c >= 0.5f))
@@ -184,11 +184,11 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 				// before the strike. The later strike delays add 30%, 3% and 24%.
 				yield return new WaitForSeconds(attackDuration * 0.15f);
 				QUAREFEN_2a8eb41bed8cb63fe1f0977fa4ae1b25212427d2 = (int)frostValue;
-				if ((Object)(Object)targetPlayer && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+				if ((Object)targetPlayer && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 				{
 					float obstacleDistance = 9999f;
 					float targetDistance = 9999f;
-					if ((Object)lookNozzle != (Object)null && (Object)(Object)targetPlayer)
+					if ((Object)lookNozzle != (Object)null && (Object)targetPlayer)
 					{
 						// The distance is Manhattan distance on the ground plane. The z term uses
 						// this object's position, not the target's, so it measures the monster's
@@ -214,7 +214,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 					// it is nearer than 2.5 times the range value. When no ray hit occurs,
 					// obstacleDistance stays at 9999, so only the range limit applies.
 					if (!(obstacleDistance <= targetDistance) && !(targetDistance >= QUAREFEN_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f))
-						if ((Object)(Object)targetPlayer)
+						if ((Object)targetPlayer)
 						{
 							QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerController = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)targetPlayer.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
 							if ((Object)playerController != (Object)null)
@@ -253,7 +253,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 				QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)attackValue;
 				float obstacleDistance = 9999f;
 				float targetDistance = 9999f;
-				if ((Object)lookNozzle != (Object)null && (Object)(Object)targetPlayer)
+				if ((Object)lookNozzle != (Object)null && (Object)targetPlayer)
 				{
 					targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
 					Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
@@ -302,7 +302,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						{
 							player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c), 0f);
 							player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1.0f);
-							QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = (int)(QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6 + QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706);
+							QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6 + QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706;
 							player.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951().QUAREFEN_f2ca37eeeb916514e6a97c0ce88d661826eeb178(player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
 							QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 = 81.25f + QUAREFEN_2989123fa8ba5e7a728f08f940074ca807c5272b;
 							player.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951().QUAREFEN_81a3039fd27200892b796813ded618d98060eb96(player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());

@@ -118,7 +118,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 							@this.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1((object)true, (object)0);
 							@this.movementComp.state = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5362d2f23ddc534098b2f7a1a8fd7f2823ca2fdcf();
 						}
-						if ((bool)(UnityEngine.Object)@this.childAnimator && (bool)@this.childAnimator.QUAREFEN_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
+						if ((bool)(UnityEngine.Object)@this.childAnimator && @this.childAnimator.QUAREFEN_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
 							attack = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f();
 							QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14 = (int)(cam);
 							if ((bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f()]) {
@@ -127,7 +127,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 							}
 						}
 						@this.animationMesh.CrossFade(attack);
-						QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)(QUAREFEN_07c51c2e3019095d647c635b1bea346acca013ea-QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46);
+						QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = QUAREFEN_07c51c2e3019095d647c635b1bea346acca013ea-QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46;
 						// attAnimSpeed is clamped to at least 0.5.
 						if (!(@this.attAnimSpeed >= 0.5F)) {
 							@this.attAnimSpeed = 0.5F;
@@ -192,7 +192,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 										grabBody.mass = 99999F;
 										QUAREFEN_daa0454b5f348388e6d70baf10d8a583d6274e3b = QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844-QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c;
 										@this.grabbedPlayer = grabTarget;
-										QUAREFEN_b6903ebcb4905675e0c841be7277d9c801dc6fbf = (int)(20-QUAREFEN_f4cd35ab9e7d2c6e6c8e4de099595862e817d69e);
+										QUAREFEN_b6903ebcb4905675e0c841be7277d9c801dc6fbf = 20-QUAREFEN_f4cd35ab9e7d2c6e6c8e4de099595862e817d69e;
 										if ((bool)(UnityEngine.Object)@this.enemyRigidbody) @this.enemyRigidbody.mass = 99999F;
 									}
 								}
@@ -247,7 +247,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 								pScript = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8) @this.targetPlayer.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
 								Rigidbody temprigidbody = pScript.QUAREFEN_767b48667e7fc84dc23189859f66872940ed5a41();
 								pScript.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
-								QUAREFEN_daa0454b5f348388e6d70baf10d8a583d6274e3b = (int)(QUAREFEN_d578922c7c412e5b756b9ca2504787a8ce31ed59-QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706);
+								QUAREFEN_daa0454b5f348388e6d70baf10d8a583d6274e3b = QUAREFEN_d578922c7c412e5b756b9ca2504787a8ce31ed59-QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706;
 								if (pScript.playerNum == 0) {
 									// Stored damage for player 0 is added only after the stored
 									// time has passed. The stored time is then set to now.
@@ -266,7 +266,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.minimumHealth) <= 0)) {
 										pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.minimumHealth), 0f);
 										pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.poisonState), 1f);
-										QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = (int)(QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6+QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706);
+										QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6+QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706;
 										pScript.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951().QUAREFEN_f2ca37eeeb916514e6a97c0ce88d661826eeb178(pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
 										QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 = 81.25F+QUAREFEN_2989123fa8ba5e7a728f08f940074ca807c5272b;
 										pScript.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951().QUAREFEN_81a3039fd27200892b796813ded618d98060eb96(pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
@@ -390,7 +390,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						// If the child animator flag is set, the entry plays that animation and
 						// ends the attack at once, before attackComboState, attCount or stopped
 						// are touched.
-						if ((bool)(UnityEngine.Object)@this.childAnimator && (bool)@this.childAnimator.QUAREFEN_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
+						if ((bool)(UnityEngine.Object)@this.childAnimator && @this.childAnimator.QUAREFEN_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
 							if ((bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f()]) {
 								@this.animationMesh.Play(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f());
 								QUAREFEN_5ccb2aa3974129318b0cbbf888ddeea28fc75af4 = (int)(35.25F+QUAREFEN_51b25e4cf30073909b625c08f1008fd85343dea7);

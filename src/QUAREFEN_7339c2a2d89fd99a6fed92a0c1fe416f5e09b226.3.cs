@@ -60,7 +60,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     public static void QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0 (object code, object mode, object loadHash)
     {
         // This overload sends with both the enabled flag and the pump flag set to false.
-        QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0(code, mode, (object)loadHash, (object)false, (object)false);
+        QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0(code, mode, loadHash, (object)false, (object)false);
         QUAREFEN_9c97046bb955fb6c90163e66b6ca90eddc5818ae = ((float) (157.50));
     }
 
@@ -90,7 +90,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     public static void QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0 (object code, object mode, object loadHash, object enabled)
     {
         // This overload keeps the caller's enabled flag and sends the pump flag as false.
-        QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0(code, mode, (object)loadHash, (object)enabled, (object)false);
+        QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0(code, mode, loadHash, enabled, (object)false);
         QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada = ((float) (QUAREFEN_b7ffb0654dd57ce46358499aa1f44dc3645f6f77 - QUAREFEN_24e54205ffa573cc12732d3b621944cca75d7a9e));
     }
 
@@ -109,7 +109,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     {
         // Both code and mode are unboxed to int here, so callers may pass boxed values but they
         // must hold an int. Every public overload ends up at this call.
-        SendEvent(((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(code))), ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mode))), (object)loadHash, (object)enabled, (object)pumpST);
+        SendEvent(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(code), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mode), loadHash, enabled, pumpST);
         QUAREFEN_78502994b3425aad2a6e6c6619388f596d47e194 = ((float) (26.75));
     }
 
@@ -223,7 +223,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // separate call. This happens before the main send below.
         if (code > 0)
         {
-            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), (object)code), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_df7244bcccc5cd8d7b798c34e8f2a0a6a4f9fdd9f()), (object)loadHash);
+            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), (object)code), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_df7244bcccc5cd8d7b798c34e8f2a0a6a4f9fdd9f()), loadHash);
         }
         // This is set after the check above, so the first session start still gets its one-time
         // pair.
@@ -271,7 +271,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // The code is passed through UnityScript's parseInt before being unboxed to int, so a
         // numeric string such as "12" is accepted as well as a number. The entries pair is
         // forwarded unchanged.
-        QUAREFEN_13102fd9b7619987ba85e0eead9cc2386a6c0d78(entries, ((int) (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{code}, typeof(UnityEngine.MonoBehaviour))))));
+        QUAREFEN_13102fd9b7619987ba85e0eead9cc2386a6c0d78(entries, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{code}, typeof(UnityEngine.MonoBehaviour))));
         QUAREFEN_3ca0796cea8b62ec93d887fe457c47ef514a70b6 = ((float) (42.75));
     }
 

@@ -180,7 +180,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		// The token value is only rewritten when it differs from the current value. Only then are
 		// the companion reset and replace fields forced, so an unchanged token leaves those fields
 		// as the caller sent them.
-		if (tokenIndex > -1 && !RuntimeServices.EqualityOperator((object) RuntimeServices.GetSlice(fieldValues, string.Empty, new object[] { tokenIndex }), (object) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff())))
+		if (tokenIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(fieldValues, string.Empty, new object[] { tokenIndex }), (object) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff())))
 		{
 			RuntimeServices.SetSlice(fieldValues, string.Empty, new object[] { tokenIndex, QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff()) });
 			object resetNames = fieldNames;

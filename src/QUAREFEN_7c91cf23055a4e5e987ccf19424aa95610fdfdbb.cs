@@ -44,7 +44,7 @@ public class QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb : MonoBehaviour
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(targetInfo.QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
         }
         // The hit count rises for every registered target hit, regardless of shooter index.
-        Boo.Lang.Runtime.RuntimeServices.SetProperty(penetrationPlayerWeapons, "currentWeaponHitCount", (object) Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "currentWeaponHitCount"), 1));
+        Boo.Lang.Runtime.RuntimeServices.SetProperty(penetrationPlayerWeapons, "currentWeaponHitCount", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "currentWeaponHitCount"), 1));
         UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71", new object[] {1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a")}, typeof(UnityEngine.MonoBehaviour));
     }
 }

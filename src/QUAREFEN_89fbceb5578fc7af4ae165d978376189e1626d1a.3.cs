@@ -43,7 +43,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
         QUAREFEN_a9593effb0603bdf417408f4360e12948e7ee997 = 150.75f;
         // The separator is stored boxed as an object and unboxed again at line 63, so the split
         // character is always the comma taken from the text above.
-        QUAREFEN_013b9288c5158025943b4efaa57c6f30b704a9bc = (System.Object)((char)separatorChars[0]);
+        QUAREFEN_013b9288c5158025943b4efaa57c6f30b704a9bc = (System.Object)separatorChars[0];
         QUAREFEN_3e8373cc7d06cf23b17ef4d045da2dc043c72265 = (int)(QUAREFEN_f2e5396e066d60f7398a212ed56a0c96fb39ee92 - QUAREFEN_4734edacdd21acf7375b98e0a2bd0d05dc8b8da3);
         //custom name
         if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerNum].Length > 0)
@@ -231,7 +231,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
         QUAREFEN_22053eb602c6b52d5e1fd429a6d154c3ee4b95ff = (42 - QUAREFEN_22053eb602c6b52d5e1fd429a6d154c3ee4b95ff);
         // After .material has been read at line 188, sharedMaterial returns that per-renderer
         // instance, so this receives the material that was just faded.
-        QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_addDetail.QUAREFEN_99285762d406a49fe78d9900c3623c13ad974105((UnityEngine.Material)(primaryRenderer.sharedMaterial));
+        QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_addDetail.QUAREFEN_99285762d406a49fe78d9900c3623c13ad974105(primaryRenderer.sharedMaterial);
         QUAREFEN_dfae3eb31f1627f5261d5937c997a2ead9132778 = 92;
         QUAREFEN_c74f96a129525eef5b09cdbdaa62b402243c47cb(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d7ad57f936c6581832d8c1924235914fd785f243f());
         QUAREFEN_1617dd77c61b5a2b0130cc2b802ef2db4f0b3d22 = (System.Single)fillerH;

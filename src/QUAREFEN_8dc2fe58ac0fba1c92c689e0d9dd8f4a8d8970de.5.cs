@@ -3,7 +3,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
     private object QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(object value) {
 	int factor = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040;
 	// Computes factor * value + 5, e.g. factor 3 and value 4 give 17.
-	return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), (object)5);
+	return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), (object)5);
     }
     public override void QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float value, int kind, bool flag, int id, int pn, bool extraFlag) {
 	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
@@ -46,7 +46,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
     }
     public static int QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(UnityScript.Lang.Array array, object item) {
 	// Returns the first match, so duplicates after it are never found.
-	for (int index = 0; index < array.length; index++) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, (object)array[index])) {
+	for (int index = 0; index < array.length; index++) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, array[index])) {
 	    return index;
 	}
 	return -1;
@@ -55,6 +55,6 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
     public static object QUAREFEN_4be2d72b87331f67641d5aac925eefb2693dcfa9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
 	int index = QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key);
 	// Returns -1 when the key is absent, which looks the same as a stored value of -1.
-	return index != -1 ? (object)values[index] : (object)(-1);
+	return index != -1 ? values[index] : (object)(-1);
     }
 }

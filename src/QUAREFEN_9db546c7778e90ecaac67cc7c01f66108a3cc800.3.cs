@@ -203,7 +203,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5 = (int) (3.25f + QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d);
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0a0e39c5bec0699c60ee81f86c5c1f08d1f8a37cf()) {
 			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.windyWeatherIcon;
-			QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int) secondValue;
+			QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = secondValue;
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7d16350e47518a7d12bc1bff29b75007bda51061f()) {
 			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.heatwaveWeatherIcon;
 			QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc = -8f;

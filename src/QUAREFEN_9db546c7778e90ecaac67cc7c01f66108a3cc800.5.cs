@@ -116,7 +116,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
           if (i == QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a)
           {
             red100 = Colour_red100;
-            if (((UnityEngine.Object)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance != (UnityEngine.Object)null) && (bool)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.weaponSelectionColorToggle)
+            if (((UnityEngine.Object)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance != (UnityEngine.Object)null) && QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.weaponSelectionColorToggle)
             {
               red100 = (Color)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairColor;
               QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 = 10.75f - QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe;

@@ -38,14 +38,14 @@ public partial class QUAREFEN_b389aeb29f882bc5545ab9a59e9ee51cfdef7573 : UnityEn
     public static int IndexOf(UnityScript.Lang.Array list, object item) {
         int i;
         for (i = 0; i < list.length; i++)
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, (object)list[i])) { return i; };
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, list[i])) { return i; };
         return -1;
     }
     [Boo.Lang.DuckTypedAttribute()]
     public static object Lookup(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object item) {
         int index = IndexOf(keys, item);
         // Returns -1, not null, when the key is absent.
-        return index != -1 ? (object) values[index] : (object) (-1);
+        return index != -1 ? values[index] : (object) (-1);
     }
     public static bool IsNumeric(string value) {
         // Text containing a comma is rejected outright, before the parse is tried.

@@ -81,7 +81,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             float screenDepth = (float) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.y;
 
             Vector3 vector = new Vector3(screenX, screenY, screenDepth);
-            Vector3 mouseWorldPosition = (Vector3) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.ScreenToWorldPoint(vector);
+            Vector3 mouseWorldPosition = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.ScreenToWorldPoint(vector);
 
             // Scatter on each axis is Rand(0, 2a) - a, scaled by 0.125. For example, with an
             // accuracy value of 8 the offset falls within about -1 to +1 world units.
@@ -108,7 +108,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             float maxRange_2 = (15 - 2);
             // AI shooters aim at their movement component's target point and use the same 13-unit
             // limit and height 1 as the player.
-            Vector3 aim_3 = (Vector3) movementComponent.QUAREFEN_0fa6216d5465ed99682496f92ae287f8be30da2e - this.transform.position;
+            Vector3 aim_3 = movementComponent.QUAREFEN_0fa6216d5465ed99682496f92ae287f8be30da2e - this.transform.position;
             aim_3 = Vector3.ClampMagnitude(aim_3, maxRange_2);
             Vector3 target_3 = this.transform.position + aim_3;
             target_3.y = 1;

@@ -136,7 +136,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 							}
 							if (playerNum == 0)
 							{
-								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3((object)(Boo.Lang.Runtime.RuntimeServices.GetProperty(enemy, "playerNum")));
+								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(Boo.Lang.Runtime.RuntimeServices.GetProperty(enemy, "playerNum"));
 								QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = 92.25f - QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb;
 							}
 							// Called through reflection by method name, so renaming that method on

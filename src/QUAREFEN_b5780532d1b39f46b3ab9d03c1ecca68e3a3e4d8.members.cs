@@ -26,7 +26,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // One round of the slot is used.
     void QUAREFEN_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(int slot)
     {
-        QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
+        QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
         QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
     }
 
@@ -34,7 +34,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     void QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6()
     {
         if (magDisplayGOs == null) return;
-        int left = (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]);
+        int left = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]);
         for (int i = 0; i < magDisplayGOs.Length; i++)
             if (magDisplayGOs[i]) magDisplayGOs[i].SetActive(i < left);
     }
@@ -289,7 +289,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
         // A burst already running fires its own shots.
         if (!isFiring || QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913) return;
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
             StartCoroutine_Auto(QUAREFEN_aca44368c8f808661d1100fd294ecb145d76174f());
         else
             QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);

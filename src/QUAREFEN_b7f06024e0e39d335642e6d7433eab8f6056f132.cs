@@ -22,9 +22,7 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
                 - QUAREFEN_a8faf5bf9316a89db66bc43229f19a5fa037e71c;
             QUAREFEN_b3bed4f27b9694747ca3d140cc242bfb12eda431 = 141;
             // Float arithmetic cast to int truncates toward zero, so 94 plus 0.9 gives 94.
-            QUAREFEN_83c84ed55917dfa33d95d2753c9578f7bf82a95c = (int)(
-                94 + QUAREFEN_9dfd54469fce97df315a31a66c7bba9cf258cb30
-            );
+            QUAREFEN_83c84ed55917dfa33d95d2753c9578f7bf82a95c = 94 + QUAREFEN_9dfd54469fce97df315a31a66c7bba9cf258cb30;
             QUAREFEN_3e3c1411b49c8db3f5deea01f238066055eae2ca = 70;
         }
         if (!(QUAREFEN_74e9029b2aab81ebe1411a73880c24ecd95396dc < 75.75f))
@@ -118,19 +116,15 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
         if (QUAREFEN_a8faf5bf9316a89db66bc43229f19a5fa037e71c
             != QUAREFEN_a8faf5bf9316a89db66bc43229f19a5fa037e71c)
         {
-            QUAREFEN_577bc7d36100dd1333c2fc9740922674b7fcb896 = (int)(
-                QUAREFEN_86cb888490dd28d184f20fe06baeec70a0c25d4a
-                + QUAREFEN_f398bcc0ff699f0a23ed4b511aa9674e8155fa22
-            );
+            QUAREFEN_577bc7d36100dd1333c2fc9740922674b7fcb896 = QUAREFEN_86cb888490dd28d184f20fe06baeec70a0c25d4a
+                + QUAREFEN_f398bcc0ff699f0a23ed4b511aa9674e8155fa22;
             QUAREFEN_f285ffb5a37505466d766d0904e6487795d453ba = 182.75f;
         }
         QUAREFEN_3697d51e80e4c3e507e078c1d55dcbe25c600047 = QUAREFEN_4cf69001491d89fa292609af4607b83448cf3790
             + QUAREFEN_66fc47edfe730a318e55a0ecca5be6440075040b;
         if (QUAREFEN_b3bed4f27b9694747ca3d140cc242bfb12eda431 == 82)
         {
-            QUAREFEN_7fb8642566791a154c09b6f818be338c8bb05b1f = (int)(
-                96 - QUAREFEN_9dfd54469fce97df315a31a66c7bba9cf258cb30
-            );
+            QUAREFEN_7fb8642566791a154c09b6f818be338c8bb05b1f = 96 - QUAREFEN_9dfd54469fce97df315a31a66c7bba9cf258cb30;
             QUAREFEN_c89c4cfcf203fb94ad9127cb649972ef3224fea4 = 160.75f;
             QUAREFEN_fba6549e173b790e2ec4bd08c02507226baa6ed6 = (int)a;
         }

@@ -39,8 +39,7 @@ public class QUAREFEN_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour {
             int totalAmmunition,
             int isMelee) {
         currentWeaponAmmunitionCount = currentAmmunition;
-        totalWeaponAmmunitionCount = (int)
-            (totalAmmunition);
+        totalWeaponAmmunitionCount = totalAmmunition;
         weaponIsMelee = isMelee;
     }
 

@@ -53,7 +53,7 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 				case 1:
 					return false;
 				case 2:
-					QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_2ab705528051f7b13f6c73a7cef697d7c7d6bde8 = (int)(QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_6fd6e91dd25c7fd0542a9b01829fc5f5c367e76e - QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_34caadd262f15f7ad41b81e7aa942b9f0befcb6a);
+					QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_2ab705528051f7b13f6c73a7cef697d7c7d6bde8 = QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_6fd6e91dd25c7fd0542a9b01829fc5f5c367e76e - QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_34caadd262f15f7ad41b81e7aa942b9f0befcb6a;
 					self.QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247();
 					QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_46ae2715d3b8b3a312237cb6111d2e74c8611144 = (int)windupValue;
 					// The hit test is skipped if the object was disabled during the wind-up, but

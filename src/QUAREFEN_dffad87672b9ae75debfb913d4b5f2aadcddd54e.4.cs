@@ -43,7 +43,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					UnityEngine.GameObject thirdTile = UnityEngine.GameObject.Find( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc4580d8260d4ea96df4f9ccf26056e6657101b0f() );
 					if ((bool)((UnityEngine.Object)thirdTile))  {
 						thirdTile.transform.position=new UnityEngine.Vector3( 67.4f , 0.03f , 63.7f );
-						QUAREFEN_c93454a94a8c372447c1f52221eb8bdcca1bba98 = (int)( QUAREFEN_5f618339a14e657766f9784c9288645fe7d95b3c+QUAREFEN_d9e8af455e917bde36ad8fe55b63458c742d8a54 );
+						QUAREFEN_c93454a94a8c372447c1f52221eb8bdcca1bba98 = QUAREFEN_5f618339a14e657766f9784c9288645fe7d95b3c+QUAREFEN_d9e8af455e917bde36ad8fe55b63458c742d8a54;
 					}
 					UnityEngine.GameObject fourthTile = UnityEngine.GameObject.Find( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2b069fb14431daa5e3590afcd2b9b2a1b7b868f0f() );
 					if ((bool)((UnityEngine.Object)fourthTile))  {
@@ -148,23 +148,23 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					// The upper bound is Count-1, so the pick always falls inside the list as it
 					// stands now.
 					int pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
-					UnityEngine.GameObject candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[(int)pick];
+					UnityEngine.GameObject candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
 					// Keeps drawing until it finds a live box that is still inactive; destroyed or
 					// already active entries are dropped from the list, so each retry picks from a
 					// shorter list.
-					while (!(bool)((UnityEngine.Object)candidate) || (bool)(candidate.activeSelf)) {
+					while (!(bool)((UnityEngine.Object)candidate) || candidate.activeSelf) {
 						QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt( pick );
 						QUAREFEN_0e222985148d866676f43397ff1d25a0a02ee98b = (int)( QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf+QUAREFEN_d38ce2d2aa448f19e230c3104caf44b466d3dca3 );
 						// If the list empties mid-run, return the number activated so far; the
 						// running total on the instance is then left as it was, because this early
 						// return skips the addition below.
 						if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
-							result = (int)( activated );
+							result = activated;
 							return result;
 						}
 						pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
 						QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12 = 155;
-						candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[(int)pick];
+						candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
 						QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b = 136;
 					}
 					candidate.SetActive( true );
@@ -186,7 +186,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 				// measures its shortfall from this new count.
 				QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef+=activated;
 				QUAREFEN_e2a0721e8d221ec778828da1ca9d82589e649bfc = 78;
-				result = (int)( activated );
+				result = activated;
 			}
 		}
 		return result;

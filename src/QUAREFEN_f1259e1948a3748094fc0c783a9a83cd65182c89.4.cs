@@ -11,7 +11,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 		int index = QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(keys, key);
 		// Returns -1 both for a missing key and for a stored value of -1, so callers cannot tell
 		// these apart.
-		return (index == -1) ? ((object)(-1)) : ((object)values[index]);
+		return (index == -1) ? ((object)(-1)) : values[index];
 	}
 
 	private static void QUAREFEN_dd3976f9d8b150fcb99db43650a772a4e1c55da5(object first, object second, object third, object fourth, object fifth)

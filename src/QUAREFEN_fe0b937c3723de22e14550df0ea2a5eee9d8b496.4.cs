@@ -130,15 +130,15 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// </summary>
     private static void QUAREFEN_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6()
     {
-        System.String saved = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f())))), true);
+        System.String saved = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f(), true);
         // Skips loading when the saved text equals the given default string or is empty; existing
         // entries in the log are kept either way.
-        if ((((!(saved == ((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()))) && ((saved.Length) > 0))) == true))
+        if ((((!(saved == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) && ((saved.Length) > 0))) == true))
         {
             System.String separator = (",");
             // Splits on the first character of "," only; the empty pieces produced by the null
             // slots of the saver are skipped just below.
-            System.String[] parts = ((System.String[])(((System.String)(saved)).Split(new System.Char[] { ((System.Char)((separator.ToCharArray())[0])) })));
+            System.String[] parts = saved.Split(new System.Char[] { (separator.ToCharArray())[0] });
             for (int index = 0; index < ((System.Array)(parts)).Length; index++)
                 if (parts[index] != null && parts[index].Length > 0)
                     barricadeLog[parts[index]] = ((object)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 9999));
@@ -227,7 +227,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 activeCount += 1;
                 // Each live entry must carry the barricade component; a missing component fails
                 // the cast or lookup, and isBarricaded must map to exactly 1.
-                if (!(((System.Int32)(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)(((UnityEngine.Component)(QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))))))).isBarricaded))) == 1))
+                if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)(QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))))).isBarricaded) == 1))
                 {
                     QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;
                     QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03 = (QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 + QUAREFEN_fd1a0f865ea9469ac6a47e3a0a2faa0866af2a12);
@@ -330,7 +330,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         // counters are exactly 0, meaning no attackers are left.
         if ((((QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0) && (QUAREFEN_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0) && (QUAREFEN_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0) && (QUAREFEN_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0))))
         {
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf())))), 1.35f);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf(), 1.35f);
             QUAREFEN_6d49c9feea025478ccf688ddae7d97e1e297fefc = (int)(QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2 - QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
             // The double negation reduces to: continue only while the flag is true. Every early
             // exit above set it to false, so this runs at most once until something sets it true
@@ -350,7 +350,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 // later save calls so they include the reset value.
                 QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
                 QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = (71.5f - QUAREFEN_fd1a0f865ea9469ac6a47e3a0a2faa0866af2a12);
-                QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f())))), "0", false);
+                QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f(), "0", false);
                 QUAREFEN_9e62f54b28145c9c3b4b617c9f1550f3318eb9f7 = (97 - QUAREFEN_bee51f36c99131898753b531727f27fd0be22050);
                 QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
                 QUAREFEN_2469a94b93a808da7dc3b6c6bfbc57b66b9ca7d0 = (int)saveValue;
@@ -360,7 +360,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 // only when this line runs, not at build time.
                 Boo.Lang.Runtime.RuntimeServices.SetProperty(((System.Object)(typeof(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f))), "QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571", ((System.Object)(1)));
                 QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = 94.25f;
-                QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(((System.Object)(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef())))))), ((System.Object)(0)), ((System.Object)(100)));
+                QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(((System.Object)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef())), ((System.Object)(0)), ((System.Object)(100)));
                 QUAREFEN_d21057c3b9eb8b0a04bd026a786ad643adc77899 = (int)(QUAREFEN_b89e6bca74bdb00d2fc49957fe1e36426f16967b - QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
                 // Clearing the flag before returning stops a second save on the next check.
                 QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;

@@ -154,7 +154,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : UnityEn
     /// This initializer runs when Unity constructs the component, before Awake, so the called
     /// method cannot rely on other scene objects being set up yet.
     /// </summary>
-    private string QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = (string) QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cb22b7587a5dc7f17d8ed673fb7f77b2ee24900ff();
+    private string QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cb22b7587a5dc7f17d8ed673fb7f77b2ee24900ff();
     private bool QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b = false;
     private int QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
     private bool QUAREFEN_0b5a820893bb9e6670cd051f61365314f6834b50 = false;

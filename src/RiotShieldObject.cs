@@ -128,7 +128,7 @@ public class RiotShieldObject : MonoBehaviour
         // the tag from that call.
         if (Physics.Raycast((Vector3) penetrationOrigin, (Vector3) penetrationDirection, out hit, 2f, layerMask) && hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()))
         {
-            QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb.QUAREFEN_9834f49fc950eade9bdbfb147c70a9f192f1346c(hit, penetrationDamage, penetrationSource, penetrationType, penetrationDirection, (object) penetrationForce, (object) penetrationGiveXP, (object) penetrationShotFired, (object) penetrationSpecialMulti, (object) penetrationPlayerWeapons, sUniqueAttributes);
+            QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb.QUAREFEN_9834f49fc950eade9bdbfb147c70a9f192f1346c(hit, penetrationDamage, penetrationSource, penetrationType, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
         }
     }
 

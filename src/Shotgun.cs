@@ -95,7 +95,7 @@ public partial class Shotgun : QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = 138.5f;
 		// Without multi-hit at most one target is collected; otherwise the cap comes from the
 		// weapon's hit amount.
-		int collector = ((int)(Convert.ToBoolean(multiHit) ? HitCalculator.GetMaxTargets(weaponHitAmount) : 1));
+		int collector = Convert.ToBoolean(multiHit) ? HitCalculator.GetMaxTargets(weaponHitAmount) : 1;
 		QUAREFEN_a448e2883172daaf36ecad087f3a42c1c5de86bc = ((int)(cam76));		
 		List<GameObject> processed = new List<GameObject>();
 		List<RaycastHit> grouped = new List<RaycastHit>();
@@ -145,7 +145,7 @@ public partial class Shotgun : QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 				}
 				// Each blocker halves the damage, e.g. 2 blockers leave 30 × 0.5² = 7.5.
 				afterComputation *= (float)(Mathf.Pow (multipliers, (float)smaller));
-				QUAREFEN_7fe0895fbacbf9ff1a000e2a8b6d7fde0d5ffdc9 = ((int)(97 + QUAREFEN_8f7a050e33b2a55ed9e0f475cc31bc7c182ea628));
+				QUAREFEN_7fe0895fbacbf9ff1a000e2a8b6d7fde0d5ffdc9 = 97 + QUAREFEN_8f7a050e33b2a55ed9e0f475cc31bc7c182ea628;
 			}
 			GameObject hitTrail = VFXManager.instance.CreatePoolParticle (VFXManager.instance.laserHitPool, VFXManager. instance.laserHitPrefab, VFXManager. instance.evhp_position);
 			QUAREFEN_9c5553b443a1047991a2540a5f2dd0336cfc2c55 = ((int)(19 - QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179));

@@ -65,7 +65,7 @@ public partial class SirenBase : EnemyAttackBase
         float a = 129.25f;
         float b = 13.5f;
         scratch04 = 51.75f - scratch11;
-        scratch18 = 16.25f + scratch34; scratch10 = (int)(scratch38 + scratch21); scratch39 = 0.75f + scratch24; scratch17 = (int)(a);
+        scratch18 = 16.25f + scratch34; scratch10 = scratch38 + scratch21; scratch39 = 0.75f + scratch24; scratch17 = (int)(a);
         scratch36 = scratch07 + scratch24;
         if (!(scratch34 <= scratch03)) { scratch40 = scratch34 + scratch09; scratch18 = scratch20 + scratch18; scratch01 = (int)(b); }
         scratch41 = (int)(91 + scratch28);
@@ -94,7 +94,7 @@ public partial class SirenBase : EnemyAttackBase
             scratch41 = (int)(scratch43 + scratch40); scratch41 = (int)(b); scratch21 = 30;
         }
         if (scratch24 > scratch24) { scratch40 = 66.25f; scratch39 = 35f; scratch16 = scratch05 + scratch06; }
-        if (scratch17 != scratch18) { scratch14 = scratch10 - scratch41; scratch20 = (int)(9 + scratch01); scratch08 = -30.5f; }
+        if (scratch17 != scratch18) { scratch14 = scratch10 - scratch41; scratch20 = 9 + scratch01; scratch08 = -30.5f; }
         scratch39 = 42; scratch39 = 50f + scratch21; scratch08 = 52.5f; scratch33 = scratch43 + scratch39; scratch24 = (int)(c);
     }
     /// <summary>

@@ -266,7 +266,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		{
 			 // The failure code is appended to the logged text before the cheat report is sent.
 			 ErrorLog.Err(RuntimeServices.op_Addition("SF QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67 SmartFoxHandler ", failure), ""); 
-			fillerW = (int)((fillerAG+fillerAE)); 
+			fillerW = (fillerAG+fillerAE); 
 			ErrorLog.Report(Protocol.CheatMessage()); 
 			fillerAH = 5; 
 		}
@@ -308,7 +308,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			fillerAI= -66; 
 			fillerAD= 100; 
 		}
-		fillerAF = (int)((fillerD-fillerR)); 
+		fillerAF = (fillerD-fillerR); 
 		fillerU= 125; 
 		fillerU= 132; 
 	}
@@ -328,7 +328,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		if ((fillerAM<=70))
 		{
 			fillerO = (int)(seedB); 
-			fillerU = (int)((4+fillerAG)); 
+			fillerU = (4+fillerAG); 
 			fillerAE = (fillerAN+fillerAD); 
 		}
 		fillerAC= -39; 

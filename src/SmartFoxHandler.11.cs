@@ -145,7 +145,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 							UnityScript.Lang.UnityRuntimeServices.Update(refreshEnumerator, refreshId);
 							SmartFoxHandler.QUAREFEN_6de38c4ef6e27dc04526e487a1bcf190c953e5c0 = (int)seed;
 							changed = true;
-							SmartFoxHandler.QUAREFEN_c926fa67d27fe2dd62511136ace7161b8829260e = (int)(SmartFoxHandler.QUAREFEN_142571fe37af1e43e1706c0f668bc176b54b9ab8 + SmartFoxHandler.QUAREFEN_dfd6d2d320044734abe0bf9686d079f288ffd13c);
+							SmartFoxHandler.QUAREFEN_c926fa67d27fe2dd62511136ace7161b8829260e = SmartFoxHandler.QUAREFEN_142571fe37af1e43e1706c0f668bc176b54b9ab8 + SmartFoxHandler.QUAREFEN_dfd6d2d320044734abe0bf9686d079f288ffd13c;
 						}
 						removeEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(removeIds);
 						while (removeEnumerator.MoveNext())

@@ -125,7 +125,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (QUAREFEN_b099978165c3ea93734bfcf080074db4a6721f1c == 51.5f)
         {
             QUAREFEN_61416de54cdb7ae531e41ebae23ada13ad6dec5d = num2;
-            QUAREFEN_7c66cb0455e7fa3efa2d0f8a07dcaad22a75891d = (int)(QUAREFEN_142571fe37af1e43e1706c0f668bc176b54b9ab8 - QUAREFEN_2c1b8147a0e619bae98324eb1ee5e11da777f732);
+            QUAREFEN_7c66cb0455e7fa3efa2d0f8a07dcaad22a75891d = QUAREFEN_142571fe37af1e43e1706c0f668bc176b54b9ab8 - QUAREFEN_2c1b8147a0e619bae98324eb1ee5e11da777f732;
             QUAREFEN_8fff1d5fcc6915bbf54e95fe8ef6eec58f67bf40 = (int)num3;
         }
         QUAREFEN_65632aec6b11c6d5323cbe811e40fa14112e52a5 = QUAREFEN_031dd555a6431a9f333f476c1be5599fc7400753 - QUAREFEN_6ab77fc8c136e4fc5ced4f593b284d53e4e8ff0b;
@@ -173,7 +173,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                 {
                     array2.Push(value);
                     UnityScript.Lang.UnityRuntimeServices.Update(enumerator, value);
-                    QUAREFEN_e971b9d5a4b57483baa84825e2a5bee0d9690b40 = (int)(QUAREFEN_8fff1d5fcc6915bbf54e95fe8ef6eec58f67bf40 - QUAREFEN_19c81319a54c8e1c98e174ef52845ea56c4001f9);
+                    QUAREFEN_e971b9d5a4b57483baa84825e2a5bee0d9690b40 = QUAREFEN_8fff1d5fcc6915bbf54e95fe8ef6eec58f67bf40 - QUAREFEN_19c81319a54c8e1c98e174ef52845ea56c4001f9;
                 }
             }
         }
@@ -209,7 +209,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         float num = 99.5f;
         QUAREFEN_669742bd1dff1871b334e3f0fedbcbb74150ee3d = 119.0f;
         QUAREFEN_c048936a606bebc54c8c08a2f53b26f90c9c7571 = (int)num;
-        QUAREFEN_6ba11395928f80572598a6b4d0ae8f5b56ed7b83 = (int)(QUAREFEN_fd572d83f317b21ab25d3510e5a826886c4b7d14 - QUAREFEN_40fa46718ba9d9d64bff307d25667018caf0ccd6);
+        QUAREFEN_6ba11395928f80572598a6b4d0ae8f5b56ed7b83 = QUAREFEN_fd572d83f317b21ab25d3510e5a826886c4b7d14 - QUAREFEN_40fa46718ba9d9d64bff307d25667018caf0ccd6;
     }
 
 #endregion

@@ -50,7 +50,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	float CreateLocalValue(float value) { return QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
 
 	// The rounds left in a slot.
-	int CountInSlot(int slot) { return (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(slotValues[slot]); }
+	int CountInSlot(int slot) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(slotValues[slot]); }
 
 	// The first slot from `first` on that holds a weapon, else `first`.
 	int DefaultSlot(int first, object temp)

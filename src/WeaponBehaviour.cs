@@ -258,7 +258,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         float rg = 66f;
 
         pad19 = 78 - pad29;
-        pad01 = (int)(pad27 + pad30);
+        pad01 = pad27 + pad30;
         pad32 = 19;
         pad12 = 28 + pad24;
         pad13 = pad27 + pad16;
@@ -305,7 +305,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (pad17 > 47)
         {
             pad12 = 10.5f;
-            pad24 = (int)(52 - pad35);
+            pad24 = 52 - pad35;
         }
         pad29 = (int)(pad06 + pad16);
         pad07 = (int)pb;

@@ -370,7 +370,7 @@ public partial class animationSiren : MonoBehaviour {
 	        			if (parser.stringToInt(parser.lastHitTime) < Time.realtimeSinceStartup)
 	        			{
 	        				parser.lastHitTime = parser.encode(Time.realtimeSinceStartup);
-	        				eRArbitrator = (int)(baseRest - ytRotCount);
+	        				eRArbitrator = baseRest - ytRotCount;
 	        				
 	        				parser.totalDamage = parser.encode(parser.stringToInt(parser.totalDamage) + parser.stringToInt(attackPower));
 	        				
@@ -380,7 +380,7 @@ public partial class animationSiren : MonoBehaviour {
 	        			if (attackAnim.eUniqueAttributes.ContainsKey(GameStrings.eUniqueEffectAtt()))
 	        			{
 	        				Rag2.getKnockbackEngine().cmpAtR(UnityBuiltins.parseFloat(attackAnim.eUniqueAttributes[GameStrings.eUniqueEffectAtt()]));
-	        				bcaBT = (int)(lastTime + ytRotCount);
+	        				bcaBT = lastTime + ytRotCount;
 	        			}
 	        			
 	        			if (parser.stringToInt(alA) > 0)
@@ -424,7 +424,7 @@ public partial class animationSiren : MonoBehaviour {
 	        			{
 	        				Rag2.knockoutTime = 0;
 	        				
-	        				azB = (int)(maxEnergy + caaBT);
+	        				azB = maxEnergy + caaBT;
 	        				Rag2.attackOut(parser.stringToInt(attackPower), 1, true, 0, -1, false);
 	        				
 	        				vbT = -59.25f;

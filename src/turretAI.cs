@@ -77,7 +77,7 @@ public partial class turretAI : MonoBehaviour {
 			if (animationMesh[AnimationNames.slowClipB]) {
 				(animationMesh[AnimationNames.slowClipB].layer) = 2;
 				(animationMesh[AnimationNames.slowClipB].speed) = 0.7f;
-				scratchN = (int)(55-scratchS);
+				scratchN = 55-scratchS;
 			}
 			if (animationMesh[AnimationNames.attackClipB]) {
 				(animationMesh[AnimationNames.attackClipB].layer) = 2;

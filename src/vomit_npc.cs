@@ -181,7 +181,7 @@ scratch27 = 18;
 	/// state.
 	/// </summary>
 	private void RefreshTargetState() {
-targetPlayer = (GameObject) targetPlayerHandler;
+targetPlayer = targetPlayerHandler;
 scratch36 = 23;
 targetLockState = 98;
 scratch19 = 6.25f;

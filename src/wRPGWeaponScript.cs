@@ -34,7 +34,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 			num2 = 4096;
 			particleIndex = ((int)(num));
 		}
-		return ((int)(~num2));
+		return ~num2;
 	}
 	private static void MultiFireFunction(object pc, object dmgLevel, object fireOffsetParam, object projSpread, object networkComm)
 	{
@@ -82,7 +82,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 					// The basic path fires from firePoint's current position, not from
 					// projectilePosition.
 					wRPGWeaponScript.CheckBasic(wpnCalled, projectileMoveDirection, projectileOwnerID, projectileForce, projectileGiveXP, projectileCrit, projectileRange, (object)firePoint.transform.position, projectileUniqueParams, wRPGKeys.weaponBasic(), this, projectileMemberID, projectileUniqueParams, weaponType[weaponData.GetState(cIndex)]);
-					BasicFadeRate = ((int)(10+changeResult));
+					BasicFadeRate = 10+changeResult;
 				}
 			}
 		}
@@ -183,15 +183,15 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	private Vector3 MultiFireDirection(int wpnDamage, float reloadTime, Vector3 spreadX, int multiFireCount, string wpnC)
 	{
 		// A wpnDamage of exactly 1 doubles the base factor.
-		float num = ((int)(wpnDamage)!=1)?1f:2f;
+		float num = (wpnDamage!=1)?1f:2f;
 		// reloadTime is a float, so this divides as a float. The factor is capped at 4. Example:
 		// base 1 with a reload of 2 gives 1.4.
 		float num2 = Mathf.Min(((float)((float)num+((float)reloadTime/(5)))), 4f);
-		float num3 = ((((int)(wpnC.IndexOf(wRPGKeys.nailKeyword(), 0)))<=-1)?1f:0.85f);
-		float num4 = ((((int)(weaponData.GetState(wFlamethrower)))<=0)?1f:0.25f);
+		float num3 = ((wpnC.IndexOf(wRPGKeys.nailKeyword(), 0)<=-1)?1f:0.85f);
+		float num4 = ((weaponData.GetState(wFlamethrower)<=0)?1f:0.25f);
 		float y = 1f;
 		// A bayonet state of -1 means no override, and the multiplier stays at 1.
-		if(((int)(weaponData.GetState(wBayonet)))!=-1)
+		if(weaponData.GetState(wBayonet)!=-1)
 			y = ((float)(weaponData.GetState(wBayonet)));
 		float num5 = (!wUniqueAttributes.ContainsKey(wRPGKeys.weaponUpLiveTimeMod())?1f:UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[wRPGKeys.weaponUpLiveTimeMod()]));
 		float num6 = y*num5;

@@ -111,7 +111,7 @@ public partial class weapon : MonoBehaviour
 			weaponType = -36;
 			fireSpeed = maxRand + zoomSpread;
 		}
-		spreadStep = (int)(cost - pistolReloadSpeed);
+		spreadStep = cost - pistolReloadSpeed;
 		if (!(altFireHOffset > recoilAmount))
 		{
 			vOffsetForZoom = 34.25f;
@@ -269,7 +269,7 @@ public partial class weapon : MonoBehaviour
 				audioSource.clip = globalManifest.getSound(keyStore.emptySoundName());
 				spreadStep = (int)num4;
 				audioSource.volume = soundManager.getVolumeAt(transform.position);
-				randomCash = (int)(22 + currOffset);
+				randomCash = 22 + currOffset;
 				audioSource.Play();
 				fireProb = 80 - vOffset;
 			}
