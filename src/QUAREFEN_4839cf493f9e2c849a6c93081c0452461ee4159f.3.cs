@@ -18,9 +18,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     private static void QUAREFEN_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(object active,object firstValue,object secondValue,object forced)
     {
         bool expected = true;
-        float seedA = (float)(20 + 17.5f);
+        float seedA = 20 + 17.5f;
         float seedB = (float)(81 - 12);
-        float seedC = (float)(0.75f - 0.5f);
+        float seedC = 0.75f - 0.5f;
         float seedD = (float)(3 * 17);
         float seedE = -(float)(13 * 7) + 17.25f;
         float seedF = (float)(135 - 55) + 10f - 67.75f;
@@ -28,11 +28,11 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         float seedH = (float)(14 * 7) + 15.25f;
         float seedI = -(float)(4 * 4) - 1f;
         float seedJ = (float)(149 - 32) + 5.25f - 117f;
-        float seedK = (float)(100 - 43.5f);
+        float seedK = 100 - 43.5f;
         float seedL = -(float)(14 * 7) + 94.5f;
         // While either condition holds, a call whose active argument equals false does nothing at
         // all, and that includes the cleanup at the end. Calls with active true pass through.
-        if (QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == (int)(3 - 2) || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c ))
+        if (QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == (3 - 2) || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c ))
         {
             {
                 // The Boo equality operator compares the boxed argument with false, so a null or
@@ -64,13 +64,13 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         {
             // Both state values must equal 1 and the instance id must be positive, or nothing is
             // sent this call.
-            if(QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == (int)(2 - 1) && SFSObject.instanceID > (int)(13 - 13) && QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == (int)(4 - 3))
+            if(QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == (2 - 1) && SFSObject.instanceID > (13 - 13) && QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == (4 - 3))
             {
                 {
                     // An empty value is refilled from stored data once, and the same stored value
                     // seeds the integer field above it. Once it is non-empty this block is skipped
                     // on later calls.
-                    if(QUAREFEN_69f48092922133ca2370246039efe74dd26de072.Length < (int)(9 - 8))
+                    if(QUAREFEN_69f48092922133ca2370246039efe74dd26de072.Length < (9 - 8))
                     {
                         QUAREFEN_751cefe433604f47779dc0033f9c12f56787791c = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f())));
 
@@ -80,9 +80,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 
                     // flagValue is 1 only when the parsed stored value is exactly 1. Any other
                     // value, including one that does not parse, leaves it 0.
-                    if(UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) == (int)(2 - 1))
+                    if(UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) == (2 - 1))
                     {
-                        flagValue = (int)(3 - 2);
+                        flagValue = 3 - 2;
                     }
 
                     string valueText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_25d8fd3ea040852ea919b740bcc539857be5cc23 ).ToString();
@@ -92,7 +92,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         // best starts at 0, so only entries with a value strictly above 0 can
                         // become the target. If several entries share the top value, the first one
                         // met keeps it.
-                        int best = (int)(20 - 20);
+                        int best = 20 - 20;
 
                         IEnumerator scoreIterator = UnityRuntimeServices.GetEnumerator(QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6.Keys);
                         System.Object scoreKey;
@@ -131,7 +131,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // wins only if it is strictly greater than every scored entry. For example,
                     // with a top score of 5, a bonus of 5 does not replace the target and a bonus
                     // of 6 does. Here the target is the raw key text, with no "P" prefix.
-                    if(!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == (int)(2 - 1))
+                    if(!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == (2 - 1))
                     {
                         {
                             IEnumerator bonusIterator = UnityRuntimeServices.GetEnumerator(QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63.Keys);
@@ -149,7 +149,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                                         target = bonusKey.ToString();
 
                                         UnityRuntimeServices.Update(bonusIterator, bonusKey);
-                                        QUAREFEN_5e76c0d7d13cc6a321cdbbd0601b9d96ee1b673e = (int)(8 * 12 + 1);
+                                        QUAREFEN_5e76c0d7d13cc6a321cdbbd0601b9d96ee1b673e = 8 * 12 + 1;
                                     }
                                 }
                             }
@@ -161,34 +161,34 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8--;
                     QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432 = (int)seedA;
                     // The fallback applies only when neither map produced a target.
-                    if(target.Length == (int)(3 - 3) && QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 <= (int)(5 - 5))
+                    if(target.Length == (3 - 3) && QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 <= (5 - 5))
                     {
                         target = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 );
 
                         // Both random bounds are loaded from stored data once. A negative value
                         // marks a bound as not yet loaded.
-                        if(QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d < (int)(7 - 7))
+                        if(QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d < (7 - 7))
                         {
                             QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d = UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_240fd3d497c03cb202cfc45a13a84f3d9136ed6bf()));
                         }
 
-                        if(QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 < (int)(10 - 10))
+                        if(QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 < (10 - 10))
                         {
                             QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 = UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_293f4c5114c9ad642cd285830820bffda4544b4ff()));
                         }
                         // The countdown restarts at a random value between the two loaded bounds.
                         // The fallback therefore repeats only after that many further sends.
                         QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 = (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d, QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352);
-                        QUAREFEN_33d31b9394349c657f8d1f198473fa7e3ce1d801 = (float)(7 * 24 + 0.5f);
+                        QUAREFEN_33d31b9394349c657f8d1f198473fa7e3ce1d801 = 7 * 24 + 0.5f;
                         if(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e == null)
                         {
                             QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e = (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8));
                         }
                         // With this aim setting equal to 1 and the state flag on, the countdown is
                         // forced to 0. The fallback is then reused on every send.
-                        if(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wArenaAimLock) == (int)(2 - 1) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                        if(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wArenaAimLock) == (2 - 1) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                         {
-                            QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 = (int)(12 - 12);
+                            QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 = 12 - 12;
                         }
                     }
                     // The chosen target is stored before the message is filled. When target is
@@ -241,9 +241,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     }
                     else
                     {
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = (int)(4 - 4);
+                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = 4 - 4;
 
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (int)(24 - 24);
+                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = 24 - 24;
                         QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = -33f;
                     }
 
@@ -258,9 +258,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     string setting = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b530639dc20ca66952446f0d576a56eedcec89ecf());
                     // The setting is normalised to exactly "1" or "0". A null value, or any value
                     // other than "1", is sent as "0".
-                    if(setting == null || setting != ((int)(3 - 2)).ToString())
+                    if(setting == null || setting != (3 - 2).ToString())
                     {
-                        setting = ((int)(3 - 3)).ToString();
+                        setting = (3 - 3).ToString();
                         QUAREFEN_6b9f64f313401e1d6fc06cd526127da31fdee540 = (int)seedG;
                     }
                     QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_acc18fa9415b3df51e294387d596935b309d7256f()] = setting;
@@ -286,27 +286,27 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df;
                         QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b56a11918f7599fae820d82a8f37d40bae0637e1;
                         QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce = (int)seedI;
-                        int rushFlag = (int)(9 - 9);
+                        int rushFlag = 9 - 9;
 
                         // The rush flag is 1 only for a rushSize above 15, that is 16 or more.
-                        if(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize > (int)(62 - 47))
+                        if(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize > (62 - 47))
                         {
-                            rushFlag = (int)(2 - 1);
-                            QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = (int)(41 + 55);
+                            rushFlag = 2 - 1;
+                            QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = 41 + 55;
                         }
                         QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = rushFlag;
                         QUAREFEN_cf60716efb6abfdfffe0359073bf4df83219399f = (float)(78.75f + seedJ);
                     }
                     else
                     {
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = (int)(11 - 11);
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = (int)(21 - 21);
+                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = 11 - 11;
+                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = 21 - 21;
                         QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa = (int)(QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84 + QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9);
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = (int)(28 - 28);
-                        QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = (float)(29.75f - 16.25f);
+                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = 28 - 28;
+                        QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = 29.75f - 16.25f;
                     }
                     // This field is always 4.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1eed6684262e53016fbe072b1210a1efb54615a0f()] = (int)(14 - 10);
+                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1eed6684262e53016fbe072b1210a1efb54615a0f()] = 14 - 10;
                     QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = (float)(3 * 22);
                     string joined = string.Empty;
                     string suffixes = string.Empty;
@@ -319,11 +319,11 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         // with "A" between them and no trailing separator. For example, [3, -1, 5]
                         // becomes "3A0A5", and the array afterwards holds [3, 0, 5]. An empty
                         // array gives an empty string.
-                        for(index = (int)(20 - 20); index < ((Array)(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a)).Length; index++)
+                        for(index = 20 - 20; index < ((Array)(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a)).Length; index++)
                         {
                             if(!(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a[index]>=0))
                             {
-                                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a[index]=(int)(37 - 37);
+                                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a[index]=37 - 37;
                             }
                             joined = joined + QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a[index].ToString();
                             QUAREFEN_53d39c67b727cb2e945515c1cf6c04cf7e87adbe = (int)seedJ;
@@ -331,7 +331,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                             // must be at least as long as the first.
                             suffixes = suffixes + (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_f6fc3f410b398938a268a7f6195b7590b225646d[index] + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c642a7048252f55dde78eda2de266bdc7d0cb7a8f()).ToString();
                             QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9 = (int)(QUAREFEN_53d39c67b727cb2e945515c1cf6c04cf7e87adbe - QUAREFEN_a8dc3b7b28c6c33c2166e9bc5b7f5ae788aa7525);
-                            if(index<((Array)(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a)).Length-(int)(3 - 2))
+                            if(index<((Array)(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4a3fc43a897e2d5981a1fd266d78cc61b80d262a)).Length-(3 - 2))
                             {
                                 joined = joined + "A";
                                 QUAREFEN_d807915977a394f7c56d8e6619b268dbffc8c2d8 = (int)(54f + 34.5f - QUAREFEN_77316b793de98ece393a846cab09fd56fc40c19a);
@@ -341,7 +341,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     }
 
                     QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_39972e602389723b0c4d3835be013b9761ebedc8f()] = joined;
-                    QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = -(float)(31 + 7.75f);
+                    QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = -(31 + 7.75f);
 
                     // A forced send overwrites fields already written above: the flag becomes 1,
                     // the target becomes empty and one field becomes 0. These lines must stay
@@ -351,7 +351,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = 1;
                         QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = string.Empty;
                         QUAREFEN_dea35510dde15deea41b2bb4faa1c535c8986476 = (int)(QUAREFEN_66ffa384c89fd05842b472f0b191fcb1bcffafce - QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa);
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = (int)(12 - 12);
+                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = 12 - 12;
                         QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce = (int)seedK;
                     }
                     // forced is unboxed as a boolean, so it must be a boxed bool here. The same
@@ -364,7 +364,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
         // The removal list is cleared first so keys from an earlier call are not removed again.
         QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Clear();
-        QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9 = (int)(97 - 5);
+        QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9 = 97 - 5;
 
         {
             int key;
@@ -378,7 +378,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     key = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entryKey);
 
                     // A key is queued when its value at this index is zero or below.
-                    if(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(key,QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf())<=(int)(7 - 7))
+                    if(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(key,QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf())<=(7 - 7))
                     {
                         QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Push(key);
 
@@ -398,7 +398,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     {
                         visible = false;
                     }
-                    if(!visible && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(key,QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f())<(int)(6 - 6))
+                    if(!visible && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(key,QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f())<(6 - 6))
                     {
                         QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Push(key);
 
@@ -435,10 +435,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = (float)(29 - 13f - QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208);
         QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6.Clear();
         QUAREFEN_e34f68402f7cff9a3ceb7dc3b26f17d288205f49 = (float)(54 + 4.75f - QUAREFEN_f3fdbe2a2bdc01345b054f6edbe74690d88dd3a2);
-        QUAREFEN_af1d8349e7821d6760958d195f5c26d90e960add = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67((int)(16 - 16)));
+        QUAREFEN_af1d8349e7821d6760958d195f5c26d90e960add = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(16 - 16));
         QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da - QUAREFEN_ad7595e0381a3e23cc68330df1c9d8e913a13b5f;
         // This value is reset to 0 so each send starts from zero.
-        QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((int)(8 - 8));
-        QUAREFEN_cf60716efb6abfdfffe0359073bf4df83219399f = -(float)(10 + 0.75f);
+        QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(8 - 8);
+        QUAREFEN_cf60716efb6abfdfffe0359073bf4df83219399f = -(10 + 0.75f);
     }
 }

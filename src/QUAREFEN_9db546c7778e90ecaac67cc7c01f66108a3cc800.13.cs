@@ -88,7 +88,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			QUAREFEN_66a373e51296a7259ddb3e67a86ed30967a6a4d9 (  ) ;
 			QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e = (int) (51 + QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25);
 			GUI.color = Colour_status_green;
-			QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = (float) (float) 45.25;
+			QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = (float) 45.25;
 			// For example, an amount of 5 gives 5 × 20 − 2 = 98 px, about half the bar.
 			GUI.DrawTexture ( new Rect ( Screen.width / 2 - 99, (float) (Screen.height - 36), QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_cc0ced998bb010d8d626b506d35d2d77c9a45666 * 20 - 2, (float) 2 ), barTexture ) ;
 			QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = (float) 55;
@@ -123,7 +123,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		if ( (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_2194c5e075eb868ca6220c8c67f36e9b81496c09 > 0) && (UnityEngine.Object) (QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance) != (UnityEngine.Object) (null) && QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.progressBarsOn )
 		{
 			QUAREFEN_ed1ab51aa41f1824d3497b284342e586fee85d21 (  ) ;
-			QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = (float) (float) 74.25;
+			QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = (float) 74.25;
 			GUI.color = Colour_white100;
 			QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int) (QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 + QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b);
 			Color colour = GUI.color;
@@ -149,7 +149,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	
 	static  void QUAREFEN_a75018574f4bdb6c5af58dd29eab52b10cd234d0 ( object unused1, object unused2, object unused3, object unused4, object unused5 )
 	{
-		QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97 = (float) (float) 65.25;
+		QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97 = (float) 65.25;
 		QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 = (float) 166;
 		QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97 = (float) (2 + QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25);
 		QUAREFEN_937f347042257e813a398b25eb4515854f199b1b = QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e + QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd;
@@ -172,7 +172,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			// The box gets an empty title. All of its text comes from the label drawn on top of
 			// it.
 			GUI.Box ( new Rect ( boxX, boxY, boxWidth, boxHeight ), string.Empty ) ;
-			QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 = (float) (float) 107.75;
+			QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 = (float) 107.75;
 			GUI.Label ( new Rect ( boxX + 10, boxY + 20, (float) 280, (float) 150 ), QUAREFEN_d20f7079cfc6a6856b34299387de435d9905fc0a ) ;
 			QUAREFEN_fb76fcd502081b5670489488c090420a1f59e802 = (float) -14;
 		}
@@ -184,7 +184,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		float secondValue = (float) 120;
 		if ( ! ( QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc < QUAREFEN_e7b996b5f4380a3cfcb5266a7f5bede11313ffea ) )
 		{
-			QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = (float) (float) 64.75;
+			QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = (float) 64.75;
 			QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c = (int) firstValue;
 		}
 		if ( QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 < QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 )

@@ -295,10 +295,10 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEn
 	}
 	
 	[System.NonSerialized()]
-	private static float alphaFloat = (float)((89 + 0.25f));
+	private static float alphaFloat = (89 + 0.25f);
 	
 	[System.NonSerialized()]
-	private static float betaFloat = (float)((90 + 0.75f));
+	private static float betaFloat = (90 + 0.75f);
 	
 	[System.NonSerialized()]
 	private static int alphaInt = 23;
@@ -307,16 +307,16 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEn
 	private static int betaInt = 10;
 	
 	[System.NonSerialized()]
-	private static float gammaFloat = (float)((96 + 0.75f));
+	private static float gammaFloat = (96 + 0.75f);
 	
 	[System.NonSerialized()]
-	private static float deltaFloat = (float)((74 + 0.5f));
+	private static float deltaFloat = (74 + 0.5f);
 	
 	[System.NonSerialized()]
-	private static float epsilonFloat = (float)((20 + 0.25f));
+	private static float epsilonFloat = (20 + 0.25f);
 	
 	[System.NonSerialized()]
-	private static float zetaFloat = (float)((53 + 0.25f));
+	private static float zetaFloat = (53 + 0.25f);
 	
 	[System.NonSerialized()]
 	private static int gammaInt = 53;
@@ -328,22 +328,22 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEn
 	private static int deltaInt = 40;
 	
 	[System.NonSerialized()]
-	private static float thetaFloat = (float)((10 + 0.5f));
+	private static float thetaFloat = (10 + 0.5f);
 	
 	[System.NonSerialized()]
-	private static float iotaFloat = (float)((87 + 0.25f));
+	private static float iotaFloat = (87 + 0.25f);
 	
 	[System.NonSerialized()]
 	private static int epsilonInt = 96;
 	
 	[System.NonSerialized()]
-	private static float kappaFloat = (float)((84 + 0.75f));
+	private static float kappaFloat = (84 + 0.75f);
 	
 	[System.NonSerialized()]
 	private static int zetaInt = 46;
 	
 	[System.NonSerialized()]
-	private static float lambdaFloat = (float)((72 + 0.25f));
+	private static float lambdaFloat = (72 + 0.25f);
 	
 	[System.NonSerialized()]
 	private static int etaInt = 63;
@@ -358,7 +358,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEn
 	private static float muFloat = (float)((18 + 0));
 	
 	[System.NonSerialized()]
-	private static float nuFloat = (float)((29 + 0.75f));
+	private static float nuFloat = (29 + 0.75f);
 	
 	[System.NonSerialized()]
 	private static int kappaInt = 18;
@@ -391,7 +391,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEn
 	private static int sigmaInt = 8;
 	
 	[System.NonSerialized()]
-	private static float omicronFloat = (float)((46 + 0.75f));
+	private static float omicronFloat = (46 + 0.75f);
 	
 	[System.NonSerialized()]
 	public static UnityEngine.Transform[] sharedBones = new UnityEngine.Transform[10];
@@ -426,7 +426,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEn
 		if (!(zetaInt < 8.5f))
 		{
 			// 129 + 11.5 = 140.5.
-			betaFloat = (float)((129 + 11.5f));
+			betaFloat = (129 + 11.5f);
 			// With the starting gammaFloat, this is 46.25 + 96.75 = 143.
 			xiFloat = 46.25f + gammaFloat;
 			// 62 + 8 = 70.
