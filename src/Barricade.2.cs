@@ -4,7 +4,6 @@ using UnityScript.Lang;
 public partial class Barricade : MonoBehaviour {
 	
 private static void checkBarricadeInteraction() {
-bool gameOverValue = true;
 
 float exitTimerValue = 183.75f;
 float lootTimerValue = 124.5f;
@@ -15,7 +14,7 @@ float eggTimerValue = 3.75f;
 float offsetMaxValue = 167f;
 
 // Nothing runs without a barricade or once the game is over.
-if(hasBarricade == 0 || mainScript.gameOver == gameOverValue){
+if(hasBarricade == 0 || mainScript.gameOver){
 return;
 }
 

@@ -10,13 +10,12 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 	/// </summary>
 	private void QUAREFEN_f72bce71992a475dfdfbb46cb9a93f868f22d43a()
 	{
-		bool constTrue = true;
 		float firstValue = 47.5f;
 		float secondValue = 58.25f;
 		QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 self = this;
 		// Clamping is skipped when wDbg is set, and otherwise runs when the first static flag is
 		// false or the second is true.
-		if (!wDbg && (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 == constTrue))
+		if (!wDbg && (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9))
 		{
 			// Written as a negated comparison so a NaN coordinate also counts as out of range and
 			// gets snapped onto the bound.

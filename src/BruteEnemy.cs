@@ -54,7 +54,6 @@ public partial class BruteEnemy : MonoBehaviour
 
 	public virtual void StunnedActive()
 	{
-		bool stunnedFlag = true;
 		float speedMultiValue = 61.75f;
 		float idleValue = 158.5f;
 		float timerValue = 23f;
@@ -65,7 +64,7 @@ public partial class BruteEnemy : MonoBehaviour
 		float idleDurationValue = 15.25f;
 		// Recovery runs only once the stun countdown exceeds 0.3 seconds; the countdown keeps
 		// rising every frame below, so this check does not stop further calls.
-		if (bruteStunned == stunnedFlag && stunnedCountdown > 0.3f)
+		if (bruteStunned && stunnedCountdown > 0.3f)
 		{
 			returnStunnedState 			= false;
 			bruteStunSoundTimer 			= 132;
@@ -127,7 +126,7 @@ public partial class BruteEnemy : MonoBehaviour
 		
 		stunnedCountdown 				+= Time.deltaTime;
 		stunSoundResetActive 					= (int)resetValue;
-		if(movementComp.targetIsPlayer == stunnedFlag)
+		if(movementComp.targetIsPlayer)
 		{
 			// The tracked count is kept encoded in guardedTargetCount and read back through
 			// bruteTagsComp.Decode; this branch runs only when the live count of players targeting

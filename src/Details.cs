@@ -87,13 +87,12 @@ public partial class Details : MonoBehaviour
 
 	private static void applyStarsAndRecords(object etype, object show_export_form)
 	{
-		bool g = true;
 		// Returns before touching any record when the stored value read via RemoveHardLevels
 		// parses to 1.
 		if (UnityScript.Lang.UnityBuiltins.parseInt(LevelStore.readValue(sData.RemoveHardLevels()))==1) return;
 		// Also returns when show_export_form equals false while ChangeUp is true; any other
 		// combination proceeds.
-		if ((Runtime.RuntimeServices.EqualityOperator(show_export_form, false))&&(ChangeUp == g)) return;
+		if ((Runtime.RuntimeServices.EqualityOperator(show_export_form, false))&&ChangeUp) return;
 		bool a = false,b = false;
 		int g2;
 		IEnumerator iterator = UnityRuntimeServices.GetEnumerator(levelIds);

@@ -156,7 +156,6 @@ public static class EnemyAttackSteps
 	internal static IEnumerator<WaitForSeconds> CopyScream(IEnemyScreamCopy o)
 	{
 		float rushStamp = 75.25f;
-		bool expectedFlag = true;
 		float healthStamp = -42.25f;
 		float waitStamp = -2.5f;
 		float spawnStamp = 66.25f;
@@ -172,7 +171,7 @@ public static class EnemyAttackSteps
 		// Runs only when the scream clip exists, no other attack holds the busy flag, the
 		// ready flag is true, the object is active, and it is fully faded in. Otherwise only
 		// the counters move.
-		if (!(!(bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || o.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expectedFlag || !o.gameObject.activeSelf || fade < 1f))
+		if (!(!(bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !o.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !o.gameObject.activeSelf || fade < 1f))
 		{
 			o.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = o.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
 			o.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;

@@ -4,7 +4,6 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 {
 	public void QUAREFEN_492a170ef710fd57700ed622b86e0c98334a7a31(object sys, object player)
 	{
-		bool required = true;
 		if(fadeDirection == -1) return;
 		fadeDirection = 0; 
 
@@ -23,7 +22,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 					{
 						visibleRenderers[i].material.shader = GlobalPlayerManifest.GetFilterShader(visibleRenderers[i].material);
 
-						if (GlobalPlayerManifest.IsFilterShader(visibleRenderers[i].material.shader) && GlobalPlayerManifest.IsDetailEnabled() && FilterSettings.addDetailEnabled == required)
+						if (GlobalPlayerManifest.IsFilterShader(visibleRenderers[i].material.shader) && GlobalPlayerManifest.IsDetailEnabled() && FilterSettings.addDetailEnabled)
 						{
 							if(!Boo.Lang.Runtime.RuntimeServices.ToBool(QUAREFEN_4e5c73aa70860dfeee615df764577c7e8b214db3)) QUAREFEN_4e5c73aa70860dfeee615df764577c7e8b214db3 = FilterController.instance.cached_addDetail;
 							FilterController.instance.cached_addDetail.addDetail(visibleRenderers[i].material);

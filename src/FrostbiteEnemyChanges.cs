@@ -16,7 +16,6 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
     {
         float startValue = 56.5f;
         float fadedValue = 164.75f;
-        bool expected = true;
         attackCounter++;
         scratch1 = (int)startValue;
         float fadeAlpha = 1;
@@ -30,7 +29,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
 
         // isDying also serves as the busy flag here. It is set true for the whole attack and
         // cleared at the end, so a second call during the attack takes the else branch.
-        if (!isDying && alive == expected && enrageStun == expected && gameObject.activeSelf && fadeAlpha >= 1)
+        if (!isDying && alive && enrageStun && gameObject.activeSelf && fadeAlpha >= 1)
         {
             stateTimer = 0;
             if (movementComp) movementComp.updateRotation(false, 0);
@@ -161,7 +160,6 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
 	/// </summary>
 	IEnumerator ScreamAttack()
     {
-        bool expected = true;
         float resetValue = 41.25f;
         float fadeAlpha = 1;
         if (!(screenFaderObj == null))
@@ -173,7 +171,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
         screamCounter++;
         scratch13 = (int)(scratch28 - scratch10);
         if (animationMesh[attackWhileRushing.scream]
-            && !isDying && alive == expected && gameObject.activeSelf && fadeAlpha >= 1)
+            && !isDying && alive && gameObject.activeSelf && fadeAlpha >= 1)
         {
             screamUses++;
             scratch3 = scratch27 + scratch7;

@@ -12,12 +12,11 @@ public partial class FrostbiteSirenAttack : MonoBehaviour
     /// </summary>
     IEnumerator PerformMelee()
     {
-        bool beTrue = true;
         float fadeAlpha = 1;
         if (cutsceneManager) { fadeAlpha = cutsceneManager.fadeAlpha; }
         // fadeAlpha below 1 means a screen fade is running, so the attack is skipped until it is
         // fully opaque.
-        if (!isAttacking && canAttack == beTrue && inMeleeRange == beTrue && gameObject.activeSelf && !(fadeAlpha < 1))
+        if (!isAttacking && canAttack && inMeleeRange && gameObject.activeSelf && !(fadeAlpha < 1))
         {
             if (movementComp) movementComp.CanMove(false, 0);
             string prevState = movementComp ? movementComp.state : null;
@@ -77,10 +76,9 @@ public partial class FrostbiteSirenAttack : MonoBehaviour
 
     IEnumerator StartAttack()
     {
-        bool beTrue = true;
         float fadeAlpha = 1;
         if (cutsceneManager) { fadeAlpha = cutsceneManager.fadeAlpha; }
-        if (animationMesh[thisData.attackLoop] && !isAttacking && canAttack == beTrue && gameObject.activeSelf && !(fadeAlpha < 1))
+        if (animationMesh[thisData.attackLoop] && !isAttacking && canAttack && gameObject.activeSelf && !(fadeAlpha < 1))
         {
             playSound = true;
             isAttacking = true;

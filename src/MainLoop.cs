@@ -12,7 +12,6 @@ public partial class MainLoop : HudCore
     {
         float seed01 = 16f;
         float seed02 = -59f;
-        bool seedFlag = true;
         float seed03 = 38.75f;
         float seed04 = -84.25f;
         float seed05 = 114.75f;
@@ -112,7 +111,7 @@ public partial class MainLoop : HudCore
 
                 // Only resumes the game when returnToGameOnClose is true; otherwise the screen
                 // closes without calling ResumeGame.
-                if ((returnToGameOnClose == seedFlag))
+                if (returnToGameOnClose)
                 {
                     CloseMapScreen();
                     scratch15 = (int)seed03;

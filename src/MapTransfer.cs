@@ -37,7 +37,6 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
     
     private static void DoChangeMap(object mx, object my, object x, object z, object angle, object areaName, object areaId, object areaTag, object entranceNum)
     {
-		bool busy = true;
 		float resetValue = 9.25F;
 		float restartValue = 16.5F;
 		float reloadValue = 82F;
@@ -58,7 +57,7 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 		// Every entrance index, exit index and previous area id is cleared before this guard, so
 		// even a refused transfer leaves them at zero. The transfer is refused when it is not
 		// armed, when it is switched off, or while the player is busy.
-		if(transferReady == 0 || Player.isBusy == busy || transferEnabled == 0) return;
+		if(transferReady == 0 || Player.isBusy || transferEnabled == 0) return;
 		int mapX = UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapX()));
 		factorN = 8F;
 		int mapY = UnityScript.Lang.UnityBuiltins.parseInt(SaveStore.GetValue(SaveKeys.MapY()));

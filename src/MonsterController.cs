@@ -43,7 +43,6 @@ public partial class MonsterController : EnemyAttackBase {
 	}
 
 	private void TryScream() {
-		bool expected = true;
 		float seed = 157.75f;
 		MonsterController self = this;
 		screamCheckGuard++;
@@ -57,7 +56,7 @@ public partial class MonsterController : EnemyAttackBase {
 			RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed)
 			if (
 				!isBusy
-				&& isChasing == expected
+				&& isChasing
 				&& (bool)(UnityEngine.Object)targetPlayer
 				&& targetPlayer.activeSelf
 				&& !roster
@@ -87,7 +86,6 @@ public partial class MonsterController : EnemyAttackBase {
 	}
 
 	private void TryVomit() {
-		bool expected = true;
 		MonsterController self = this;
 		vomitCheckGuard++;
 		scratchL =
@@ -113,7 +111,7 @@ public partial class MonsterController : EnemyAttackBase {
 					      statKey) <= 0) && !(cooldownCount > 0) &&
 				    (bool)vomitPrefab &&
 				    (bool)mouthPoint && canVomit
-				    && !isBusy && isChasing == expected &&
+				    && !isBusy && isChasing &&
 				    targetPlayer.activeSelf && (bool)(UnityEngine.Object)targetPlayer && !roster
 					    .shielded[targetIndex] && !roster
 					    .downed[targetIndex] && !isStunned) {

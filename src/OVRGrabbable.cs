@@ -33,7 +33,6 @@ public partial class OVRGrabbable : MonoBehaviour
 
     private void UpdateAttack()
     {
-        bool expected = true;
         OVRGrabbable self = this;
         attackTicks++;
         filler24 = 35.5f;
@@ -43,7 +42,7 @@ public partial class OVRGrabbable : MonoBehaviour
         if (targetPlayer != null && targetPlayerIndex > -1 && targetPlayerIndex < PlayerStatus.isDead.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !PlayerStatus.isDead[targetPlayerIndex] && !PlayerStatus.isIncapacitated[targetPlayerIndex])
         {
             // The creature must be in the same zone as the target and free of other actions.
-            if (currentZone == GameData.GetPlayerZone(targetPlayer.name) && !isBusy && canAct == expected && !isDying)
+            if (currentZone == GameData.GetPlayerZone(targetPlayer.name) && !isBusy && canAct && !isDying)
             {
                 attackGuard = 0;
                 filler6 = 40.5f;
@@ -111,14 +110,13 @@ public partial class OVRGrabbable : MonoBehaviour
 
     private void TryScream()
     {
-        bool expected = true;
         OVRGrabbable self = this;
         screamTicks++;
         filler34 = -47;
         if ((bool) targetPlayer)
         if (targetPlayerIndex > -1 && targetPlayerIndex < PlayerStatus.isDead.Length)
         if (RandomUtil.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed)
-        if (!isBusy && canAct == expected && (bool) targetPlayer && targetPlayer.activeSelf && !PlayerStatus.isIncapacitated[targetPlayerIndex] && !isDying)
+        if (!isBusy && canAct && (bool) targetPlayer && targetPlayer.activeSelf && !PlayerStatus.isIncapacitated[targetPlayerIndex] && !isDying)
         {
             screamGuard = 0;
             filler2 = 4f;
@@ -142,7 +140,6 @@ public partial class OVRGrabbable : MonoBehaviour
 
     private void TryVomit()
     {
-        bool expected = true;
         float value = 83.25f;
         OVRGrabbable self = this;
         vomitTicks++;
@@ -161,7 +158,7 @@ public partial class OVRGrabbable : MonoBehaviour
             // Vomiting needs the screen fully faded in, a positive saved ability value, no
             // cooldown left, the effect and origin assigned, and a living, active target that is
             // not incapacitated.
-            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(GameData.GetInt(vomitAbilityKey) <= 0) && !(vomitCooldown > 0) && vomitEffect && vomitOrigin && canVomit && !isBusy && canAct == expected && targetPlayer.activeSelf && (bool) targetPlayer && !PlayerStatus.isIncapacitated[targetPlayerIndex] && !PlayerStatus.isDead[targetPlayerIndex] && !isDying)
+            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(GameData.GetInt(vomitAbilityKey) <= 0) && !(vomitCooldown > 0) && vomitEffect && vomitOrigin && canVomit && !isBusy && canAct && targetPlayer.activeSelf && (bool) targetPlayer && !PlayerStatus.isIncapacitated[targetPlayerIndex] && !PlayerStatus.isDead[targetPlayerIndex] && !isDying)
             {
                 vomitGuard = 0;
                 filler38 = unchecked((int)value);

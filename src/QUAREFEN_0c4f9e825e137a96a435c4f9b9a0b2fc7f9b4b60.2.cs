@@ -53,7 +53,6 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 	/// </summary>
 	private void Setup(object baseValue, object origin, object amount, object grantExp, object firstFlag, object payload, object pvp, object pNum, object member, object extraValue, object chainsaw, object secondFlag, object wsel, object multiplier, object unused, object lastValue)
 	{
-		bool expectedActive = true;
 		float seedA = 66.25f;
 		float seedB = 39.75f;
 		float seedC = (float)174L;
@@ -62,7 +61,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		float seedF = (float)110L;
 		// This method runs only when the object is already active, before the SetActive call
 		// further down.
-		if (gameObject.activeSelf == expectedActive)
+		if (gameObject.activeSelf)
 		{
 			QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 = (int)(67 + QUAREFEN_aeed710400263793daa2b74f0b1ae628babbdfcc);

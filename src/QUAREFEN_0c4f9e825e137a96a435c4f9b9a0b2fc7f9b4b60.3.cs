@@ -7,7 +7,6 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 {
 	private void QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6()
 	{
-		bool alwaysTrue = true;
 		int zero = 0;
 		var maxDistance = 1000.0f;
 		var lastIndex = -1;
@@ -81,7 +80,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 			}
 			// The flag list is indexed in step with the target list, so it must be at least as
 			// long as the target list or this lookup throws.
-			if((QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[lastIndex] == alwaysTrue))
+			if(QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[lastIndex])
 			{
 				var target = QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
 				QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 = ((int)((89f - QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221)));

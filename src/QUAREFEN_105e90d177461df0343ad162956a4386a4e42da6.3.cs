@@ -68,7 +68,6 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
     /// </summary>
     public void SetRunning(int running)
     {
-        bool isTrue = true;
         bool wantsRun = System.Convert.ToBoolean(running);
         if (wantsRun && playerNum == 0)
         {
@@ -89,7 +88,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
             // player who is already running skips this block and keeps running. The gap between
             // the two thresholds stops running from flickering on and off near empty stamina.
             if (!(runEnergy > 3.48f))
-                if (runOn != isTrue)
+                if (!runOn)
             {
                 // runOn is already false in this branch. The assignment and the indicator update
                 // keep the display consistent with a refused start.
@@ -109,7 +108,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
         // Exactly one of the two indicator blocks runs for player 0, chosen by the final runOn, so
         // the display always matches the state just set.
         if (playerNum == 0)
-            if (runOn == isTrue)
+            if (runOn)
         {
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(1));
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);

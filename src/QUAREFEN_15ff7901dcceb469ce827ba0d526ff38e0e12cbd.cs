@@ -146,7 +146,6 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
         float localH = 32.5f;
         float localI = 182.25f;
         float localR = 57f;
-        bool enabledFlag = true;
         float localT = 40.5f;
         bool levelChanged = false;
         // Clamping here means callers may pass current tier ± 1 without bounds checks. For
@@ -281,7 +280,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
         // This runs after the tier blocks so it overrides them. While the low-frame-rate flag is
         // set, these two effects stay off on every tier below 4, even if the block above just
         // enabled them.
-        if (QUAREFEN_122361dcadbf7552909cf081456457a8511e77d0 == enabledFlag && QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4)
+        if (QUAREFEN_122361dcadbf7552909cf081456457a8511e77d0 && QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4)
         {
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
             QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
@@ -293,7 +292,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
         // When the tier is unchanged, this whole step is skipped. Reapplying the same tier
         // therefore touches no lights, quality level or saved values.
-        if (levelChanged == enabledFlag)
+        if (levelChanged)
         {
             QUAREFEN_c94283ffb5edcb83a5005c885beb3771c4282dc9(lightingOnly);
             // The tier is saved before the second flag. Both use the same keys that the loader
@@ -428,7 +427,6 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     /// </summary>
     public static void QUAREFEN_63efcdc164f49ad712c9c9afa54930ea38b9e0b3()
     {
-        bool enabledFlag = true;
         float localC = 80.25f;
         // The guard comes first. When it returns, the sums and timer are not reset, so sampling
         // keeps accumulating and this is tried again on the next sample.
@@ -460,7 +458,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             QUAREFEN_122361dcadbf7552909cf081456457a8511e77d0 = false;
         }
         // Automatic tier changes happen only while the second saved flag is on.
-        if (QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 == enabledFlag) {
+        if (QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6) {
             // Below 15 fps the tier drops to as low as 1. Below 20 fps it drops only to as low as
             // 2. Above 45 fps it rises by one, and the apply clamps it at 4. Between 20 and 45 the
             // tier is kept.

@@ -25,7 +25,6 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
 
     private static void CheckConnection()
     {
-        var expectedConnected = true;
         var resetValue = -34.25;
         // The bool cast on a Unity object is false when it is unset or destroyed, so both
         // references are re-fetched from the shared instance only when needed.
@@ -38,7 +37,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         if (!QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78)
             return;
         // The reset runs only while the multiplayer link reports connected.
-        if (SFSObject.isConnected == expectedConnected)
+        if (SFSObject.isConnected)
         {
             QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(false, 0, 0, true);
             // The cast to int truncates toward zero, so -34.25 is stored as -34.

@@ -9,7 +9,6 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
     {
         float fillerA = 88.5f;
         float fillerB = -27.75f;
-        bool fillerC = true;
         float fillerD = 18.25f;
         float fillerE = 40.75f;
         float fillerF = -36.25f;
@@ -90,7 +89,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
 
             // This branch applies only when the flag at lastIndex equals true. It covers that
             // single target and bypasses the multi-target splash entirely.
-            if (QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[lastIndex] == fillerC)
+            if (QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[lastIndex])
             {
                 // GetComponent may return null. victim is then dereferenced without a check, so
                 // the component must be present on any target whose flag is set.

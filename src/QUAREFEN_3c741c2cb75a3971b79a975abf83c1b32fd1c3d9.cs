@@ -12,7 +12,6 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
     /// </summary>
     void QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6()
     {
-        bool expectedState = true;
         float penaltyValue = -8.5f;
         float maxDistance = 1000f;
         int targetIndex = -1;
@@ -77,7 +76,7 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
 			}
     		// The flag at the chosen target's index picks the path. When it matches, only that one
     		// target is damaged. Otherwise the collected list is damaged instead.
-    		if (QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndex] == expectedState)
+    		if (QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndex])
             {
     			QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 target = QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[targetIndex].GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
                 QUAREFEN_42b9926c9eb503e1ebecaaa5ec6b0ec3b6963f03 = 67.75f - QUAREFEN_c66375058f786af1e295c0addfdbbccfb9426a75;

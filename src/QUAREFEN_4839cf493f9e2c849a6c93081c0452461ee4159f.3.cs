@@ -17,7 +17,6 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// </summary>
     private static void QUAREFEN_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(object active,object firstValue,object secondValue,object forced)
     {
-        bool expected = true;
         float seedA = 20 + 17.5f;
         float seedB = (float)(81 - 12);
         float seedC = 0.75f - 0.5f;
@@ -60,7 +59,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
         // The message is built only in a match: connected, inside a room and not in the lobby.
         // Otherwise the code skips straight to cleanup.
-        if(SFSObject.isConnected == expected && SFSObject.isInRoom == expected && !SFSObject.isInLobby)
+        if(SFSObject.isConnected && SFSObject.isInRoom && !SFSObject.isInLobby)
         {
             // Both state values must equal 1 and the instance id must be positive, or nothing is
             // sent this call.

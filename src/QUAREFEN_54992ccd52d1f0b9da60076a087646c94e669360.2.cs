@@ -8,7 +8,6 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
     private IEnumerator SirenNormalAttack()
     {
         float stunPreset = 11.75f;
-        bool requiredFlag = true;
         float gasPreset = 72.75f;
         float afterVomitPreset = 53.75f;
         float hitPreset = 3.75f;
@@ -26,7 +25,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         // Attack starts only when not already attacking, idle, in regular movement, active, and
         // the screen fade is fully finished; any other case falls through to the else branch
         // without attacking.
-        if (!isAttacking && isIdle == requiredFlag && isRegularMovement == requiredFlag && this.gameObject.activeSelf && !(fadeLevel < 1f))
+        if (!isAttacking && isIdle && isRegularMovement && this.gameObject.activeSelf && !(fadeLevel < 1f))
         {
             attackPhase = 0;
             if (movementComp) movementComp.SetCanMove(false, 0);
@@ -148,7 +147,6 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 
     private IEnumerator SirenSnowScream()
     {
-        bool requiredFlag = true;
         float normalRotation = 87f;
         float goBackLength = 58.25f;
         float newWidth = 59.25f;
@@ -166,7 +164,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 
         // The scream also needs the scream clip to exist, because its length sets all of the waits
         // below.
-        if (animationMesh[profile.screamAnimation] && !isAttacking && isIdle == requiredFlag && this.gameObject.activeSelf && !(fadeLevel < 1f))
+        if (animationMesh[profile.screamAnimation] && !isAttacking && isIdle && this.gameObject.activeSelf && !(fadeLevel < 1f))
         {
             movementRotationCount++;
             gasSpread = (int)(73f - vomitAnimationLength);

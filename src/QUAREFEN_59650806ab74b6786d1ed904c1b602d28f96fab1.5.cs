@@ -30,7 +30,6 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
         /// </summary>
         private IEnumerator<WaitForSeconds> VomitRoutine()
         {
-            bool expectedFlag = true;
             float stampValue = 122f;
             owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
             QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_d1b01dc39af70feb5a63411bcf8a133a47eee81d = QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_b8889e0ae698a5f9418a4e77cae3344c95c79ba9 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_daa0454b5f348388e6d70baf10d8a583d6274e3b;
@@ -44,7 +43,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
             // Skips the attack if another attack holds the busy flag, if either ready flag is not
             // true, if the object is inactive, or while the fade is not complete. In that case
             // only the counters change.
-            if (owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expectedFlag || owner.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff != expectedFlag || !owner.gameObject.activeSelf || fade < 1f)
+            if (owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !owner.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff || !owner.gameObject.activeSelf || fade < 1f)
             {
                 owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_d578922c7c412e5b756b9ca2504787a8ce31ed59 = (int)(20 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_b8889e0ae698a5f9418a4e77cae3344c95c79ba9);
@@ -184,7 +183,6 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
         private IEnumerator<WaitForSeconds> ScreamRoutine()
         {
             float rushStamp = 75.25f;
-            bool expectedFlag = true;
             float healthStamp = -42.25f;
             float waitStamp = -2.5f;
             float spawnStamp = 66.25f;
@@ -202,7 +200,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
             // Runs only when the scream clip exists, no other attack holds the busy flag, the
             // ready flag is true, the object is active, and it is fully faded in. Otherwise only
             // the counters move.
-            if (!(!(bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expectedFlag || !owner.gameObject.activeSelf || fade < 1f))
+            if (!(!(bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !owner.gameObject.activeSelf || fade < 1f))
             {
                 owner.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = owner.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = 54 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_5ccb2aa3974129318b0cbbf888ddeea28fc75af4;

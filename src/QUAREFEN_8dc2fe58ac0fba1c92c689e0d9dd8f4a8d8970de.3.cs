@@ -81,9 +81,8 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 
     private void UpdatePosition()
     {
-        bool expected = true;
         // Clamping is skipped entirely when wDbg is set.
-        if (!wDbg && (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 == expected))
+        if (!wDbg && (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9))
         {
             // Clamps the character to the square from 10 to 192 on x and z. For example, x = 200
             // becomes 192, and z = 5 becomes 10. The y value is left alone.

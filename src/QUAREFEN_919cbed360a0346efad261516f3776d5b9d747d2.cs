@@ -220,10 +220,9 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
     }
     private void Think()
     {
-        bool disabledValue = true;
         QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 self_ = this;
         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_1b39960807d92d1877cef3060adfc98c693a5a82 = 1;
-        if ( isDisabled == disabledValue ) return;
+        if ( isDisabled ) return;
         // Throttles thinking. The full update runs once every N fixed steps, N being the shared
         // value, and the counter is reset to 1 after each run. With N = 3, one step in three runs
         // an update.
@@ -422,7 +421,6 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
     /// </summary>
     private void UpdateBandit()
     {
-        bool active = true;
 
         QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 self_ = this;
         float targetX = wanderX;
@@ -450,7 +448,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
             // The aim time is drawn again on every idle tick, so each move into state 1 starts
             // with a fresh 4.5 to 6 seconds.
             banditAimTimer = UnityEngine.Random.Range( 4.5f, 6f );
-            if ( hasTarget && target && target.gameObject.activeSelf == active )
+            if ( hasTarget && target && target.gameObject.activeSelf )
             {
                 movementComponent.QUAREFEN_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209( target.transform.position, 0, 0, 2.5f );
             }
@@ -530,9 +528,8 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
     }
     private void TrackTarget()
     {
-		bool active = true;
 
-        if ( hasTarget && target  && target.gameObject.activeSelf == active )
+        if ( hasTarget && target  && target.gameObject.activeSelf )
         {
             // Both flags are indexed by targetIndex, so the index must still match its slot in the
             // shared candidate array. The first flag retargets on a timer, the second retargets at

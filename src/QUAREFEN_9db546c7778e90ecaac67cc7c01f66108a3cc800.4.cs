@@ -80,10 +80,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 	/// non-empty name and an active object.
 	/// </summary>
 	public static void QUAREFEN_8d2f74cfccdd8a644fcbb0172bb8832738b2046c() {
-		bool requiredActive = true;
 		GUIStyle style = QUAREFEN_f4dc53a7a0685c310d6acd3c365f266cd361978f(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1a133e47a85628568d2ca4bea34cefd2f47d86f5f());
 		Color previousColor = GUI.color;
-		for (int i = 1; i <= 29; i++) if ((bool)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i] && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i].activeSelf == requiredActive) {
+		for (int i = 1; i <= 29; i++) if ((bool)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i] && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i].activeSelf) {
 			Vector3 screenPos;
 			int status;
 			bool showStatus;

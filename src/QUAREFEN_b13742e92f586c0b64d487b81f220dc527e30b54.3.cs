@@ -41,7 +41,6 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
 
             public override bool MoveNext()
             {
-                bool expected = true;
                 float stepValue = 6.5f;
                 float resetValue = 61f;
                 switch (_state)
@@ -152,7 +151,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
                         // either required flag is not true, if the object is inactive, or if the
                         // fade is below full. The break then ends the enumerator without touching
                         // movement or effects.
-                        if (owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expected || owner.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff != expected || owner.gameObject.activeSelf == false || fadeAlpha < 1f)
+                        if (owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !owner.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff || owner.gameObject.activeSelf == false || fadeAlpha < 1f)
                         {
                             owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                             QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_c1e0b231950e6bbf97f284d67136b101a815624a = -44.75f;

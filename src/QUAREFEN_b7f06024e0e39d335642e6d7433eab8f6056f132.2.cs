@@ -53,7 +53,6 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
 
             public override bool MoveNext()
             {
-                bool activeFlag = true;
                 float startValue = 74.75f;
                 float offsetValue = -4.75f;
                 float resumeValue = 39.5f;
@@ -75,7 +74,7 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
                         // The attack starts only if no attack is running, both flags are true, the
                         // object is active and it is fully faded in. Otherwise the run ends
                         // without yielding.
-                        if (self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || self.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != activeFlag || self.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff != activeFlag || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                        if (self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !self.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !self.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff || !self.gameObject.activeSelf || fadeAlpha < 1f)
                         {
                             self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                             QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_3697d51e80e4c3e507e078c1d55dcbe25c600047 = (int)skipValue;

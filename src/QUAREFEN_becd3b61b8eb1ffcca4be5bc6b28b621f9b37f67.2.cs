@@ -39,7 +39,6 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 
 			public override bool MoveNext()
 			{
-				bool ready = true;
 				float windupValue = -68f;
 				float resetValue = 83f;
 				float recoverValue = 144.5f;
@@ -144,7 +143,7 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 					// attack flag is already set, either readiness flag is false, the object is
 					// inactive or the fade alpha is under 1. fadeAlpha stays 1 when there is no
 					// fade component, so only a present component can block here.
-					if (self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || self.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != ready || self.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff != ready || !self.gameObject.activeSelf || fadeAlpha < 1f)
+					if (self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !self.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !self.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff || !self.gameObject.activeSelf || fadeAlpha < 1f)
 					{
 						self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
 						QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_4cb6e033bc8ce684ad9ee387a6d2b1dcc2d1368b = (int)skipValue;

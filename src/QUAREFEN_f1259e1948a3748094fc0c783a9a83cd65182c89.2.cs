@@ -12,13 +12,12 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
     /// </summary>
     private void Setup(object amount, object position, object kind, object exp, object firstFlag, object owner, object pvp, object pNum, object member, object duration, object chainsaw, object secondFlag, object wsel, object multiplier, object extra, object range)
     {
-        bool expectedActive = true;
         float firstSeed = 12.5f;
         float secondSeed = -22.75f;
         QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 self = this;
         // When the object is already active, this call runs before it is reconfigured. An inactive
         // object skips it and goes straight to sizing and activation.
-        if (base.gameObject.activeSelf == expectedActive)
+        if (base.gameObject.activeSelf)
         {
             self.QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
             QUAREFEN_8b4aded5d3fcf86af1fc8905f23dfad38fdb932b = -70.25f;

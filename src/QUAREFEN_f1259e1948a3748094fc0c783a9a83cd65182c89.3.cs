@@ -9,7 +9,6 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 	{
 		// Of the locals set here, maxDist and maxTargets govern the targeting below.
 		float npc51 = 78.75f;
-		bool npc52 = true;
 		float npc53 = 26f;
 		float npc54 = 34.75f;
 		float npc55 = -46.25f;
@@ -87,7 +86,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 			}
 			// This flag list is read with the same index as the target list, so the two must stay
 			// the same length and order.
-			if (QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[closeInt] == npc52)
+			if (QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[closeInt])
 			{
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 closeObjScript = QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[closeInt].GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
 				QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3 = ((int) (QUAREFEN_bb4ea5b4c02fc6a836ab0455206bf71b9676cd08 - QUAREFEN_24417bf9d627c242a5a9ee6038aeb240334ad72d));

@@ -197,7 +197,6 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// </summary>
     private static void QUAREFEN_dd45542554351d526d92ad69f68a176c5c31afaa()
     {
-        bool expectedState = true;
         float incompleteValue = 99.75f;
         float resetValue = -58.5f;
         float restoredValue = 13f;
@@ -206,7 +205,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         float fallbackValue = -42.5f;
         // Any one of these conditions makes the round not ready; the two one-time flags are
         // cleared so both restore passes run again on a later successful check.
-        if ((((QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0) || QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || (QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1) || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 != expectedState) || (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9))))
+        if ((((QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0) || QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || (QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1) || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9))))
         {
             QUAREFEN_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d = false;
             QUAREFEN_2060cc050c2bc4982a829d0a0c5bbe339da73883 = false;
@@ -265,7 +264,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         if (!QUAREFEN_2060cc050c2bc4982a829d0a0c5bbe339da73883)
         {
             for (int slot = 0; slot < QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length; slot++)
-                if (((!QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[(slot)] && (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[(slot)] == 0) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[(slot)] == expectedState)))
+                if (((!QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[(slot)] && (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[(slot)] == 0) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[(slot)])))
                 {
                     QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[(slot)].SetActive(false);
                     QUAREFEN_1e9666de37abd9eab5c13e10cd4035984e7fe764 = (int)(12 + QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03);

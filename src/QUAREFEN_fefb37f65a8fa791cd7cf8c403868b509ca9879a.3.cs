@@ -25,7 +25,6 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
 
         private static System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> Run(QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a siren)
         {
-            bool expected = true;
             float roarMarker = 186.75f;
             float hitMarker = 5.25f;
 
@@ -41,7 +40,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
             // The attack is skipped while the flag set further down is still true, while either
             // required flag is not true, while the object is inactive, or while fadeAlpha is below
             // 1. In that case only the counters below change.
-            if (siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || siren.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expected || siren.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff != expected || !siren.gameObject.activeSelf || fadeAlpha < 1f)
+            if (siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !siren.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !siren.QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff || !siren.gameObject.activeSelf || fadeAlpha < 1f)
             {
                 siren.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_bd1aa36ed74a884f99b39afde366dd4a131ad2ab = QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_10e711caa19ca01a76587b138fe44d87a93c317f + QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_5be6fd6a934f1176548398ac944ec8711443be0a;
@@ -176,7 +175,6 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
 
         private static System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> Run(QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a siren)
         {
-            bool expected = true;
             float startMarker = 175.75f;
             float frostMarker = 168.5f;
             float firstRushMarker = -67.25f;
@@ -195,7 +193,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
             QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_5be6fd6a934f1176548398ac944ec8711443be0a = 89 + QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_36444bddcf5e790b9fab62100cc97015219bb445;
             // Unlike the spray, the scream needs its animation clip to exist, and it checks only
             // one of the two required flags.
-            if (!(!siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || siren.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != expected || !siren.gameObject.activeSelf || fadeAlpha < 1f))
+            if (!(!siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !siren.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !siren.gameObject.activeSelf || fadeAlpha < 1f))
             {
                 siren.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = siren.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_2a92f2b7c1b28ee4f6fc25485a0f4c0dfceacb8b = (int)(6.75f + QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_894febc45bd104083fe60e45a2e321e8fc93172a);

@@ -300,10 +300,9 @@ public partial class SecurePrefs : object
 	/// </summary>
 	public static void SetGlobal(string key, bool value)
 	{
-		bool c = true;
 		string a = GetKey(SaveKeys.GlobalPrefix(), key);
 		int b = 0;
-		if (value == c)
+		if (value)
 		{
 			b = 1;
 		}

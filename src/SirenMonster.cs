@@ -21,7 +21,6 @@ public partial class SirenMonster : MonoBehaviour {
     #region Methods
 
     private System.Collections.IEnumerator VomitRoutine() {
-        bool expectedFlag = true;
         float seedA;
         float seedB;
         float seedC;
@@ -44,8 +43,8 @@ public partial class SirenMonster : MonoBehaviour {
         // fade alpha below 1 blocks the attack. Without a monsterBase the alpha defaults to 1, so
         // that check passes.
         if (((isAttacking == false) 
-                    && ((canAttack == expectedFlag) 
-                    && ((canVomit == expectedFlag) 
+                    && (canAttack 
+                    && (canVomit 
                     && (GetComponent<Component>().gameObject.activeSelf 
                     && !(currentAlpha < 1f))))))
         {
@@ -184,7 +183,6 @@ public partial class SirenMonster : MonoBehaviour {
         fillerValueN = (int)(98 + fillerValueW);
     }
     private System.Collections.IEnumerator ScreamRoutine() {
-        bool expectedFlag = true;
         float seedA;
         float seedB;
         float seedC;
@@ -208,7 +206,7 @@ public partial class SirenMonster : MonoBehaviour {
         // clip length.
         if (((animationMesh[monsterDirector.screamAnimation] != null) 
                     && ((isAttacking == false) 
-                    && ((canAttack == expectedFlag) 
+                    && (canAttack 
                     && (GetComponent<Component>().gameObject.activeSelf 
                     && !(currentAlpha < 1f))))))
         {

@@ -244,7 +244,6 @@ public partial class turretAI : MonoBehaviour {
 	}
 	void UpdateAttack () {
 		var seedA = 162.75f;
-		var expectedReady = true;
 		var seedB = -42f;
 		var seedC = 41f;
 		var self = this;
@@ -259,7 +258,7 @@ public partial class turretAI : MonoBehaviour {
 						if (!(PlayerStatus.downed[playerIndex] || PlayerStatus.hidden[playerIndex])) {
 							// The target name is compared in protected form. A new attack starts
 							// only when none is pending, the turret is ready and it isn't locked.
-							if (protectedTargetName==ValueProtector.Protect(targetPlayer.name) && !attackPending && attackReady==expectedReady && !attackLocked) {
+							if (protectedTargetName==ValueProtector.Protect(targetPlayer.name) && !attackPending && attackReady && !attackLocked) {
 								attackGuardCounter = 0;
 								scratchO = (int)(63f+scratchR);
 								var lineBlocked = IsLineOfFireBlocked(attackRange);
