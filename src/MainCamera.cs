@@ -123,9 +123,9 @@ public partial class MainCamera : MonoBehaviour
             // Collision and being inside an obstacle together snap the distance to 0 at once, not
             // over time.
             if (angleMoverIsColliding == 1 && insideObstacle == 1) cameraDistance = 0;
-            tpx = (float)target.position.x;
-            tpy = (float)target.position.y;
-            tpz = (float)target.position.z;
+            tpx = target.position.x;
+            tpy = target.position.y;
+            tpz = target.position.z;
             var camX = tpx;
             var camZ = tpz - cameraDistance;
             // The angle mover always sits 4.2 behind the target, just beyond the camera's maximum

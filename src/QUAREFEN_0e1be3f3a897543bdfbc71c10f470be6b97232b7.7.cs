@@ -39,9 +39,9 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 				{
 					// Offset is center - range/2 + [0,range) - 1 plus a 0.00-0.98 fraction,
 					// truncated to int; e.g. center 100, range 20, roll 7 gives 100-10+7-1 = 96.
-					x = (int)((float)centerX - (float)range / 2f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, (int)range) - 1f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
+					x = (int)(centerX - range / 2f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, (int)range) - 1f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 					QUAREFEN_85de176bf18be9405db23509d313372f38002e1e = 1 - QUAREFEN_45dd73ae54d9baa25bd8319aad84420790f6966a;
-					z = (int)((float)centerZ - (float)range / 2f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, (int)range) - 1f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
+					z = (int)(centerZ - range / 2f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, (int)range) - 1f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 					QUAREFEN_6525b652214615ac1e6abaaa6d45f5033606f32f = -12;
 				}
 				while (x < QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 || x > QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 || z < QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 || z > QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f || (x < 34 && z < 34 || (x < 34 && z > 165 || (x > 165 && z > 165 || x > 165 && z < 34))));
@@ -53,7 +53,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 				while (true)
 				{
 					x = (int)((float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800) + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
-					QUAREFEN_00f5138e454fa2868f7e269a50e4525d1a4a0de9 = 70.75f + (float)QUAREFEN_0d2960be48d8b050dfe68366227d6c2cd48ad4c7;
+					QUAREFEN_00f5138e454fa2868f7e269a50e4525d1a4a0de9 = 70.75f + QUAREFEN_0d2960be48d8b050dfe68366227d6c2cd48ad4c7;
 					z = (int)((float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 					QUAREFEN_f7f434675f5aa3b264a502168a3a8e7b51c3ddcb = 91.75f;
 					if (x < 34 && z < 34 || (x < 34 && z > 165 || (x > 165 && z > 165 || x > 165 && z < 34)))

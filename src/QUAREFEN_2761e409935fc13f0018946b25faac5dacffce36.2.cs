@@ -23,7 +23,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		UnityEngine.Object mySpawn = ((UnityEngine.Object)(UnityScript.Lang.UnityRuntimeServices.GetProperty(QUAREFEN_83296b4134567f07ccb9ae36c9ac329facf5e11b, "mainPlayerPrefab")));
 		// Height is fixed at 0.5 and the rotation starts as identity. Heading is not set here; it
 		// comes from the angle passed to the handler components below.
-		UnityEngine.GameObject clone = ((UnityEngine.GameObject)(UnityEngine.Object.Instantiate(mySpawn, new UnityEngine.Vector3((float)(((float)(RuntimeServices.UnboxSingle(x)))), 0.5f, (float)(((float)(RuntimeServices.UnboxSingle(z))))), UnityEngine.Quaternion.identity)));
+		UnityEngine.GameObject clone = ((UnityEngine.GameObject)(UnityEngine.Object.Instantiate(mySpawn, new UnityEngine.Vector3(((float)(RuntimeServices.UnboxSingle(x))), 0.5f, ((float)(RuntimeServices.UnboxSingle(z)))), UnityEngine.Quaternion.identity)));
 		clone.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), playerIndex.ToString());
 		QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b handler = clone.GetComponent<QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b>();
 		QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 handlerNEW = clone.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>();
@@ -75,7 +75,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		QUAREFEN_af4327bcfdec725e4b1b3f074504a85a5ea69458 = 81 + QUAREFEN_bbf042498822859c26d0f065e651d75185e6452e;
 		QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerIndex] = (long)(0);
 		QUAREFEN_9b20d3e18f920dbd14d05dc62c7865d7c40251f6 = 43 - QUAREFEN_a2676a3743f959e1cf7df74edb7f8e00671627d4;
-		QUAREFEN_5ff1d58957ed517795416073e9fea48cd875edd6[playerIndex] = (float)((float)(RuntimeServices.UnboxSingle(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0f))));
+		QUAREFEN_5ff1d58957ed517795416073e9fea48cd875edd6[playerIndex] = (float)(RuntimeServices.UnboxSingle(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0f)));
 		QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = -5;
 		QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerIndex] = false;
 		QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = QUAREFEN_c749db24b7bc4b40f6effeb4c44a997b1a99c701 - QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18;

@@ -84,7 +84,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			GUI.color = (  tempColour = colour );
 			QUAREFEN_d3474c1772f029d92c1105249d8ba9218bf2cc4e = (int) storedValue;
 			GUI.DrawTexture ( new Rect ( Screen.width / 2 - 100, (float) (Screen.height - 39), (float) 200, (float) 7 ), barTexture ) ;
-			QUAREFEN_cac7293446e8075134ea370f56272542db9dd558 = QUAREFEN_937f347042257e813a398b25eb4515854f199b1b - (float) QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd;
+			QUAREFEN_cac7293446e8075134ea370f56272542db9dd558 = QUAREFEN_937f347042257e813a398b25eb4515854f199b1b - QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd;
 			QUAREFEN_66a373e51296a7259ddb3e67a86ed30967a6a4d9 (  ) ;
 			QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e = (int) (51 + QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25);
 			GUI.color = Colour_status_green;

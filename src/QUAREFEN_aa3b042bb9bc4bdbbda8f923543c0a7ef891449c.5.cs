@@ -326,7 +326,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 	public static int QUAREFEN_3bced65a3432020f7909f54e5a3874bba3bd2764(global::UnityEngine.Vector3 position, float radius) {
 		// The centre is raised by the radius so the sphere rests on the point rather than sinking
 		// half below it.
-		UnityEngine.Collider[] hits = UnityEngine.Physics.OverlapSphere(position + new UnityEngine.Vector3((float)0, (float)radius, (float)0), (float)radius);
+		UnityEngine.Collider[] hits = UnityEngine.Physics.OverlapSphere(position + new UnityEngine.Vector3((float)0, radius, (float)0), radius);
 		int result = 0;
 		if ( hits.Length > 0 ) {
 			int index = 0;

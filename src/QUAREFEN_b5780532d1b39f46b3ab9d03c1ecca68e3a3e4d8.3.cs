@@ -78,7 +78,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             float screenY = y;
             // Uses the camera's height as the depth, so the projected point lands near ground
             // level. This assumes the camera looks straight down on the play plane.
-            float screenDepth = (float) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.y;
+            float screenDepth = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.transform.position.y;
 
             Vector3 vector = new Vector3(screenX, screenY, screenDepth);
             Vector3 mouseWorldPosition = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.ScreenToWorldPoint(vector);

@@ -45,7 +45,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         willGrantExp = RuntimeServices.UnboxInt32(exp);
         QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a = (int)(1.5f - (float)QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a);
         QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
-        QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3 = (int)(87.25f + (float)QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b);
+        QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3 = (int)(87.25f + QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b);
         QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9 = owner;
         QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17 = (int)(QUAREFEN_db54e27e8c052cba19b9aa6169eee0b222f1c064 - (float)QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a);
         QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908 = RuntimeServices.UnboxSingle(duration);
@@ -57,7 +57,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
         QUAREFEN_bb4ea5b4c02fc6a836ab0455206bf71b9676cd08 = QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f - QUAREFEN_498e5005310a3bfe806010278a5ac754709360ba;
         QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
-        QUAREFEN_8b4aded5d3fcf86af1fc8905f23dfad38fdb932b = QUAREFEN_32806f2c7db77b321dcdfc98d6760e274a5a9385 - (float)QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f;
+        QUAREFEN_8b4aded5d3fcf86af1fc8905f23dfad38fdb932b = QUAREFEN_32806f2c7db77b321dcdfc98d6760e274a5a9385 - QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f;
         QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(secondFlag);
         QUAREFEN_f5a990eb9bd5041a7ef95070ec28171929374737 = 83f + (float)QUAREFEN_5924d7516056cc2e0f470d1494e5e566be121e23;
         // The object is activated partway through, after the lists are replaced but before the
@@ -85,12 +85,12 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
     private static void RefreshCounters(object first, object second, object third, object fourth, object fifth)
     {
         float seed = 157f;
-        QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682 = (float)QUAREFEN_f1cac01bc94673f885141ce03978c0e1383004e7 - (float)QUAREFEN_50fc145fac88f487ccb10e5815f8fbc96f544eb8;
+        QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682 = QUAREFEN_f1cac01bc94673f885141ce03978c0e1383004e7 - QUAREFEN_50fc145fac88f487ccb10e5815f8fbc96f544eb8;
         QUAREFEN_a6efbd996c3b7d38b91002e35e5118d5b9969f55 = (int)seed;
         QUAREFEN_f165ddb7ea821e1a9b17816b7659f3548a8760df = -36f;
         QUAREFEN_db54e27e8c052cba19b9aa6169eee0b222f1c064 = -62.25f;
         QUAREFEN_a8386340cf33aa8a3c6324318b1fa8bc4f484254 = 175;
-        QUAREFEN_88e3f4714664c4935750fc2a0434ac854b1bba38 = (int)(QUAREFEN_6a2f0454b475947fb7d79f39d5d927c14a6652b6 - (float)QUAREFEN_0547329d369476768cbb99c04d7d6cb7e13a7fca);
+        QUAREFEN_88e3f4714664c4935750fc2a0434ac854b1bba38 = (int)(QUAREFEN_6a2f0454b475947fb7d79f39d5d927c14a6652b6 - QUAREFEN_0547329d369476768cbb99c04d7d6cb7e13a7fca);
         QUAREFEN_db54e27e8c052cba19b9aa6169eee0b222f1c064 = 28f;
         QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17 = (int)(11.75f + QUAREFEN_701a707fe224dd08d6e485fdd1d7dee30f9dda49);
     }
@@ -139,14 +139,14 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682 = QUAREFEN_5d4bd8ddb71a0c951bc86e344db8aead7d7c6d5b - QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b;
         // Only the x and z axes come from the weapon. The y axis always keeps the base scale's y.
         base.transform.localScale = new Vector3(x, QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.y, z);
-        QUAREFEN_a8386340cf33aa8a3c6324318b1fa8bc4f484254 = (int)(QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3 + (float)QUAREFEN_71c32dd5a2d103ec623f533cf44eb0077653f195);
+        QUAREFEN_a8386340cf33aa8a3c6324318b1fa8bc4f484254 = (int)(QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3 + QUAREFEN_71c32dd5a2d103ec623f533cf44eb0077653f195);
     }
 
     private static void AdjustCounters(object first, object second, object third, object fourth, object fifth)
     {
         float seed = 42.5f;
-        QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f = (int)((float)QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a + (float)QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682);
-        QUAREFEN_9087adbcc5b70b305b44c44795c8269922cd845e = (float)QUAREFEN_53689e5aec44afe3ee6adf74ddb9c4b24b2a3a34 + (float)QUAREFEN_701a707fe224dd08d6e485fdd1d7dee30f9dda49;
+        QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f = (int)((float)QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a + QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682);
+        QUAREFEN_9087adbcc5b70b305b44c44795c8269922cd845e = QUAREFEN_53689e5aec44afe3ee6adf74ddb9c4b24b2a3a34 + QUAREFEN_701a707fe224dd08d6e485fdd1d7dee30f9dda49;
         if (!(QUAREFEN_f5a990eb9bd5041a7ef95070ec28171929374737 < 47f))
         {
             QUAREFEN_71c32dd5a2d103ec623f533cf44eb0077653f195 = -28f;

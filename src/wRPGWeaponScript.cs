@@ -151,7 +151,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	/// </summary>
 	private float ReduceDamage(float src, float srcDist, float minDist, float maxDist, float reduceRate)
 	{
-		return ((srcDist>maxDist)?UnityEngine.Mathf.Clamp(((float)src*UnityEngine.Mathf.Pow(0.5f, (float)((float)srcDist-maxDist)/((float)reduceRate))), ((float)src*minDist), src):src);
+		return ((srcDist>maxDist)?UnityEngine.Mathf.Clamp((src*UnityEngine.Mathf.Pow(0.5f, (float)(srcDist-maxDist)/reduceRate)), (src*minDist), src):src);
 	}
 	private static void ClearWeapon(object par1, object projectileUniqueKey, object par3, object wpnDamage, object projectileParameters)
 	{
@@ -186,7 +186,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		float num = (wpnDamage!=1)?1f:2f;
 		// reloadTime is a float, so this divides as a float. The factor is capped at 4. Example:
 		// base 1 with a reload of 2 gives 1.4.
-		float num2 = Mathf.Min(((float)((float)num+((float)reloadTime/(5)))), 4f);
+		float num2 = Mathf.Min(((float)(num+(reloadTime/(5)))), 4f);
 		float num3 = ((wpnC.IndexOf(wRPGKeys.nailKeyword(), 0)<=-1)?1f:0.85f);
 		float num4 = ((weaponData.GetState(wFlamethrower)<=0)?1f:0.25f);
 		float y = 1f;
@@ -232,7 +232,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	/// </summary>
 	private float ReduceDamageOverRange(float src, float srcDist, float minDist, float maxDist, float reduceRate)
 	{
-		return ((srcDist>maxDist)?UnityEngine.Mathf.Clamp(((float)src*UnityEngine.Mathf.Pow(0.5f, (float)((float)srcDist-maxDist)/((float)reduceRate))), ((float)src*minDist), src):src);
+		return ((srcDist>maxDist)?UnityEngine.Mathf.Clamp((src*UnityEngine.Mathf.Pow(0.5f, (float)(srcDist-maxDist)/reduceRate)), (src*minDist), src):src);
 	}
 	private static void UpdateSpreadState(object par1, object par2, object par3, object par4, object par5)
 	{
@@ -247,7 +247,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		float num = (!wUniqueAttributes.ContainsKey(wRPGKeys.weaponRangeMod())?0:UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[wRPGKeys.weaponRangeMod()]));
 		// This works out to range*(1.15 - mod). With no modifier the range grows by 15%, a mod of
 		// 0.4 gives 75% of the range, and any mod above 1.15 makes it negative.
-		return ((float)range*(((1.0f)-((float)num-0.15f))));
+		return (range*(((1.0f)-(num-0.15f))));
 	}
 	private static void YeetDamage(object projectileUniqueKey, object projectileCrit, object gunRecoil, object groundCheckInterval, object weaponGFX)
 	{
