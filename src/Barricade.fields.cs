@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Barricade's static interaction state (Barricade.2.cs: the exit, break, loot, platform and item
+// Barricade's static interaction state (Barricade.interaction.cs: the exit, break, loot, platform and item
 // prompts). The shared values are the session class's (QUAREFEN_4839cf49…): the exit the player
 // stands in and its number, the building entrance the player stands in, the barricade log, the
 // state message and the travel; the message line and the game-over and idle flags are the HUD's

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // The barricade's sounds under the names its exit (QUAREFEN_935cd284…) and the interaction
-// (Barricade.2.cs) use: it is the Barricade sound component, with the looping layer that the exit
+// (Barricade.interaction.cs) use: it is the Barricade sound component, with the looping layer that the exit
 // asks for every frame while the player stands in no exit zone and no tower.
 [System.Serializable]
 public class BarricadeSoundScript : Barricade

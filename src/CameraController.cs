@@ -1,4 +1,4 @@
-// A readable name under which Barricade.2.cs reaches the scene reference cache: the same class and the
+// A readable name under which Barricade.interaction.cs reaches the scene reference cache: the same class and the
 // same singleton as QUAREFEN_e7d63f29... (`CameraController.instance` is QUAREFEN_e7d63f29....instance).
 public partial class CameraController : QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a
 {

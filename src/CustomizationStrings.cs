@@ -6,7 +6,7 @@ public static class CustomizationStrings
 {
     public static string ArmourHiddenKey() { return "ArmourHiddenKey"; }
     public static string ArmourKey() { return "ArmourKey"; }
-    // The six slot names are the hidden slot names the avatar code passes (QUAREFEN_89fbceb5….3), in
+    // The six slot names are the hidden slot names the avatar code passes (QUAREFEN_89fbceb5….slots), in
     // the order it passes them: pants, shirt, hat, mask, armour, coat, as the slot check reads them.
     public static string ArmourSlot() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_35ef9c9d54288ef460731cdcd5994ac712a63552f(); }
     public static string BaseHueProperty() { return "BaseHueProperty"; }

@@ -1,5 +1,5 @@
 // A stored damage read back: the encoded-value store's decode (QUAREFEN_52bb3c81...), under the
-// name the readable attack half (QUAREFEN_54992ccd....2) gives it.
+// name the readable attack half (QUAREFEN_54992ccd….attacks) gives it.
 public static class DamageUtil
 {
 	public static float Resolve(float value)

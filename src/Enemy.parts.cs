@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// What Enemy and Enemy.2 use that no file held: the start routine (set-up, then detect and patrol
+// What Enemy and Enemy.helpers use that no file held: the start routine (set-up, then detect and patrol
 // in turn, as the movement routines of QUAREFEN_4989da2d... do), and the readable names of the
 // enemy's helpers.
 public partial class Enemy
@@ -63,7 +63,7 @@ public partial class Enemy
 		public string GetPatrolAnimation() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f(); }
 	}
 
-	// The encoded-value store as Enemy.2 names it (QUAREFEN_54992ccd....3 reads the same two).
+	// The encoded-value store as Enemy.helpers names it (QUAREFEN_54992ccd….triggers reads the same two).
 	private sealed class EnemyValueCodes
 	{
 		public int scaleFactor { get { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040; } }

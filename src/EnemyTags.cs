@@ -1,5 +1,5 @@
-// The tags and states Enemy.2 names: the player's solid-collider tag and the empty zone mark are
-// the hidden accessors its twin (QUAREFEN_54992ccd....3) calls; the other two are declared
+// The tags and states Enemy.helpers names: the player's solid-collider tag and the empty zone mark are
+// the hidden accessors its twin (QUAREFEN_54992ccd….triggers) calls; the other two are declared
 // nowhere and give their own names.
 public static class enemyTags
 {

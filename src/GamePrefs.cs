@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // EnemyAI's stored settings: whole numbers from the prefs store, and a player's name in the encoded
-// form the zone handler keeps (as QUAREFEN_54992ccd....3 encodes it).
+// form the zone handler keeps (as QUAREFEN_54992ccd….triggers encodes it).
 public static class GamePrefs
 {
 	public static int GetInt(string key) { return PlayerPrefs.GetInt(key); }

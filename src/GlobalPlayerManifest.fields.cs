@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 // The rest of GlobalPlayerManifest: the character shaders (found by their names, which no file
 // declares, so each is its own member name), the hidden names under which other scripts reach the
-// shaders and the shader tests of GlobalPlayerManifest.3, the nine name lists under their hidden
+// shaders and the shader tests of GlobalPlayerManifest.shaders, the nine name lists under their hidden
 // names, the item-category lookups of the character customisation, and the clip lookup under its
 // readable name.
 public partial class GlobalPlayerManifest

@@ -2,7 +2,7 @@
 /// Hidden text whose table is not in the project: each member gives its own name, so callers
 /// get a distinct, stable value; joiners join their arguments.
 /// MapKey, ModeKey and RoundKey are the three stored values the session class keys its barricade
-/// log by (QUAREFEN_4839cf49….4), in that order.
+/// log by (QUAREFEN_4839cf49….interaction), in that order.
 /// PosXKey and PosZKey are the keys the state message sends the player's x and z under (tenths) and
 /// the enemy tables keep an enemy's under; Sequence is the message number the message reader keeps.
 /// </summary>

@@ -22,14 +22,14 @@ public partial class MainCamera
 		get { return GetComponent<Camera>(); }
 	}
 
-	// After the player is put at a staircase (QUAREFEN_4839cf49…, QUAREFEN_2ab02afb….2): the
+	// After the player is put at a staircase (QUAREFEN_4839cf49…, QUAREFEN_4839cf49….stairs): the
 	// stairs sound.
 	public virtual void QUAREFEN_b646f8362283d13c06f6ad3b6065fa768593b1da()
 	{
 		PlayStairs();
 	}
 
-	// Before a barricade attempt (Barricade.2): the view goes back to its full distance at once.
+	// Before a barricade attempt (Barricade.interaction): the view goes back to its full distance at once.
 	public virtual void readyForScreenshot()
 	{
 		ResetCamera();

@@ -1,5 +1,5 @@
 /// <summary>
-/// The readable name SmartFoxHandler.5 uses for the per-slot synced store QUAREFEN_aa3b042b…:
+/// The readable name SmartFoxHandler.messages uses for the per-slot synced store QUAREFEN_aa3b042b…:
 /// converting it to local data is that class's routine.
 /// </summary>
 public static class MessageLog

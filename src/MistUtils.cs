@@ -1,4 +1,4 @@
-// The readable text helper that Barricade.2.cs calls: the joiners and the log-key accessors are
+// The readable text helper that Barricade.interaction.cs calls: the joiners and the log-key accessors are
 // those of QUAREFEN_3935c38c…; the other accessors are declared nowhere and return their own names.
 public class MistUtils : QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961
 {

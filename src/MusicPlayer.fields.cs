@@ -50,7 +50,7 @@ public partial class MusicPlayer
 	}
 
 	// At the player's death and on the hit that takes health below 25%, the damage intake
-	// (PlayerDamageHandler, as its obfuscated copy in QUAREFEN_2ab02afb….3 does) hides and
+	// (PlayerDamageHandler, as its obfuscated copy in QUAREFEN_2ab02afb….damage does) hides and
 	// shows the slot's crosshair.
 	public static void PlayDeath(int playerNumber)
 	{

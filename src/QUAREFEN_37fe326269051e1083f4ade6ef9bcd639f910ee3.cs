@@ -33,7 +33,7 @@ public class QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3 : MonoBehaviour
         return Take(pool, prefab, holder);
     }
 
-    // The same under the names the weapon's readable shot effects (Weapon.2) call them by.
+    // The same under the names the weapon's readable shot effects (Weapon.dispatch) call them by.
     public GameObject PoolInstantiate(List<GameObject> pool, GameObject prefab, Transform holder) { return Take(pool, prefab, holder); }
     public Transform cryostormTracerParent { get { return QUAREFEN_338284616adfc5517f3661a9b97e8d750c563ab7; } }
 

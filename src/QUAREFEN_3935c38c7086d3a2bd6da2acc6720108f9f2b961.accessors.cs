@@ -3822,7 +3822,7 @@ public partial class QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961 : UnityEn
     public static string QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af() {
         if (QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3a != string.Empty) return QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3a;
         // The local player's object: the slot spawner names each player by the player name and its
-        // slot (QUAREFEN_2761e409….2), and the local player has slot 0.
+        // slot (QUAREFEN_2761e409….vessels), and the local player has slot 0.
         QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3a = QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), "0");
         return QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3a;
     }

@@ -48,7 +48,7 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
 
     /// <summary>
     /// A weapon blast: an Explosion with its trigger sphere, sound and effect is placed at the
-    /// target and started; it collects what it touches and splits the damage (Explosion.2/.3).
+    /// target and started; it collects what it touches and splits the damage (Explosion.targets/.damage).
     /// The shooter's number comes fourth, where the weapon passes it with its hits.
     /// </summary>
     public static Explosion QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(object target, float radius, object damage, object shooterNum, float size, int playerNum, int memberID, int pvpStatus, float maxDamStamp, bool altFire, int wSelected, QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, bool isABandit, object elementType, object elementAmount, object elementDuration, Dictionary<string, string> uniqueAttributes, bool explodeAltFire, Vector3 explodeDirection, float knockbackMulti)

@@ -219,7 +219,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// <summary>
     /// First session tick of the boot loop: the action button's poll (the flag the end of round
     /// waits for), the end-of-round check (every barricade standing) and the prompts of the exit,
-    /// entrance or stair the player stands in (Barricade.2.cs).
+    /// entrance or stair the player stands in (Barricade.interaction.cs).
     /// </summary>
     public static void QUAREFEN_f85f94ac2d11cbd0bde49df7a63988fc8b1ff1ff()
     {

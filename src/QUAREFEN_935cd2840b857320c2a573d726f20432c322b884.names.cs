@@ -9,7 +9,7 @@ public partial class QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 : MonoBeh
     public virtual void QUAREFEN_04df656b8944bd3ac6681b76491dc9830bd30b95(int hp, int moo) {
         applyDamage(hp, moo);
     }
-    // The same two under the names the barricade interaction (Barricade.2.cs) calls.
+    // The same two under the names the barricade interaction (Barricade.interaction.cs) calls.
     public virtual void spinBarricadeEggWithSilence(bool barricaded, int moo) {
         setBarricaded(barricaded, moo);
     }

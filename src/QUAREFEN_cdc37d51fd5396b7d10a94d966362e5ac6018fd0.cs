@@ -36,7 +36,7 @@ public class QUAREFEN_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 : MonoBehaviour
     /// each must be at least as long as materials or the loop throws. A truthy useDefault forces
     /// the default set whatever the season.
     /// </summary>
-    // The name the city generator (QUAREFEN_0e1be3f3….5) calls this by for each cell it builds.
+    // The name the city generator (QUAREFEN_0e1be3f3….cells) calls this by for each cell it builds.
     public virtual void QUAREFEN_158b863d77ff5fe28119b7f71af890ad9753bdf3(object useDefault)
     {
         ApplySeasonTextures(useDefault);

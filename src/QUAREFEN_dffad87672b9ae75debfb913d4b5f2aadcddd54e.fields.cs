@@ -1,5 +1,5 @@
 // Scratch statics of the live loader read and written by the population sequence (al.am, in
-// QUAREFEN_5a408256….10.cs) and by the area bounds and scaling (QUAREFEN_991703d6….6.cs), which
+// QUAREFEN_dffad876….populate.cs) and by the area bounds and scaling (QUAREFEN_dffad876….bounds.cs), which
 // were brought into this class from its repeats; declared as those repeats declare theirs.
 public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngine.MonoBehaviour
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// The name under which SmartFoxHandler.3 reaches the multiplayer connection:
+/// The name under which SmartFoxHandler.login reaches the multiplayer connection:
 /// SmartFoxConnection.singleton is SFSMultiplayer.singleton.
 /// </summary>
 public class SmartFoxConnection : SFSMultiplayer

@@ -37,7 +37,7 @@ namespace Start
         /// </summary>
         public static GameObject PlaceEnemy(string name, Vector3 position, Vector3 facing, params string[] extra)
         {
-            // On layer 12, an enemy's layer (EnemyController.2 sets it for body type 3), which the
+            // On layer 12, an enemy's layer (EnemyController.sync sets it for body type 3), which the
             // weapons' rays (~1690624) and the shotgun's sweep take in.
             var enemy = new GameObject(name) { tag = S.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f(), layer = 12 };
             enemy.transform.position = position;

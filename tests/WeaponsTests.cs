@@ -115,7 +115,7 @@ namespace Tests
         [Fact]
         public void ReadableHitDispatchScalesDamageByDistanceFalloff()
         {
-            // Weapon.2's dispatch: an enemy body struck 7 units from the muzzle, with falloff from 5
+            // Weapon.dispatch's dispatch: an enemy body struck 7 units from the muzzle, with falloff from 5
             // units halving every unit: 10 becomes 2.5; without falloff (-1) it stays 10.
             var weapon = Gun(5);
             var enemy = Enemy(weapon.gNozz.transform.position + new Vector3(0, -1, 7.5f));

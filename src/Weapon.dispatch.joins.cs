@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The player weapon under the names its readable part Weapon.2 (hit dispatch with falloff, shot
+// The player weapon under the names its readable part Weapon.dispatch (hit dispatch with falloff, shot
 // effects) calls it by: the tags and handlers of QUAREFEN_da2dfb0e..., the miss path, the muzzle and
 // barrels, the tracer colours and pools of QUAREFEN_52453fc4...
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
@@ -43,7 +43,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	float ForceFallOff(float value, float distance, float amount, float startRange, float steepness) { return DamageFallOff(value, distance, amount, startRange, steepness); }
 }
 
-// The tags, attribute keys and values Weapon.2 reads (the hidden ones QUAREFEN_da2dfb0e... and
+// The tags, attribute keys and values Weapon.dispatch reads (the hidden ones QUAREFEN_da2dfb0e... and
 // QUAREFEN_52453fc4... read; the others give their own names).
 public static class WeaponOpts
 {

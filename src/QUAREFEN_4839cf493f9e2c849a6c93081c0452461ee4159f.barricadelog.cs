@@ -6,7 +6,7 @@ using UnityScript.Lang;
 
 public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEngine.MonoBehaviour
 {
-#if SESSION_REPEAT // a repeat of the log save in QUAREFEN_4839cf49….4.cs, which is the one built
+#if SESSION_REPEAT // a repeat of the log save in QUAREFEN_4839cf49….interaction.cs, which is the one built
     /// <summary>
     /// Saves the barricade log as one comma-separated list of keys whose values are above 0.
     /// </summary>
