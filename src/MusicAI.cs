@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157 = AudioFader;
+using Fader = AudioFader;
 [Serializable]
 public class MusicAI : global::UnityEngine.MonoBehaviour
 {
@@ -470,17 +470,17 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
         lowFaderObject = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(faderPrefab, gameObject.transform.position, UnityEngine.Quaternion.identity);
         lowFaderObject.transform.parent = gameObject.transform;
         lowFaderObject.GetComponent<UnityEngine.AudioSource>().clip = lowClip;
-        lowFader = lowFaderObject.GetComponent<QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157>();
+        lowFader = lowFaderObject.GetComponent<Fader>();
         lowFader.init = true;
         midFaderObject = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(faderPrefab, gameObject.transform.position, UnityEngine.Quaternion.identity);
         midFaderObject.transform.parent = gameObject.transform;
         midFaderObject.GetComponent<UnityEngine.AudioSource>().clip = midClip;
-        midFader = midFaderObject.GetComponent<QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157>();
+        midFader = midFaderObject.GetComponent<Fader>();
         midFader.init = true;
         highFaderObject = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(faderPrefab, gameObject.transform.position, UnityEngine.Quaternion.identity);
         highFaderObject.transform.parent = gameObject.transform;
         highFaderObject.GetComponent<UnityEngine.AudioSource>().clip = highClip;
-        highFader = highFaderObject.GetComponent<QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157>();
+        highFader = highFaderObject.GetComponent<Fader>();
         highFader.init = true;
         nextTrackReady = false;
         // The track timer restarts when the track actually plays, not when it was loaded.
@@ -524,9 +524,9 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
     private global::UnityEngine.GameObject lowFaderObject;
     private global::UnityEngine.GameObject midFaderObject;
     private global::UnityEngine.GameObject highFaderObject;
-    private QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157 lowFader;
-    private QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157 midFader;
-    private QUAREFEN_b818e394e0d22607096624ffb161e4f9a907f157 highFader;
+    private Fader lowFader;
+    private Fader midFader;
+    private Fader highFader;
     private float trackTimeLeft = 180f;
     private int currentSituation;
     private int currentTrack = -1;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFEN_52284fbbf35224cf406e977ba11e3d55f6c4b865
 {
-    private void QUAREFEN_eefe9a67c48a85ca3b6e43d44c7cc45aff0fd46e(Vector3 adjustDirection, float temp, float time)
+    private void MoveStep(Vector3 adjustDirection, float temp, float time)
     {
         float num1 = 6.25f;
         float num2 = 54.25f;

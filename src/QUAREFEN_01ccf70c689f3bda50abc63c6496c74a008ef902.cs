@@ -155,7 +155,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		}
 		// Only runs when the static flag checked here is set and the shown counter is at least 2.
 		// It calls the shown method on every live instance of that component type.
-		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 >= 2)
+		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier >= 2)
 		{
 			object indoorTime = timeOfDay;
 			if (!(timeOfDay is string))
@@ -173,7 +173,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// When the counter is 0 or 1, every scene light is disabled except the cached sun light
 		// and lights excluded by the tag and name checks. Lights disabled here are not turned back
 		// on anywhere in this method.
-		if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 || QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1)
+		if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 0 || QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 1)
 		{
 			UnityEngine.Light[] lights = (UnityEngine.Light[])UnityEngine.Object.FindObjectsOfType(typeof(UnityEngine.Light));
 			for (int index = 0; index < lights.Length; index++)
@@ -183,7 +183,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 					lights[index].enabled = false;
 				}
 			}
-			QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = false;
+			QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.flashlightOn = false;
 		}
 		// Clamps and writes the ambient light at once. The fog and sun targets are not applied
 		// here. They fade in through the transition method.
@@ -287,7 +287,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, 1f);
 		// The faded extra tint is added only when the counter is 0. Colour addition does not
 		// clamp, so a channel can end above 1.
-		if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+		if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 0)
 		{
 			UnityEngine.RenderSettings.ambientLight += QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
 		}

@@ -10,20 +10,20 @@ using Debug = UnityEngine.Debug;
 public class QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636 : MonoBehaviour {
 
 	[NonSerialized]
-	public static string QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987;
+	public static string logPath;
 	[NonSerialized]
-	public static StreamReader QUAREFEN_34e26015c1ec671cf7339a8c1df55f22b817d65d;
+	public static StreamReader oldLogReader;
 	[NonSerialized]
-	public static StreamWriter QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041;
+	public static StreamWriter logWriter;
 	public QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636 () {
 	}
 	[NonSerialized]
-	public static List<string> QUAREFEN_297d2211bbeacf454447c45fdec7cbf9fe93406b = new List<string>();
-	public static void QUAREFEN_dbbcb01be039d9773b7c6b96bd1111fa9bf93c94 () {
+	public static List<string> loggedMessages = new List<string>();
+	public static void RevealLogFile () {
 		try {
 			// Forward slashes become backslashes because the path is handed to the file browser as
 			// an argument; if the log file does not exist, nothing is opened.
-			var fullPath = Path.GetFullPath (QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987.Replace ("/", "\\"));
+			var fullPath = Path.GetFullPath (logPath.Replace ("/", "\\"));
 			if (!File.Exists (fullPath)) {
 				return;
 			}
@@ -35,79 +35,79 @@ public class QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636 : MonoBehaviour {
 		}
 	}
 	public void Awake () {
-		QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987 = Application.persistentDataPath + "\\DeadFrontierLog.txt";
+		logPath = Application.persistentDataPath + "\\DeadFrontierLog.txt";
 		// Only Windows players and the editor create the log or register the callback; on other
 		// platforms the path is set but nothing is written.
 		if (Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.WindowsEditor) {
 			try{
-				if (File.Exists (QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987)) {
-					QUAREFEN_34e26015c1ec671cf7339a8c1df55f22b817d65d = new StreamReader (QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987);
-					QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041 = new StreamWriter (Application.persistentDataPath + "\\old_DeadFrontierLog.txt");
+				if (File.Exists (logPath)) {
+					oldLogReader = new StreamReader (logPath);
+					logWriter = new StreamWriter (Application.persistentDataPath + "\\old_DeadFrontierLog.txt");
 					// Copies the previous run's log line by line into the old-log file,
 					// overwriting any earlier copy, before the header step below truncates the
 					// current log.
-					for (var line = QUAREFEN_34e26015c1ec671cf7339a8c1df55f22b817d65d.ReadLine (); line != null; line = QUAREFEN_34e26015c1ec671cf7339a8c1df55f22b817d65d.ReadLine ()) QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (line);
-					QUAREFEN_34e26015c1ec671cf7339a8c1df55f22b817d65d.Close ();
-					QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.Close ();
+					for (var line = oldLogReader.ReadLine (); line != null; line = oldLogReader.ReadLine ()) logWriter.WriteLine (line);
+					oldLogReader.Close ();
+					logWriter.Close ();
 				}
 				// Writing the header first and then registering the callback keeps log entries
 				// from reaching the file before the header is written.
-				QUAREFEN_a655d9b24d70aa18e3556e2cd614f1c3489e753c ();
-				Application.RegisterLogCallbackThreaded (QUAREFEN_5437da8842654145a69b7550d2c72bf8e8b4ad3f);
+				WriteLogHeader ();
+				Application.RegisterLogCallbackThreaded (HandleLogMessage);
 			} catch (Exception ex) {
 				// Failures are passed to Debug.Log rather than rethrown, so a log that cannot be
 				// written never stops startup.
-				QUAREFEN_df9d4e5ee6a47dbea4d62c1a16832ef4843d5a55 (ex);
+				ReportLogFailure (ex);
 			}
 		}
 	}
-	public static void QUAREFEN_df9d4e5ee6a47dbea4d62c1a16832ef4843d5a55 (Exception dfEx) {
+	public static void ReportLogFailure (Exception dfEx) {
 		Debug.Log (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c567560b3d5becf30fdc21edb9d89b4553ca4e0f () + dfEx);
 	}
-	public static void QUAREFEN_a655d9b24d70aa18e3556e2cd614f1c3489e753c () {
+	public static void WriteLogHeader () {
 		var details = string.Empty;
 		details = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5fe6560500cb5a8cae1474572043251502287039f ();
 		try {
 			// Opened without append, so this call starts the file over. It must run before any
 			// entry is appended.
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041 = new StreamWriter (QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b4a5bd249c15bb2c8a6f574f956330b5db706301f () + Application.unityVersion);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c6ed4897dcdaa608d54c3ce2d313c2e29c144773f () + SystemInfo.graphicsDeviceVersion);
+			logWriter = new StreamWriter (logPath);
+			logWriter.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b4a5bd249c15bb2c8a6f574f956330b5db706301f () + Application.unityVersion);
+			logWriter.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c6ed4897dcdaa608d54c3ce2d313c2e29c144773f () + SystemInfo.graphicsDeviceVersion);
 			var bitness = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_da502a01b553bcb8e5371389fdf06cceab2e6f3ef ();
 			// An 8-byte pointer means a 64-bit process; otherwise the default bitness text stays.
 			if (IntPtr.Size == 8) {
 				bitness = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_87ed6365dc48b60d06784b0b11bacfd007c72ae3f ();
 			}
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b91b48bc398ba2e290425d51749c10a3f350a4f7f () + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_62f36a975a5296c8c9511c63b41f86cb29dd0608f () + bitness);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9ecb004e09ab630606165f95359b66f25b280867f () + details);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2a875841e17830de4d847b59ce8490ff8060c510f () + DateTime.Now);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.Close ();
+			logWriter.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b91b48bc398ba2e290425d51749c10a3f350a4f7f () + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_62f36a975a5296c8c9511c63b41f86cb29dd0608f () + bitness);
+			logWriter.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9ecb004e09ab630606165f95359b66f25b280867f () + details);
+			logWriter.WriteLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2a875841e17830de4d847b59ce8490ff8060c510f () + DateTime.Now);
+			logWriter.Close ();
 		} catch (Exception ex) {
-			QUAREFEN_df9d4e5ee6a47dbea4d62c1a16832ef4843d5a55 (ex);
+			ReportLogFailure (ex);
 		}
 	}
-	public static void QUAREFEN_02b10543ecf2b93d1f47c23987a6f096df854ff8 (string message) {
+	public static void AppendLogLine (string message) {
 		try {
 			// Each entry opens the file in append mode and closes it again, so earlier lines
 			// survive and the file is left closed between entries.
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041 = new StreamWriter (QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987, true);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (DateTime.Now.ToString () + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3a7c431a1f842d99a2b3cf42add53c054bd4983af () + message);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.Close ();
+			logWriter = new StreamWriter (logPath, true);
+			logWriter.WriteLine (DateTime.Now.ToString () + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3a7c431a1f842d99a2b3cf42add53c054bd4983af () + message);
+			logWriter.Close ();
 		} catch (Exception ex) {
-			QUAREFEN_df9d4e5ee6a47dbea4d62c1a16832ef4843d5a55 (ex);
+			ReportLogFailure (ex);
 		}
 	}
-	public static void QUAREFEN_68d1712e3d691b7f5eeae13a4ad3e4dd7a287a3e (string message) {
-		QUAREFEN_02b10543ecf2b93d1f47c23987a6f096df854ff8 (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff () + message);
+	public static void AppendWarning (string message) {
+		AppendLogLine (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ec9618d3db07dfcfdfb5d59f4bfa0f3df9218c9ff () + message);
 	}
-	public static void QUAREFEN_419e47ca8eb019867ab9a845373152d2ae67c804 (string condition, string stackTrace) {
+	public static void AppendError (string condition, string stackTrace) {
 		try {
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041 = new StreamWriter (QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987, true);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (DateTime.Now.ToString () + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7c916be81980579cf0d9a64460f5bf18cd468447f () + condition);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.WriteLine (stackTrace);
-			QUAREFEN_bfbedcaef79dd3ce02b6b8204e33ae517c2f9041.Close ();
+			logWriter = new StreamWriter (logPath, true);
+			logWriter.WriteLine (DateTime.Now.ToString () + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7c916be81980579cf0d9a64460f5bf18cd468447f () + condition);
+			logWriter.WriteLine (stackTrace);
+			logWriter.Close ();
 		} catch (Exception ex) {
-			QUAREFEN_df9d4e5ee6a47dbea4d62c1a16832ef4843d5a55 (ex);
+			ReportLogFailure (ex);
 		}
 	}
 	/// <summary>
@@ -115,24 +115,24 @@ public class QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636 : MonoBehaviour {
 	/// warning, error or exception text is written once per run, deduplicated by exact message text
 	/// in a list that only grows.
 	/// </summary>
-	public static void QUAREFEN_5437da8842654145a69b7550d2c72bf8e8b4ad3f (string condition, string stackTrace, LogType type) {
+	public static void HandleLogMessage (string condition, string stackTrace, LogType type) {
 		try {
 			if (type == LogType.Log) {
 			} else if (type == LogType.Warning) {
-				if (QUAREFEN_297d2211bbeacf454447c45fdec7cbf9fe93406b.Contains (condition)) {
+				if (loggedMessages.Contains (condition)) {
 					return;
 				}
-				QUAREFEN_297d2211bbeacf454447c45fdec7cbf9fe93406b.Add (condition);
-				QUAREFEN_68d1712e3d691b7f5eeae13a4ad3e4dd7a287a3e (condition);
+				loggedMessages.Add (condition);
+				AppendWarning (condition);
 			} else if (type == LogType.Error || type == LogType.Exception) {
 				// The player notice is sent before the duplicate check, so a repeated error still
 				// shows it each time even though the log file gets only the first occurrence.
 				QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f9119714c6114eacafd41931971e7b75c8d367eff ());
-				if (QUAREFEN_297d2211bbeacf454447c45fdec7cbf9fe93406b.Contains (condition)) {
+				if (loggedMessages.Contains (condition)) {
 					return;
 				}
-				QUAREFEN_297d2211bbeacf454447c45fdec7cbf9fe93406b.Add (condition);
-				QUAREFEN_419e47ca8eb019867ab9a845373152d2ae67c804 (condition, stackTrace);
+				loggedMessages.Add (condition);
+				AppendError (condition, stackTrace);
 			}
 		} catch (Exception) {
 		}

@@ -42,12 +42,12 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
 
     public virtual void QUAREFEN_7ab361b19d6b4f7460fee81c5486742c35d68594(Vector3 position, float temp)
     {
-        QUAREFEN_eefe9a67c48a85ca3b6e43d44c7cc45aff0fd46e(position, temp, 0);
+        MoveStep(position, temp, 0);
     }
 
     public virtual void QUAREFEN_7ab361b19d6b4f7460fee81c5486742c35d68594(Vector3 position, float temp, float time)
     {
-        QUAREFEN_eefe9a67c48a85ca3b6e43d44c7cc45aff0fd46e(position, temp, time);
+        MoveStep(position, temp, time);
     }
 
     public virtual void QUAREFEN_2f4e5a2d861c930eca2b56dc1490acb749a8450a(Vector3 direction, float targetX, float targetZ, int delay)

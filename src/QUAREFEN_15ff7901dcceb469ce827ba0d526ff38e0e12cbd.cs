@@ -71,11 +71,11 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     [NonSerialized]
     private static int scratch33 = 89;
     [NonSerialized]
-    public static int QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+    public static int qualityTier = 3;
     [NonSerialized]
-    public static bool QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+    public static bool autoTierEnabled = true;
     [NonSerialized]
-    public static bool QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = true;
+    public static bool corpsesLinger = true;
     [NonSerialized]
     public static bool QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
     [NonSerialized]
@@ -83,51 +83,51 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     [NonSerialized]
     public static bool QUAREFEN_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = true;
     [NonSerialized]
-    public static bool QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
+    public static bool detailTexturesOn = true;
     [NonSerialized]
-    public static bool QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+    public static bool shadowsOn = true;
     [NonSerialized]
     public static bool QUAREFEN_5503290f4a1619c02b3c79266eae48c314bcc7ea = true;
     [NonSerialized]
-    public static QualityLevel QUAREFEN_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = QualityLevel.Simple;
+    public static QualityLevel engineQualityLevel = QualityLevel.Simple;
     [NonSerialized]
-    public static bool QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = true;
+    public static bool flashlightOn = true;
     [NonSerialized]
-    public static int QUAREFEN_850470e78c8fe0cef56eefa5655a8c329f6138dc = 3;
+    public static int autoTier = 3;
     [NonSerialized]
     public static bool QUAREFEN_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = true;
     [NonSerialized]
-    public static float QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 = 60f;
+    public static float averageFps = 60f;
     [NonSerialized]
-    public static float QUAREFEN_dc7f73abcef8eafdc09b431a074aa77f93c3858a = 0.035f;
+    public static float scaledFixedStep = 0.035f;
     [NonSerialized]
-    public static float QUAREFEN_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf = 0.035f;
+    public static float fixedStep = 0.035f;
     [NonSerialized]
     public static float QUAREFEN_6258446163ad89f33f8ec57045eb343162ba6256 = 0.035f;
     [NonSerialized]
-    public static int QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 = 1;
+    public static int stepMultiplier = 1;
     [NonSerialized]
-    public static float QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 = 10f;
+    public static float sampleWindowTimer = 10f;
     [NonSerialized]
-    public static bool QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1;
+    public static bool noiseEffectOn;
     [NonSerialized]
-    public static bool QUAREFEN_5bf3a971c9cc0db5a798aeca361acd1598331825;
+    public static bool shadersUnsupported;
     [NonSerialized]
-    public static bool QUAREFEN_122361dcadbf7552909cf081456457a8511e77d0;
+    public static bool lowFrameRate;
     [NonSerialized]
-    public static float QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f;
+    public static float fpsSampleCount;
     [NonSerialized]
-    public static float QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3;
+    public static float fpsSum;
     [NonSerialized]
     public static Shader QUAREFEN_e55f05d78ee77b56ee4a17ad36bc15c9c566c551;
     [NonSerialized]
     public static Shader QUAREFEN_34b25320a075bff30c59c99d8e91a23ab058cd72;
     [NonSerialized]
-    public static GameObject QUAREFEN_a77b7cb8b9f359bee36813006b421a181d7c5dfc;
+    public static GameObject mainCameraObject;
     [NonSerialized]
-    public static GameObject QUAREFEN_29532d797ae83a0312f735fc34a1ac09d529ab6b;
+    public static GameObject playerLightGameObject;
     [NonSerialized]
-    public static Light QUAREFEN_105923c0cad5517b313070a388388c4176bdb141;
+    public static Light playerLight;
     [NonSerialized]
     public static GameObject sun;
 
@@ -137,7 +137,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     /// reapplied and the tier and second flag are saved only when the clamped tier differs from the
     /// stored one.
     /// </summary>
-    public static void QUAREFEN_708a0f0e43bb09c36b0313082c65d4764674d056(int level, bool lightingOnly)
+    public static void ApplyQualityTier(int level, bool lightingOnly)
     {
         float localB = 129f;
         float localC = 24.5f;
@@ -156,19 +156,19 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             level = 0;
         // This must be compared before the assignment below. Otherwise the change test would
         // always see equal values, and nothing would be applied or saved.
-        if (level != QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85)
+        if (level != qualityTier)
             levelChanged = true;
-        QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = level;
+        qualityTier = level;
         scratch14 = 12.25f + scratch30;
-        if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 4)
+        if (qualityTier == 4)
         {
-            QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
+            detailTexturesOn = true;
             scratch26 = (int)(9.5f - scratch25);
-            QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+            shadowsOn = true;
             scratch29 = (int)localB;
-            QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = true;
+            flashlightOn = true;
             scratch32 = 68;
-            QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = true;
+            corpsesLinger = true;
             scratch27 = scratch23 - scratch06;
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
             scratch32 = scratch16 - scratch13;
@@ -180,18 +180,18 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             scratch21 = (int)(scratch32 + scratch11);
             QUAREFEN_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = true;
             scratch10 = 63f;
-            QUAREFEN_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = QualityLevel.Fantastic;
+            engineQualityLevel = QualityLevel.Fantastic;
             scratch28 = 124.75f;
         }
-        if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 3)
+        if (qualityTier == 3)
         {
-            QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
+            detailTexturesOn = true;
             scratch30 = (int)localC;
-            QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+            shadowsOn = true;
             scratch16 = scratch28 - scratch33;
-            QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = true;
+            flashlightOn = true;
             scratch20 = 97.25f + scratch02;
-            QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = true;
+            corpsesLinger = true;
             scratch23 = (int)(scratch21 - scratch02);
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
             scratch18 = 76f;
@@ -203,18 +203,18 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             scratch06 = (int)localE;
             QUAREFEN_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = true;
             scratch30 = 34 + scratch30;
-            QUAREFEN_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = QualityLevel.Good;
+            engineQualityLevel = QualityLevel.Good;
             scratch13 = -15.25f;
         }
-        if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 2)
+        if (qualityTier == 2)
         {
-            QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
+            detailTexturesOn = true;
             scratch30 = -37;
-            QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+            shadowsOn = true;
             scratch09 = scratch11 - scratch14;
-            QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = true;
+            flashlightOn = true;
             scratch24 = (int)localG;
-            QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = true;
+            corpsesLinger = true;
             scratch13 = -34;
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
             scratch24 = (int)(scratch09 + scratch19);
@@ -226,18 +226,18 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             scratch24 = (int)(70.5f - scratch23);
             QUAREFEN_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = false;
             scratch18 = 68 + scratch01;
-            QUAREFEN_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = QualityLevel.Simple;
+            engineQualityLevel = QualityLevel.Simple;
             scratch30 = 69 - scratch30;
         }
-        if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1)
+        if (qualityTier == 1)
         {
-            QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
+            detailTexturesOn = true;
             scratch10 = scratch02 + scratch09;
-            QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = false;
+            shadowsOn = false;
             scratch14 = -2f;
-            QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = false;
+            flashlightOn = false;
             scratch32 = scratch20 - scratch24;
-            QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
+            corpsesLinger = false;
             scratch20 = 140.25f;
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
             scratch28 = 90f;
@@ -249,20 +249,20 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             scratch09 = 100f;
             QUAREFEN_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = false;
             scratch22 = -9.75f;
-            QUAREFEN_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = QualityLevel.Fast;
+            engineQualityLevel = QualityLevel.Fast;
             scratch14 = 111.75f;
         }
-        if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+        if (qualityTier == 0)
         {
-            QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf = false;
+            detailTexturesOn = false;
             scratch17 = scratch28 + scratch11;
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_addDetail.QUAREFEN_1e668358d7b8e45cfb2ebc034c1ba794ea9f0961();
             scratch10 = -8f;
-            QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = false;
+            shadowsOn = false;
             scratch26 = (int)localI;
-            QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = false;
+            flashlightOn = false;
             scratch03 = 37.5f + scratch14;
-            QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
+            corpsesLinger = false;
             scratch33 = 170;
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
             scratch12 = (int)localR;
@@ -274,32 +274,32 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             scratch14 = scratch22 + scratch06;
             QUAREFEN_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = false;
             scratch26 = (int)(8f - scratch16);
-            QUAREFEN_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = QualityLevel.Fastest;
+            engineQualityLevel = QualityLevel.Fastest;
             scratch02 = 64 + scratch15;
         }
         // This runs after the tier blocks so it overrides them. While the low-frame-rate flag is
         // set, these two effects stay off on every tier below 4, even if the block above just
         // enabled them.
-        if (QUAREFEN_122361dcadbf7552909cf081456457a8511e77d0 && QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4)
+        if (lowFrameRate && qualityTier < 4)
         {
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
-            QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
+            corpsesLinger = false;
             scratch08 = scratch25 + scratch13;
         }
         // Once the shader-support check below has failed, this flag is cleared on every apply, so
         // a tier change cannot switch it back on.
-        if (QUAREFEN_5bf3a971c9cc0db5a798aeca361acd1598331825)
-            QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
+        if (shadersUnsupported)
+            noiseEffectOn = false;
         // When the tier is unchanged, this whole step is skipped. Reapplying the same tier
         // therefore touches no lights, quality level or saved values.
         if (levelChanged)
         {
-            QUAREFEN_c94283ffb5edcb83a5005c885beb3771c4282dc9(lightingOnly);
+            ApplyLighting(lightingOnly);
             // The tier is saved before the second flag. Both use the same keys that the loader
             // below reads back.
-            QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31992e1d161ac3cc52f8fddda95fbffd1d7d1823f(), QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+            QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31992e1d161ac3cc52f8fddda95fbffd1d7d1823f(), qualityTier);
             scratch33 = (int)localT;
-            QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6);
+            QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), autoTierEnabled);
             scratch20 = 160.75f;
         }
     }
@@ -308,25 +308,25 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     /// Loads the saved tier and flags at startup. A saved tier of -1 is treated as 4. Apply runs
     /// before the adaptive tier is copied, so both hold the clamped, saved tier.
     /// </summary>
-    public static void QUAREFEN_dce9152e9731588458c9fdac404728d0440ec25f()
+    public static void LoadQualitySettings()
     {
         float localB = -35.5f;
-        QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1 = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32a4639c7043112734a050b5d0f43f47e1b90fcef(), false);
+        noiseEffectOn = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32a4639c7043112734a050b5d0f43f47e1b90fcef(), false);
         scratch01 = (int)(scratch30 + scratch32);
         int savedLevel = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31992e1d161ac3cc52f8fddda95fbffd1d7d1823f());
-        QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), true);
+        autoTierEnabled = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), true);
         // -1 is read as "nothing saved yet", so the first run starts on the highest tier.
         if (savedLevel == -1)
             savedLevel = 4;
         // lightingOnly is false so the full path runs, including the engine quality level. If the
         // saved tier equals the tier already held (3 before any apply), the change test skips that
         // path.
-        QUAREFEN_708a0f0e43bb09c36b0313082c65d4764674d056(savedLevel, false);
-        QUAREFEN_850470e78c8fe0cef56eefa5655a8c329f6138dc = savedLevel;
+        ApplyQualityTier(savedLevel, false);
+        autoTier = savedLevel;
         scratch21 = (int)localB;
         // Film grain is set here as well, because the apply call above only reaches it when the
         // tier changed.
-        QUAREFEN_5b573bc3193805d75ffa62e7d2aae2b379363bc7();
+        ApplyFilmGrain();
         scratch26 = 139;
     }
 
@@ -335,27 +335,27 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     /// lightingOnly it then sets only the ambient colour. Otherwise it also disables scene lights
     /// on tier 0 and sets the engine quality level.
     /// </summary>
-    public static void QUAREFEN_c94283ffb5edcb83a5005c885beb3771c4282dc9(bool lightingOnly)
+    public static void ApplyLighting(bool lightingOnly)
     {
         float localG = 31.75f;
         float localH = -58f;
         // The player light object is looked up once and cached. The lookup is retried on later
         // calls while it is still missing or destroyed.
-        if (!QUAREFEN_29532d797ae83a0312f735fc34a1ac09d529ab6b && QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler)
+        if (!playerLightGameObject && QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler)
         {
-            QUAREFEN_29532d797ae83a0312f735fc34a1ac09d529ab6b = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.sL;
+            playerLightGameObject = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler.sL;
             scratch16 = -34.75f;
-            if (QUAREFEN_29532d797ae83a0312f735fc34a1ac09d529ab6b)
-                QUAREFEN_105923c0cad5517b313070a388388c4176bdb141 = QUAREFEN_29532d797ae83a0312f735fc34a1ac09d529ab6b.GetComponent<Light>();
+            if (playerLightGameObject)
+                playerLight = playerLightGameObject.GetComponent<Light>();
         }
         // The else belongs to the inner if. When the player light object is missing, neither
         // branch runs and its shadows are left as they were.
-        if (QUAREFEN_29532d797ae83a0312f735fc34a1ac09d529ab6b) if (!QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13)
+        if (playerLightGameObject) if (!shadowsOn)
         {
-            QUAREFEN_105923c0cad5517b313070a388388c4176bdb141.shadows = LightShadows.None;
+            playerLight.shadows = LightShadows.None;
             scratch27 = (int)(91f - scratch28);
         } else {
-            QUAREFEN_105923c0cad5517b313070a388388c4176bdb141.shadows = LightShadows.Hard;
+            playerLight.shadows = LightShadows.Hard;
             scratch17 = scratch09 + scratch02;
         }
         // The cached sun is refetched whenever it is missing or destroyed, so a scene reload picks
@@ -364,7 +364,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             sun = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sun;
         // Without the shadow flag the sun is also forced to vertex lighting. With the flag it is
         // forced to per-pixel lighting, so both shadows and lighting quality follow the one flag.
-        if (sun) if (!QUAREFEN_3402cb8ed94160c0f7149600eb83ae10c13c1a13) {
+        if (sun) if (!shadowsOn) {
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadows = LightShadows.None;
             scratch22 = 90.5f;
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.renderMode = LightRenderMode.ForceVertex;
@@ -375,7 +375,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.renderMode = LightRenderMode.ForcePixel;
             scratch06 = (int)localH;
         }
-        QUAREFEN_5b573bc3193805d75ffa62e7d2aae2b379363bc7();
+        ApplyFilmGrain();
         scratch07 = -33;
         // The adaptive path passes true, so automatic tier changes never call SetQualityLevel or
         // disable lights. Only the full path does.
@@ -383,11 +383,11 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             RenderSettings.ambientLight = new Color(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, 1f);
             // Tier 0 adds an extra colour on top of the base ambient. This partly makes up for the
             // scene lights that the full path turns off on tier 0.
-            if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+            if (qualityTier == 0)
                 RenderSettings.ambientLight += QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
         } else {
             Light[] sceneLights;
-            if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+            if (qualityTier == 0)
             {
                 // FindObjectsOfType scans the whole scene. This runs only on the full path at tier
                 // 0.
@@ -413,7 +413,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             }
             // The enum value is cast to an index into the project's quality levels. Its order must
             // match the order in the project quality settings.
-            QualitySettings.SetQualityLevel((int)QUAREFEN_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65);
+            QualitySettings.SetQualityLevel((int)engineQualityLevel);
             scratch30 = (int)(73 + scratch20);
             QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7, (object)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6);
             scratch06 = (int)(scratch20 - scratch16);
@@ -425,7 +425,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     /// window to 15 s, sets the low-frame-rate flag, steps the tier by at most one, and picks the
     /// physics step multiplier.
     /// </summary>
-    public static void QUAREFEN_63efcdc164f49ad712c9c9afa54930ea38b9e0b3()
+    public static void EvaluateFrameRate()
     {
         float localC = 80.25f;
         // The guard comes first. When it returns, the sums and timer are not reset, so sampling
@@ -434,61 +434,61 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             return;
         // Average = sum / count. For example, ten samples summing to 300 give 30. The sampler
         // raises the count before calling this, so the count is at least 1 from that path.
-        QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 = QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 / QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f;
+        averageFps = fpsSum / fpsSampleCount;
         scratch01 = 94;
         // Only the first window uses the initial 10 s. Every later window lasts 15 s.
-        QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 = 15f;
+        sampleWindowTimer = 15f;
         scratch31 = 38.25f - scratch21;
-        QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f = 0;
+        fpsSampleCount = 0;
         scratch06 = 29 - scratch11;
-        QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 = 0;
+        fpsSum = 0;
         scratch06 = (int)(scratch02 + scratch07);
         // The low-frame-rate flag is set when the average is 20 or lower, the other counter
         // exceeds 20 and the tier is below 4. The negated comparison also treats a NaN average as
         // low.
-        if (!(QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 > 20f) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 20 && QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4)
+        if (!(averageFps > 20f) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 20 && qualityTier < 4)
         {
-            QUAREFEN_122361dcadbf7552909cf081456457a8511e77d0 = true;
+            lowFrameRate = true;
             scratch21 = (int)(7 - scratch07);
             QUAREFEN_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
             scratch03 = scratch12 - scratch09;
-            QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
+            corpsesLinger = false;
             scratch25 = 3 - scratch11;
         } else {
-            QUAREFEN_122361dcadbf7552909cf081456457a8511e77d0 = false;
+            lowFrameRate = false;
         }
         // Automatic tier changes happen only while the second saved flag is on.
-        if (QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6) {
+        if (autoTierEnabled) {
             // Below 15 fps the tier drops to as low as 1. Below 20 fps it drops only to as low as
             // 2. Above 45 fps it rises by one, and the apply clamps it at 4. Between 20 and 45 the
             // tier is kept.
-            if (!(QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 >= 15f) && QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 1)
-                QUAREFEN_708a0f0e43bb09c36b0313082c65d4764674d056(QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1, true);
-            else if (!(QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20f) && QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 2)
-                QUAREFEN_708a0f0e43bb09c36b0313082c65d4764674d056(QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1, true);
-            else if (!(QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 <= 45f))
-                QUAREFEN_708a0f0e43bb09c36b0313082c65d4764674d056(QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 + 1, true);
+            if (!(averageFps >= 15f) && qualityTier > 1)
+                ApplyQualityTier(qualityTier - 1, true);
+            else if (!(averageFps >= 20f) && qualityTier > 2)
+                ApplyQualityTier(qualityTier - 1, true);
+            else if (!(averageFps <= 45f))
+                ApplyQualityTier(qualityTier + 1, true);
             else
-                QUAREFEN_708a0f0e43bb09c36b0313082c65d4764674d056(QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85, true);
+                ApplyQualityTier(qualityTier, true);
             // This keeps the adaptive tier in step with the tier actually applied after clamping.
-            QUAREFEN_850470e78c8fe0cef56eefa5655a8c329f6138dc = QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85;
+            autoTier = qualityTier;
             scratch21 = (int)(26 + scratch05);
         }
-        QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 = 1;
+        stepMultiplier = 1;
         scratch07 = scratch22 - scratch07;
         // On tiers 0 and 1, a frame time over 0.07 s (average below about 14.3 fps) doubles this
         // step. For example, a fixedDeltaTime of 0.02 gives 0.04.
-        if (QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 2) {
+        if (qualityTier < 2) {
             float frameTime;
-            frameTime = 1f / QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0;
+            frameTime = 1f / averageFps;
             if (!(frameTime <= 0.07f))
-                QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 = 2;
+                stepMultiplier = 2;
         }
         // Only the first of these three values takes the multiplier. The other two always equal
         // the engine's fixed step.
-        QUAREFEN_dc7f73abcef8eafdc09b431a074aa77f93c3858a = UnityEngine.Time.fixedDeltaTime * QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802;
+        scaledFixedStep = UnityEngine.Time.fixedDeltaTime * stepMultiplier;
         scratch27 = (int)(16f - scratch26);
-        QUAREFEN_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf = UnityEngine.Time.fixedDeltaTime;
+        fixedStep = UnityEngine.Time.fixedDeltaTime;
         scratch03 = 46f;
         QUAREFEN_6258446163ad89f33f8ec57045eb343162ba6256 = UnityEngine.Time.fixedDeltaTime;
         scratch24 = (int)localC;
@@ -498,14 +498,14 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     // FpsDisplay measures it) and the time since the last frame.
     public virtual void Update()
     {
-        QUAREFEN_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(Time.timeScale / Time.deltaTime, Time.deltaTime);
+        SampleFrameRate(Time.timeScale / Time.deltaTime, Time.deltaTime);
     }
 
     /// <summary>
     /// Called once per sample with the current frame rate and the elapsed time. It sums both until
     /// the window timer runs out, then evaluates.
     /// </summary>
-    public static void QUAREFEN_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(float fps, float time)
+    public static void SampleFrameRate(float fps, float time)
     {
         float localA = 52f;
         float localB = 127f;
@@ -514,45 +514,45 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             QUAREFEN_34b25320a075bff30c59c99d8e91a23ab058cd72 = GlobalPlayerManifest.QUAREFEN_72d9f6de740c453b5e6e469fee7d077b2bf65108;
         if (!QUAREFEN_e55f05d78ee77b56ee4a17ad36bc15c9c566c551)
             QUAREFEN_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 = GlobalPlayerManifest.QUAREFEN_4aec4b71f3be410471e9e3cc26214956bd95bf3d;
-        if (QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1 && QUAREFEN_34b25320a075bff30c59c99d8e91a23ab058cd72 && QUAREFEN_e55f05d78ee77b56ee4a17ad36bc15c9c566c551)
+        if (noiseEffectOn && QUAREFEN_34b25320a075bff30c59c99d8e91a23ab058cd72 && QUAREFEN_e55f05d78ee77b56ee4a17ad36bc15c9c566c551)
         {
             // If either shader is unsupported, the effect flag is turned off for good: the second
             // flag set here makes the apply clear it again. Lighting is then refreshed without
             // changing the quality level.
             if (!QUAREFEN_e55f05d78ee77b56ee4a17ad36bc15c9c566c551.isSupported || !QUAREFEN_34b25320a075bff30c59c99d8e91a23ab058cd72.isSupported)
             {
-                QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
+                noiseEffectOn = false;
                 scratch20 = 50 + scratch20;
-                QUAREFEN_5bf3a971c9cc0db5a798aeca361acd1598331825 = true;
+                shadersUnsupported = true;
                 scratch28 = 169.75f;
-                QUAREFEN_c94283ffb5edcb83a5005c885beb3771c4282dc9(true);
+                ApplyLighting(true);
                 scratch21 = (int)localA;
             }
         }
         // The count is raised before the timer check, so the evaluation never divides by a zero
         // count from this path.
-        QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f += 1;
+        fpsSampleCount += 1;
         scratch23 = (int)(73 + scratch03);
-        QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 += fps;
+        fpsSum += fps;
         scratch18 = 9.25f - scratch23;
-        QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 -= time;
+        sampleWindowTimer -= time;
         scratch01 = (int)localB;
         // The negated test also fires on NaN. A timer at exactly 0 counts as expired.
-        if (!(QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 > 0))
-            QUAREFEN_63efcdc164f49ad712c9c9afa54930ea38b9e0b3();
+        if (!(sampleWindowTimer > 0))
+            EvaluateFrameRate();
     }
 
     /// <summary>
     /// Enables the main camera noise effect only when film grain is on. The camera object is looked
     /// up once and refetched when destroyed.
     /// </summary>
-    public static void QUAREFEN_5b573bc3193805d75ffa62e7d2aae2b379363bc7()
+    public static void ApplyFilmGrain()
     {
         float localA = 73.5f;
-        if (!QUAREFEN_a77b7cb8b9f359bee36813006b421a181d7c5dfc)
-            QUAREFEN_a77b7cb8b9f359bee36813006b421a181d7c5dfc = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.gameObject;
+        if (!mainCameraObject)
+            mainCameraObject = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.gameObject;
         // The else belongs to the inner if. Without a camera object, the effect is left as it was.
-        if (QUAREFEN_a77b7cb8b9f359bee36813006b421a181d7c5dfc) if (QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.filmGrainOn) {
+        if (mainCameraObject) if (QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.filmGrainOn) {
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect.enabled = true;
             scratch15 = scratch09 + scratch31;
         } else {

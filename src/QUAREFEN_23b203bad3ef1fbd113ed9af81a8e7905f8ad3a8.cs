@@ -37,7 +37,7 @@ public partial class QUAREFEN_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBeh
 	public virtual void Awake() {
 		// The threaded variant can invoke the handler from any thread, so the handler must not
 		// call Unity APIs that need the main thread.
-		Application.RegisterLogCallbackThreaded( QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636.QUAREFEN_5437da8842654145a69b7550d2c72bf8e8b4ad3f );
+		Application.RegisterLogCallbackThreaded( QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636.HandleLogMessage );
 		// Only this thread's culture changes; other threads keep their own, so number parsing and
 		// formatting there can differ.
 		System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cafc29e1050444908b52f1eadcd8b030ebc45edbf() );

@@ -100,7 +100,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 		
 		// This check runs after the first block, so it can switch off mFL and sL even when that
 		// block has just turned them on. fFL is not part of this check.
-		if ( !QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 || QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 || QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1 )
+		if ( !QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.flashlightOn || QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 0 || QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 1 )
 		{
 			if ( mFL != null && mFL.activeSelf == activeState ) mFL.SetActive ( false );
 			if ( sL != null && sL.activeSelf == activeState ) sL.SetActive ( false );

@@ -65,7 +65,7 @@ public class QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 : EnemyRagdoll {
         }
         // When the flag or lingerCorpse is set, bones fall for 3.5 seconds instead of 1.5 before
         // they are frozen.
-        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed || lingerCorpse) {
+        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.corpsesLinger || lingerCorpse) {
             yield return new WaitForSeconds (3.5f);
         } else {
             yield return new WaitForSeconds (1.5f);
@@ -111,7 +111,7 @@ public class QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 : EnemyRagdoll {
         } else {
             // Empty corpses wait 3 more seconds before fading only when lingering; otherwise they
             // fade as soon as the bones freeze.
-            if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed || lingerCorpse) {
+            if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.corpsesLinger || lingerCorpse) {
                 yield return new WaitForSeconds (3);
             }
             StartCoroutine(FadeOut());
@@ -165,7 +165,7 @@ public class QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 : EnemyRagdoll {
             UnityScript.Lang.UnityRuntimeServices.Invoke(enemyLootMarker, "QUAREFEN_eff52d2bebc3e0d8c4e62079c5a9f88a9924a884", new object[0], typeof(MonoBehaviour));
             enemyLootMarker = null;
         }
-        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed || lingerCorpse) yield return new WaitForSeconds (3);
+        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.corpsesLinger || lingerCorpse) yield return new WaitForSeconds (3);
         StartCoroutine(FadeOut());
     }
     public virtual IEnumerator FadeOut() {
@@ -178,7 +178,7 @@ public class QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 : EnemyRagdoll {
             // Lingering fades at deltaTime/3 per frame, about 3 seconds from alpha 1 to 0;
             // otherwise deltaTime*2, about 0.5 seconds.
             var fadeMulti = Time.deltaTime / 3;
-            if (!QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed && !lingerCorpse) {
+            if (!QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.corpsesLinger && !lingerCorpse) {
                 fadeMulti = Time.deltaTime * 2;
             }
             alpha -= fadeMulti;

@@ -226,7 +226,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
         // Throttles thinking. The full update runs once every N fixed steps, N being the shared
         // value, and the counter is reset to 1 after each run. With N = 3, one step in three runs
         // an update.
-        if ( QUAREFEN_9803ea4607915606d336480b7c235054cf39c5a3 < QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 )
+        if ( QUAREFEN_9803ea4607915606d336480b7c235054cf39c5a3 < QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.stepMultiplier )
         {
             QUAREFEN_9803ea4607915606d336480b7c235054cf39c5a3++;
         }
@@ -251,7 +251,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
 
         // When this timer reaches zero FindTarget is called, and FindTarget sets it back to 0.5,
         // so civilians rescan about twice a second in shared time units.
-        targetSearchTimer -= QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf;
+        targetSearchTimer -= QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.fixedStep;
         if (  ! (targetSearchTimer > 0) )
         {
             QUAREFEN_db4efab0855006da5fbdd7e569ab95fc52654f32( isBandit );
@@ -303,7 +303,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
             zDir = 1;
         if (  ! (z >= -0.25f) )
             zDir = -1;
-        movementComponent.QUAREFEN_7ab361b19d6b4f7460fee81c5486742c35d68594( new Vector3( xDir, 0, zDir ), 0, QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf );
+        movementComponent.QUAREFEN_7ab361b19d6b4f7460fee81c5486742c35d68594( new Vector3( xDir, 0, zDir ), 0, QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.fixedStep );
         // idleTime counts real fixed time without a live target and drops to 0 once one is found.
         // The speech checks below need it to be above thresholds.
         if (  ! (QUAREFEN_0374f48e2b75e94d746aa2b5081f7c67a50f9bae() && target.activeSelf == true) )
@@ -325,7 +325,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
         if ( !QUAREFEN_0374f48e2b75e94d746aa2b5081f7c67a50f9bae() || target.activeSelf == false )
         {
             attackState = 0;
-            lookAngle += lookTurnSpeed * QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf;
+            lookAngle += lookTurnSpeed * QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.fixedStep;
             if (  ! (lookAngle < lookAngleMax) )
             {
                 lookAngle = lookAngleMax;
@@ -401,7 +401,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
     /// </summary>
     private void SweepLook()
     {
-        lookAngle += lookTurnSpeed * QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf;
+        lookAngle += lookTurnSpeed * QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.fixedStep;
         if (  ! (lookAngle < lookAngleMax) )
         {
             lookAngle = lookAngleMax;
@@ -437,7 +437,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
             zDir = 1;
         if (  ! (z >= -0.25f) )
             zDir = -1;
-        movementComponent.QUAREFEN_7ab361b19d6b4f7460fee81c5486742c35d68594( new Vector3( xDir, 0, zDir ), 0, QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf );
+        movementComponent.QUAREFEN_7ab361b19d6b4f7460fee81c5486742c35d68594( new Vector3( xDir, 0, zDir ), 0, QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.fixedStep );
         self_.UpdateWander();
         self_.UpdateTargetTimeout();
         if ( banditState == 0 )

@@ -31,7 +31,7 @@ float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourth
             playerLightObject.SetActive(false);
         }
         // 4=1024, 3=1024, 2=512, 1=512, 0=256, default 512
-        if(!QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331) switch(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85)
+        if(!QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331) switch(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier)
         {
             case 4: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(1024, 1024, 24); QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5=-4; break;
             case 3: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(1024, 1024, 24); QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe=QUAREFEN_8ae725dcfbe2d22b041588599bfbe5039d1942d1+ QUAREFEN_f81ba0440db61040ec949526c2917394f699180b; break;
@@ -169,7 +169,7 @@ float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourth
         // The player's light goes back to the state it had before the capture, except that setting
         // 0 keeps it off.
         if(playerLightObject ){playerLightObject.SetActive(wasEnabled);
-            if( QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85==0)
+            if( QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier==0)
             {playerLightObject.SetActive(false); QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97=10.5f; }
         }
         // The sun is switched back on only if it is currently inactive and the same condition is

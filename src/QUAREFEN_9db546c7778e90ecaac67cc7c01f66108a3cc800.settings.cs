@@ -54,7 +54,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         // The extra ambient term is added only when the shown mode field is zero. The saved value
         // below is the brightness before this addition, so reloading it does not add the term
         // twice.
-        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0) RenderSettings.ambientLight += QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 0) RenderSettings.ambientLight += QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
         QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f = brightness;
         QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f598297fd469fb84be9ffde806098ac66684d1eef(), brightness);
         QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8 = (int) (34 - QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b);
@@ -62,11 +62,11 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
     public static void QUAREFEN_0b884470caaa4cfc11dd06338fcb6d15b504c1ae(object on)
     {
-        QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1 = RuntimeServices.UnboxBoolean(on);
+        QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.noiseEffectOn = RuntimeServices.UnboxBoolean(on);
         QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = 56.5f + QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14;
         // The noise component is enabled or disabled directly from the saved flag. The cached
         // camera effect must exist when this runs.
-        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_080099c1bb91ce73d92913488e2bcb97d73f69f1)
+        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.noiseEffectOn)
         {
             ((Behaviour) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraNoiseEffect).enabled = true;
             QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = 71 - QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e;

@@ -247,7 +247,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f ) {
 								threshold = 40;
 							}
-							string mode = global::QUAREFEN_506fcf73649c6b2ab934d19ed347c9bd5ebb50a0.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
+							string mode = global::WorldTimeOfDay.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
 							if ( mode == global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f() ) {
 								factor *= 1.3f;
 								QUAREFEN_691ea81e55446d9db59b954d12b6c865c1580264 = 38;

@@ -10,7 +10,7 @@ public partial class WindSway
 	{
 		public static class strata
 		{
-			public static int hazard { get { return QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85; } }
+			public static int hazard { get { return QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier; } }
 		}
 	}
 

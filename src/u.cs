@@ -20,7 +20,7 @@ public class u : MonoBehaviour
     public Shader diffuseDetailShaderShadows;
 
 	public virtual void ApplyDetailToScene(){
-		if(!GlobalPlayerManifest.QUAREFEN_868f58991a0cfd06b5260a85262514a56d423b7b()||!QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf)return;
+		if(!GlobalPlayerManifest.QUAREFEN_868f58991a0cfd06b5260a85262514a56d423b7b()||!QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.detailTexturesOn)return;
 		foreach(Renderer ren in FindObjectsOfType<Renderer>())
         {
 		    // ren.materials gives per-renderer material instances, so edits do not reach shared
@@ -73,7 +73,7 @@ public class u : MonoBehaviour
         if(!GlobalPlayerManifest.QUAREFEN_4caf90313d30cc04e149f596ac8fe205b44c9ed0(detailShader) 
                             || !GlobalPlayerManifest.QUAREFEN_868f58991a0cfd06b5260a85262514a56d423b7b()
                             ||!GlobalPlayerManifest.QUAREFEN_a41adab003df6ac612c6bf58c783138a541c4cf5(tmat.shader)
-                            ||!QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_6f590f2842291db82e7d8489a3827374a2cbb4bf)return ;
+                            ||!QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.detailTexturesOn)return ;
         // Only materials with a shader and a main texture are changed. The emission shader and
         // shaders whose names contain the marker are left as they are.
         if(tmat.shader && tmat.mainTexture && tmat.shader != emissionShader && !tmat.shader.name.Contains(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_da1469250283155d6f8fb747d2088e9a6ee1c6eaf() )){

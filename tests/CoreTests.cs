@@ -162,11 +162,11 @@ namespace Tests
         {
             var dir = NewDataFolder();
             // Each error text is written once per run: the list of texts written is a new run's.
-            QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636.QUAREFEN_297d2211bbeacf454447c45fdec7cbf9fe93406b.Clear();
+            QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636.loggedMessages.Clear();
             var output = RunGame("--frames", "3");
             // The log callback writes each error once to the file the log component named (its
             // path is written with Windows separators, as the code has it).
-            string log = File.ReadAllText(QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636.QUAREFEN_7a40723355b09af45d9ee6f2e2af1d99d24c4987);
+            string log = File.ReadAllText(QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636.logPath);
             // Known consequence: the culture is a hidden token, not a culture name, so Awake stops
             // there (frame rate, background running and device ids stay unset); the file records it.
             Assert.Contains("CultureNotFoundException", log);

@@ -20,8 +20,8 @@ namespace Tests
             Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
             Round.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 0;
             Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
-            Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
-            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+            Quality.qualityTier = 3;
+            Quality.autoTierEnabled = true;
             VFXSystemHandler.weatherEffectsOn = 1;
             EffectOptions.lightning = 1;
             GameSettings.soundOn = true;
@@ -43,8 +43,8 @@ namespace Tests
             Environment.QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce = false;
             Environment.sun = null;
             Environment.QUAREFEN_75d86df334143db0983531fdd6555e0c5b9a7fe2 = null;
-            Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
-            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+            Quality.qualityTier = 3;
+            Quality.autoTierEnabled = true;
             VFXSystemHandler.weatherEffectsOn = 1;
             GameState.isGameOver = false;
             GameSettings.soundOn = true;
@@ -208,10 +208,10 @@ namespace Tests
         /// <summary>A sampling window of one sample at the given frame rate, closed by that sample.</summary>
         static void Window(float fps)
         {
-            Quality.QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f = 0;
-            Quality.QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 = 0;
-            Quality.QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 = 0.5f;
-            Quality.QUAREFEN_a47c2172ecab03d7cd39bd451c4c1a80193f4acf(fps, 1f);
+            Quality.fpsSampleCount = 0;
+            Quality.fpsSum = 0;
+            Quality.sampleWindowTimer = 0.5f;
+            Quality.SampleFrameRate(fps, 1f);
         }
 
         [Fact]
@@ -244,25 +244,25 @@ namespace Tests
             Game();
             Round.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 1;
             Hud.QUAREFEN_337c40ca8a55468a8737bf62d17a5e35c537def5 = 0;
-            Quality.QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888 = 0.1f;
-            Quality.QUAREFEN_58fb23da1bb9476e83cd6e88ebf270881f290a4f = 0;
-            Quality.QUAREFEN_639143f32eaa2745c4907d4472c4bf3e626851f3 = 0;
+            Quality.sampleWindowTimer = 0.1f;
+            Quality.fpsSampleCount = 0;
+            Quality.fpsSum = 0;
             // 50 frames a second is above 45: one tier up.
             Engine.Run(6);
-            Assert.Equal(4, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
-            Assert.Equal(15f, Quality.QUAREFEN_bf339138493c0fb40fd15c201be4c43375bde888, 1);
+            Assert.Equal(4, Quality.qualityTier);
+            Assert.Equal(15f, Quality.sampleWindowTimer, 1);
             // A window that averages 10 fps steps down one tier at a time.
             Window(10f);
-            Assert.Equal(3, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+            Assert.Equal(3, Quality.qualityTier);
             // Automatic tiers off: the window is evaluated, the tier kept.
-            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = false;
+            Quality.autoTierEnabled = false;
             Window(10f);
-            Assert.Equal(3, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+            Assert.Equal(3, Quality.qualityTier);
             // Out of a session the window is never closed.
-            Quality.QUAREFEN_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+            Quality.autoTierEnabled = true;
             Round.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 0;
             Window(10f);
-            Assert.Equal(3, Quality.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85);
+            Assert.Equal(3, Quality.qualityTier);
         }
 
         [Fact]

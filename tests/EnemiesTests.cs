@@ -323,7 +323,7 @@ namespace Tests
         {
             Scene();
             // A corpse without loot, as the killers drop it: two bones and the body's renderer.
-            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.corpsesLinger = false;
             QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6 dead = null;
             GameObject corpse = null, look = null;
             // Placed as a scene places objects: the parts are all there before it wakes.

@@ -256,17 +256,17 @@ namespace Tests
         {
             var daytime = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
             QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";   // no daytime
-            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_466e188583aa2de589e8649b54e9d9f87984a449 = true;
-            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.flashlightOn = true;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier = 3;
             Game(2);
             var handler = Player0.GetComponent<Handler>();
             Assert.True(handler.sL.activeSelf && handler.mFL.activeSelf && handler.fFL.activeSelf);
             // At the two lowest quality levels only the front fill stays on.
-            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 1;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier = 1;
             Engine.Run(1);
             Assert.False(handler.sL.activeSelf || handler.mFL.activeSelf);
             Assert.True(handler.fFL.activeSelf);
-            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier = 3;
             QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f();
             Engine.Run(1);
             Assert.False(handler.fFL.activeSelf);

@@ -305,7 +305,7 @@ namespace Tests
         {
             SetStored(Hp, hp); SetStored(MaxHp, hp); SetStored(Shield, shield); SetStored(Absorb, absorbPercent); SetStored(Multiplier, 1);
             SetStored("QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf", Key("QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f"));
-            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_de07269811537d44d67c28b7c00907f6fc2581d0 = 20;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps = 20;
             S.QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.Clear();
             S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
         }

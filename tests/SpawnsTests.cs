@@ -31,7 +31,7 @@ namespace Tests
             Sess.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 0;
             Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
             Tables.rushSize = 0; ZombieRushManager.pendingRush = 0;
-            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 = 1;
+            QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.stepMultiplier = 1;
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace Tests
             {
                 for (int i = 0; i < n; i++)
                 {
-                    QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.QUAREFEN_c273e301d05402436644c1a6e45dd2345dd7c802 = 1000;
+                    QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.stepMultiplier = 1000;
                     Engine.Run(1);
                 }
             }

@@ -5,7 +5,7 @@ using System;
 /// times of day): the environment pass's stored time, QUAREFEN_01ccf70c…'s. WorldState.currentPhase
 /// is the same value under a readable name.
 /// </summary>
-public class QUAREFEN_506fcf73649c6b2ab934d19ed347c9bd5ebb50a0
+public class WorldTimeOfDay
 {
     public static string QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54
     {
