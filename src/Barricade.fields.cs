@@ -93,9 +93,9 @@ public partial class Barricade : MonoBehaviour
 
 	static class mainScript
 	{
-		public static bool gameOver { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2; } }
+		public static bool gameOver { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer; } }
 		public static int collectTime { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c; } }
-		public static void showMessage(string message, float seconds) { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, seconds); }
+		public static void showMessage(string message, float seconds) { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(message, seconds); }
 	}
 
 	class CharacterInventory : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4

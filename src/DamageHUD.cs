@@ -47,7 +47,7 @@ public class DamageHUD : MonoBehaviour {
 		if (GUI.color != color) GUI.color = color;
 		// GUI rects measure y from the top, while screenPosition.y grows upward, so it is flipped
 		// against Screen.height.
-		QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect(screenPosition.x, Screen.height - screenPosition.y, 100, 30), damageText, outlineColor, color, 2.2f);
+		QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPosition.x, Screen.height - screenPosition.y, 100, 30), damageText, outlineColor, color, 2.2f);
 	}
 	
 	public virtual void Update() {

@@ -100,7 +100,7 @@ public partial class EventManager
 		return type == StringTable.RaidType() ? 1 : 0;
 	}
 
-	// The schedule's values: the server reply's pairs as QUAREFEN_7339c2a2… stores them (under its
+	// The schedule's values: the server reply's pairs as WebService stores them (under its
 	// reply prefix). A value never sent reads as -1, the schedule's end mark.
 	static class EventData
 	{

@@ -54,7 +54,7 @@ public partial class ExternalPageLink
 
 		public static void ShowMessage(int x, int y, string text, bool now, bool keep)
 		{
-			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, 5f);
+			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(text, 5f);
 		}
 
 		public static void SendEvent(string name, int value)

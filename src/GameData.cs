@@ -218,7 +218,7 @@ public partial class GameData {
 	/// expected to be complete when this is called.
 	/// </summary>
 	public static KeyValuePair<List<String>,List<String>> ParseResponse(UnityEngine.WWW www) {
-		return (QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www));
+		return (WebService.QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www));
 	}
 	private static void UpdateScratchD(System.Object first,System.Object second,System.Object third,System.Object fourth,System.Object fifth) {
 		float a = 66;

@@ -1,5 +1,5 @@
 /// <summary>
-/// The member of GameData (the readable twin of QUAREFEN_7339c2a2…) that SmartFoxHandler calls and
+/// The member of GameData (the readable twin of WebService) that SmartFoxHandler calls and
 /// no file holds: after a lost connection, the synced enemy tables are turned into local ones; and
 /// what the enemies ask of it: a stored number by key, and the zone each player is in by name
 /// (0 until one is set).

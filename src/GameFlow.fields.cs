@@ -84,7 +84,7 @@ public partial class GameFlow
     {
         public IEnumerator ShowMessage(string text)
         {
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, 5f);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(text, 5f);
             yield return new WaitForSeconds(5f);
         }
     }

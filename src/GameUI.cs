@@ -8,7 +8,7 @@ using UnityEngine;
 public static class GameUI
 {
     // The in-game menu is the HUD's eight-button menu (the one Escape opens).
-    public static int menuState { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876; } set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = value; } }
+    public static int menuState { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.hudMenuState; } set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.hudMenuState = value; } }
     public static bool hideHud { get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.hideHud; } set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.hideHud = value; } }
     public static bool characterInfoHidden = true;
     public static bool forfeitPending;
@@ -23,7 +23,7 @@ public static class GameUI
     /// <summary>The timed message line: one of the HUD's alert lines for the given seconds.</summary>
     public static void ShowMessage(string text, float seconds)
     {
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, seconds);
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(text, seconds);
         if (!string.IsNullOrEmpty(text)) Debug.Log(text);
     }
 
@@ -34,7 +34,7 @@ public static class GameUI
 
     public static void CloseMenu()
     {
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
     }
 
     public static void ToggleHud(bool show)

@@ -7,6 +7,6 @@ public class GuiUtil : QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d
 {
 	public static void OutlinedLabel(Rect rect, string text, Color outlineColor, Color textColor, float size)
 	{
-		QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(rect, text, outlineColor, textColor, size);
+		DrawOutlinedLabel(rect, text, outlineColor, textColor, size);
 	}
 }

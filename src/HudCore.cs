@@ -17,12 +17,12 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	public static float introAlpha;
 	public static float outroAlpha;
 
-	public static float[] alertTimers { get { return QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e; } }
-	public static string[] alertTexts { get { return QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c; } }
+	public static float[] alertTimers { get { return alertSeconds; } }
+	public static string[] alertTexts { get { return alertMessages; } }
 	public static Dictionary<string, Texture2D> itemImages { get { return QUAREFEN_642350620767041968df0c55cb6c10c2f7972925; } }
 	public static Camera miniMapCamera { get { return QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52; } }
 	// The eight-button menu is the pause screen; the overview map and the HUD switch have their own states.
-	public static bool isPaused { get { return QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 == 1; } }
+	public static bool isPaused { get { return hudMenuState == 1; } }
 	public static int isOnMap { get { return QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317; } }
 	public static int isHudOff { get { return hideHud ? 1 : 0; } }
 
@@ -166,7 +166,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		MenuPanel.DrawOptions();
 		MainMenus.DrawSettingsMenu();
 		MainGui.DrawCharacterWindow();
-		if (QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 == 0 && QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0
+		if (hudMenuState == 0 && QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0
 			&& MenuPanel.menuState == 0 && MainMenus.settingsMenuState == 0 && MainGui.activeWindow == 0
 			&& !QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad && Input.GetKeyDown(KeyCode.Escape))
 		{
@@ -174,7 +174,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 			// The press that opened it must not close it: the menu's back latch is taken.
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 		}
-		QUAREFEN_946fbd3a158e9263cf9824a6c856e1e34a4ecf04();
+		DrawHudMenu();
 	}
 
 	// With debugging on: the player's position and the map cell it is in.

@@ -51,7 +51,7 @@ public partial class Leg_Manager_Backup : MonoBehaviour
 
 		public static void Schedule(string eventName, float seconds)
 		{
-			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(eventName, seconds);
+			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(eventName, seconds);
 		}
 	}
 }

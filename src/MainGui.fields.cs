@@ -78,7 +78,7 @@ public partial class MainGui
 
 	static void ResumeGame()
 	{
-		QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+		CloseHudMenu();
 	}
 
 	/// <summary>The HUD's alert lines, drawn over the window.</summary>

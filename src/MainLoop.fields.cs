@@ -99,7 +99,7 @@ public partial class MainLoop
 	/// <summary>Leaves the pause state the map was opened from.</summary>
 	public static void ResumeGame()
 	{
-		QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+		CloseHudMenu();
 	}
 
 	/// <summary>Brings the area title up to date after each map event.</summary>

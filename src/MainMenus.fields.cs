@@ -108,7 +108,7 @@ public partial class MainMenus
 	// Opened from the menu's settings button, the window closes back to the game.
 	static void showMainMenu()
 	{
-		QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+		CloseHudMenu();
 	}
 
 	/// <summary>The HUD's alert lines, drawn over the window.</summary>

@@ -9,8 +9,8 @@ public static class MapData
 {
 	public static int[,] grid { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb; } }
 	public static int[,] tileRotations { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41; } }
-	public static string[,] tileStates { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6; } }
-	public static string[,,,] outpostNames { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a; } }
+	public static string[,] tileStates { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes; } }
+	public static string[,,,] outpostNames { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks; } }
 
 	// Grid cells (col 1..59, row 1..55) of the act-three outposts; 0 while an outpost is not placed.
 	public static int fortPastorCol;

@@ -16,7 +16,7 @@ public class MenuManager
 
 	public void CloseMenus()
 	{
-		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
 	}
 
 	public void LockCursor()

@@ -4,7 +4,7 @@ using UnityEngine;
 
 /// <summary>
 /// What MenuRequests uses and no file declares, under the names it uses: the reply writer and
-/// revision of QUAREFEN_7339c2a2…, the web sender QUAREFEN_7bb67c55… (webLoader), the page data
+/// revision of WebService, the web sender QUAREFEN_7bb67c55… (webLoader), the page data
 /// (Account, Session), the stored values (Storage), the search filters and criteria, and the
 /// search results as ContentEntry items.
 /// </summary>
@@ -16,13 +16,13 @@ public partial class MenuRequests
 	// A page reply is written as an event reply of its code.
 	private static void ProcessResponse(KeyValuePair<List<string>, List<string>> response, int code)
 	{
-		QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_56d392d002629c66da540037b197dafd7d838496(response, code);
+		WebService.QUAREFEN_56d392d002629c66da540037b197dafd7d838496(response, code);
 	}
 
 	// The revision a request expects: the request queue's per-code revision.
 	private static int FirstPage(int code)
 	{
-		return QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(code);
+		return WebService.RevisionOf(code);
 	}
 
 	// A new search starts with no results.
@@ -117,7 +117,7 @@ public partial class MenuRequests
 
 		public static void Refresh()
 		{
-			QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0((object) 0, (object) 0, (object) string.Empty);
+			WebService.QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0((object) 0, (object) 0, (object) string.Empty);
 		}
 	}
 }

@@ -10,7 +10,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     /// until the wait routine finishes, so callers must run it as a coroutine for the cell to be
     /// built.
     /// </summary>
-    public static IEnumerator QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(int x, int y)
+    public static IEnumerator BuildCell(int x, int y)
     {
         var seedA = (float)(-33);
         var seedB = (float)(117.5);
@@ -35,7 +35,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
         yield return waitRoutine.coroutineObject;
         QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_63f309f193a3edc44c0b03e6de41706e8555d19e();
         QUAREFEN_585ed12166cad232c367eb055996aafa905ba425 = 65.5f + QUAREFEN_23a0d0e1f184b731b57407d8d67a6b888423d9c3;
-        QUAREFEN_e4fa6f51846cb21e02b9ed36d246f980084b2870(x, y);
+        PlacePlayerInCell(x, y);
         QUAREFEN_b4b042969bb78022c4ba8efb86ba3405275ceae3 = (int)(QUAREFEN_a9370cb7d8a93419245e932010d014b16699d418 + QUAREFEN_fa336514291cc091a7dfcc4be14b3503b59a09d2);
         QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_cf91e0ff77dc605c596ac019527748c35ffde191 = false;
         QUAREFEN_f8351467db8482ae1d42deda4dceacd3289933bd = 5 + QUAREFEN_168a0c0df24870878f515fe01abc7dc7892cf219;
@@ -382,8 +382,8 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     /// <summary>
     /// Convenience overload that forwards with the three trailing float arguments set to 0.
     /// </summary>
-    public static GameObject QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(GameObject obj, object value, object isPlacementObject)
+    public static GameObject SpawnAtRandomSpot(GameObject obj, object value, object isPlacementObject)
     {
-        return QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(obj, value, isPlacementObject, 0f, 0f, 0f);
+        return SpawnAtRandomSpot(obj, value, isPlacementObject, 0f, 0f, 0f);
     }
 }

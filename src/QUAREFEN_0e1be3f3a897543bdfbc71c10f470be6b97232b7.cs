@@ -201,27 +201,27 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     public static Hashtable QUAREFEN_3d8cc6714f1aaae15329e998769fdf8ee285a0d8 = new Hashtable();
 
     /// <summary>
-    /// Holds 60 rows while the label arrays hold 61, so an index valid for QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6 can be out of
+    /// Holds 60 rows while the label arrays hold 61, so an index valid for lotTypes can be out of
     /// range here.
     /// </summary>
     [NonSerialized]
     public static int[,] QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41 = new int[60, 57];
 
     /// <summary>
-    /// Same 61 by 57 shape as QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6, so the two can be indexed with one pair of coordinates.
+    /// Same 61 by 57 shape as lotTypes, so the two can be indexed with one pair of coordinates.
     /// </summary>
     [NonSerialized]
     public static int[,] QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb = new int[61, 57];
 
     [NonSerialized]
-    public static string[,] QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6 = new string[61, 57];
+    public static string[,] lotTypes = new string[61, 57];
 
     /// <summary>
     /// The last two dimensions give each cell a 2 by 2 set of labels; each index there is only 0 or
     /// 1.
     /// </summary>
     [NonSerialized]
-    public static string[,,,] QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a = new string[61, 57, 2, 2];
+    public static string[,,,] lotBlocks = new string[61, 57, 2, 2];
 
     [NonSerialized]
     public static int QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 = 1;
@@ -257,16 +257,16 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     public static string sharedText02 = string.Empty;
 
     [NonSerialized]
-    public static float QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20f;
+    public static float spawnMinX = 20f;
 
     [NonSerialized]
-    public static float QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
+    public static float spawnMinZ = 20f;
 
     [NonSerialized]
-    public static float QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
+    public static float spawnMaxX = 180f;
 
     [NonSerialized]
-    public static float QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
+    public static float spawnMaxZ = 180f;
 
     [NonSerialized]
     public static bool QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435 = false;

@@ -29,7 +29,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
         for (int px = 1; px <= 59; px++)
         {
             for (int py = 1; py <= 55; py++)
-            if (QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[px, py] == 1 && QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[px, py] == " ")
+            if (QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[px, py] == 1 && lotTypes[px, py] == " ")
             {
                 // The distance from column 20 is a whole percentage of 19 cells, truncated. For
                 // example, px=33 gives 13/19*100 = 68.42, which becomes 68.
@@ -494,19 +494,19 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                 int rotation = 0;
                 if (blocks.length == 4)
                 {
-                    QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e103d305e7e68df7854b42cbbe2ac2b9684cf6f9f();
+                    lotTypes[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e103d305e7e68df7854b42cbbe2ac2b9684cf6f9f();
                     QUAREFEN_fa656422fab33f72b1f2e93e178fa5c2f570b3d8 += 1;
                     QUAREFEN_b35fe40bfdaef1f0e3d1d53a7eb36de8cad28c3a = 167.75f;
                 }
                 if (blocks.length == 3)
                 {
-                    QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_045b501566b7218ccdfa779d53dde6580b849b1af();
+                    lotTypes[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_045b501566b7218ccdfa779d53dde6580b849b1af();
                     QUAREFEN_396ce9ce8ade9b38eb81b0e1fb21c97f388305f4 += 1;
                     QUAREFEN_50d08dae76047a316d4c0474366e6b8e5c6877ab = (int)offsetP;
                 }
                 if (blocks.length == 2)
                 {
-                    QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ba79f1bb9566aefe0c568d22f1d732f6ed8f6649f();
+                    lotTypes[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ba79f1bb9566aefe0c568d22f1d732f6ed8f6649f();
                     QUAREFEN_651487299c5760137d7b8c84725e5917f04a3f8c += 1;
                     QUAREFEN_c45b33d85f310896b1becde550606ccbf453fb1a = 40.75f;
                 }
@@ -515,7 +515,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                 // were placed.
                 if ((blocks.length == 1 || py > 39) || (px >= 27 && px <= 39 && py >= 1 && py <= 10))
                 {
-                    QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3aa1a6867bdcffaa303eea5c9894c677b418b96ef();
+                    lotTypes[px, py] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3aa1a6867bdcffaa303eea5c9894c677b418b96ef();
                     QUAREFEN_a9370cb7d8a93419245e932010d014b16699d418 = 102;
                     QUAREFEN_80e68a5b8ca424933ff181b87d6ea1884771b43e += 1;
                     QUAREFEN_0d2960be48d8b050dfe68366227d6c2cd48ad4c7 = (int)offsetQ;
@@ -543,12 +543,12 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                     {
                         largestBlock = Boo.Lang.Runtime.RuntimeServices.Coerce(largestBlock, typeof(string));
                     }
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 0] = (string)largestBlock;
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 1, 0] = (string)largestBlock;
+                    lotBlocks[px, py, 0, 0] = (string)largestBlock;
+                    lotBlocks[px, py, 1, 0] = (string)largestBlock;
                     QUAREFEN_1cc9f71966b9c9df05e3f0cb094fbfe5c41189b8 = (QUAREFEN_c538f9d23d4533182eb894ac0a1d15531589693a + QUAREFEN_12cb7eea092ac1c853eda5f66ec85245deee497a);
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 1] = (string)largestBlock;
+                    lotBlocks[px, py, 0, 1] = (string)largestBlock;
                     QUAREFEN_1b70ccc5b4063878fd50c5e797fc33b22e9bd766 = (75f - QUAREFEN_ee687c354c497883e92d25293ab8d533a6d2768f);
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 1, 1] = (string)largestBlock;
+                    lotBlocks[px, py, 1, 1] = (string)largestBlock;
                     QUAREFEN_017f3d3e56c93b7d17bb35bf9beb4f14ded205ca = 67;
                 }
                 rotation = 0;
@@ -567,9 +567,9 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                         {
                             largestBlock = Boo.Lang.Runtime.RuntimeServices.Coerce(largestBlock, typeof(string));
                         }
-                        QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 0] = (string)largestBlock;
+                        lotBlocks[px, py, 0, 0] = (string)largestBlock;
                         QUAREFEN_a9370cb7d8a93419245e932010d014b16699d418 = -11;
-                        QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 1] = (string)largestBlock;
+                        lotBlocks[px, py, 0, 1] = (string)largestBlock;
                         QUAREFEN_2a5d8032060bbb83ca150c2af9266c49a4be639e = (20 + QUAREFEN_ee6ca4abae00277a91ee10f3a71dcd6840c8a515);
                     }
                     else
@@ -580,9 +580,9 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                         {
                             largestBlock = Boo.Lang.Runtime.RuntimeServices.Coerce(largestBlock, typeof(string));
                         }
-                        QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 0] = (string)largestBlock;
+                        lotBlocks[px, py, 0, 0] = (string)largestBlock;
                         QUAREFEN_f4f02059a742a139ea6aba54c2e4a1982fccabe6 = (int)offsetS;
-                        QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 1, 0] = (string)largestBlock;
+                        lotBlocks[px, py, 1, 0] = (string)largestBlock;
                         QUAREFEN_1d0fa6ed03bc82391e7987c46555a01f91558da7 = 92;
                     }
                 }
@@ -595,7 +595,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                     {
                         largestBlock = Boo.Lang.Runtime.RuntimeServices.Coerce(largestBlock, typeof(string));
                     }
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 0] = (string)largestBlock;
+                    lotBlocks[px, py, 0, 0] = (string)largestBlock;
                 }
                 // Place the remaining blocks. Orientation is still 0 here unless the largest block
                 // was size 2, which keeps the second size-2 block on the opposite side from the
@@ -616,15 +616,15 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                             // (1,0) and (1,1) for orientation 1, or (0,1) and (1,1) otherwise.
                             if (orientation == 1)
                             {
-                                QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 1, 0] = (string)otherBlock;
+                                lotBlocks[px, py, 1, 0] = (string)otherBlock;
                                 QUAREFEN_8261d558e5790c3cd6553865361ba423fdf3548a = (QUAREFEN_fa336514291cc091a7dfcc4be14b3503b59a09d2 - QUAREFEN_189c4995a2b277aa34318c537d0783fbb5afaef0);
-                                QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 1, 1] = (string)otherBlock;
+                                lotBlocks[px, py, 1, 1] = (string)otherBlock;
                                 QUAREFEN_2a5d8032060bbb83ca150c2af9266c49a4be639e = (QUAREFEN_6525b652214615ac1e6abaaa6d45f5033606f32f - QUAREFEN_f4f02059a742a139ea6aba54c2e4a1982fccabe6);
                             }
                             else
                             {
-                                QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 1] = (string)otherBlock;
-                                QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 1, 1] = (string)otherBlock;
+                                lotBlocks[px, py, 0, 1] = (string)otherBlock;
+                                lotBlocks[px, py, 1, 1] = (string)otherBlock;
                                 QUAREFEN_af497f57d5dc69e802f87e099ee7f73f2a8f7ea4 = (QUAREFEN_7b6120e49872f7b4056dc5025b263f8dbe0c5fc4 + QUAREFEN_7b6120e49872f7b4056dc5025b263f8dbe0c5fc4);
                             }
                         }
@@ -638,14 +638,14 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                             {
                                 for (int slotY = 0; slotY <= 1; slotY++)
                                 {
-                                    if (string.IsNullOrEmpty(QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, slotX, slotY]))
+                                    if (string.IsNullOrEmpty(lotBlocks[px, py, slotX, slotY]))
                                     {
                                         object otherBlock = blocks[index];
                                         if (!(otherBlock is string))
                                         {
                                             otherBlock = Boo.Lang.Runtime.RuntimeServices.Coerce(otherBlock, typeof(string));
                                         }
-                                        QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, slotX, slotY] = (string)otherBlock;
+                                        lotBlocks[px, py, slotX, slotY] = (string)otherBlock;
                                         placed = 1;
                                         QUAREFEN_568e06927739fbea108a34814e86ff715de14a07 = (int)(68f + QUAREFEN_c3f5de2420e7abcf97542023d1f9996709c4bc6b);
                                         break;
@@ -663,30 +663,30 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                 // block was there, which is why these lots were restricted to size-1 blocks.
                 if ((px == QUAREFEN_c6a870bc46dbf7433de860e3e97e7af47c55c6a8 && py == QUAREFEN_5d55fe0f4f89f95d9768b76990116ea6e1932101))
                 {
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1c46bad30691d6009960cef1ee32e2e069a84078f();
+                    lotBlocks[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1c46bad30691d6009960cef1ee32e2e069a84078f();
                 }
                 if ((px == QUAREFEN_fe059a8cd65322dc1d2a0f1c63a3e0ca4116e975 && py == QUAREFEN_ea605d7ac3cc0906c72c45b6eea548914afb2429))
                 {
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e4952aa12f1afd20e37bf525e8fba8f5a4fd97b6f();
+                    lotBlocks[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e4952aa12f1afd20e37bf525e8fba8f5a4fd97b6f();
                 }
                 if ((px == QUAREFEN_1d6a361e0979894a3afeeb6e01c7eeef2e7e05dd && py == QUAREFEN_d7f4b7bedc16a04664e9e7a604567ccfdfa3fc4f))
                 {
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
+                    lotBlocks[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3f10aab0111e50cbb963d84e065f3920dd68c9a4f();
                 }
                 if ((px == QUAREFEN_137fbc43de25e3fb863034642e1ae7c0967bee85 && py == QUAREFEN_8e3d575ee6d673bae702deb7c10e251240866e69))
                 {
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbe688b5c4fa4dbf97592089e9c9ae6e8f200087f();
+                    lotBlocks[px, py, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 1)] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbe688b5c4fa4dbf97592089e9c9ae6e8f200087f();
                 }
                 // These two lots get a fixed block in one specific slot, overwriting the generated
                 // one.
                 if (((px == 59 && py == 36)))
                 {
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 0, 1] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_21b60ee61ee6d023ce78f6502a603bc9d5eba577f();
+                    lotBlocks[px, py, 0, 1] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_21b60ee61ee6d023ce78f6502a603bc9d5eba577f();
                     QUAREFEN_e8c74cc9ff7a5a28f570877b2dc0fdfa72dcb464 = (int)(QUAREFEN_00f5138e454fa2868f7e269a50e4525d1a4a0de9 + QUAREFEN_7b6120e49872f7b4056dc5025b263f8dbe0c5fc4);
                 }
                 if (((px == 58 && py == 37)))
                 {
-                    QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[px, py, 1, 0] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bfb21e8098f7d658540647f9c58c9ac42de480d4f();
+                    lotBlocks[px, py, 1, 0] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bfb21e8098f7d658540647f9c58c9ac42de480d4f();
                     QUAREFEN_e8c74cc9ff7a5a28f570877b2dc0fdfa72dcb464 = (int)(97.5f + QUAREFEN_af497f57d5dc69e802f87e099ee7f73f2a8f7ea4);
                 }
                 // The stored rotation is 270 only when the largest block is size 2 with

@@ -8,7 +8,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     /// Called by QUAREFEN_d2b32bb0 with the raw cell coordinates before it builds the cell: starts
     /// j on the main loop, which places the player in the new cell once the cell has been built.
     /// </summary>
-    public static void QUAREFEN_e4fa6f51846cb21e02b9ed36d246f980084b2870(int x, int y)
+    public static void PlacePlayerInCell(int x, int y)
     {
         QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainLoop.StartCoroutine(new j(x, y).GetEnumerator());
     }
@@ -17,13 +17,13 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     /// The lot type of the cell at raw map coordinates (the 1000-based values the HUD shows),
     /// read from the lot-type grid that QUAREFEN_3dc73f82 fills; empty outside the grid.
     /// </summary>
-    public static string QUAREFEN_0f39ddce7ef3301faff70e1e5c5715895c4b9935(int x, int y)
+    public static string LotTypeAt(int x, int y)
     {
         // The same shift QUAREFEN_d2b32bb0 applies: x = 1000 is column 1, y = 1000 is row 20.
         x = x - 1000 + 1;
         y = y - 1000 + 20;
         if (x < 1 || x > 59 || y < 1 || y > 55) return string.Empty;
-        string lotType = QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y];
+        string lotType = lotTypes[x, y];
         return lotType == null ? string.Empty : lotType;
     }
 

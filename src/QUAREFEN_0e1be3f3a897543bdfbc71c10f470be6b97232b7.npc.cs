@@ -44,7 +44,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 					z = (int)(centerZ - range / 2f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, (int)range) - 1f + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 					QUAREFEN_6525b652214615ac1e6abaaa6d45f5033606f32f = -12;
 				}
-				while (x < QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 || x > QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 || z < QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 || z > QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f || (x < 34 && z < 34 || (x < 34 && z > 165 || (x > 165 && z > 165 || x > 165 && z < 34))));
+				while (x < spawnMinX || x > spawnMaxX || z < spawnMinZ || z > spawnMaxZ || (x < 34 && z < 34 || (x < 34 && z > 165 || (x > 165 && z > 165 || x > 165 && z < 34))));
 			}
 			else
 			{
@@ -52,9 +52,9 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 				// in the same corner band.
 				while (true)
 				{
-					x = (int)((float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800) + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
+					x = (int)((float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)spawnMinX, (int)spawnMaxX) + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 					QUAREFEN_00f5138e454fa2868f7e269a50e4525d1a4a0de9 = 70.75f + QUAREFEN_0d2960be48d8b050dfe68366227d6c2cd48ad4c7;
-					z = (int)((float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
+					z = (int)((float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)spawnMinZ, (int)spawnMaxZ) + (float)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 					QUAREFEN_f7f434675f5aa3b264a502168a3a8e7b51c3ddcb = 91.75f;
 					if (x < 34 && z < 34 || (x < 34 && z > 165 || (x > 165 && z > 165 || x > 165 && z < 34)))
 					{

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 
 public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBehaviour {
 
-	public static GameObject QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a (GameObject obj, object activateFlag, object isPlacementObject, float centerX, float centerZ, float spread) { return SpawnObject(obj, activateFlag, isPlacementObject, centerX, centerZ, spread); }
+	public static GameObject SpawnAtRandomSpot (GameObject obj, object activateFlag, object isPlacementObject, float centerX, float centerZ, float spread) { return SpawnObject(obj, activateFlag, isPlacementObject, centerX, centerZ, spread); }
 	private static GameObject SpawnObject (GameObject obj, object activateFlag, object isPlacementObject, float centerX, float centerZ, float spread) {
 	float noiseS = -71f;
 	float noiseT = 14f;
@@ -15,35 +15,35 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 	if (!obj) {return null;} else {
 	 // Default bounds are 20 to 180 on both axes; the two flagged branches below narrow them to 35
 	 // to 165 or 23 to 177, and the later branch wins when both flags are set.
-	 QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 =  20f;
+	 spawnMinX =  20f;
 	 QUAREFEN_017f3d3e56c93b7d17bb35bf9beb4f14ded205ca =  QUAREFEN_50d08dae76047a316d4c0474366e6b8e5c6877ab + QUAREFEN_12cb7eea092ac1c853eda5f66ec85245deee497a;
-	 QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 =  20f;
+	 spawnMinZ =  20f;
 	 QUAREFEN_d016640ced4a300e6e8629019f43e3873bb9779f =  (int)noiseS;
-	 QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 =  180f;
+	 spawnMaxX =  180f;
 	 QUAREFEN_0d2960be48d8b050dfe68366227d6c2cd48ad4c7 =  (int)(QUAREFEN_db42fa1c5c1a8aaca253e29abf22e0c23568807a + QUAREFEN_c3f5de2420e7abcf97542023d1f9996709c4bc6b);
-	 QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f =  180f;
+	 spawnMaxZ =  180f;
 	 QUAREFEN_168a0c0df24870878f515fe01abc7dc7892cf219 =  (int)noiseT;
 	bool defaultRandom =  true;
 	// Objects whose name contains this text draw with Rand instead of the default random helper.
 	if (obj.name.Contains(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_851177a560fdb1a40a39e1758aff4076aa8eab81f())) defaultRandom =  false;
 	if (QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435) {
-		 QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 =  35f;
+		 spawnMinX =  35f;
 		 QUAREFEN_568e06927739fbea108a34814e86ff715de14a07 =  (int)noiseV;
-		 QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 =  35f;
+		 spawnMinZ =  35f;
 		 QUAREFEN_23a0d0e1f184b731b57407d8d67a6b888423d9c3 =  QUAREFEN_f4f02059a742a139ea6aba54c2e4a1982fccabe6 + QUAREFEN_2a5d8032060bbb83ca150c2af9266c49a4be639e;
-		 QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 =  165f;
+		 spawnMaxX =  165f;
 		 QUAREFEN_d016640ced4a300e6e8629019f43e3873bb9779f =  (int)noiseX;
-		 QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f =  165f;
+		 spawnMaxZ =  165f;
 		 QUAREFEN_12cb7eea092ac1c853eda5f66ec85245deee497a =  (int)noiseY;
 	}
 	if (QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef) {
-		 QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 =  23f;
+		 spawnMinX =  23f;
 		 QUAREFEN_568e06927739fbea108a34814e86ff715de14a07 =  110;
-		 QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 =  23f;
+		 spawnMinZ =  23f;
 		 QUAREFEN_4c724526284ca5779aa9d7653dd2fb5b3f21c8ac =  (int)(QUAREFEN_0d2960be48d8b050dfe68366227d6c2cd48ad4c7 + QUAREFEN_7b6120e49872f7b4056dc5025b263f8dbe0c5fc4);
-		 QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 =  177f;
+		 spawnMaxX =  177f;
 		 QUAREFEN_f4f02059a742a139ea6aba54c2e4a1982fccabe6 =  (int)(QUAREFEN_a9370cb7d8a93419245e932010d014b16699d418 - QUAREFEN_2a5d8032060bbb83ca150c2af9266c49a4be639e);
-		 QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f =  177f;
+		 spawnMaxZ =  177f;
 		 QUAREFEN_ee687c354c497883e92d25293ab8d533a6d2768f =  (int)(32f + QUAREFEN_568e06927739fbea108a34814e86ff715de14a07);
 	}
 	int posX = 0;
@@ -62,7 +62,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 			 posZ =  (int)(centerZ - spread / 2 + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, (int)spread) - 1 + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 			 QUAREFEN_85de176bf18be9405db23509d313372f38002e1e =  34.5f;
 			// Points outside the current X and Z bounds are drawn again.
-			if (!(posX < QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295) && !(posX > QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800) && !(posZ < QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5) && !(posZ > QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f)) {
+			if (!(posX < spawnMinX) && !(posX > spawnMaxX) && !(posZ < spawnMinZ) && !(posZ > spawnMaxZ)) {
 				// A point inside the bounds is still rejected if it falls in any of the four
 				// corner squares (both coordinates below 34 or above 165); the loop then draws
 				// again, and after 1000 draws with no accepted point the method returns null.
@@ -75,12 +75,12 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 			if (!defaultRandom) {
 			 // The added fraction is below 1, so after the int cast the result stays the whole
 			 // step drawn.
-			 posX =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int)QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) * 0.01f);
-			 posZ =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int)QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) * 0.01f);
+			 posX =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int)spawnMinX, (int)spawnMaxX) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) * 0.01f);
+			 posZ =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand((int)spawnMinZ, (int)spawnMaxZ) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) * 0.01f);
 			 QUAREFEN_3d87e2022c5ae544ba0c4b4589b397b98c90d2bc =  QUAREFEN_50d08dae76047a316d4c0474366e6b8e5c6877ab + QUAREFEN_b4b042969bb78022c4ba8efb86ba3405275ceae3;
 				} else {
-			 posX =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295, (int)QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
-			 posZ =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5, (int)QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
+			 posX =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)spawnMinX, (int)spawnMaxX) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
+			 posZ =  (int)(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5((int)spawnMinZ, (int)spawnMaxZ) + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 99) * 0.01f);
 			 QUAREFEN_0d2960be48d8b050dfe68366227d6c2cd48ad4c7 =  4 + QUAREFEN_72846b3d26c335de032d8b210717e67f8ee8b05b;
 					}
 					// Without a centre there is no retry: a single draw that lands in a corner

@@ -54,7 +54,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
             // This base scene is skipped when the flag is set, and the block placement further
             // down also requires that flag to be clear, so with it set neither the base nor any
             // block is loaded.
-            Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y]);
+            Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[x, y]);
             QUAREFEN_2a1920eeaaeb93c1e66f7829e9ee287877907aa6 = (int)districtValue;
         }
 
@@ -100,7 +100,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                 {
                     // The key table is indexed [x, y, tx, ty]; tx and ty each run 0..1, giving the
                     // quadrant order (0,0), (0,1), (1,0), (1,1).
-                    string blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, tx, ty];
+                    string blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, tx, ty];
                     if (maxBlocks > 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(loadedKeys, blockKey) == -1)
                     {
                         loadedKeys.Push(blockKey);
@@ -190,7 +190,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                             QUAREFEN_14eeb4aa6a78e50337e5763e63b6bcb603a4658f = -48.75f;
                             pivot = new Vector3(64.8486f, (float)0, 136.0201f);
                             QUAREFEN_73209fe54ad6114e4653ac33b9e7ab62f03f29aa = 106;
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_2178b9bfe6ebe4f8144d1ae0733db6c50149571c = (int)(QUAREFEN_9172ea18d4b7f9f5a257b659da28cfedb6464b26 - QUAREFEN_927cdeff78c2902e3fa72a987a71385d59371c21);
@@ -200,7 +200,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                                 QUAREFEN_0e3760279a67ad750e15fc776c30e6cbaf4bffd5 = (int)(QUAREFEN_db97c3cbaea5be1fa614d17be92e77dbb6a56676 + QUAREFEN_7a848e0e333758fe515f3f8648e085af56f40b4b);
                             }
 
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_06b31d0e33d068f3dcb12939f1f718160c9dff36 = 14 - QUAREFEN_2178b9bfe6ebe4f8144d1ae0733db6c50149571c;
@@ -218,7 +218,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                             QUAREFEN_38abab8c9ea174b4e66597a4f09d56dc6bb7f43d = 75.75f;
                             pivot = new Vector3(136.7946f, (float)0, 136.0201f);
                             QUAREFEN_322e8d8408a729d1c0008e12c44547891bbca836 = 94.25f + QUAREFEN_8b536dfb9ebf1e7557ef97fcade05daa11a203f8;
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_c241741d39ddba12074eb5cda41edb07f9f94f68 = 30f + QUAREFEN_57a3b57c7fb35e871f530710a75fb8d2ae58a538;
@@ -228,7 +228,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                                 QUAREFEN_934afbb91d383eae95aa08d9f7efe6be55710c85 = QUAREFEN_b28ab8500c069378c715d378cabe1a59268f2e11 - QUAREFEN_73209fe54ad6114e4653ac33b9e7ab62f03f29aa;
                             }
 
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_f5838f881d65f50e11de2d07324f10248e1eaca6 = 45;
@@ -247,7 +247,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                             QUAREFEN_a981fc0ec48e07200df56e8adc191e2ddcb06a82 = 26;
                             pivot = new Vector3(64.8486f, (float)0, 63.9866f);
                             QUAREFEN_98f0af004e4023169a6ce6b498cb3c286981a429 = 65;
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_87fb19a270b47d9403ea7a9b84eda85994c3f081 = QUAREFEN_fe16ae01dfd93b5f70e10009dd50a91ee7962ebb - QUAREFEN_57a3b57c7fb35e871f530710a75fb8d2ae58a538;
@@ -257,7 +257,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                                 QUAREFEN_2178b9bfe6ebe4f8144d1ae0733db6c50149571c = (int)(94.5f - QUAREFEN_2a1920eeaaeb93c1e66f7829e9ee287877907aa6);
                             }
 
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_ae5d2772aa9e4ece119dc6fdaa5fecaaaee69319 = (int)cornerValue;
@@ -280,7 +280,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                             QUAREFEN_927cdeff78c2902e3fa72a987a71385d59371c21 = 102.25f;
                             pivot = new Vector3(136.7946f, (float)0, 63.9866f);
                             QUAREFEN_73209fe54ad6114e4653ac33b9e7ab62f03f29aa = (int)(QUAREFEN_e3c4f08cc20d5d5594ed051ced6bfa21e8d0dedc - QUAREFEN_ae5d2772aa9e4ece119dc6fdaa5fecaaaee69319);
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_ae5d2772aa9e4ece119dc6fdaa5fecaaaee69319 = 12 - QUAREFEN_93d5485e6fa962cf746f503917288ae34ef3c055;
@@ -290,7 +290,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                                 QUAREFEN_579ed199ae85310cd295469d26a09668fce7f008 = 79 + QUAREFEN_805ae788bb8af6dd9050916e5c471023e763beca;
                             }
 
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + originPosition.x, 0.03f, 21.36634f + originPosition.z);
                                 QUAREFEN_322e8d8408a729d1c0008e12c44547891bbca836 = 69 - QUAREFEN_83f2882f563f8fe091dbdf8115d9b09758ce790b;

@@ -50,7 +50,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 		// Always requests exactly 700 instances. The placement loop can never show more than this,
 		// whatever boxCount says.
 		for(int i = 1;i <= 700;i++)
-			spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+			spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(prefab, 0, false));
 		// Waits one frame after spawning so instances that were destroyed or never made can be
 		// filtered out below.
 		yield return (object)null;
@@ -186,18 +186,18 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 	/// </summary>
 	public virtual bool QUAREFEN_377ee4bcb88b50abf2f5ac324288f68aaafbf770(QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box)
 	{
-		bool outside = ((UnityEngine.Component)box).transform.position.x < (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
+		bool outside = ((UnityEngine.Component)box).transform.position.x < (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).spawnMinX;
 		if(!outside)
 		{
-			outside = ((UnityEngine.Component)box).transform.position.x > (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800;
+			outside = ((UnityEngine.Component)box).transform.position.x > (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).spawnMaxX;
 		}
 		if(!outside)
 		{
-			outside = ((UnityEngine.Component)box).transform.position.z < (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5;
+			outside = ((UnityEngine.Component)box).transform.position.z < (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).spawnMinZ;
 		}
 		if(!outside)
 		{
-			outside = ((UnityEngine.Component)box).transform.position.z > (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+			outside = ((UnityEngine.Component)box).transform.position.z > (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7).spawnMaxZ;
 		}
 		return outside;
 	}

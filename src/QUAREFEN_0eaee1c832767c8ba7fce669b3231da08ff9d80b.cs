@@ -94,7 +94,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         QUAREFEN_8b536dfb9ebf1e7557ef97fcade05daa11a203f8 = QUAREFEN_06b31d0e33d068f3dcb12939f1f718160c9dff36 - QUAREFEN_14eeb4aa6a78e50337e5763e63b6bcb603a4658f;
         QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_63ca366f63c6ac83ab175ed02d29fb0580960439();
         QUAREFEN_a981fc0ec48e07200df56e8adc191e2ddcb06a82 = 88.5f;
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
         QUAREFEN_c24d0d67d012b32e85dd8bc2768d84086a1414fa = 120.25f;
         QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
         QUAREFEN_805ae788bb8af6dd9050916e5c471023e763beca = -53.25f;
@@ -103,7 +103,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         yield return null;
         QUAREFEN_98f0af004e4023169a6ce6b498cb3c286981a429 = 23f + QUAREFEN_088343c144131fcdfe810cc530033dda7205f0e5;
         if(RuntimeServices.ToBool(closeWindow))
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3f628300f2a157d29927f0f30f7413e564977d0(false);
+            WebService.SaveProgress(false);
         var tx = 0f;
         var tz = 0f;
         QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
@@ -186,7 +186,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
             QUAREFEN_805ae788bb8af6dd9050916e5c471023e763beca = QUAREFEN_38abab8c9ea174b4e66597a4f09d56dc6bb7f43d + QUAREFEN_1f6f356593bdd3297750614f801dbb1b7f8e22ba;
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
+            WebService.RequestAction(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
             QUAREFEN_83f2882f563f8fe091dbdf8115d9b09758ce790b = QUAREFEN_f5838f881d65f50e11de2d07324f10248e1eaca6 - QUAREFEN_93d5485e6fa962cf746f503917288ae34ef3c055;
             // This loop waits until both fields have been cleared elsewhere. If either one stays
             // 1, the area load is never reached.
@@ -198,7 +198,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         }
         // The area load runs as a separate coroutine, so this coroutine finishes without waiting
         // for it. x must still be the boxed int parsed above.
-        StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(RuntimeServices.UnboxInt32(x), y));
+        StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.BuildCell(RuntimeServices.UnboxInt32(x), y));
         QUAREFEN_c24d0d67d012b32e85dd8bc2768d84086a1414fa = 100;
     }
 

@@ -318,7 +318,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							{
 								prefab = RuntimeServices.Coerce(prefab, typeof(GameObject));
 							}
-							aww = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((GameObject)prefab, 0, true, avz, awa, awb);
+							aww = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot((GameObject)prefab, 0, true, avz, awa, awb);
 							// The pause and the re-anchoring happen only for the first chained
 							// placement when chaining is enabled. Once avz, awa or awb are
 							// nonzero, the loop keeps going without waiting.
@@ -379,11 +379,11 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 										// is exclusive, the last prefab in each list is never
 										// chosen. In every case, an empty list gives an invalid
 										// range.
-										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomDeathRowMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowMisc.Length - 1)], 1, false);
+										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomDeathRowMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowMisc.Length - 1)], 1, false);
 									}
 									for (awo = 1; awo <= 100; awo++)
 									{
-										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 									}
 								}
 								else
@@ -392,19 +392,19 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 									QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_b28ab8500c069378c715d378cabe1a59268f2e11 = (int)valueD;
 									for (awo = 1; awo <= 205; awo++)
 									{
-										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomDeathRowVehicles[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowVehicles.Length - 1)], 1, false);
+										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomDeathRowVehicles[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowVehicles.Length - 1)], 1, false);
 									}
 									for (awo = 1; awo <= 80; awo++)
 									{
-										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomDeathRowBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowBodies.Length - 1)], 1, false);
+										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomDeathRowBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowBodies.Length - 1)], 1, false);
 									}
 									for (awo = 1; awo <= 35; awo++)
 									{
-										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomDeathRowMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowMisc.Length - 1)], 1, false);
+										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomDeathRowMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomDeathRowMisc.Length - 1)], 1, false);
 									}
 									for (awo = 1; awo <= 500; awo++)
 									{
-										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+										QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 									}
 								}
 							}
@@ -423,7 +423,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_e3c4f08cc20d5d5594ed051ced6bfa21e8d0dedc = 101;
 							for (awo = 1; awo <= 15; awo++)
 							{
-								awx = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomWastelandsScenary[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsScenary.Length - 1)], 0, false);
+								awx = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomWastelandsScenary[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsScenary.Length - 1)], 0, false);
 							}
 							// YieldDefault waits one frame between the wasteland scenery batch and
 							// the smaller props, so the instantiation cost is split across frames.
@@ -433,19 +433,19 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 						{
 							for (awo = 1; awo <= 15; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomWastelandsVehicles[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsVehicles.Length - 1)], 1, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomWastelandsVehicles[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsVehicles.Length - 1)], 1, false);
 							}
 							for (awo = 1; awo <= 50; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomWastelandsMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsMisc.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomWastelandsMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsMisc.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 60; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 100; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomWastelandsDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsDecals.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomWastelandsDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomWastelandsDecals.Length - 1)], 0, false);
 							}
 							step = 120;
 							continue;
@@ -478,11 +478,11 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							{
 								for (awo = 1; awo <= 30; awo++)
 								{
-									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDecals.Length - 1)], 0, false);
+									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDecals.Length - 1)], 0, false);
 								}
 								for (awo = 1; awo <= 100; awo++)
 								{
-									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestVegetation.Length - 1)], 0, false);
+									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestVegetation.Length - 1)], 0, false);
 								}
 								step = 139;
 								continue;
@@ -526,7 +526,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_e4dacc95bd77b8b405ce19804ab853e21ad2ddb0 = 98;
 							for (awo = 1; awo <= axc; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsCabins[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsCabins.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsCabins[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsCabins.Length - 1)], 0, false);
 							}
 							axp.QUAREFEN_ca8d69e32d06d55a41c5b1231c73aef675bd8680();
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_88fd1f1a6510218820510fb06b51e0363d4f3482 = (int)(54.5f + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_6932351e93ca9ccae922ab723555b5f788dc9ced);
@@ -546,7 +546,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 								// so they vary between runs.
 								for (awo = 1; awo <= awz; awo++)
 								{
-									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestBigRocks.Length - 1)], 0, false);
+									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestBigRocks.Length - 1)], 0, false);
 								}
 								return YieldDefault(7);
 							}
@@ -554,7 +554,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							{
 								for (awo = 1; awo <= axa; awo++)
 								{
-									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsFrozenHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
+									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsFrozenHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
 								}
 								return YieldDefault(10);
 							}
@@ -562,7 +562,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							{
 								for (awo = 1; awo <= awz; awo++)
 								{
-									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningBigRocks.Length - 1)], 0, false);
+									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningBigRocks.Length - 1)], 0, false);
 								}
 								return YieldDefault(12);
 							}
@@ -570,13 +570,13 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							{
 								for (awo = 1; awo <= axa; awo++)
 								{
-									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsToxicHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
+									QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsToxicHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
 								}
 								return YieldDefault(15);
 							}
 							for (awo = 1; awo <= awz; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestBigRocks.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestBigRocks.Length - 1)], 0, false);
 							}
 							return YieldDefault(17);
 						}
@@ -585,7 +585,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_abf8b2d147846d004bddfb9dbe6560fc21135476 = 37 - QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_88fd1f1a6510218820510fb06b51e0363d4f3482;
 							for (awo = 1; awo <= 15; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestHazardsBig.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestHazardsBig.Length - 1)], 0, false);
 							}
 							return YieldDefault(8);
 						}
@@ -594,7 +594,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_7a848e0e333758fe515f3f8648e085af56f40b4b = QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_57a3b57c7fb35e871f530710a75fb8d2ae58a538 + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_81cac60a033d1e4bac343d777258d61aecc8b408;
 							for (awo = 1; awo <= 220; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestTrees.Length - 1)], 0, false);
 							}
 							return YieldDefault(9);
 						}
@@ -603,31 +603,31 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_06b31d0e33d068f3dcb12939f1f718160c9dff36 = (int)(QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_88fd1f1a6510218820510fb06b51e0363d4f3482 - QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_98f0af004e4023169a6ce6b498cb3c286981a429);
 							for (awo = 1; awo <= 45; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDeadTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 7; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestFallenTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 20; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDecals.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDecals.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 220; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestVegetation.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestVegetation.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 250; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 50; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestSmallRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestSmallRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestSmallRocks.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 10; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
 							}
 							step = 139;
 							continue;
@@ -637,7 +637,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_e250797a7d589686c40210c70a0099ac38282ee8 = 63.5f;
 							for (awo = 1; awo <= 100; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsFrozenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsFrozenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenTrees.Length - 1)], 0, false);
 							}
 							return YieldDefault(11);
 						}
@@ -646,27 +646,27 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_6932351e93ca9ccae922ab723555b5f788dc9ced = 42f;
 							for (awo = 1; awo <= 25; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsFrozenDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsFrozenDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 7; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsFrozenFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsFrozenFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 40; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsFrozenDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenDecals.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsFrozenDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenDecals.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 220; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsFrozenVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenVegetation.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsFrozenVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenVegetation.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 250; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 20; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsFrozenHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsFrozenHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
 							}
 							step = 139;
 							continue;
@@ -676,7 +676,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_e3c4f08cc20d5d5594ed051ced6bfa21e8d0dedc = -29;
 							for (awo = 1; awo <= axa; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningHazardsBig[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
 							}
 							return YieldDefault(13);
 						}
@@ -685,7 +685,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_73209fe54ad6114e4653ac33b9e7ab62f03f29aa = QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_f5838f881d65f50e11de2d07324f10248e1eaca6 + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_1e3742cc6eb9029bd4f60585b1dcd4d98f692c15;
 							for (awo = 1; awo <= 200; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningTrees.Length - 1)], 0, false);
 							}
 							return YieldDefault(14);
 						}
@@ -694,27 +694,27 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_8b536dfb9ebf1e7557ef97fcade05daa11a203f8 = 78f + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_322e8d8408a729d1c0008e12c44547891bbca836;
 							for (awo = 1; awo <= 45; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 7; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 220; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningVegetation.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningVegetation.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 250; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 50; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningSmallRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningSmallRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 15; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsBurningHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsBurningHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
 							}
 							step = 139;
 							continue;
@@ -724,7 +724,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_579ed199ae85310cd295469d26a09668fce7f008 = 28f + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_98f0af004e4023169a6ce6b498cb3c286981a429;
 							for (awo = 1; awo <= 150; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsToxicTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsToxicTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicTrees.Length - 1)], 0, false);
 							}
 							return YieldDefault(16);
 						}
@@ -733,19 +733,19 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_ae5d2772aa9e4ece119dc6fdaa5fecaaaee69319 = QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_abf8b2d147846d004bddfb9dbe6560fc21135476 + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_ae5d2772aa9e4ece119dc6fdaa5fecaaaee69319;
 							for (awo = 1; awo <= 45; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsToxicDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsToxicDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 20; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsToxicDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicDecals.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsToxicDecals[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicDecals.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 250; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 15; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsToxicHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsToxicHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
 							}
 							step = 139;
 							continue;
@@ -760,7 +760,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_f2cdf71f28e21ea0690f05cc9c1973a4f78105ec = 39;
 							for (awo = 1; awo <= 200; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestTrees.Length - 1)], 0, false);
 							}
 							return YieldDefault(19);
 						}
@@ -769,27 +769,27 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_f5838f881d65f50e11de2d07324f10248e1eaca6 = 173;
 							for (awo = 1; awo <= 45; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestDeadTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestDeadTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 7; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestFallenTrees[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestFallenTrees.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 220; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestVegetation.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestVegetation[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestVegetation.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 250; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 50; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestSmallRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestSmallRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestSmallRocks.Length - 1)], 0, false);
 							}
 							for (awo = 1; awo <= 7; awo++)
 							{
-								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.ashwoodsForestHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+								QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.ashwoodsForestHazardsSmall[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
 							}
 							step = 139;
 							continue;
@@ -939,7 +939,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 							{
 								vehicle = RuntimeServices.Coerce(vehicle, typeof(GameObject));
 							}
-							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((GameObject)vehicle, 1, false);
+							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot((GameObject)vehicle, 1, false);
 							awo++;
 							step = 142;
 							continue;
@@ -983,7 +983,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 						}
 						case 21:
 						{
-							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomMisc.Length - 1)], 0, false);
+							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomMisc.Length - 1)], 0, false);
 							awo++;
 							step = 146;
 							continue;
@@ -1024,7 +1024,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 						}
 						case 22:
 						{
-							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomMiscInterior[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomMiscInterior.Length - 1)], 0, false);
+							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomMiscInterior[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomMiscInterior.Length - 1)], 0, false);
 							awo++;
 							step = 150;
 							continue;
@@ -1067,7 +1067,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 						}
 						case 23:
 						{
-							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
+							axh = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(avu.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, avu.randomBodies.Length - 1)], 0, false);
 							awo++;
 							step = 154;
 							continue;

@@ -8,7 +8,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
     {
         // Energy refills at 1.5 units per second while the flag is false; the cap is applied after
         // the next call, so anything it adds is clamped too.
-        if (!QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) runEnergy += Time.deltaTime*1.5f;
+        if (!QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer) runEnergy += Time.deltaTime*1.5f;
         QUAREFEN_e668298d3c06d852877e164233f75dd846087031();
         // Clamps to the cap; equal or greater both reset to exactly the cap.
         if (!(runEnergy < maxRunEnergy)) runEnergy = maxRunEnergy;

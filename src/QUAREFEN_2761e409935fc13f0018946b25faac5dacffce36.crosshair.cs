@@ -135,12 +135,12 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
                 maxOffset = 11;
 
                 // Slot 0 always loads the base weapon icon from texturePath, whatever the ammo.
-                hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture0, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture0, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                 lightOnTime = 49.75f;
 
                 if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
                 {
-                    QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage0, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                    QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage0, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     lastShootPointX = (int)shootPointOffset;
                 }
 
@@ -153,12 +153,12 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
                     // from the last slot that had ammo.
                     texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[1].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
                     panelOffsetAdjust = 8.25f;
-                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture1, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture1, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     playerWeaponOffsetY = (int)(61.5f + weaponPanelOffsetX);
 
                     if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
                     {
-                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage1, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage1, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                         floorLightLerpVal = (int)floorLightOffset;
                     }
                 }
@@ -167,12 +167,12 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
                 {
                     texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[2].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
                     weaponPanelOffsetX = -12.25f;
-                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture2, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture2, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     lastShootPointX = 99;
 
                     if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
                     {
-                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage2, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage2, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                         shootPointRadarPuff = 153.75f;
                     }
                 }
@@ -181,12 +181,12 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
                 {
                     texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[3].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
                     shootPointY = 84 - shootPointX;
-                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture3, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture3, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     lightOnPosX = 49 + xCardOffset;
 
                     if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
                     {
-                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage3, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerWeaponUI.weaponImage3, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                         shootPointRadarPuff = 116.25f;
                     }
                 }
@@ -197,12 +197,12 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
                 {
                     texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_009d007bfe62f5764d76d41772fce12534a0f73df()));
                     yOffsetToWeaponHUD = 93.75f;
-                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.armourTexture, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                    hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.armourTexture, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     lightOnTime = -1f;
 
                     if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance != null)
                     {
-                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.armourIconTexture, QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
+                        QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.StartCoroutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.LoadTextureRoutine(QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.armourIconTexture, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                         actualPlayersInGameOnlySelf = (int)(xCardOffset - yOffset);
                     }
                 }

@@ -249,7 +249,7 @@ public partial class QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBeh
         QUAREFEN_199b58f722785c1c9a8d07915387ee87aacbe42b = ((int)(31+QUAREFEN_77f7363189778dcacc5b079c68f12f5846810673));
         // The manager is told with a fixed argument of 1 on every start. Calling this twice
         // notifies it twice.
-        QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_7e2775c216f23e15389c13a61322699f9f6f589e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_af978dca03cbfa843994cac15c1156ce53354279f(),1);
+        WebService.QUAREFEN_7e2775c216f23e15389c13a61322699f9f6f589e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_af978dca03cbfa843994cac15c1156ce53354279f(),1);
         QUAREFEN_b25b9bcc5a6ce857c29b754e631ccc31a7464fe4 = 1;
     }
     static void QUAREFEN_aa3668e038cc29a079f13ecb9558f11d7e62e4bb(object first,object second,object third,object fourth,object fifth){

@@ -205,7 +205,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         float fallbackValue = -42.5f;
         // Any one of these conditions makes the round not ready; the two one-time flags are
         // cleared so both restore passes run again on a later successful check.
-        if ((((QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0) || QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 || (QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1) || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9))))
+        if ((((QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 != 0) || QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer || (QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 1) || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f != 1 || !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9))))
         {
             QUAREFEN_dd05cdccf95beb1b24851e44ec716aa6d2fefe2d = false;
             QUAREFEN_2060cc050c2bc4982a829d0a0c5bbe339da73883 = false;
@@ -329,7 +329,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         // counters are exactly 0, meaning no attackers are left.
         if ((((QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0) && (QUAREFEN_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0) && (QUAREFEN_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0) && (QUAREFEN_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0))))
         {
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf(), 1.35f);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf(), 1.35f);
             QUAREFEN_6d49c9feea025478ccf688ddae7d97e1e297fefc = (int)(QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2 - QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
             // The double negation reduces to: continue only while the flag is true. Every early
             // exit above set it to false, so this runs at most once until something sets it true
@@ -359,7 +359,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 // only when this line runs, not at build time.
                 Boo.Lang.Runtime.RuntimeServices.SetProperty(((System.Object)(typeof(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f))), "QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571", ((System.Object)(1)));
                 QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = 94.25f;
-                QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(((System.Object)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef())), ((System.Object)(0)), ((System.Object)(100)));
+                WebService.RequestAction(((System.Object)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef())), ((System.Object)(0)), ((System.Object)(100)));
                 QUAREFEN_d21057c3b9eb8b0a04bd026a786ad643adc77899 = (int)(QUAREFEN_b89e6bca74bdb00d2fc49957fe1e36426f16967b - QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
                 // Clearing the flag before returning stops a second save on the next check.
                 QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;

@@ -263,7 +263,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = 44 - QUAREFEN_d807915977a394f7c56d8e6619b268dbffc8c2d8;
 				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
 				QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432 = (int)(94 + QUAREFEN_480f91ed944d8e5578231b193ea3730ea1cfcd15);
-				QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3f628300f2a157d29927f0f30f7413e564977d0(true);
+				WebService.SaveProgress(true);
 				QUAREFEN_33d31b9394349c657f8d1f198473fa7e3ce1d801 = 56.25f;
 					QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 				QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb = 86;
@@ -300,14 +300,14 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 							QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerStatusBarsUI.QUAREFEN_391cfa641092858699617f8c99e733070dc7dc7c();
 					QUAREFEN_3e7aa3964c4804d2792cefa84d1bc3e60767a2f5 = QUAREFEN_dea35510dde15deea41b2bb4faa1c535c8986476 - QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d;
 				}
-		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_511a008f57d3a488e9aa8dd9714ecaa07072e732(false);
+		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowBars(false);
 	QUAREFEN_480f91ed944d8e5578231b193ea3730ea1cfcd15 = 2f;
 			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 			QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d = (int)(18.75f+QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb);
 			QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
 			
 			QUAREFEN_cf60716efb6abfdfffe0359073bf4df83219399f = QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9 - QUAREFEN_cb5175e01b0b91d63f7a5b4d76e8eca6c348227e;
-			QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b48008fd5021cff79801c9d7a64231bdfab45af4f(), 0);
+			WebService.RequestAction(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b48008fd5021cff79801c9d7a64231bdfab45af4f(), 0);
 			QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41 = 66-QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da;
 			QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 			QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = 56 + QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9;
@@ -318,7 +318,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = -4.75f;
 			// This triggers once each time HP crosses 75%, 50% or 25% of max in this hit. A hit
 			// that crosses several thresholds still triggers only once.
-			if ((!(hpRatioBefore < 0.75f) && hpRatioAfter < 0.75f || !(hpRatioBefore < 0.5f) && hpRatioAfter < 0.5f || !(hpRatioBefore < 0.25f) && !(hpRatioAfter >= 0.25f))) QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3f628300f2a157d29927f0f30f7413e564977d0(true);
+			if ((!(hpRatioBefore < 0.75f) && hpRatioAfter < 0.75f || !(hpRatioBefore < 0.5f) && hpRatioAfter < 0.5f || !(hpRatioBefore < 0.25f) && !(hpRatioAfter >= 0.25f))) WebService.SaveProgress(true);
 				QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 			QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = 99.75f;
 				if (!(hpRatioBefore < 0.25f) && !(hpRatioAfter >= 0.25f)) {

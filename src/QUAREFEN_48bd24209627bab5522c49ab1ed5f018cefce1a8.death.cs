@@ -183,7 +183,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
             // matching gun type, a shot time of at least 50, a non-null array, and an entry at the
             // shooter's current index that differs from the tested value. Null checks come first,
             // so the indexing never sees a null array.
-            if ((UnityEngine.Object) shooter != (UnityEngine.Object)null && (UnityEngine.Object) shooter.gNozz != (UnityEngine.Object)null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
+            if ((UnityEngine.Object) shooter != (UnityEngine.Object)null && (UnityEngine.Object) shooter.gNozz != (UnityEngine.Object)null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
             {
                 // Local forward (0,0,1) of the nozzle, turned into world space, is the direction
                 // the shot travelled.
@@ -245,7 +245,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
             QUAREFEN_a16f5d526bf297bc0f2dd75a393ec2b58b021f78 = (QUAREFEN_5d27e35cf43b359614f62109a00642e1446faa5b - QUAREFEN_303da4749cb9737aa8ada923a54a16bf4eda065c);
             // Order matters: this call runs before the one two lines down, both after the first
             // wait.
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
             QUAREFEN_d007132bb4f8d96e5eed0cff06feea2204824c22 = ((int) (37f - QUAREFEN_9841adc462f833a7ea4d216616ba94f25abddbff));
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
             QUAREFEN_4053e3dc775a4a00b389542660ecf5960691e6eb = ((int) fillerV);

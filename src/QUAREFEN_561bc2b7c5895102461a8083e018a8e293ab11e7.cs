@@ -45,7 +45,7 @@ public class QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7 : MonoBehaviour {
 		if (String.IsNullOrEmpty(name) || name.Length == 0) return;
 		// The name is passed through a second helper before storage, so the report writes that
 		// processed text, not the caller's original string.
-		string key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_5e4b416e416ac5dcb3dd2edf7064b08f689c2963(name, true));
+		string key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(ItemTables.QUAREFEN_5e4b416e416ac5dcb3dd2edf7064b08f689c2963(name, true));
 		if (!(nameCounts.ContainsKey(key))) {
 			nameCounts.Add(key, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1));
 		}

@@ -117,7 +117,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 = (int)(76.25f - QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b);
 					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_63ca366f63c6ac83ab175ed02d29fb0580960439();
 					QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = -13.75f;
-					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
 					QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b = 87.5f;
 					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
 					QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)(QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 - QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076);
@@ -132,7 +132,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe = (int)num4;
 					if (RuntimeServices.ToBool(this.bed))
 					{
-						QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3f628300f2a157d29927f0f30f7413e564977d0(false);
+						WebService.SaveProgress(false);
 					}
 					this.bdw = 0f;
 					this.bdx = 0f;
@@ -219,7 +219,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 						QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
 						QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
 						QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e = 35 + QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9;
-						QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
+						WebService.RequestAction(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
 						QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 = 34.75f + QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d;
 						waitFlags = true;
 					}
@@ -236,7 +236,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 				}
 				// Starts the map load on the owning behaviour, so it does not depend on this
 				// enumerator staying alive. bea must hold an int at this point.
-				this.bee.StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(RuntimeServices.UnboxInt32(this.bea), this.bdy));
+				this.bee.StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.BuildCell(RuntimeServices.UnboxInt32(this.bea), this.bdy));
 				QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = 83.5f + QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238;
 				// Setting state 1 before returning false makes any later MoveNext return false at
 				// once.

@@ -42,7 +42,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                         // flag is clear. In either case the next step waits for loading to finish.
                         if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
                         {
-                            UnityEngine.Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[bez, bfa]);
+                            UnityEngine.Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[bez, bfa]);
                             QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = (float)-63.25f;
                         }
                         return YieldDefault(3);
@@ -151,7 +151,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                     {
                         for (; bep <= 1; bep++)
                         {
-                            beq = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, beo, bep];
+                            beq = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, beo, bep];
                             // bem holds every block name placed so far in this tile. A name that
                             // occupies several of the 2x2 cells is loaded only once, by the first
                             // cell that reaches it. When bel is zero or less, every cell is
@@ -241,7 +241,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                 // large block. It is placed at the (0,0) offset and turned about
                                 // the shared pivot (100.6, 0, 100.1) by a fixed angle, so that it
                                 // covers both cells.
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 1, 0] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 1, 0] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 = 71 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
@@ -250,7 +250,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                     bex = new UnityEngine.Vector3(100.6f, (float)0, 100.1f);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = (float)34.5f;
                                 }
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 0, 1] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 0, 1] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int)(77 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493);
@@ -267,7 +267,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f75c9ff2e039e6b2e6a11072c3fb974aa849a139 = (int)noiseB;
                                 bex = new UnityEngine.Vector3(136.7946f, (float)0, 136.0201f);
                                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = (float)(16.75f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9);
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 0, 0] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 0, 0] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076;
@@ -276,7 +276,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                     bex = new UnityEngine.Vector3(100.6f, (float)0, 100.1f);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = (float)(48.25f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496);
                                 }
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 1, 1] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 1, 1] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int)(40f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87);
@@ -293,7 +293,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = 31 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
                                 bex = new UnityEngine.Vector3(64.8486f, (float)0, 63.9866f);
                                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int)(QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043);
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 0, 0] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 0, 0] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_531a344da0dde56289b743fd499b03e970b6461b = (float)(50.5f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf);
@@ -302,7 +302,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                     bew = (int)90;
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = (float)(53.5f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0);
                                 }
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 1, 1] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 1, 1] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int)noiseC;
@@ -321,7 +321,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b = (float)(QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496);
                                 bex = new UnityEngine.Vector3(136.7946f, (float)0, 63.9866f);
                                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int)(QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_531a344da0dde56289b743fd499b03e970b6461b);
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 1, 0] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 1, 0] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
@@ -330,7 +330,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                                     bew = (int)180;
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int)(88f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2);
                                 }
-                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bez, bfa, 0, 1] == beq)
+                                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bez, bfa, 0, 1] == beq)
                                 {
                                     bev = new UnityEngine.Vector3(-24.5f + bek.x, 0.03f, 21.36634f + bek.z);
                                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;

@@ -96,7 +96,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
     if (!QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.QUAREFEN_d66e646215a7dad9cdeceb246e25c3254aa9ced2.ContainsKey (areaKey)) yield break;
     prefab  =  QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalExteriorManifest.QUAREFEN_d66e646215a7dad9cdeceb246e25c3254aa9ced2 [areaKey];
     QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9  =  -4.5F;
-    for (int i  =  1; i <= 700; i++) created.Add ((GameObject) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a (prefab,0,false));
+    for (int i  =  1; i <= 700; i++) created.Add ((GameObject) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot (prefab,0,false));
     yield return null;
     List < GameObject > available  =  new List < GameObject > ();
     for (int k  =  0; k < created.Count; k++) {
@@ -165,15 +165,15 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
    /// point exactly on an edge counts as inside.
    /// </summary>
    public virtual bool QUAREFEN_377ee4bcb88b50abf2f5ac324288f68aaafbf770 (QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box) {
-    bool outside  =  ((UnityEngine.Component) box).transform.position.x <QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
+    bool outside  =  ((UnityEngine.Component) box).transform.position.x <QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX;
     if (!outside) {
-      outside  =  ((UnityEngine.Component) box).transform.position.x >QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800;
+      outside  =  ((UnityEngine.Component) box).transform.position.x >QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX;
     }
     if (!outside) {
-      outside  =  ((UnityEngine.Component) box).transform.position.z <QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5;
+      outside  =  ((UnityEngine.Component) box).transform.position.z <QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ;
     }
     if (!outside) {
-      outside  =  ((UnityEngine.Component) box).transform.position.z >QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+      outside  =  ((UnityEngine.Component) box).transform.position.z >QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ;
     }
     return outside;
   }

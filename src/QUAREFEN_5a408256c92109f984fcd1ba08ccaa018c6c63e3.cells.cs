@@ -51,7 +51,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
         // below tests the same flag, so both steps are skipped together.
         if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
         {
-            Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y]);
+            Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[x, y]);
             QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = -63.25f;
         }
         Vector3 origin;
@@ -97,7 +97,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                 while (ty <= 1)
                 {
                     string blockKey;
-                    blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, tx, ty];
+                    blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, tx, ty];
                     // Skips any key that is already in loadedBlocks. This way a block spanning two
                     // or four corners is loaded once and not stacked.
                     if (maxBlocks > 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(loadedBlocks, blockKey) == -1)
@@ -179,7 +179,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                             pivot = new Vector3(64.8486f, 0.0f, 136.0201f);
                             QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87 = (int) a;
                             // Same key to the right: the double-wide block keeps its turn at 0.
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 = 71 - QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
@@ -191,7 +191,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                             // Same key below: a turn of 270 places it along the vertical pair.
                             // This check comes after the one above, so it wins if both neighbours
                             // match.
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int) (77 + QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493);
@@ -211,7 +211,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                             // Only reached when (0,0) did not already load this key. This happens
                             // when the key sits at (1,0) but not at (0,0), so the match tests here
                             // find the pair by its other member.
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 - QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076;
@@ -220,7 +220,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                                 pivot = new Vector3(100.6f, 0.0f, 100.1f);
                                 QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = 48.25f - QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
                             }
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 = (int) (40f + QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87);
@@ -240,7 +240,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                             QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = 31 - QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
                             pivot = new Vector3(64.8486f, 0.0f, 63.9866f);
                             QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int) (QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf - QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043);
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_531a344da0dde56289b743fd499b03e970b6461b = 50.5f - QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf;
@@ -249,7 +249,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                                 blockRotation = 90;
                                 QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 53.5f + QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
                             }
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int) c;
@@ -271,7 +271,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                             QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b = QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f - QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
                             pivot = new Vector3(136.7946f, 0.0f, 63.9866f);
                             QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int) (QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 - QUAREFEN_531a344da0dde56289b743fd499b03e970b6461b);
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87 = QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 + QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
@@ -280,7 +280,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                                 blockRotation = 180;
                                 QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int) (88f + QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2);
                             }
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey)
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey)
                             {
                                 blockPosition = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9 = QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf - QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;

@@ -331,7 +331,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					// this, in state 3.
 					for (n = 1; n <= 700; n++)
 					{
-						spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+						spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(prefab, 0, false));
 					}
 					return YieldDefault(3);
 				case 3:

@@ -143,7 +143,7 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 						{
 							newMaterials[i].SetFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eb91bdbd63025e876ca9202939d5419efa8cf8cdf(), GlobalPlayerManifest.QUAREFEN_61d31ce2b1ed2bf25e0769983ca83f9c2b4784f2);
 						}
-						newMaterials[i].SetColor(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1373c902cc019e4a980cbf68826c467b18207a5cf(), QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_3cb8b95a0ff6c94b89d28528b51e95a2241752c1(materialSettings[i].Value[0],materialSettings[i].Value[1],materialSettings[i].Value[2]));
+						newMaterials[i].SetColor(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1373c902cc019e4a980cbf68826c467b18207a5cf(), ItemTables.ColorFrom255(materialSettings[i].Value[0],materialSettings[i].Value[1],materialSettings[i].Value[2]));
 					}
 				}
 			}

@@ -78,14 +78,14 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		// When enqueue is true, the request is only added to a shared queue and nothing is sent
 		// here. When it is false, the request starts at once and ignores that queue.
 		if (enqueue)
-			QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Enqueue(new QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(expectedValue, url, action, retryCount, failMode, fieldNames, fieldValues, payload));
+			WebService.pendingRequests.Enqueue(new QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(expectedValue, url, action, retryCount, failMode, fieldNames, fieldValues, payload));
 		else
 			QUAREFEN_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(new QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(expectedValue, url, action, retryCount, failMode, fieldNames, fieldValues, payload));
 	}
 
 	private IEnumerator RunQueuedRequest(object url, object action, object expectedValue, object retryCount, object failMode, object fieldNames, object fieldValues, object payload)
 	{
-		int requestId = QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_61fe1d55db59b7f5a9c51bb07c48f967a9249056;
+		int requestId = WebService.lastRequestId;
 		// The state must exist before the first send, because it is read by indexer after each
 		// attempt and an absent key would throw.
 		requestStates[requestId] = 0;
@@ -98,12 +98,12 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		if (RuntimeServices.EqualityOperator(action, (object) QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failMode, 0))) timeout = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1372242d18163fb6915f00a2d700162dcf7a2709f()));
 		// The id is read before the shared counter is advanced, so each queued request gets a
 		// distinct id even when several start in the same frame.
-		QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_61fe1d55db59b7f5a9c51bb07c48f967a9249056++;
-		QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_411017addf6088d2b55231aab02cb41c11ee4059.Enqueue(requestId);
+		WebService.lastRequestId++;
+		WebService.requestOrder.Enqueue(requestId);
 		// Queued requests run strictly one at a time, in the order they took their ids. Each one
 		// yields here until its id is at the head of the shared queue. Every exit below must
 		// dequeue, or all later requests stay blocked forever.
-		while (QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_411017addf6088d2b55231aab02cb41c11ee4059.Peek() != requestId)
+		while (WebService.requestOrder.Peek() != requestId)
 		{
 			yield return null;
 		}
@@ -130,7 +130,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 					if ((object) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.smartFox != null) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.DisconnectFromMP();
 					Application.LoadLevel(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f());
 					requestStates.Remove(requestId);
-					QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_411017addf6088d2b55231aab02cb41c11ee4059.Dequeue();
+					WebService.requestOrder.Dequeue();
 					Debug.Log(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a17a37482b44cc39d958eab587234f608f5159e8f());
 					yield break;
 				}
@@ -153,7 +153,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 				{
 					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
-					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
 				}
 				if (RuntimeServices.EqualityOperator(action, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f()))
 				{
@@ -166,7 +166,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		// head so the next waiting request can proceed.
 		retries = 0;
 		requestStates.Remove(requestId);
-		QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_411017addf6088d2b55231aab02cb41c11ee4059.Dequeue();
+		WebService.requestOrder.Dequeue();
 		activeRequestId = 0;
 	}
 
@@ -254,7 +254,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 			if (!(urlText is string)) urlText = RuntimeServices.Coerce(urlText, typeof(string));
 			url = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string)urlText, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f3ee7e37503683cddc8b7ed8ca6a6f111396a58f());
 		}
-		object formObject = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226), "QUAREFEN_7da671000ad7491f05d2c511491c6dd2af553392", new object[]
+		object formObject = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(WebService), "QUAREFEN_7da671000ad7491f05d2c511491c6dd2af553392", new object[]
 		{
 			url,
 			fieldNames,
@@ -287,7 +287,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 				break;
 			}
 		}
-		KeyValuePair<List<string>, List<string>> response = QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www);
+		KeyValuePair<List<string>, List<string>> response = WebService.QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www);
 		// Both halves null means the reply could not be parsed. This counts as a failure and is
 		// retried, not treated as an empty success.
 		if (RuntimeServices.EqualityOperator((object) response.Key, (object) null) && RuntimeServices.EqualityOperator((object) response.Value, (object) null))
@@ -297,14 +297,14 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		}
 		// For this action, a changed expected value means the reply is stale. The request is
 		// marked successful without applying the response, so newer state is not overwritten.
-		if (RuntimeServices.EqualityOperator(action, (object) QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f()) && !RuntimeServices.EqualityOperator(expectedValue, (object) QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(payload))))
+		if (RuntimeServices.EqualityOperator(action, (object) QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f()) && !RuntimeServices.EqualityOperator(expectedValue, (object) WebService.RevisionOf(RuntimeServices.UnboxInt32(payload))))
 		{
 			requestStates[RuntimeServices.UnboxInt32(requestId)] = 1;
 			yield break;
 		}
 		// The response is applied before the state is set to 1, so the caller only sees success
 		// after its effects are in place.
-		QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(action, response, payload);
+		WebService.QUAREFEN_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(action, response, payload);
 		requestStates[RuntimeServices.UnboxInt32(requestId)] = 1;
 		if ((object) www != null)
 		{
@@ -332,12 +332,12 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		// For these actions the form fields are passed on before the first attempt. Retries do not
 		// repeat this step.
 		if (request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af() || request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef() || request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18c54ab1aeae3857a8747b88885ebf50507c8e53f() || request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b48008fd5021cff79801c9d7a64231bdfab45af4f() || request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6d9cb519d5e9193387a9593a5fd871b941020ad1f())
-			QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_13da935b2d760db569ac6bde6bdec1b1fd57f187(request.QUAREFEN_2d16164ca6d5344cc9542764d86478f205a86fd7(), request.QUAREFEN_ca8b1122dcaf435e610665165ade21f8434889c6());
+			WebService.QUAREFEN_13da935b2d760db569ac6bde6bdec1b1fd57f187(request.QUAREFEN_2d16164ca6d5344cc9542764d86478f205a86fd7(), request.QUAREFEN_ca8b1122dcaf435e610665165ade21f8434889c6());
 		for (;;)
 		{
 			// This is checked before each send. If the expected value no longer matches, no
 			// request is sent and the request is finished as a success.
-			if (request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f() && request.QUAREFEN_1491869c664ad4ce30e8612b6ecb289b157a5066() != QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.QUAREFEN_ca8651eb6819295d0f11e99e5cd3d036869dd22e())))
+			if (request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f() && request.QUAREFEN_1491869c664ad4ce30e8612b6ecb289b157a5066() != WebService.RevisionOf(RuntimeServices.UnboxInt32(request.QUAREFEN_ca8651eb6819295d0f11e99e5cd3d036869dd22e())))
 			{
 				request.QUAREFEN_db6748b71cdd97be46dc8f947ec312d9fc4959bf(1);
 				request.QUAREFEN_b75c35ef5892e0c8a52356b369995c8ec1e242f9(true);
@@ -383,7 +383,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 			{
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
-				QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
 				QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
 			}
 			if (action == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f())
@@ -433,7 +433,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		if (requestUrl.IndexOf("?", 0) > -1) requestUrl = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9308f354fecaec6d488f8a5500543975f4829183f(), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString()); else requestUrl = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee2d6555abe77428b0bb3d98a37dcf9432feb12cf(), QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38(0, 999999).ToString());
 		if (requestUrl.IndexOf("?", 0) > -1) requestUrl = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_24b1678a6bdb69cda43b5923cb004e3edd4cfebdf(), QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_eaa43e5b5981bd9d66433c07219f588db8884e74.ToString()); else requestUrl = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(requestUrl, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_54cc906fe0922666d7fce3a38d2c0a9219f3672ff(), QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_eaa43e5b5981bd9d66433c07219f588db8884e74.ToString());
 		if (requestUrl.IndexOf("?", 0) > -1) requestUrl = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8ac5c7d3e2120b053fc51f3139b7fb506d52643f()); else requestUrl = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f3ee7e37503683cddc8b7ed8ca6a6f111396a58f());
-		WWWForm form = QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_7da671000ad7491f05d2c511491c6dd2af553392(requestUrl, keys, values);
+		WWWForm form = WebService.QUAREFEN_7da671000ad7491f05d2c511491c6dd2af553392(requestUrl, keys, values);
 		UnityEngine.WWW www = new UnityEngine.WWW(requestUrl, form);
 		for (;;)
 		{
@@ -454,7 +454,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 				break;
 			}
 		}
-		KeyValuePair<List<string>, List<string>> response = QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www);
+		KeyValuePair<List<string>, List<string>> response = WebService.QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www);
 		// The response is read before the handle is disposed. On this path, disposal happens
 		// before the checks so that no early exit leaves the handle open.
 		if ((object) www != null)
@@ -468,13 +468,13 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		}
 		// The staleness check is repeated after the reply arrives, because the expected value may
 		// have changed while the request was in flight.
-		if (request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f() && request.QUAREFEN_1491869c664ad4ce30e8612b6ecb289b157a5066() != QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.QUAREFEN_ca8651eb6819295d0f11e99e5cd3d036869dd22e())))
+		if (request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286() == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14fa193ff4405ae4319398ca1e46e0ee88555fe7f() && request.QUAREFEN_1491869c664ad4ce30e8612b6ecb289b157a5066() != WebService.RevisionOf(RuntimeServices.UnboxInt32(request.QUAREFEN_ca8651eb6819295d0f11e99e5cd3d036869dd22e())))
 		{
 			request.QUAREFEN_db6748b71cdd97be46dc8f947ec312d9fc4959bf(1);
 			request.QUAREFEN_b75c35ef5892e0c8a52356b369995c8ec1e242f9(true);
 			yield break;
 		}
-		QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286(), response, request.QUAREFEN_ca8651eb6819295d0f11e99e5cd3d036869dd22e());
+		WebService.QUAREFEN_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(request.QUAREFEN_f2dc7e622751f9fc84cc8fb85f18df9dd9f26286(), response, request.QUAREFEN_ca8651eb6819295d0f11e99e5cd3d036869dd22e());
 		request.QUAREFEN_db6748b71cdd97be46dc8f947ec312d9fc4959bf(1);
 	}
 

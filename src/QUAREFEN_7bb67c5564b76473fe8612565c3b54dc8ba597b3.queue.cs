@@ -1,5 +1,5 @@
 /// <summary>
-/// The runner of the shared request queue (QUAREFEN_7339c2a2….QUAREFEN_fc94ba14…) that the queued
+/// The runner of the shared request queue (WebService.pendingRequests) that the queued
 /// form of QUAREFEN_33c7264e… fills and no file empties: each frame, once the request taken last is
 /// done, the next one is taken off the queue and run, so queued requests go one at a time, in order.
 /// </summary>
@@ -11,8 +11,8 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3
 	{
 		if (queuedRequest != null && !queuedRequest.IsDone()) return;
 		queuedRequest = null;
-		if (QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Count == 0) return;
-		queuedRequest = QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Dequeue();
+		if (WebService.pendingRequests.Count == 0) return;
+		queuedRequest = WebService.pendingRequests.Dequeue();
 		QUAREFEN_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(queuedRequest);
 	}
 }

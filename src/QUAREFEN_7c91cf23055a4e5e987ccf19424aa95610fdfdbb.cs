@@ -45,6 +45,6 @@ public class QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb : MonoBehaviour
         }
         // The hit count rises for every registered target hit, regardless of shooter index.
         Boo.Lang.Runtime.RuntimeServices.SetProperty(penetrationPlayerWeapons, "currentWeaponHitCount", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "currentWeaponHitCount"), 1));
-        UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71", new object[] {1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a")}, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71", new object[] {1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "activeSlot")}, typeof(UnityEngine.MonoBehaviour));
     }
 }

@@ -34,9 +34,9 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 		// comparing.
 		if(itemName.IndexOf(",",0)>-1) itemName=QUAREFEN_0d3b2f5ac5315137c3bce6e7685e78299ba4a9fe(itemName);
 		if(colorValue.IndexOf(",",0)>-1) colorValue=QUAREFEN_0d3b2f5ac5315137c3bce6e7685e78299ba4a9fe(colorValue);
-		itemName = QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f3fb42fa980ef8b92a6d560893a4f6e9df7456b0(itemName).ToLower();
+		itemName = ItemTables.TrimItemName(itemName).ToLower();
 		QUAREFEN_334522776b543e8718141ec6d6b93fe0d28100af = 3F;
-		colorValue = QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f3fb42fa980ef8b92a6d560893a4f6e9df7456b0(colorValue).ToLower();
+		colorValue = ItemTables.TrimItemName(colorValue).ToLower();
 		QUAREFEN_3e8373cc7d06cf23b17ef4d045da2dc043c72265 = 100;
 		// This beard case leaves the whole body empty, so nothing is shown, cached or queued and
 		// the method returns false.
@@ -87,7 +87,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 			// Two other saved settings can force the hair to a fixed value that is then treated as
 			// no hair. This only happens after the cache keys were stored, so the next call with
 			// the same hair and tint returns from the cache branch.
-			if(globalManifest.QUAREFEN_c34f3ee57891d6ec270736fad2514b7ddb60040f(QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_0a411ca4bfb1b1f558dc5ef465401757f207a938(firstKey).ToLower()) || globalManifest.QUAREFEN_c34f3ee57891d6ec270736fad2514b7ddb60040f(QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_0a411ca4bfb1b1f558dc5ef465401757f207a938(secondKey).ToLower())) itemName=QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_982894c608e0712058d94870d165f7c2b070e812f();
+			if(globalManifest.QUAREFEN_c34f3ee57891d6ec270736fad2514b7ddb60040f(ItemTables.QUAREFEN_0a411ca4bfb1b1f558dc5ef465401757f207a938(firstKey).ToLower()) || globalManifest.QUAREFEN_c34f3ee57891d6ec270736fad2514b7ddb60040f(ItemTables.QUAREFEN_0a411ca4bfb1b1f558dc5ef465401757f207a938(secondKey).ToLower())) itemName=QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_982894c608e0712058d94870d165f7c2b070e812f();
 			if(itemName==QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8b8737e543ef9d2d32db14b1cc066cf61648b9cf() || itemName==QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_982894c608e0712058d94870d165f7c2b070e812f()) {return false;}
 		}
 
@@ -96,7 +96,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 
 		float[] colorData = null; bool hasColor = false;
 		if(!string.IsNullOrEmpty(colorValue) && colorValue.Contains("^")) {
-			colorData=QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0.QUAREFEN_f7eaeccb25fb77b4d4bb9cd25cfc026281abbe5c(colorValue);
+			colorData=ItemTables.ParseColourCode(colorValue);
 			hasColor=true;
 			QUAREFEN_f2e5396e066d60f7398a212ed56a0c96fb39ee92 = 0.75F - QUAREFEN_a9593effb0603bdf417408f4360e12948e7ee997;
 		}

@@ -150,7 +150,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
             // compared value, wShotTime is at least 50, and the indexed slot differs from the
             // excluded value. Because these checks short-circuit left to right, the array is only
             // indexed after it has been checked for null.
-            if (killerWeapon != null && killerWeapon.gNozz != null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killerWeapon.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator(killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[killerWeapon.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
+            if (killerWeapon != null && killerWeapon.gNozz != null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killerWeapon.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator(killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[killerWeapon.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
             {
                 // Local forward (0,0,1) is turned into world space, so the push follows the way
                 // the nozzle was pointing at the moment of death.
@@ -186,7 +186,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
             // run. A further 1.5 seconds passes before the field is reset to 0.
             yield return new WaitForSeconds(3);
             QUAREFEN_e1d65f262f95ea72d76571ab2bfee575a43170f1 = 52;
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
             QUAREFEN_b845e744bef72bd4df43c20d24347aef52ec7041 = (int) (60 + QUAREFEN_753ee74d66e00c3cf37512c5f07c650f7b1d0266);
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
             QUAREFEN_1e6d1538a0d20d5ac1fcef314995434a37529831 = 13.75f;

@@ -338,7 +338,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
             }
             // The look sweep is not applied while a nearby player's entry in the shared array is
             // positive. In that case the character turns to face the player instead, further down.
-            if (  ! isPlayerMainPlayer || ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[ playerNum ] > 0 ) )
+            if (  ! isPlayerMainPlayer || ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertSeconds[ playerNum ] > 0 ) )
             {
                 movementComponent.QUAREFEN_7ff4c1624134f1f7414663cecd7fd8438f58a8a7( lookAngle, 0 );
             }
@@ -365,7 +365,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
         
         if ( isPlayerMainPlayer )
         {
-            if ( ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] <= 0))
+            if ( ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertSeconds[playerNum] <= 0))
                 movementComponent.QUAREFEN_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209( mainPlayer.transform.position, 0 );
             bool overrideLand = false;
             // Scripted lines take priority over random chatter. The index only moves forward, one
@@ -376,7 +376,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
                 // A line is delivered only when the player's entry is at -2 or below, after more
                 // than 0.35 seconds idle, and while the shared flag read from the helper key is
                 // not 1.
-                if ( ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] > -2f) && ! (idleTime <= 0.35f) && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f() )) != 1 )
+                if ( ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertSeconds[playerNum] > -2f) && ! (idleTime <= 0.35f) && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f() )) != 1 )
                 {
                     QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a6daa73e47855aa1d7f70837b51438949e1583a4( playerNum, QUAREFEN_8ce01b67f8a2337182482e18304cf3b6dd46cd71[QUAREFEN_b844d1160a5712dba6947fca67904bacb803e9b1] );
                     QUAREFEN_b844d1160a5712dba6947fca67904bacb803e9b1++;
@@ -389,7 +389,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
             // Random chatter only runs when no scripted line is pending and after more than 1
             // second idle. Its odds are about one in (10 / fixedDeltaTime) per think. At 0.02 that
             // is about 1 in 500.
-            if ( QUAREFEN_0815a90ddf9f6fbbcd04db4861f19863a87624b9 != null && QUAREFEN_0815a90ddf9f6fbbcd04db4861f19863a87624b9.Length > 0 && ! (overrideLand) && ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[playerNum] > -2f) && ! (idleTime <= 1f) && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 .Rand( 0, (int) Mathf.Round((10 / Time.fixedDeltaTime)) ) == 1 )
+            if ( QUAREFEN_0815a90ddf9f6fbbcd04db4861f19863a87624b9 != null && QUAREFEN_0815a90ddf9f6fbbcd04db4861f19863a87624b9.Length > 0 && ! (overrideLand) && ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertSeconds[playerNum] > -2f) && ! (idleTime <= 1f) && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 .Rand( 0, (int) Mathf.Round((10 / Time.fixedDeltaTime)) ) == 1 )
             {
                 QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a6daa73e47855aa1d7f70837b51438949e1583a4( playerNum, QUAREFEN_0815a90ddf9f6fbbcd04db4861f19863a87624b9[(int) QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 .Rand( 0, QUAREFEN_0815a90ddf9f6fbbcd04db4861f19863a87624b9.Length - 1 )] );
             }

@@ -50,7 +50,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                         // state 3 still waits on isLoadingLevel.
                         if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
                         {
-                            Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[bro, brp]);
+                            Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[bro, brp]);
                             QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204 = (37 + QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_959c43ae3f58a00d36ff42743b7dd820a8c03862);
                         }
                         return YieldDefault(3);
@@ -139,7 +139,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                     {
                         for (; bre <= 1; bre++)
                         {
-                            brf = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, brd, bre];
+                            brf = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, brd, bre];
                             // IndexOf-style search returning -1 means this block name is not in
                             // brb yet; a repeat name in another quarter is skipped.
                             if (((bra > 0 && (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(brb, brf) == -1))))
@@ -218,7 +218,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                     // The same block also occupies the quarter to its right, so it
                                     // is placed with the left-bottom offset and a fixed angle
                                     // instead of a random one.
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 1, 0] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 1, 0] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = 1F - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_e1dbec503a67651938b4bce67666fedb8b3a6fae;
@@ -229,7 +229,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                     }
                                     // Same block spans the quarter below it: rotated 270 degrees
                                     // about the cell pivot to fit that pair.
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 0, 1] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 0, 1] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = 132.75F;
@@ -250,7 +250,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                     QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = ((int)e);
                                     // A block already placed in quarter (0,0) is skipped by the
                                     // brb check, so this branch only matters if brb missed it.
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 0, 0] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 0, 0] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_3ec4e473c41c0395c07d66b1feed68a79a499912 = -60;
@@ -259,7 +259,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                         brm = new Vector3(100.6F, 0, 100.1F);
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = 32F + QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_1c7dd182269d80f0169fa4d800c13b08942020f5;
                                     }
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 1, 1] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 1, 1] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = 1.75F;
@@ -278,7 +278,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                     QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_92a8677daba51937910a9ef7f5206c340db27a7a = (1 + QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa);
                                     brm = new Vector3(64.8486F, 0, 63.9866F);
                                     QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = -30.5F;
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 0, 0] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 0, 0] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963 = ((int)g);
@@ -287,7 +287,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                         brl = 90;
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = ((int)h);
                                     }
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 1, 1] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 1, 1] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 = 8 - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c;
@@ -309,7 +309,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                     QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_f44fafb26d03c21d99d45506a8bb2a6e5005d679 = QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_92a8677daba51937910a9ef7f5206c340db27a7a - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4;
                                     brm = new Vector3(136.7946F, 0, 63.9866F);
                                     QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_07f4f713f263219ed01a9b16f2149cec7826aa71 = (1 + QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4);
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 1, 0] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 1, 0] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_e1dbec503a67651938b4bce67666fedb8b3a6fae;
@@ -318,7 +318,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                                         brl = 180;
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204 = -32.25F;
                                     }
-                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[bro, brp, 0, 1] == brf)
+                                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[bro, brp, 0, 1] == brf)
                                     {
                                         brk = new Vector3((-24.5F + bqz.x), 0.03F, (21.36634F + bqz.z));
                                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = ((int)r);

@@ -67,7 +67,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
         // random subset is shown afterwards, so spawnCount above 700 is capped by the pool size.
         for (int i = 1; i <= 700; i++)
             spawned.Add(
-                QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
+                QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(
                     prefab, 0, false));
         // Waits one frame after mass instantiation before touching the new objects, spreading the
         // cost of spawning and setup across frames.
@@ -188,10 +188,10 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
     /// </summary>
     public virtual bool QUAREFEN_377ee4bcb88b50abf2f5ac324288f68aaafbf770(QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box)
     {
-        bool outside = box.transform.position.x < QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
-        if (!outside) outside = box.transform.position.x > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800;
-        if (!outside) outside = box.transform.position.z < QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5;
-        if (!outside) outside = box.transform.position.z > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
+        bool outside = box.transform.position.x < QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX;
+        if (!outside) outside = box.transform.position.x > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX;
+        if (!outside) outside = box.transform.position.z < QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ;
+        if (!outside) outside = box.transform.position.z > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ;
         return outside;
     }
     static void QUAREFEN_57255a14e7c3afa4d5ae1bdb1946f0fd95dcf5d4(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -40,7 +40,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 		{
 			// This second tile scene is loaded only while the flag checked above is false; when it
 			// is true the wait below still yields at least one frame.
-			UnityEngine.Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y]);
+			UnityEngine.Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[x, y]);
 			QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204 = 37 + QUAREFEN_959c43ae3f58a00d36ff42743b7dd820a8c03862;
 		}
 		// anchorPosition stays at the origin when the named object is not found, so blocks are
@@ -80,7 +80,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 				int ty = 0;
 				while ( ty <= 1 )
 				{
-					string blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, tx, ty];
+					string blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, tx, ty];
 					// A key already in loadedBlocks is skipped, so a block that spans several
 					// corners is loaded once, at the first corner that names it.
 					if ( blockLimit > 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(loadedBlocks, blockKey) == -1 )
@@ -156,7 +156,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 							QUAREFEN_3ec4e473c41c0395c07d66b1feed68a79a499912 = 50f - QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4;
 							pivot = new UnityEngine.Vector3(64.8486f, 0f, 136.0201f);
 							QUAREFEN_ca0e8d51c6792c15af419b01b6a2775545a7505f = 27.25f;
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = 1f - QUAREFEN_e1dbec503a67651938b4bce67666fedb8b3a6fae;
@@ -165,7 +165,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 								pivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
 								QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963 = (int)(QUAREFEN_e3480324c3264512c4b1fb97bdd9ac8cb00087e0 - QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278);
 							}
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = 132.75f;
@@ -182,7 +182,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 							QUAREFEN_1c7dd182269d80f0169fa4d800c13b08942020f5 = (int)(QUAREFEN_69ba5988a22e1ac56fbb62fbb1bd7fabb6a94c8d - QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa);
 							pivot = new UnityEngine.Vector3(136.7946f, 0f, 136.0201f);
 							QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = (int)(constC);
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_3ec4e473c41c0395c07d66b1feed68a79a499912 = -60;
@@ -191,7 +191,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 								pivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
 								QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = 32f + QUAREFEN_1c7dd182269d80f0169fa4d800c13b08942020f5;
 							}
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = 1.75f;
@@ -208,7 +208,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 							QUAREFEN_92a8677daba51937910a9ef7f5206c340db27a7a = 1 + QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa;
 							pivot = new UnityEngine.Vector3(64.8486f, 0f, 63.9866f);
 							QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = -30.5f;
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963 = (int)(constE);
@@ -217,7 +217,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 								blockAngle = 90;
 								QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = (int)constG;
 							}
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 = 8 - QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c;
@@ -238,7 +238,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 							QUAREFEN_f44fafb26d03c21d99d45506a8bb2a6e5005d679 = QUAREFEN_92a8677daba51937910a9ef7f5206c340db27a7a - QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4;
 							pivot = new UnityEngine.Vector3(136.7946f, 0f, 63.9866f);
 							QUAREFEN_07f4f713f263219ed01a9b16f2149cec7826aa71 = 1 + QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4;
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 - QUAREFEN_e1dbec503a67651938b4bce67666fedb8b3a6fae;
@@ -247,7 +247,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 								blockAngle = 180;
 								QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204 = -32.25f;
 							}
-							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey )
+							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey )
 							{
 								blockPosition = new UnityEngine.Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
 								QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = (int)(constI);

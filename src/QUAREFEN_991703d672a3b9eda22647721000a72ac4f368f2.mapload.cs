@@ -329,7 +329,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 					// placement stops when the candidates run out.
 					while (createIndex <= 700)
 					{
-						spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(prefab, 0, false));
+						spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(prefab, 0, false));
 						createIndex++;
 					}
 					// Waiting one frame lets instances that were destroyed during creation drop

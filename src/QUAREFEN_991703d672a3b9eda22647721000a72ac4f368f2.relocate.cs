@@ -89,7 +89,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
         QUAREFEN_8aeb18f39f90be7b1345cefc4be475b9701d3ad4 = ((int)(seedB));
         QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_63ca366f63c6ac83ab175ed02d29fb0580960439();
         QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9 = ((int)(QUAREFEN_3ec4e473c41c0395c07d66b1feed68a79a499912 + QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5));
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
         QUAREFEN_b8e4dd45c657530f95685be05b78d585d4236e6c = 55;
         QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
         QUAREFEN_959c43ae3f58a00d36ff42743b7dd820a8c03862 = QUAREFEN_5ce3908c6d8bc9bc02fe7923641df35745d8a151 + QUAREFEN_ca0e8d51c6792c15af419b01b6a2775545a7505f;
@@ -98,7 +98,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
         QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 = QUAREFEN_30048bd234e60495e017e88b9b9818250bdea758 + QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4;
         // The disableOnLoad argument is truthy by Boo rules.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(disableOnLoad))
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3f628300f2a157d29927f0f30f7413e564977d0(false);
+            WebService.SaveProgress(false);
         float tx = 0;
         float tz = 0;
         QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
@@ -181,7 +181,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
             QUAREFEN_92ad2a7558380515c66c57d9b514728b6a632d71 = 86;
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
+            WebService.RequestAction(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
             QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c = ((int)(QUAREFEN_7be842a04a508f03e6a487cbd498dffd2ebf59e7 - QUAREFEN_1c7dd182269d80f0169fa4d800c13b08942020f5));
             // This wait has no timeout. Both fields must be changed by other code before the loop
             // can exit.
@@ -192,7 +192,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             }
         }
         // The area load runs as its own coroutine. This coroutine does not wait for it to finish.
-        StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), y));
+        StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.BuildCell(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), y));
         QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 = QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa - QUAREFEN_f44fafb26d03c21d99d45506a8bb2a6e5005d679;
     }
     

@@ -21,7 +21,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
             {
                 GameObject spawned = null;
                 for (bwy = 1; bwy <= count; bwy++)
-                    spawned = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
+                    spawned = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(
                         pool[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, pool.Length - 1)], placement, false);
                 return spawned;
             }
@@ -202,7 +202,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
                                 // a GameObject is converted by the Boo runtime before it is
                                 // spawned.
                                 if (!(prefab is GameObject)) prefab = RuntimeServices.Coerce(prefab, typeof(GameObject));
-                                bxg = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((GameObject)prefab, 0, true, bwj, bwk, bwl);
+                                bxg = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot((GameObject)prefab, 0, true, bwj, bwk, bwl);
                                 // Chaining with no anchor yet: the first landmark that spawns
                                 // suspends as state 3. The state-3 branch then makes it the anchor
                                 // (radius 20) for the rest of the pass, and its continue skips a
@@ -538,7 +538,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
                         // come back as object and are converted before spawning.
                         object vehicle = bxp[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, bxp.length - 1)];
                         if (!(vehicle is GameObject)) vehicle = RuntimeServices.Coerce(vehicle, typeof(GameObject));
-                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a((GameObject)vehicle, 1, false);
+                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot((GameObject)vehicle, 1, false);
                     }
                 }
 
@@ -563,7 +563,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
                             return YieldDefault(21);
                         }
                         resume = 0;
-                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
+                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(
                              bwe.randomMisc[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, bwe.randomMisc.Length - 1)],
                              0, false);
                     }
@@ -584,7 +584,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
                             return YieldDefault(22);
                         }
                         resume = 0;
-                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
+                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(
                              bwe.randomMiscInterior[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, bwe.randomMiscInterior.Length - 1)],
                              0, false);
                     }
@@ -606,7 +606,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
                             return YieldDefault(23);
                         }
                         resume = 0;
-                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(
+                        bxr = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(
                              bwe.randomBodies[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, bwe.randomBodies.Length - 1)],
                              0, false);
                     }

@@ -421,12 +421,12 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	[System.NonSerialized]
 	public static string[] QUAREFEN_50c1851d55cd54810037ab175884d11d7d775618 = new string[30];
 	[System.NonSerialized]
-	public static string[] QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c = new string[30];
+	public static string[] alertMessages = new string[30];
 	/// <summary>
 	/// This array holds 30 floats, all starting at 0.
 	/// </summary>
 	[System.NonSerialized]
-	public static float[] QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e = new float[30];
+	public static float[] alertSeconds = new float[30];
 	/// <summary>
 	/// The list holds references only. Calling Clear does not destroy the GameObjects, and an entry
 	/// whose object has been destroyed stays in the list, where it compares equal to null in Unity.

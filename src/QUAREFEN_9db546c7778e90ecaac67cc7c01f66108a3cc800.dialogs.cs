@@ -52,7 +52,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                     GUI.color = Color.red;
                     QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264 = 42.5f;
                 }
-                QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((float)((Screen.width / 2) - (130)), (float)(((Screen.height / 2) + (100)) + (extraHeight)), (float)(260), (float)(100)), countText, Color.black, Color.white, (float)(2));
+                QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float)((Screen.width / 2) - (130)), (float)(((Screen.height / 2) + (100)) + (extraHeight)), (float)(260), (float)(100)), countText, Color.black, Color.white, (float)(2));
                 QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e = 42.25f - QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe;
                 GUI.color = Color.white;
                 QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int)(aim);
@@ -74,7 +74,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                         QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 += QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264;
                         QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f(), "0", true);
                         QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa = 169.5f;
-                        QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        CloseHudMenu();
                         QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = 165.25f;
                     }
                 if (! QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
@@ -93,7 +93,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                         {
                             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
                             QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = -58.75f;
-                            QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                            CloseHudMenu();
                             QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 = 2;
                             QUAREFEN_db8f58f81877d8c462b9cd06b14ab8b087968636 = 1;
                             QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 94.25f;
@@ -140,7 +140,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                     {
                         QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
                         QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4 = 34.5f;
-                        QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        CloseHudMenu();
                         QUAREFEN_937f347042257e813a398b25eb4515854f199b1b = QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 + QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa;
                     }
                 if (! QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
@@ -158,7 +158,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                         {
                             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
                             QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8 = (int)(QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe - QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2);
-                            QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                            CloseHudMenu();
                             QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da = (int)(cww);
                             QUAREFEN_db8f58f81877d8c462b9cd06b14ab8b087968636 = 1;
                             QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe = QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa + QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32;
@@ -214,7 +214,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5 = (int)(cwx);
             }
             if (! QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                ReleasePlayer();
         }
     }
     private static void QUAREFEN_c6f74dbecbc41d5a900b935132cf98447fdbdc07(object arg0, object arg1, object arg2, object arg3, object arg4)
@@ -240,16 +240,16 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
     }
     public static void QUAREFEN_752fcc8c9888df5f92ca6fd4ba4ac6dbb9eae977()
     {
-        if (! QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
+        if (! screenHoldsPlayer)
         {
             GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if (player && player.GetComponent<Rigidbody>())
                 player.GetComponent<Rigidbody>().mass = (float)(99999);
-            QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            ShowCursor();
             QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 = 29.5f;
             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object)1);
             QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int)(94 - QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe);
-            QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            screenHoldsPlayer = true;
             QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 140.25f;
             QUAREFEN_768fd1230cec9f5b8b766012926d210cd053b3df = 1;
             QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)(QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 - QUAREFEN_937f347042257e813a398b25eb4515854f199b1b);

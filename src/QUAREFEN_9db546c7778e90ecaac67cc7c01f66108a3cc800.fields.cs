@@ -31,7 +31,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static bool singlePlayerOn;
 
 	// Screen states: 1 shows the screen, 0 hides it.
-	public static int QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876;
+	public static int hudMenuState;
 	public static int QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428;
 	public static int QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c;
 	public static int QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317;
@@ -47,7 +47,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static int QUAREFEN_f3eef71d8f749f32e249e8ecf6dadeb68d835fb3;
 	public static float QUAREFEN_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c;
 
-	public static bool QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+	public static bool screenHoldsPlayer;
 	public static bool QUAREFEN_05440928a082e0821c1b952759f63125d7f14dee;
 	public static bool QUAREFEN_1718548347f7f00cf27b526743af60f06ca94d3b;
 	public static bool QUAREFEN_7cd8a77e4c5fdfc2a21667ad5bfb8e980d47bc4a;
@@ -115,11 +115,11 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// <summary>
 	/// Closes the eight-button menu and gives the player back: normal mass, cursor hidden.
 	/// </summary>
-	public static void QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578()
+	public static void CloseHudMenu()
 	{
-		QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
-		QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
-		QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+		hudMenuState = 0;
+		screenHoldsPlayer = false;
+		ReleasePlayer();
 	}
 
 	/// <summary>
@@ -127,22 +127,22 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// </summary>
 	public static void QUAREFEN_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3()
 	{
-		QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = 1;
-		QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+		hudMenuState = 1;
+		screenHoldsPlayer = true;
 		GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999f;
-		QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+		ShowCursor();
 	}
 
 	/// <summary>
 	/// Gives the player back once no screen holds it: mass 20 and the cursor hidden.
 	/// </summary>
-	public static void QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f()
+	public static void ReleasePlayer()
 	{
-		if (QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) return;
+		if (screenHoldsPlayer) return;
 		GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;
-		QUAREFEN_f31cee211d91eba1c2a151456879bbfed1efe561();
+		HideCursor();
 	}
 
 	// The alert slot the message line is shown in.
@@ -153,20 +153,20 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// slot; a new message replaces the one still showing (its callers repeat a prompt or a progress
 	/// label each frame, and an empty message clears the line).
 	/// </summary>
-	public static void QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string message, float seconds)
+	public static void ShowAlertMessage(string message, float seconds)
 	{
-		if (messageSlot >= 0 && QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[messageSlot] > 0)
+		if (messageSlot >= 0 && alertSeconds[messageSlot] > 0)
 		{
-			QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c[messageSlot] = message;
-			QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[messageSlot] = seconds;
+			alertMessages[messageSlot] = message;
+			alertSeconds[messageSlot] = seconds;
 			return;
 		}
 		for (int i = 0; i < 30; i++)
 		{
-			if (QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[i] <= 0)
+			if (alertSeconds[i] <= 0)
 			{
-				QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c[i] = message;
-				QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[i] = seconds;
+				alertMessages[i] = message;
+				alertSeconds[i] = seconds;
 				messageSlot = i;
 				return;
 			}
@@ -176,13 +176,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// <summary>
 	/// A label drawn in the given style (the outlined-text overlay draws it several times).
 	/// </summary>
-	public static void QUAREFEN_6421bc651126a0bce24f8c0fe31b5dfd16931a60(Rect rect, string text, GUIStyle style)
+	public static void DrawLabel(Rect rect, string text, GUIStyle style)
 	{
 		GUI.Label(rect, text, style);
 	}
 
 	/// <summary>Hides or shows the progress/status bars (off while a screen is up).</summary>
-	public static void QUAREFEN_511a008f57d3a488e9aa8dd9714ecaa07072e732(bool on)
+	public static void ShowBars(bool on)
 	{
 		QUAREFEN_03f280bf3137893dd897d8f7746405230ad194c7 = on;
 	}
@@ -195,7 +195,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
 	// Hit flash and the death/respawn screen states.
 	public static void QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac() { QUAREFEN_c04c0244aa51594f2972ef5148fc4a6e352b45c3 = 1f; }
-	public static void QUAREFEN_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578(); }
+	public static void QUAREFEN_8785fc6ddcdb15e8e37e490979c101bc84823f2a() { CloseHudMenu(); }
 	public static void QUAREFEN_de9a96fbca0b6436f51189642899ff4ac4919620() { QUAREFEN_6772ed68dad42d34d406e193af5b36a867190c0b(); }
 	public static void QUAREFEN_b77acc06c675b4690ab1fd0d2b4994841de22501() { QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0; }
 	public static void QUAREFEN_a6a5674db1b2140fdd0954f1a92dbcfe2e2cd2d4() { QUAREFEN_8e8622bc8e93510dea166c7b5cd8ce94f499b068 = 0; }
@@ -205,7 +205,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static void QUAREFEN_e52f100927eb2aeb8145933df357a561039b7c4d() { QUAREFEN_7cd8a77e4c5fdfc2a21667ad5bfb8e980d47bc4a = false; }
 	public static void QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41() { QUAREFEN_145d41d0930f9fe42204a360d46fedd408a892e2.Clear(); }
 	public static void QUAREFEN_bc8e86cb86bc7fa945c46b520d711de41a5d5419() { QUAREFEN_db8f58f81877d8c462b9cd06b14ab8b087968636 = 0; QUAREFEN_8e8622bc8e93510dea166c7b5cd8ce94f499b068 = 1; }
-	public static void QUAREFEN_fdfafd785582ff65973e4cc57cc6ef3ba8314cac() { QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0; QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false; QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f(); }
+	public static void QUAREFEN_fdfafd785582ff65973e4cc57cc6ef3ba8314cac() { QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0; screenHoldsPlayer = false; ReleasePlayer(); }
 	public static void QUAREFEN_3d46d67161188321fab5cbc390db06e724590449() { QUAREFEN_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c = 1; }
 
 	// Value shuffles of the same kind as the five-argument ones beside them.

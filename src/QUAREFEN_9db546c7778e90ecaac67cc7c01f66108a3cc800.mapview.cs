@@ -65,7 +65,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 					if (Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1)) if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) {
                         QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.QUAREFEN_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
 						QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 = 20 + QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5;
-						QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+						CloseHudMenu();
 						QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264 = -45.75f;
 					}
 					// The close button's vertical offset follows the same 650-pixel threshold as
@@ -77,13 +77,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                         if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 255, 100, 40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a7f6d4ea2e3a4714303ff8c0d099c3d5877a24bbf()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0) {
                             QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.QUAREFEN_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
 							QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419 + QUAREFEN_d3474c1772f029d92c1105249d8ba9218bf2cc4e;
-							QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+							CloseHudMenu();
 							QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 = (float) 0xc;
 						}
 					} else if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 205, 100, 40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a7f6d4ea2e3a4714303ff8c0d099c3d5877a24bbf()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0) {
                         QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.QUAREFEN_0860c3d7e6b00d2bc4e9dbcf1ee306034bb4c011();
 						QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c = (int) firstValue;
-						QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+						CloseHudMenu();
 						QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce = QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c + QUAREFEN_f81ba0440db61040ec949526c2917394f699180b;
 					}
 				}

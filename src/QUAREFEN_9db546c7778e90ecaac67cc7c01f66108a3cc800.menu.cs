@@ -7,7 +7,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// dialog field is 0, so a click made while another dialog is open is used up by the button and
 	/// does nothing.
 	/// </summary>
-	public static void QUAREFEN_946fbd3a158e9263cf9824a6c856e1e34a4ecf04()
+	public static void DrawHudMenu()
 	{
 		// The (int) casts below truncate toward zero: 43.5 gives 43, -37.25 gives -37, 36 gives
 		// 36, 73 gives 73, -13.25 gives -13.
@@ -17,7 +17,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		float valueD = 73f;
 		float valueE = -13.25f;
 
-		if (QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 == 1)
+		if (hudMenuState == 1)
 		{
 			// The box is 200 wide and centred horizontally. It starts 205 above the screen's
 			// centre and is 460 tall. Integer division by 2 means an odd screen size shifts it
@@ -29,13 +29,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			// inside the box's 460.
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_454088d95384768dc8da3a41f031fd4036024232f()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5 = (int)valueA;
 			}
 
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 20), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_df56bf30d7d4b72a11dc1d31076da63fb1b14f42f()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_ae192caad7c52183b7863ae3f01cd5a86e350b94();
 				QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int)valueB;
 			}
@@ -51,7 +51,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 20), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4ef9c569c43a781d502546a598f3dd1f9bead8d9f()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_4ff079998096fd4a2a290179eb8063e6b4536e44 = 96;
 
 				QUAREFEN_5f7a77e3004a72b3c639a2913cdb5a741428e47c();
@@ -67,7 +67,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			// the column.
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 20), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7d5526d7b87ca65ad8aa755c677a01dd722feec9f()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_7bf5566917a2c80f2b45acea950f409abfecb70d();
 				QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 = (int)valueC;
 				QUAREFEN_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3 = true;
@@ -83,7 +83,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_77c0d32aabc392f51c0aae05d4007eef0ce73224f()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
 				QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int)(QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 - QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419);
 			}
@@ -100,7 +100,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b7093808b85722283b99390acd2131a695036f9df()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_9cf7b056d3804040be291b29068aa9c4b403629e = true;
 				QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c = QUAREFEN_e7b996b5f4380a3cfcb5266a7f5bede11313ffea + QUAREFEN_937f347042257e813a398b25eb4515854f199b1b;
 
@@ -115,7 +115,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_85b1f3399ed2a7595ffbde1e84f1dbbc18df2b7cf()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_51db20d903d5bef497cef38c62521530834b247e = true;
 				QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int)(QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd - QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4);
 
@@ -131,12 +131,12 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			// with the values 1 and 0.
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1e6d3fe2b5f7cb030571a95c3e8059f3866225bff()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
-				QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				CloseHudMenu();
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 				QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)valueE;
 				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a9b8c92e51d6647ad291ddc73798c45916b22e7cf(), 1);
 				QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 168f;
-				QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18c54ab1aeae3857a8747b88885ebf50507c8e53f(), 0);
+				WebService.RequestAction(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18c54ab1aeae3857a8747b88885ebf50507c8e53f(), 0);
 				QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 = 44f;
 			}
 
@@ -151,7 +151,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 				// becomes 0.
 				if (!QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad && QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0)
 				{
-					QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+					CloseHudMenu();
 					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad = true;
 					QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419 = 102.5f;
 				}
@@ -165,7 +165,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			// Runs only when the same flag that disables the fifth and sixth buttons is false.
 			if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 			{
-				QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+				ReleasePlayer();
 			}
 		}
 	}

@@ -9,18 +9,18 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 		// The message is stored wrapped between two copies of the same string from
 		// QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961; index must be within both per-slot
 		// arrays.
-		QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c[index] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_966f26eea9f8c244815795ec62fec35bc033d0aef(), message, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_966f26eea9f8c244815795ec62fec35bc033d0aef());
+		alertMessages[index] = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_966f26eea9f8c244815795ec62fec35bc033d0aef(), message, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_966f26eea9f8c244815795ec62fec35bc033d0aef());
 		// Display time grows with message length: integer division truncates first, so a
 		// 20-character message gives 20/6 = 3, then 3 + 4 = 7.
-		QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[index] = Mathf.Round((float)(message.Length / 6)) + 4f;
+		alertSeconds[index] = Mathf.Round((float)(message.Length / 6)) + 4f;
 	}
 
 	/// <summary>
 	/// Clears a slot: empty text and zero display time, so the slot has nothing left to show.
 	/// </summary>
 	public static void QUAREFEN_7ce4ba754a4614617fc32ffef2e32b8ea1ce75fd(int index) {
-		QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c[index] = string.Empty;
-		QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e[index] = 0;
+		alertMessages[index] = string.Empty;
+		alertSeconds[index] = 0;
 	}
 
 	/// <summary>
@@ -69,7 +69,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 					GUI.color = Color.white;
 					// GUI y runs downward while screen-space y runs upward, hence Screen.height -
 					// screenPos.y; the 500-wide box is centred by shifting it 250 left.
-					QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect(screenPos.x - 250, Screen.height - screenPos.y, (float)500, (float)50), "?", Color.black, Color.white, (float)4, style);
+					QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y, (float)500, (float)50), "?", Color.black, Color.white, (float)4, style);
 				}
 		}
 		GUI.color = previousColor;
@@ -110,7 +110,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 							if (status == 2) GUI.color = Colour_status_orange;
 							if (status == 3) GUI.color = Colour_status_red;
 							if (status == 4) GUI.color = Colour_status_gold;
-							QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect(screenPos.x - 250, Screen.height - screenPos.y, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689, Color.black, Color.white, (float)2, style);
+							QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689, Color.black, Color.white, (float)2, style);
 							// The skull check only covers slots below 20, so slots 20 to 29 never
 							// show one.
 							if (i < 20 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_d4589d90691f166eccad775717168ba8915c07fd[i]) == 1) {
@@ -127,7 +127,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 									GUI.color = Colour_status_cyan;
 								}
 								if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[i].Length > 0) GUI.color = Colour_status_gold;
-								QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect(screenPos.x - 250, Screen.height - screenPos.y + 15, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f, style);
+								QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y + 15, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f, style);
 							}
 						}
 					}

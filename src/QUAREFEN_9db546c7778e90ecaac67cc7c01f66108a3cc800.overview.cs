@@ -40,7 +40,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         float rangeValue = 120.75f;
         float settleValue = 116f;
 
-        if (!QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
+        if (!screenHoldsPlayer)
         {
             GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 
@@ -50,13 +50,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
             if (player && player.GetComponent<Rigidbody>())
                 player.GetComponent<Rigidbody>().mass = 99999.0f;
 
-            QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            ShowCursor();
             QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = 63 - QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97;
 
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                 QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
 
-            QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            screenHoldsPlayer = true;
             QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 1;
             QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4 = QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b - QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32;
             QUAREFEN_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(true);

@@ -24,18 +24,18 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         float startValue = 81.5f;
         // This flag makes the block run once: it is set to true further down, so later calls do
         // nothing until something clears it.
-        if (!QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+        if (!screenHoldsPlayer) {
             GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             // Both the player object and its Rigidbody are checked first, so a missing player or
             // body skips the mass change instead of throwing; the rest of the block still runs.
             if ( (bool)player && (bool)player.GetComponent<Rigidbody>() ) player.GetComponent<Rigidbody>().mass = (float)99999;
-            QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            ShowCursor();
             // Depends on the value the other static routine may have set to 3, giving 69 in that
             // case.
             QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = 66 + QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97;
             // The value 1 is passed only when this setting is false.
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object)1);
-            QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            screenHoldsPlayer = true;
             QUAREFEN_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;
             QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)(startValue);
         }

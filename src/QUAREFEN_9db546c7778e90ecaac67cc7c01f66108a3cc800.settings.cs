@@ -88,18 +88,18 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         float value = 37.25f;
         // The guard flag makes starting a match run once; later calls do nothing until the flag is
         // cleared elsewhere.
-        if (!QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2)
+        if (!screenHoldsPlayer)
         {
             GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             // Both the player and its Rigidbody are checked, because a destroyed object tests
             // false in Unity and GetComponent may return nothing. The huge mass keeps the player
             // from being pushed while the match starts.
             if ((bool) (UnityEngine.Object) player && (bool) (UnityEngine.Object) player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float) 99999;
-            QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+            ShowCursor();
             QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 = (int) value;
             // The value 1 is written only when the shown static flag is false.
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object) 1);
-            QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            screenHoldsPlayer = true;
             // Setting this to 1 makes the instructions screen draw on the next GUI pass.
             QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 1;
             QUAREFEN_f81ba0440db61040ec949526c2917394f699180b = 73;
@@ -125,7 +125,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 {
                     // Which close path runs depends on the flag that match start cleared. Only the
                     // other branch also writes the shown field and saves it as 1.
-                    QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    CloseHudMenu();
                     QUAREFEN_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                     QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce = 15.75f - QUAREFEN_4ff079998096fd4a2a290179eb8063e6b4536e44;
                 }
@@ -134,7 +134,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                     QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 1;
                     QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_195471b170e58d6a0e408fe1a8575173764696ecf(), 1);
                     QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int) (17.5f + QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c);
-                    QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                    CloseHudMenu();
                     QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = 4.25f + QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c;
                 }
 
@@ -146,7 +146,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 {
                     if (QUAREFEN_06968cd71af70d0f82c2fcb1a59f4b494ac58ce3)
                     {
-                        QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        CloseHudMenu();
                         QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa = QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b - QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b;
                         QUAREFEN_fdfafd785582ff65973e4cc57cc6ef3ba8314cac();
                         QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = -10.5f;
@@ -156,7 +156,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                         QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 1;
                         QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_195471b170e58d6a0e408fe1a8575173764696ecf(), 1);
                         QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc = 34 - QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c;
-                        QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        CloseHudMenu();
                         QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa = 121.25f;
                     }
 
@@ -167,7 +167,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
             // Clearing the latch needs both keys up, so switching from Escape to F1 without a gap
             // still counts as the same press.
             if (!Input.GetKey(KeyCode.Escape) && !Input.GetKey(KeyCode.F1)) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad = false;
-            if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+            if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) ReleasePlayer();
         }
     }
 }

@@ -16,7 +16,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		var player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 		QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = unchecked((int)firstValue);
 		if (player != null && (bool)player.GetComponent<Rigidbody>()) (player.GetComponent<Rigidbody>()).mass = 99999;
-		QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+		ShowCursor();
 		QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8 = unchecked((int)secondValue);
 		QUAREFEN_92551b508eb0ab2874b538570a6d28851d531eec = string.Empty;
 		QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = 60f;
@@ -28,12 +28,12 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static void QUAREFEN_6772ed68dad42d34d406e193af5b36a867190c0b() {
 		QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c = 0;
 		QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c = unchecked((int)(QUAREFEN_4ff079998096fd4a2a290179eb8063e6b4536e44 + QUAREFEN_fb76fcd502081b5670489488c090420a1f59e802));
-		if (!QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+		if (!screenHoldsPlayer) {
 			var player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 			// A mass of 20 is taken as the normal value; it has to match the mass used wherever
 			// the player body is set up.
 			if (player != null && (bool)player.GetComponent<Rigidbody>()) (player.GetComponent<Rigidbody>()).mass = 20;
-			QUAREFEN_f31cee211d91eba1c2a151456879bbfed1efe561();
+			HideCursor();
 			QUAREFEN_937f347042257e813a398b25eb4515854f199b1b = 109.5f;
 		}
 	}
@@ -41,7 +41,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// Looks up the player component once and caches it; the cursor is hidden only after that
 	/// component has been found.
 	/// </summary>
-	public static void QUAREFEN_f31cee211d91eba1c2a151456879bbfed1efe561() {
+	public static void HideCursor() {
 		if (QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5 == null) {
 			if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 != null) QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent<QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49>();
 			if (QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5 != null) QUAREFEN_b0c11d985fd4117d2a94c5210a85518275fd8975 = true;
@@ -53,7 +53,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = 117f;
 		}
 	}
-	public static void QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841() {
+	public static void ShowCursor() {
 		var value = 98.25f;
 		Screen.showCursor = true;
 		QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 = 16.5f + QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14;
@@ -154,13 +154,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// method no longer restores mass or cursor.
 	/// </summary>
 	public static void QUAREFEN_5f7a77e3004a72b3c639a2913cdb5a741428e47c() {
-		if (!QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2) {
+		if (!screenHoldsPlayer) {
 			var player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 			if (player != null && (bool)player.GetComponent<Rigidbody>()) (player.GetComponent<Rigidbody>()).mass = 99999;
-			QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+			ShowCursor();
 			QUAREFEN_ff7a627e20393c1487a6b1c76c7fb4a254f9b7d5 = 78.5f - QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14;
 			if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
-			QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+			screenHoldsPlayer = true;
 			QUAREFEN_191bf74942f4433fdcd5bb104af87813d05ae0a1 = 1;
 			QUAREFEN_937f347042257e813a398b25eb4515854f199b1b = QUAREFEN_830585ab8f8b079351243fab91e448aebfd7f756 - QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c;
 			QUAREFEN_99405ab4c2ac3e29bf5756fbe64435c944ca86b6 = MPScript.MPInstanceFollow;

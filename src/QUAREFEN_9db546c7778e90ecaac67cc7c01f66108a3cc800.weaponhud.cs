@@ -40,7 +40,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
       QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da = (int)(QUAREFEN_f81ba0440db61040ec949526c2917394f699180b - QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa);
       // IMGUI uses a top-left origin, so Screen.height - 25 anchors the line near the bottom edge
       // whatever the resolution.
-      QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((float)10, (float)(UnityEngine.Screen.height - 25), (float)160, (float)50), text, Color.black, Color.white, (float)2);
+      QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float)10, (float)(UnityEngine.Screen.height - 25), (float)160, (float)50), text, Color.black, Color.white, (float)2);
       QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8 = (int)num;
       GUI.skin.label.alignment = TextAnchor.UpperLeft;
       QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264 = 53f + QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c;
@@ -50,9 +50,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
       flag = false;
       // The selected slot picks the icon; any value other than 0 to 3 leaves texture2D null, and
       // then no icon is drawn.
-      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a == 0)
+      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.activeSlot == 0)
         texture2D = QUAREFEN_626b0f9cc0827a7e12d9c7598f480b2bb2b821c4;
-      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a == 1)
+      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.activeSlot == 1)
       {
         texture2D = QUAREFEN_dd2e9b9781d318c0c7247ea4f8749ace89820724;
         QUAREFEN_cac7293446e8075134ea370f56272542db9dd558 = (float)QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5 + QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264;
@@ -62,7 +62,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
           QUAREFEN_cac7293446e8075134ea370f56272542db9dd558 = 10f;
         }
       }
-      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a == 2)
+      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.activeSlot == 2)
       {
         texture2D = QUAREFEN_6ff5af02a0ff9445715d0eaff4007ea60312cf75;
         QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 = 64.25f + QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97;
@@ -72,7 +72,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
           QUAREFEN_4ff079998096fd4a2a290179eb8063e6b4536e44 = -3.5f;
         }
       }
-      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a == 3)
+      if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.activeSlot == 3)
       {
         texture2D = QUAREFEN_5b16b32d0fdef4513eb58f294037b8e808b8b1dd;
         QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 = -75f;
@@ -97,7 +97,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
           GUI.color = Colour_status_green;
           // This rectangle is sized from texture2D, which is dereferenced without a null check;
           // the alt-fire notice therefore depends on the selected slot having supplied an icon.
-          QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((float)135, (float)(UnityEngine.Screen.height - 44), (float)texture2D.width, (float)texture2D.height), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c34c4ab0b96bd102f830a5373a855d46fafb7496f(), Color.black, Color.white, (float)2);
+          QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float)135, (float)(UnityEngine.Screen.height - 44), (float)texture2D.width, (float)texture2D.height), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c34c4ab0b96bd102f830a5373a855d46fafb7496f(), Color.black, Color.white, (float)2);
           QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = 67.75f;
           GUI.color = color2;
           QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 = QUAREFEN_f81ba0440db61040ec949526c2917394f699180b - QUAREFEN_ee384657c8ff82faaa8e1bfa2a3714870611a15c;
@@ -113,7 +113,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
           Color red100 = Colour_white100;
           // The selected slot is drawn red, or in the crosshair colour when the weapon-selection
           // colour toggle is on, so the list matches the crosshair.
-          if (i == QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a)
+          if (i == QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.activeSlot)
           {
             red100 = Colour_red100;
             if (((UnityEngine.Object)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance != (UnityEngine.Object)null) && QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.weaponSelectionColorToggle)
@@ -126,7 +126,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
           QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = 12f;
           // Rows sit 20 px apart; for slot 1 the top is Screen.height - 140, for slot 3 it is
           // Screen.height - 100, above the icon at Screen.height - 70.
-          QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((float)10, (float)(UnityEngine.Screen.height - 70 + i * 20 - 90), (float)600, (float)50), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(i.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bbf8e1fa45efe5db84946c2b084f11337b84c349f(), QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[i]), Color.black, Color.white, (float)2);
+          QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float)10, (float)(UnityEngine.Screen.height - 70 + i * 20 - 90), (float)600, (float)50), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(i.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bbf8e1fa45efe5db84946c2b084f11337b84c349f(), QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[i]), Color.black, Color.white, (float)2);
           QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = 15f - QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517;
           // Reset after each row so one slot's highlight never tints the next.
           GUI.color = Colour_white100;
@@ -197,7 +197,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         // The colour array is indexed in step with the message array, so it must be at least as
         // long.
         GUI.color = QUAREFEN_26a4e1098c485de88b5c36fbd5331d82be799073[index];
-        QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((float)10, (float)(175 + index * 15), 600f, (float)50), QUAREFEN_302a73643f26c2efb780a1beaf2dce21ae55b95e[index], Color.black, Color.white, (float)2, guiStyle);
+        QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float)10, (float)(175 + index * 15), 600f, (float)50), QUAREFEN_302a73643f26c2efb780a1beaf2dce21ae55b95e[index], Color.black, Color.white, (float)2, guiStyle);
         QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe = 74f;
       }
     }

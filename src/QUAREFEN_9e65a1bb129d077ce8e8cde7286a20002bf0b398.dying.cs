@@ -165,7 +165,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBeh
 					case 2:
 					{
 						QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_05290c494a63f815580d814ea89eb959464af0d6 = (int)scratch5;
-						QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+						QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
 						QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_2b9bd375858d6e8ff263449ac0807b37065b5416 = (64f + QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_78a85da9bb1e8bd7bcfe020bca4994de765f6d4c);
 						QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
 						QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_c9ab7134f81d517b086e7b9173f95d92b2ba4286 = QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_1c20e6df90f246e3116e972aa853bb84eabda623 - QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_a5e055d05e5061d0c78c40513139a8c7088239de;
@@ -284,7 +284,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBeh
 					// The null checks come before the members they guard, so short-circuiting
 					// keeps gNozz and the indexed array from being touched when absent. The shot
 					// time must be at least 50, and the index must lie within the array.
-					if (((UnityEngine.Object)shooter != (UnityEngine.Object)null) && ((UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f()) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) >= 50f) && (!RuntimeServices.EqualityOperator((object)shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object)null)) && (shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f()))
+					if (((UnityEngine.Object)shooter != (UnityEngine.Object)null) && ((UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f()) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) >= 50f) && (!RuntimeServices.EqualityOperator((object)shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object)null)) && (shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f()))
 					{
 						// The nozzle's local forward axis (0, 0, 1) in world space gives the push
 						// direction. The push is applied with a magnitude of 26000.

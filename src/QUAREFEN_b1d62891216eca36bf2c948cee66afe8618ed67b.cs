@@ -91,7 +91,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
 
     private void Update()
     {
-        bool afkModeActive = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2;
+        bool afkModeActive = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer;
         if (Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eb5806c542022066f6624cd5d97cbea4aaa481a0f()) && !afkModeActive && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0))
         {
             // While the idle-mode enlarged view is open, the map button does nothing here. That
@@ -222,14 +222,14 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                 GUI.skin = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.hudSkin;
                 GUI.color = Color.red;
                 GUI.skin.label.alignment = TextAnchor.MiddleCenter;
-                QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect(0f, (float) (Screen.height - 20), (float) Screen.width, 20f), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f5f5bbac87a84564f4f4f69fd4f517f537bca6abf(), Color.black, Color.white, 2f);
+                QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(0f, (float) (Screen.height - 20), (float) Screen.width, 20f), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f5f5bbac87a84564f4f4f69fd4f517f537bca6abf(), Color.black, Color.white, 2f);
                 GUI.skin.label.alignment = TextAnchor.UpperLeft;
                 GUI.color = Color.white;
             }
             else
             {
                 GUI.skin = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.mainSkin;
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ReleasePlayer();
             }
         }
     }
@@ -272,7 +272,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                         // the player itself is null-checked here.
                         cached_player.GetComponent<Rigidbody>().mass = 99999f;
                     }
-                    QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+                    QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowCursor();
                     QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
                 }
             }
@@ -317,7 +317,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             // one second later. The cancel message is shown on channel 2.
             if (this.afkCountdownCancelled)
             {
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7c6c2e3c2dc6bce6e669f53b59fa3048b1e5579af(), 2);
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7c6c2e3c2dc6bce6e669f53b59fa3048b1e5579af(), 2);
                 this.afkCountdownCancelled = false;
                 yield break;
             }
@@ -326,16 +326,16 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             {
                 message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2dac3dc707bc25b8aa5ac0b7a684619ddefa402cf(), (object) secondsLeft), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_90dbb8e510420be9fedcbf21f3db1a09ed0d03bff());
             }
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 3);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(message, 3);
             yield return new WaitForSeconds(1f);
             secondsLeft--;
         }
         // After the count finishes, the message is cleared. The map is then opened; it is closed
         // at this point because Update starts the countdown only when it is not enlarged. Finally
         // the referenced idle flag is set.
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 3);
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(string.Empty, 3);
         this.ToggleEnlargedMinimap();
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = true;
         this.afkCountdownCancelled = false;
     }
 
@@ -495,11 +495,11 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                     }
                     string text = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                     Vector2 vector = GUI.skin.label.CalcSize(new GUIContent(text));
-                    QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector.x, 40f), text, Color.black, Color.white, 2f);
+                    QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector.x, 40f), text, Color.black, Color.white, 2f);
                     // Ping text is drawn 5 pixels to the right of the measured name width so that
                     // the two never overlap.
                     GUI.color = this.GetPingColor(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[i]));
-                    QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((((float) ((Screen.width / 2) + (this.minimapSize * 0.56f))) + vector.x) + 5f, (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), 200f, 40f), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[i]).ToString() + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f(), Color.black, Color.white, 2f);
+                    QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((((float) ((Screen.width / 2) + (this.minimapSize * 0.56f))) + vector.x) + 5f, (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), 200f, 40f), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[i]).ToString() + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f(), Color.black, Color.white, 2f);
                     if (string.IsNullOrEmpty(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8) == false)
                     {
                         // The extra line is skipped when it is empty or equals the referenced
@@ -517,7 +517,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                                 GUI.color = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_blue;
                             }
                             Vector2 vector2 = GUI.skin.label.CalcSize(new GUIContent(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString()));
-                            QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.QUAREFEN_6c2da89af0c3a3b058489f342ab02b693400a05f(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector2.x, 40f), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f);
+                            QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector2.x, 40f), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f);
                         }
                     }
                     // Bar width in pixels equals the value itself. Each bar is drawn only for
@@ -594,7 +594,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             }
             // The special coordinates checked below override the looked-up name. Later checks win,
             // so their order matters when more than one applies.
-            this.areaTypeText = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0f39ddce7ef3301faff70e1e5c5715895c4b9935(a, num4);
+            this.areaTypeText = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.LotTypeAt(a, num4);
             if ((a == 1000) && (num4 == 1000))
             {
                 this.areaTypeText = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_13f7e22baec8304642f9830ad7a00a9c28d758d0f();

@@ -138,8 +138,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           fireAmount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireAmount);
           // The label and weapon are captured at burst start so a later call can detect that the
           // weapon changed mid-burst.
-          startLabel = owner.QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[owner.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a];
-          startWeapon = owner.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[owner.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a];
+          startLabel = owner.QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[owner.activeSlot];
+          startWeapon = owner.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[owner.activeSlot];
           // Split factors are a ';'-separated list such as "0.5;0.3;0.2". They are parsed only
           // when the setting is non-empty, so splitFactors stays null otherwise.
           if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireSplit) != String.Empty) splitFactors = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireSplit).Split(new char[]{";"[0]});
@@ -160,7 +160,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         // Ends the burst when the current weapon differs from the one captured at start, or when
         // the checked reference is null. The shot counters and the firing flag are reset so the
         // next burst starts from zero.
-        if (startWeapon != owner.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[owner.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] || owner.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null)
+        if (startWeapon != owner.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[owner.activeSlot] || owner.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null)
         {
           owner.QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 = 0;
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95 = 13f;
@@ -189,7 +189,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         {
           // Out of ammunition mid-burst. The counters are reset, the firing flag is cleared, and
           // the burst ends before this shot fires.
-          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[owner.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) <= 0)
+          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[owner.activeSlot]) <= 0)
           {
             remaining = 0;
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e = -89.25f;
@@ -216,11 +216,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           // returned object's position before it is activated.
           if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
           {
-            owner.QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+            owner.UpdateMagazineDisplay();
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f = 81.25f;
             if (owner.shotFlash)
             {
-              owner.shotFlash.transform.position = owner.QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position;
+              owner.shotFlash.transform.position = owner.CurrentMuzzle().transform.position;
               QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_4143b352f14c9a371a390bfe46a7f8a289ddecac = 83 - QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd;
               owner.shotFlash.gameObject.SetActive(true);
               QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_75fdbef2b573e162f50a8a381bfe1bb07b5a4e91 + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6;
@@ -246,10 +246,10 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         // starts from this same yaw, so the spread does not add up from pellet to pellet.
         baseYaw = owner.gNozz.transform.rotation.eulerAngles.y;
         // Ammunition is used only for follow-up shots, matching the sound and flash above.
-        if (owner.QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 > 1) owner.QUAREFEN_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(owner.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+        if (owner.QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 > 1) owner.UseRound(owner.activeSlot);
         // The main pellet passes false as the last argument. The extra pellets in the loop pass
         // true.
-        owner.QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, shotDamage, force, arg4, arg5, arg6, arg7, false);
+        owner.FireOneShot(direction, shotDamage, force, arg4, arg5, arg6, arg7, false);
         QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6bf8a32d0faf114e89ead6aaa1d283ad947d2eda = (int) filler3;
         // The loop starts at 2 because the main pellet already fired. A value of 1 or less fires
         // no extra pellets.
@@ -272,7 +272,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_f1acb10e8a4c422921dcabb948b0a0d9fc630425 = (int) (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_cdc3c4d662c8d439d4eea109564642458935788f);
           direction = owner.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86a587eb509e9593b00238bfab41f4c88fbe235b = 152.75f;
-          owner.QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, shotDamage, force, arg4, arg5, arg6, arg7, true);
+          owner.FireOneShot(direction, shotDamage, force, arg4, arg5, arg6, arg7, true);
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 = -24;
         }
         

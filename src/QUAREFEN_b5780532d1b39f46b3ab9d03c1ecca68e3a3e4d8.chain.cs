@@ -36,7 +36,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// Stops the chain if the selected entry changed since the first hit, or if the
 					// object it depends on is gone. Clearing the shared flag makes the check at
 					// the end end the run.
-					if (csl != ctg.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[ctg.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] || ctg.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null)
+					if (csl != ctg.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[ctg.activeSlot] || ctg.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null)
 					{
 						ctg.QUAREFEN_366672d6f09559bd947c7a1e297bb01f55a9a03e = false;
 						QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_67c453607716d4dc1f4b77ac581179bdaf1f79c9 = 68;
@@ -126,7 +126,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 								// Chain jumps multiply the force value by the chain force factor;
 								// the first hit passes it unscaled. If the hit is rejected, the
 								// next candidate is tried.
-								if (!ctg.QUAREFEN_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(cst, csr, crw, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", csz, crz), cta, ctb, crx, ctd, cte, ctf))
+								if (!ctg.RouteHit(cst, csr, crw, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", csz, crz), cta, ctb, crx, ctd, cte, ctf))
 								{
 									continue;
 								}
@@ -139,7 +139,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 								// from the following jumps.
 								ctg.QUAREFEN_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csn[csp].transform.root.gameObject);
 								QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_a43905daa51adb0459b75efa05b0a79a770ee93c = 30.25f;
-								QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctg.playerNum, csi, csr, Vector3.Distance(csi, cst.point), ctg.QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), ctg.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
+								QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctg.playerNum, csi, csr, Vector3.Distance(csi, cst.point), ctg.TracerColor(), ctg.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
 								QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb = -62;
 								csb = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_3807b4a45b92af0297039aadf12a791ecad4bccb(QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPool, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPrefab, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
 								QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4 = 28 - QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_5945176cf5090b5a8106f2b536fd001ed1da99c4;
@@ -219,7 +219,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					csc.QUAREFEN_c020cc8bf914655aa22969d6c5d2f4c7e45dd6c6(ctg.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform.position, (Vector3)csx, Vector3.Distance(ctg.gNozz.transform.position, csw.cmv.collider.transform.position), ctg.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
 					QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95 = 35.5f;
 					// If the hit is rejected, only the impact effect is shown and no chain starts.
-					if (!ctg.QUAREFEN_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(csw.cmv, csx, crw, csz, cta, ctb, ctc, ctd, cte, ctf))
+					if (!ctg.RouteHit(csw.cmv, csx, crw, csz, cta, ctb, ctc, ctd, cte, ctf))
 					{
 						csf = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_3807b4a45b92af0297039aadf12a791ecad4bccb(QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPool, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPrefab, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_8f854b58ee526219e6c1a6d44d46253c7ac75130);
 						csf.transform.position = new Vector3(csw.cmv.collider.transform.position.x, 1.5f, csw.cmv.collider.transform.position.z);
@@ -243,8 +243,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0;
 					// The selected entry is captured here so that each resume can detect whether
 					// it has changed since the shot.
-					csk = ctg.QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[ctg.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a];
-					csl = ctg.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[ctg.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a];
+					csk = ctg.QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[ctg.activeSlot];
+					csl = ctg.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[ctg.activeSlot];
 					csm = 0;
 					break;
 				}

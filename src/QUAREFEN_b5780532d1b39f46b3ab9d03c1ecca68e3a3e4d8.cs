@@ -78,7 +78,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
     string QUAREFEN_a299d2cba0024699fcda9648ce396dd3074971c4 = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_97fb14f220b7e5aa437fa2778cca0edd68f62632f();
 
     [NonSerialized]
-    public int QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a = 1;
+    public int activeSlot = 1;
 
     [NonSerialized]
     public bool isFiring;

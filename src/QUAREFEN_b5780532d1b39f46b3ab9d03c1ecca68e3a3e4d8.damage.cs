@@ -136,7 +136,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // Both branches make this same call with 1 and the same field after the damage is
             // delivered.
             self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1,
-                QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+                activeSlot);
         }
         else
         {
@@ -157,7 +157,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                     ((QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345) hit.collider.gameObject.GetComponent(
                         typeof(QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345))).QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
             self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1,
-                QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+                activeSlot);
         }
         // The weapon hit counter advances only when the weapon has a positive hit amount
         // configured. A zero or negative amount leaves it unchanged.
@@ -255,7 +255,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // forced crit used for the bandit display is not passed on.
             otherUnit.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[]{damage}, typeof(MonoBehaviour)), damageScale)), RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
             QUAREFEN_9ca9af2fb524cdf2753d21a8ff53329755adbf80 = (int)firstValue;
-            QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+            QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, activeSlot);
             QUAREFEN_5945176cf5090b5a8106f2b536fd001ed1da99c4 = (int)secondValue;
             // This matches the counting rule in the other handler: the counter advances only when
             // the configured hit amount is positive.

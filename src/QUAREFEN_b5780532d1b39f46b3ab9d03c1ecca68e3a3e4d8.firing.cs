@@ -119,7 +119,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 
         // This first shot goes at the main target. The explosive and shot-size values are scaled
         // by 1/60 and 1/40 before they are passed on.
-        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 
         QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179 = (86f)+((8f)+(QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614));
 
@@ -133,7 +133,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             target = new Vector3((float) (target.x + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy) * 7) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy)) * 0.12f), 1, (float) (target.z + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy) * 7) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy)) * 0.12f));
 
             QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179 = (49.5f)+((28.25f)+(0.5f));
-            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 
             QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = -10;
         }
@@ -153,8 +153,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         // path runs along the full range instead.
         if (Physics.Raycast(this.gNozz.transform.position, (Vector3) direction, out hit, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(layerMask)))
         {
-            self.QUAREFEN_d05af4b2725f45a913fe17c990c8d8f5d7efd3ca(hit, direction);
-            self.QUAREFEN_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(hit, direction, damage, force, damageModifier, crit, range, hitOption, layerMask, hitContext);
+            self.DrawTracerToHit(hit, direction);
+            self.RouteHit(hit, direction, damage, force, damageModifier, crit, range, hitOption, layerMask, hitContext);
             QUAREFEN_75fdbef2b573e162f50a8a381bfe1bb07b5a4e91 = (31.5f) + (QUAREFEN_a43905daa51adb0459b75efa05b0a79a770ee93c);
         }
         else
@@ -282,7 +282,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 
                 // A false result from the hit handler ends the pierce, so nothing past that target
                 // is hit.
-                if ((!s.QUAREFEN_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(hits[i2], direction, vDotLastFrame, force, damageModifier, crit, range, hitOption, layerMask, hitContext)))
+                if ((!s.RouteHit(hits[i2], direction, vDotLastFrame, force, damageModifier, crit, range, hitOption, layerMask, hitContext)))
                     break;
             }
         }
@@ -293,7 +293,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             s.QUAREFEN_4bff91854ff940cc7233665ef301fff4073cb2e9(direction, range, true);
         else
         {
-            s.QUAREFEN_d05af4b2725f45a913fe17c990c8d8f5d7efd3ca(useHit, direction, true);
+            s.DrawTracerToHit(useHit, direction, true);
         }
 
         // The hit count is reset after every shot so the next piercing shot starts at the first

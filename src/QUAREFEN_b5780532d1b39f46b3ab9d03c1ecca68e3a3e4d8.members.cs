@@ -24,17 +24,17 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // One round of the slot is used.
-    void QUAREFEN_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(int slot)
+    void UseRound(int slot)
     {
         QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
-        QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+        UpdateMagazineDisplay();
     }
 
     // The magazine display shows one object per round left in the current slot.
-    void QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6()
+    void UpdateMagazineDisplay()
     {
         if (magDisplayGOs == null) return;
-        int left = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]);
+        int left = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]);
         for (int i = 0; i < magDisplayGOs.Length; i++)
             if (magDisplayGOs[i]) magDisplayGOs[i].SetActive(i < left);
     }
@@ -79,7 +79,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // Tracer colours of the equipped gun; the tables start empty, then the default grey.
-    Color QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9()
+    Color TracerColor()
     {
         return QUAREFEN_99634bddb86a1bdcb98150b48b41bfc77537bb25.ContainsKey(wGunCode) ? QUAREFEN_99634bddb86a1bdcb98150b48b41bfc77537bb25[wGunCode] : new Color(0.4f, 0.4f, 0.4f, 0.1f);
     }
@@ -90,9 +90,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // Tracer to a struck point, and along the full range for a miss.
-    void QUAREFEN_d05af4b2725f45a913fe17c990c8d8f5d7efd3ca(RaycastHit hit, object direction, bool useStandardTracer = false)
+    void DrawTracerToHit(RaycastHit hit, object direction, bool useStandardTracer = false)
     {
-        QUAREFEN_52453fc429715689d889164f3b1d23093463da26(direction, Vector3.Distance(QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, hit.point), useStandardTracer);
+        QUAREFEN_52453fc429715689d889164f3b1d23093463da26(direction, Vector3.Distance(CurrentMuzzle().transform.position, hit.point), useStandardTracer);
     }
 
     void QUAREFEN_4bff91854ff940cc7233665ef301fff4073cb2e9(object direction, object range, bool useStandardTracer = false)
@@ -102,7 +102,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     // One shot along the aim: piercing when the weapon strikes more than one target, else the
     // nearest collider. Extra pellets do not count toward the crit tally.
-    void QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale, bool extraPellet)
+    void FireOneShot(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale, bool extraPellet)
     {
         int layers = QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4);
         if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 1)
@@ -112,7 +112,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // Routes a struck collider to its handler; false stops a piercing shot there.
-    bool QUAREFEN_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object range, object source, object layerMask, object skipCritCount)
+    bool RouteHit(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object range, object source, object layerMask, object skipCritCount)
     {
         if (!hit.collider) return false;
         if (hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()))
@@ -123,21 +123,21 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     }
 
     // Burst fire.
-    IEnumerator QUAREFEN_40a8343340b4a7e240938e066b98ea2305493409(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale)
+    IEnumerator BurstFire(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale)
     {
         return new om(direction, damage, force, shooterNum, crit, range, damageScale, this).GetEnumerator();
     }
 
     // A single explosive round: it flies along the aim to the first collider or its range and
     // bursts there like the alt-fire blast.
-    void QUAREFEN_209a1a0259d9435dcb2e58c98679078f831785e4(Vector3 direction, float damage, int shooterNum, float range, int layerMask)
+    void FireExplosiveRound(Vector3 direction, float damage, int shooterNum, float range, int layerMask)
     {
         RaycastHit hit;
         Vector3 position = gNozz.transform.position + direction * range;
         if (Physics.Raycast(gNozz.transform.position, direction, out hit, range, layerMask)) position = hit.point;
         position.y = 1;
         QUAREFEN_52453fc429715689d889164f3b1d23093463da26(direction, Vector3.Distance(gNozz.transform.position, position), true);
-        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60f, damage, shooterNum, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60f, damage, shooterNum, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
     }
 
     bool PasswordMatches(object password)
@@ -172,7 +172,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     {
         if (!PasswordMatches(password)) return;
         if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b) > 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || weaponIsReloading
-            || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wClipSize)) return;
+            || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]) >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wClipSize)) return;
         isFiring = false;
         QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = false;
         weaponIsReloading = true;
@@ -284,19 +284,19 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (weaponIsReloading)
         {
             weaponIsReloading = false;
-            QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] = wClipSize;
-            QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+            QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot] = wClipSize;
+            UpdateMagazineDisplay();
         }
         // A burst already running fires its own shots.
         if (!isFiring || QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913) return;
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) > 0)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]) > 0)
             StartCoroutine_Auto(QUAREFEN_aca44368c8f808661d1100fd294ecb145d76174f());
         else
             QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);
     }
 
     // The local controls' names for the same orders.
-    public int currentWeapon { get { return QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a; } }
+    public int currentWeapon { get { return activeSlot; } }
 
     // The fixed steps the trigger stays down after the last Fire.
     [System.NonSerialized]
@@ -329,19 +329,19 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // Slots run 1 to 3; a change of slot ends the burst and the trigger.
     public void SelectWeapon(int slot, object temp)
     {
-        if (slot < 1 || slot > 3 || slot == QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a) return;
-        QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a = slot;
+        if (slot < 1 || slot > 3 || slot == activeSlot) return;
+        activeSlot = slot;
         isFiring = false;
         QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = false;
         QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 = 0;
         QUAREFEN_e388787694d44970519925e7bcb39130fa18f0e7 = 0;
-        QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+        UpdateMagazineDisplay();
     }
 
     public void CycleWeapon(int direction, object temp)
     {
         if (direction == 0) return;
-        int slot = QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a + (direction > 0 ? 1 : -1);
+        int slot = activeSlot + (direction > 0 ? 1 : -1);
         if (slot > 3) slot = 1;
         if (slot < 1) slot = 3;
         SelectWeapon(slot, temp);

@@ -78,14 +78,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.transform.parent.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
 							QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd = (int)except;
 							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1((object)(currentHit.collider.transform.parent.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
-							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
 						}
 						else
 						{
 							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
 							QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = 95.5f;
 							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1((object)(currentHit.collider.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
-							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
 						}
 					}
 					else if (Boo.Lang.Runtime.RuntimeServices.ToBool(currentHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f())))
@@ -143,7 +143,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 							// the enemy type breaks this call without a compile error.
 							Boo.Lang.Runtime.RuntimeServices.Invoke(enemy, "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { (object)(UnityScript.Lang.UnityBuiltins.parseFloat(dmg) * damageHit), crit, (object)(true), (object)(memberID), (object)(playerNum), (object)(false) });
 							QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf = 79 - QUAREFEN_4143b352f14c9a371a390bfe46a7f8a289ddecac;
-							QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+							QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, activeSlot);
 							QUAREFEN_9c5553b443a1047991a2540a5f2dd0336cfc2c55 = (int)finishStep;
 						}
 					}
@@ -151,7 +151,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					{
 						// Any hit that matches neither tag gets an impact effect along the shot
 						// direction and range.
-						QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
+						QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.CurrentMuzzle().transform.position, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.TracerColor(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
 						QUAREFEN_86a587eb509e9593b00238bfab41f4c88fbe235b = 46.25f - QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d;
 					}
 				}

@@ -84,14 +84,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 						QUAREFEN_a43905daa51adb0459b75efa05b0a79a770ee93c = 107;
 						// Only player 0's hits are recorded in this stat.
 						if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345)}, typeof(MonoBehaviour)), "QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
-						QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+						QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
 					}
 					else
 					{
 						UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)}, typeof(MonoBehaviour)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[]{hitDamage, force, hitInfo, crit, true, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired), weaponInfo, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "point")), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0)}, typeof(MonoBehaviour));
 						QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f = 159.75f;
 						if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345)}, typeof(MonoBehaviour)), "QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
-						QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+						QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
 					}
 				}
 				else if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()}, typeof(MonoBehaviour))))
@@ -148,7 +148,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// fired.
 					UnityScript.Lang.UnityRuntimeServices.Invoke(hitPlayer, "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[]{UnityScript.Lang.UnityBuiltins.parseFloat(hitDamage) * damageScale, crit, true, memberID, playerNum, false}, typeof(MonoBehaviour));
 					QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7 = 15.5f - QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd;
-					QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+					QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, activeSlot);
 					QUAREFEN_6bf8a32d0faf114e89ead6aaa1d283ad947d2eda = (int)thirdValue;
 				}
 				else
@@ -156,7 +156,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// Runs for every hit collider that has neither tag, not only once per shot. A
 					// ray that crosses several such colliders draws a tracer for each one, each
 					// starting at the muzzle and running for the full range.
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
+					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.CurrentMuzzle().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.TracerColor(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
 					QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e = QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb + QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0;
 				}
 			}

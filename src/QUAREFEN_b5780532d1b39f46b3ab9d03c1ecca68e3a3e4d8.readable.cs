@@ -6,17 +6,17 @@ using UnityEngine;
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
 	// The weapon slot the shot was fired from: a hit is counted for it.
-	public int bodyLayerSearcher { get { return QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a; } }
+	public int bodyLayerSearcher { get { return activeSlot; } }
 
 	// The player who holds this weapon.
 	public QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerAttributes { get { return QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
 
 	public void registerHit(int hits, int slot) { QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(hits, slot); }
 
-	// A struck collider is routed to its handler (QUAREFEN_da2dfb0e...).
+	// A struck collider is routed to its handler (RouteHit).
 	protected bool ApplyHit(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object range, object hitOptions, object layerMask, object source)
 	{
-		return QUAREFEN_da2dfb0e181b7f83ab9948a612eb476ea5e7cc72(hit, direction, damage, force, forceAmount, crit, range, source, layerMask, hitOptions);
+		return RouteHit(hit, direction, damage, force, forceAmount, crit, range, source, layerMask, hitOptions);
 	}
 
 	// A shot that struck nothing: the miss path along the full range (QUAREFEN_4bff9185...).
@@ -25,8 +25,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		QUAREFEN_4bff91854ff940cc7233665ef301fff4073cb2e9(direction, range, useStandardTracer);
 	}
 
-	// The tracer colours of the equipped gun (QUAREFEN_2cdd6189..., QUAREFEN_d9176855...).
-	protected Color GetChainStartColor() { return QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(); }
+	// The tracer colours of the equipped gun (TracerColor, QUAREFEN_d9176855...).
+	protected Color GetChainStartColor() { return TracerColor(); }
 	protected Color GetChainEndColor() { return QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c(); }
 
     // Set while a bandit holding this weapon aims a grenade at its target (banditScript).

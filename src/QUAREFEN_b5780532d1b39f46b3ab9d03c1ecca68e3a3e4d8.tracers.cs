@@ -9,10 +9,10 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 		var g = this;
 		// The muzzle is resolved once, before branching, so every tracer path starts from the same
 		// barrel position.
-		Vector3 pos = g.QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position;
+		Vector3 pos = g.CurrentMuzzle().transform.position;
 		if (useStandardTracer)
 		{
-			QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}
+			QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}
 		else
 		{
 			// The standard tracer is the fallback whenever the weapon has no attribute under this
@@ -31,19 +31,19 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// launched.
 					if (tracerComponent != ((UnityEngine.Object)null))
 					{
-						tracerComponent.QUAREFEN_c020cc8bf914655aa22969d6c5d2f4c7e45dd6c6(pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform);}}
+						tracerComponent.QUAREFEN_c020cc8bf914655aa22969d6c5d2f4c7e45dd6c6(pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.CurrentMuzzle().transform);}}
 				else
 				{
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}
+					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}
 			else
 			{
-				QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}}
+				QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}}
 	
 	/// <summary>
 	/// Toggles the barrel index between 0 and 1 on each call, and only for twin-barrel weapons, so
 	/// successive shots alternate muzzles: 0 becomes 1, then 1 wraps back to 0.
 	/// </summary>
-	void QUAREFEN_6b74f3cee9026ff36cd3afab4afebd8edb3c17fa() {
+	void SwitchBarrel() {
 		if (wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_55dee530336e41de23d1b3f7d612ff147accc52ef())) {
 			QUAREFEN_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2 ++;
 			if (QUAREFEN_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2 > 1) {
@@ -53,6 +53,6 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 	/// Picks the muzzle object: with no twin-barrel attribute it is always the first barrel; with
 	/// it, an index of 0 selects the first barrel and any other value selects the second.
 	/// </summary>
-	GameObject QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526() {
+	GameObject CurrentMuzzle() {
 		return !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_55dee530336e41de23d1b3f7d612ff147accc52ef()) ? QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d : QUAREFEN_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2 != 0 ? QUAREFEN_b56d82a042a8db76dcec95e738bd75be58cd6b17 : QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d;}
 }

@@ -129,7 +129,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
             QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd = (int)(QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 - QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf);
             // The modulo position decides the outcome. The first critFailChance positions of each
             // cycle miss, and the rest crit.
-            var newShotCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_28f9491f98a2b97a1b41c484ae55b186a975beb5[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) % critTotalChance;
+            var newShotCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_28f9491f98a2b97a1b41c484ae55b186a975beb5[activeSlot]) % critTotalChance;
             QUAREFEN_6179c29829bd6c2350a9ed385c4d72635f71dfd9 = 83f;
             if (newShotCount < critFailChance) { }
             else
@@ -140,11 +140,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
 
             // The counter advances after the check, so the cycle starts with the non-crit
             // positions.
-            QUAREFEN_28f9491f98a2b97a1b41c484ae55b186a975beb5[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_28f9491f98a2b97a1b41c484ae55b186a975beb5[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a]) + 1L);
+            QUAREFEN_28f9491f98a2b97a1b41c484ae55b186a975beb5[activeSlot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_28f9491f98a2b97a1b41c484ae55b186a975beb5[activeSlot]) + 1L);
             QUAREFEN_8f7a050e33b2a55ed9e0f475cc31bc7c182ea628 = QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4 + QUAREFEN_c06d4fdf8f0f17095eae7de1762163e3472171fb;
         }
 
-        QUAREFEN_39588d31f3c1e4f1e17a89efcf1fe7ce53a83236(QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
+        UseRound(activeSlot);
         QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb = -35.25f;
         // Matches the nozzle yaw to its parent before spread is applied, so any leftover rotation
         // from an earlier shot is dropped.
@@ -201,7 +201,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
         QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95 = 110.25f;
         var shooterNum = playerNum;
         QUAREFEN_9c5553b443a1047991a2540a5f2dd0336cfc2c55 = (int)cyg;
-        QUAREFEN_6b74f3cee9026ff36cd3afab4afebd8edb3c17fa();
+        SwitchBarrel();
         QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = 78.75f + QUAREFEN_75fdbef2b573e162f50a8a381bfe1bb07b5a4e91;
         if (playerNum == 0)
         {
@@ -216,7 +216,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
         {
             // The weapon and item are captured before the wait. Line 222 compares them afterwards,
             // so switching weapon or item mid-swing cancels the hit.
-            var tempWeapon = QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a;
+            var tempWeapon = activeSlot;
             QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614 = 92;
             var tempItemId = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_cfb4c85301847ddb84f1cc37e3a7feb6bd312190);
             QUAREFEN_8f7a050e33b2a55ed9e0f475cc31bc7c182ea628 = QUAREFEN_9c5553b443a1047991a2540a5f2dd0336cfc2c55 + QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb;
@@ -247,7 +247,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                     QUAREFEN_9c5553b443a1047991a2540a5f2dd0336cfc2c55 = (int)cyk;
                 }
 
-                QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+                UpdateMagazineDisplay();
                 QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7 = 47;
             }
             else
@@ -260,7 +260,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                 QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 = (int)cym;
             }
 
-            if (tempWeapon == QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a && tempItemId == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_cfb4c85301847ddb84f1cc37e3a7feb6bd312190))
+            if (tempWeapon == activeSlot && tempItemId == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_cfb4c85301847ddb84f1cc37e3a7feb6bd312190))
             {
                 var canHit = true;
                 QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d = (int)(28.5f - QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95);
@@ -268,7 +268,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                 {
                     // The braceless if/else below belongs to this condition alone. When neither
                     // list contains the value, no hit box is triggered.
-                    if (QUAREFEN_69ef34706a8f0c85e58ccbe0976d54f5ce19ba25.IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_97fb14f220b7e5aa437fa2778cca0edd68f62632f(), 0) > -1 || QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a].IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5c8504db715102ff63de10c9309d52e5b6ce1a74f(), 0) > -1)
+                    if (QUAREFEN_69ef34706a8f0c85e58ccbe0976d54f5ce19ba25.IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_97fb14f220b7e5aa437fa2778cca0edd68f62632f(), 0) > -1 || QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[activeSlot].IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5c8504db715102ff63de10c9309d52e5b6ce1a74f(), 0) > -1)
                         if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wChainsaw) == 0)
                         {
                             // Fetches the hit box component once and caches it for later swings.
@@ -282,7 +282,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                             QUAREFEN_75fdbef2b573e162f50a8a381bfe1bb07b5a4e91 = 55f;
                             bigMeleeBox.wUniqueAttributes = wUniqueAttributes;
                             QUAREFEN_6bf8a32d0faf114e89ead6aaa1d283ad947d2eda = (int)(QUAREFEN_75fdbef2b573e162f50a8a381bfe1bb07b5a4e91 - QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf);
-                            bigMeleeBox.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c(totalDamage, shotForce, crit, shooterNum, isAudible, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wChainsaw), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, hitModifier, wUniqueAttributes, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
+                            bigMeleeBox.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c(totalDamage, shotForce, crit, shooterNum, isAudible, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wChainsaw), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4, activeSlot, hitModifier, wUniqueAttributes, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
                             QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e = 43.75f;
                         }
                         else
@@ -297,7 +297,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                             QUAREFEN_67c453607716d4dc1f4b77ac581179bdaf1f79c9 = 119.5f;
                             smallMeleeBox.wUniqueAttributes = wUniqueAttributes;
                             QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd = (int)cyo;
-                            smallMeleeBox.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c(totalDamage, shotForce, crit, shooterNum, isAudible, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wChainsaw), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, hitModifier, wUniqueAttributes, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
+                            smallMeleeBox.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c(totalDamage, shotForce, crit, shooterNum, isAudible, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wChainsaw), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4, activeSlot, hitModifier, wUniqueAttributes, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
                             QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb = 54.5f - QUAREFEN_5945176cf5090b5a8106f2b536fd001ed1da99c4;
                         }
                 }
@@ -333,11 +333,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                 // The muzzle flash plays only when this value is -1. The flash object is optional.
                 if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
                 {
-                    QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+                    UpdateMagazineDisplay();
                     QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = 43.5f;
                     if ((bool)shotFlash)
                     {
-                        shotFlash.transform.position = QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position;
+                        shotFlash.transform.position = CurrentMuzzle().transform.position;
                         QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = 79;
                         shotFlash.gameObject.SetActive(true);
                         QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f = QUAREFEN_b5d7d07dce3f056dfac62c1dcb823cb8896dc248 + QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0;
@@ -416,7 +416,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                     // Zero or one shot gives a single blast at the aim point.
                     if (shotCount <= 1)
                     {
-                        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
+                        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
                         QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf = -8.5f;
                     }
                     else
@@ -430,7 +430,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                             var angle = angleStep * r * 0.017453292f;
                             var blastPos = new UnityEngine.Vector3(position.x + spreadRadius * UnityEngine.Mathf.Cos(angle), 1, position.z + spreadRadius * UnityEngine.Mathf.Sin(angle));
                             QUAREFEN_9ca9af2fb524cdf2753d21a8ff53329755adbf80 = (int)(QUAREFEN_67c453607716d4dc1f4b77ac581179bdaf1f79c9 - QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4);
-                            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(blastPos, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
+                            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(blastPos, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
                             QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95 = 149.25f;
                         }
                     }
@@ -447,7 +447,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                     QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 + QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31;
                     direction = gNozz.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
                     QUAREFEN_6179c29829bd6c2350a9ed385c4d72635f71dfd9 = 91;
-                    QUAREFEN_209a1a0259d9435dcb2e58c98679078f831785e4(direction, totalDamage, shooterNum, 14f, QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4));
+                    FireExplosiveRound(direction, totalDamage, shooterNum, 14f, QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4));
                     QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f = 5.75f;
                 }
             }
@@ -504,11 +504,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
 
                 if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
                 {
-                    QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+                    UpdateMagazineDisplay();
                     QUAREFEN_c06d4fdf8f0f17095eae7de1762163e3472171fb = QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7 - QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614;
                     if ((bool)shotFlash)
                     {
-                        shotFlash.transform.position = QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526().transform.position;
+                        shotFlash.transform.position = CurrentMuzzle().transform.position;
                         QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4 = (int)cyw;
                         shotFlash.gameObject.SetActive(true);
                         QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f = 96.5f;
@@ -523,7 +523,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                 {
                     QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = true;
                     QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 = (int)(58.75f - QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95);
-                    StartCoroutine_Auto(QUAREFEN_40a8343340b4a7e240938e066b98ea2305493409(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale));
+                    StartCoroutine_Auto(BurstFire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale));
                     QUAREFEN_9fe29df519ab27473661de131fae385627164207 = (int)(QUAREFEN_b5d7d07dce3f056dfac62c1dcb823cb8896dc248 - QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a);
                 }
                 else
@@ -546,7 +546,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
 
                     // The first shot uses the direction that already includes the spread. Shots
                     // from 2 up to wShotsFired each get their own offset from baseAngle.
-                    QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
+                    FireOneShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
                     QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a = (int)(QUAREFEN_c06d4fdf8f0f17095eae7de1762163e3472171fb - QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31);
                     for (var i = 2; i <= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired); i++)
                     {
@@ -560,7 +560,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                         QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 = 49.25f + QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900;
                         direction = gNozz.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
                         QUAREFEN_7673e014550b28f3fe27d613937b6af3e8c1de5b = QUAREFEN_7fe0895fbacbf9ff1a000e2a8b6d7fde0d5ffdc9 - QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4;
-                        QUAREFEN_0bc37ca0038103ff4690d15b7d75ad34fd9c459e(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
+                        FireOneShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
                         QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf = -13;
                     }
                 }

@@ -81,24 +81,24 @@ public class QUAREFEN_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour {
             // This second check catches a player component that has been destroyed since it was
             // cached, because Unity's overloaded bool is false for it.
             if (playerWeaponScriptUI) {
-                if (0 == playerWeaponScriptUI.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a) {
+                if (0 == playerWeaponScriptUI.activeSlot) {
                     // A new sprite is built every frame from the selected texture. Values outside
                     // 0 to 3 leave the previous sprite in place.
                     weaponImage.sprite = 
                         QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage0,
                             new Rect(0, 0, weaponImage0.width, weaponImage0.height), Vector2.zero);
                 } else {
-                    if (1 == playerWeaponScriptUI.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a) {
+                    if (1 == playerWeaponScriptUI.activeSlot) {
                         weaponImage.sprite = 
                             QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage1,
                                 new Rect(0, 0, weaponImage1.width, weaponImage1.height), Vector2.zero);
                     }
-                    else if (2 == playerWeaponScriptUI.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a) {
+                    else if (2 == playerWeaponScriptUI.activeSlot) {
                         weaponImage.sprite = 
                             QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage2,
                                 new Rect(0, 0, weaponImage2.width, weaponImage2.height), Vector2.zero);
                     }
-                    else if (3 == playerWeaponScriptUI.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a) {
+                    else if (3 == playerWeaponScriptUI.activeSlot) {
                         weaponImage.sprite = 
                             QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage3,
                                 new Rect(0, 0, weaponImage3.width, weaponImage3.height), Vector2.zero);
@@ -122,7 +122,7 @@ public class QUAREFEN_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour {
                         // recoloured below. This stops an old highlight from staying on.
                         weaponNameTexts[slot - 1].color =
                             QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_white100;
-                        if (slot == playerWeaponScriptUI.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a) {
+                        if (slot == playerWeaponScriptUI.activeSlot) {
                             weaponNameTexts[slot - 1].color =
                                 QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.Colour_red100;
                             // The player's chosen colour overrides red only when that option

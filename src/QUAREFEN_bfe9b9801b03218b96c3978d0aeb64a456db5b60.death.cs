@@ -67,7 +67,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                     {
                         QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_e1d69424039339539405a40b26c6fa148828b105 =
                             (int)valueB;
-                        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+                        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
                         QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_9075253a6b4e4a4b15c5baf6633175fcdd4c577a =
                             (int)valueC;
                         QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
@@ -240,7 +240,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                         (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wShotTime) <
                          50f) &&
                          !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(attackerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) &&
-                        (attackerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a] !=
+                        (attackerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.activeSlot] !=
                          QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f()))
                     {
                         // The push follows the muzzle's local forward axis (0,0,1) turned into

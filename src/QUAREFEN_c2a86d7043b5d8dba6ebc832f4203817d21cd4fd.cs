@@ -124,7 +124,7 @@ public class QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd : MonoBehaviour
         }
         // This runs on every OnGUI pass while the menu is open, whether or not the button was
         // pressed.
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b72efe6e7e7120ef1c8d9ce40d5610af2409607f();
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ReleasePlayer();
     }
     private void DrawCrosshairPreview()
     {

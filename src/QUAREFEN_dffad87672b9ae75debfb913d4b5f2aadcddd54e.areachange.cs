@@ -105,7 +105,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_a4489b03eb746bff5f10a7faedce719e4c4dbb99 = -61.75f;
 				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_63ca366f63c6ac83ab175ed02d29fb0580960439();
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_713c7485ae9c331fd6f12c02d34bf1a737ae1c9d = 76.25f - QUAREFEN_77f1f8ed3ebd4d0721fe25fa5fc1a36efc1ba844;
-				QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_bc74ef685ac29f2b921c0c642d88154e3d895578();
+				QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CloseHudMenu();
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e2a0721e8d221ec778828da1ca9d82589e649bfc = QUAREFEN_6acb14e2c9fd7eeeb59d34adfc7ced6a00fa6237 - QUAREFEN_435f0e74520286ee13607daa3611272d0e2bce1e;
 				QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9();
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_951c2d11ec32022c93c0d6fb5449d4074f81c8c1 = QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 - QUAREFEN_d9e8af455e917bde36ad8fe55b63458c742d8a54;
@@ -118,7 +118,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 			/// </summary>
 			private bool PlacePlayer() {
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b = 49.25f - QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc;
-				if (Boo.Lang.Runtime.RuntimeServices.ToBool(su)) QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3f628300f2a157d29927f0f30f7413e564977d0(false);
+				if (Boo.Lang.Runtime.RuntimeServices.ToBool(su)) WebService.SaveProgress(false);
 				// sn and so start at 0 so that a failed lookup leaves them at 0, which the check
 				// further down treats as having no spawn point.
 				sn = 0;
@@ -197,7 +197,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_435f0e74520286ee13607daa3611272d0e2bce1e += QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376;
-				QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
+				WebService.RequestAction(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 0);
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_5f618339a14e657766f9784c9288645fe7d95b3c = 15;
 				return WaitForRelease();
 			}
@@ -218,7 +218,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 			/// that any later MoveNext call returns false.
 			/// </summary>
 			private bool Finish() {
-				sv.StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(sr), sp));
+				sv.StartCoroutine(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.BuildCell(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(sr), sp));
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_49bb6f5ce01136d4a37df2cb22cddaf21655ca0f = 114.5f;
 				YieldDefault(1);
 				return false;

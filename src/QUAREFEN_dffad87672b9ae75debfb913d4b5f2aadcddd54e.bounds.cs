@@ -11,13 +11,13 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 	{
 		float initialCount = 15f;
 		float initialOffset = 115.75f;
-		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = 20f;
+		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX = 20f;
 		QUAREFEN_ca0e8d51c6792c15af419b01b6a2775545a7505f = 170.75f;
-		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 = 20f;
+		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ = 20f;
 		QUAREFEN_e3480324c3264512c4b1fb97bdd9ac8cb00087e0 = (int)initialCount;
-		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 = 180f;
+		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX = 180f;
 		QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 = 12.25f;
-		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = 180f;
+		QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ = 180f;
 		QUAREFEN_7f2e7e44fbeda9adb068e4e12d601baee480e9c7 = (int)initialOffset;
 		// Objects that are destroyed but not yet collected compare as false in Unity, so each loop
 		// tests the marker before reading its position.
@@ -27,9 +27,9 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 		foreach (QUAREFEN_4a9c17095740552aa81a5444750cbcfeb51d39e0 startMarker in startMarkers)
 			if (startMarker)
 			{
-				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = startMarker.transform.position.x;
+				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX = startMarker.transform.position.x;
 				QUAREFEN_7be842a04a508f03e6a487cbd498dffd2ebf59e7 = 38 - QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa;
-				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 = startMarker.transform.position.z;
+				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ = startMarker.transform.position.z;
 				QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204 = -25.5f;
 			}
 
@@ -37,28 +37,28 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 		foreach (QUAREFEN_ba07546a4acd978f7e62a033c46945141890978a endMarker in endMarkers)
 			if (endMarker)
 			{
-				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 = endMarker.transform.position.x;
+				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX = endMarker.transform.position.x;
 				QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = -11f;
-				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = endMarker.transform.position.z;
+				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ = endMarker.transform.position.z;
 				QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4 = (int)(QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 + QUAREFEN_5ce3908c6d8bc9bc02fe7923641df35745d8a151);
 			}
 
 		// The loops keep the last marker found of each kind, so two markers in either order still
 		// give a lower and an upper corner; this swap keeps the lower x at or below the upper x.
-		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800)
+		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX)
 		{
-			swapX = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295;
-			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295 = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800;
-			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 = swapX;
+			swapX = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX;
+			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX;
+			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX = swapX;
 			QUAREFEN_3ec4e473c41c0395c07d66b1feed68a79a499912 = QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963 - QUAREFEN_5ce3908c6d8bc9bc02fe7923641df35745d8a151;
 		}
 
 		// Same ordering for z, so the widths used when scaling are never negative.
-		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f)
+		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ > QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ)
 		{
-			swapZ = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5;
-			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5 = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f;
-			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f = swapZ;
+			swapZ = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ;
+			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ;
+			QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ = swapZ;
 			QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = QUAREFEN_f04d5ad1029ea9a0efbbb2f6b2069349f4033709 + QUAREFEN_07f4f713f263219ed01a9b16f2149cec7826aa71;
 		}
 	}
@@ -81,7 +81,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 		int area = baseArea;
 		// The standard area is used unless this flag is set, so the ratio is then exactly 1.
 		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
-			area = (int)((QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_8d8d314c53bbf7906f50b325a37f3aea0371e800 - QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_a7cd53d73922a0fa204379aa9d9c59fd90bdd295) * (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_72f9b1f25175e2cfa8eb369f43737c5cfaf8310f - QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3565013cf35c9bc9c41acde848badf5e5485acf5) * 1.5f);
+			area = (int)((QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxX - QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinX) * (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMaxZ - QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.spawnMinZ) * 1.5f);
 		float ratio = (float)area / (float)baseArea;
 		// Example: a value of 3 at ratio 1.5 becomes 4.5 and rounds to 4; Mathf.Round sends halves
 		// to the even number.

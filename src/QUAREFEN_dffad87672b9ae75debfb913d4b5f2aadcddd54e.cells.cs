@@ -33,7 +33,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
         // The cell's street scene is skipped when this flag is set; the later block placement also
         // requires the same flag to be false.
         if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8) {
-            UnityEngine.Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y]);
+            UnityEngine.Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[x, y]);
             QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 = (QUAREFEN_b718d405d1ecb91f9ca2785d0c754100da51532d + QUAREFEN_b718d405d1ecb91f9ca2785d0c754100da51532d);
         }
         // This wait runs even when no street scene was requested; it then simply yields one frame.
@@ -61,7 +61,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
             // tx and ty each run 0..1, visiting quadrants in the order (0,0), (0,1), (1,0), (1,1).
             for (var tx = 0; tx <= 1; tx++) {
                 for (var ty = 0; ty <= 1; ty++) {
-                    var blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, tx, ty];
+                    var blockKey = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, tx, ty];
                     // A key already in placedBlocks is skipped, so a block that spans several
                     // quadrants is loaded once, by the first quadrant visited that holds it.
                     if (blocksLeft > 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a(placedBlocks, blockKey) == -1) {
@@ -130,7 +130,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                             pivot = new UnityEngine.Vector3(64.8486f, 0, 136.0201f);
                             QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668 = 6;
                             // Same key to the right: a block two quadrants wide keeps angle 0.
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_4d91a6a6ba87ecdf701695356862b7e313833dd3 = (int)a;
                                 blockAngle = 0;
@@ -140,7 +140,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                             }
                             // Same key below: a block two quadrants tall is turned 270 degrees so
                             // its long side runs along the column.
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 = (int)b;
                                 blockAngle = 270;
@@ -158,7 +158,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                             QUAREFEN_435f0e74520286ee13607daa3611272d0e2bce1e = (int)e;
                             pivot = new UnityEngine.Vector3(136.7946f, 0, 136.0201f);
                             QUAREFEN_776b03babe2330414a951585e50e4e33691f79af = (QUAREFEN_4ce062aa9eaef861743885cb533dee3a8ecf6591 + QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa);
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_ed237725e0db7996f2ca0378e2d9a90dc344a4dc = (int)(47.5f - QUAREFEN_49bb6f5ce01136d4a37df2cb22cddaf21655ca0f);
                                 blockAngle = 0;
@@ -166,7 +166,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                                 pivot = new UnityEngine.Vector3(100.6f, 0, 100.1f);
                                 QUAREFEN_cc767cfa7b5ff710241f2c7df18f55664954d301 = (24 - QUAREFEN_ee66b14b1e2a92c2676c607e53525d7605005e6a);
                             }
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_cc767cfa7b5ff710241f2c7df18f55664954d301 = -7;
                                 pivot = new UnityEngine.Vector3(100.6f, 0, 100.1f);
@@ -183,7 +183,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                             QUAREFEN_c93454a94a8c372447c1f52221eb8bdcca1bba98 = (int)g;
                             pivot = new UnityEngine.Vector3(64.8486f, 0, 63.9866f);
                             QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf = (78.25f - QUAREFEN_1799170db19ab4e5f0333a24ea70cb7e83bb7546);
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 0] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 0] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_5f618339a14e657766f9784c9288645fe7d95b3c = (int)h;
                                 pivot = new UnityEngine.Vector3(100.6f, 0, 100.1f);
@@ -191,7 +191,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                                 blockAngle = 90;
                                 QUAREFEN_5f618339a14e657766f9784c9288645fe7d95b3c = (int)i;
                             }
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 1] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 1] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_267165bdfee2c9c42c04dfa51edf513b19f1e34b = 17.25f;
                                 pivot = new UnityEngine.Vector3(100.6f, 0, 100.1f);
@@ -210,7 +210,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                             QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf = (59.75f + QUAREFEN_8b534cffc85465c4f59b60fa16bca8a2eed03bd1);
                             pivot = new UnityEngine.Vector3(136.7946f, 0, 63.9866f);
                             QUAREFEN_cc767cfa7b5ff710241f2c7df18f55664954d301 = 105.5f;
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 1, 0] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 1, 0] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_a4489b03eb746bff5f10a7faedce719e4c4dbb99 = 9.25f;
                                 pivot = new UnityEngine.Vector3(100.6f, 0, 100.1f);
@@ -218,7 +218,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                                 blockAngle = 180;
                                 QUAREFEN_77f1f8ed3ebd4d0721fe25fa5fc1a36efc1ba844 = 37;
                             }
-                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[x, y, 0, 1] == blockKey) {
+                            if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[x, y, 0, 1] == blockKey) {
                                 blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b = (QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf - QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668);
                                 pivot = new UnityEngine.Vector3(100.6f, 0, 100.1f);

@@ -53,7 +53,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 						// State 3 then also skips block placement.
 						if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8)
 						{
-							Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[tq, ts]);
+							Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[tq, ts]);
 							QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 = QUAREFEN_b718d405d1ecb91f9ca2785d0c754100da51532d + QUAREFEN_b718d405d1ecb91f9ca2785d0c754100da51532d;
 						}
 						return YieldDefault(3);
@@ -146,7 +146,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 					{
 						while (tg <= 1)
 						{
-							th = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, tf, tg];
+							th = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, tf, tg];
 							// td records every block name already loaded. A block that fills
 							// several cells is loaded only once, from the first cell the walk
 							// reaches.
@@ -230,7 +230,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 									// the origin cell with a fixed angle. It turns about the
 									// district centre (100.6, 0, 100.1), which makes it cover both
 									// cells.
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 0] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 1, 0] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_4d91a6a6ba87ecdf701695356862b7e313833dd3 = (int)filler1;
@@ -239,7 +239,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 										to = new Vector3(100.6f, 0f, 100.1f);
 										QUAREFEN_cc767cfa7b5ff710241f2c7df18f55664954d301 = 35.25f;
 									}
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 1] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 0, 1] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 = (int)filler2;
@@ -260,7 +260,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 									// other than its top-left cell. The fixed angle about the
 									// district centre swings it from the origin cell onto the
 									// cells it shares.
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 0] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 0, 0] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_ed237725e0db7996f2ca0378e2d9a90dc344a4dc = (int)(47.5f - QUAREFEN_49bb6f5ce01136d4a37df2cb22cddaf21655ca0f);
@@ -269,7 +269,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 										to = new Vector3(100.6f, 0f, 100.1f);
 										QUAREFEN_cc767cfa7b5ff710241f2c7df18f55664954d301 = 24 - QUAREFEN_ee66b14b1e2a92c2676c607e53525d7605005e6a;
 									}
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 1] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 1, 1] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_cc767cfa7b5ff710241f2c7df18f55664954d301 = -7;
@@ -286,7 +286,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 									QUAREFEN_c93454a94a8c372447c1f52221eb8bdcca1bba98 = (int)filler5;
 									to = new Vector3(64.8486f, 0f, 63.9866f);
 									QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf = 78.25f - QUAREFEN_1799170db19ab4e5f0333a24ea70cb7e83bb7546;
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 0] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 0, 0] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_5f618339a14e657766f9784c9288645fe7d95b3c = (int)filler6;
@@ -295,7 +295,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 										tn = 90;
 										QUAREFEN_5f618339a14e657766f9784c9288645fe7d95b3c = (int)filler7;
 									}
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 1] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 1, 1] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_267165bdfee2c9c42c04dfa51edf513b19f1e34b = 17.25f;
@@ -314,7 +314,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 									QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf = 59.75f + QUAREFEN_8b534cffc85465c4f59b60fa16bca8a2eed03bd1;
 									to = new Vector3(136.7946f, 0f, 63.9866f);
 									QUAREFEN_cc767cfa7b5ff710241f2c7df18f55664954d301 = 105.5f;
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 1, 0] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 1, 0] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_a4489b03eb746bff5f10a7faedce719e4c4dbb99 = 9.25f;
@@ -323,7 +323,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 										tn = 180;
 										QUAREFEN_77f1f8ed3ebd4d0721fe25fa5fc1a36efc1ba844 = 37;
 									}
-									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[tq, ts, 0, 1] == th)
+									if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[tq, ts, 0, 1] == th)
 									{
 										tm = new Vector3(-24.5f + tb.x, 0.03f, 21.36634f + tb.z);
 										QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b = QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf - QUAREFEN_2fe0d2481f365295b9e311b0870962f218e37668;

@@ -357,7 +357,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 						QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_49bb6f5ce01136d4a37df2cb22cddaf21655ca0f = 63;
 						// Always 700 instances, whatever spawnCount is. The count only limits how
 						// many are activated, and it is capped at 700.
-						for (this.createIndex = 1; this.createIndex <= 700; this.createIndex++) this.spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_e5ef5aa1ef970c23c3c59c0a6039b00d5e96b37a(this.prefab, ((object)(0)), ((object)(false))));
+						for (this.createIndex = 1; this.createIndex <= 700; this.createIndex++) this.spawned.Add(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(this.prefab, ((object)(0)), ((object)(false))));
 						// Yields one frame between creating the instances and checking them, so a
 						// destroyed instance reads as false in step 3.
 						return this.YieldDefault(3);

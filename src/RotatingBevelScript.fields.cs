@@ -3,7 +3,7 @@ using UnityEngine;
 // The readable names the outpost capture (RotatingBevelScript.cs) calls. The wave state is
 // QUAREFEN_aa3b042b…'s, the save goes through the prefs store QUAREFEN_57cc3375… in the order the
 // end of round uses, the protected numbers are QUAREFEN_52bb3c81…'s, the prompt line and the
-// victory freeze are the HUD's (QUAREFEN_9db546c7…) and the event report is QUAREFEN_7339c2a2…'s.
+// victory freeze are the HUD's (QUAREFEN_9db546c7…) and the event report is WebService's.
 public partial class RotatingBevelScript : MonoBehaviour
 {
 	// The capture mode's state: retry or victory ends the capture, and the outpost the player
@@ -46,9 +46,9 @@ public partial class RotatingBevelScript : MonoBehaviour
 
 	static class PortalButtonTarget
 	{
-		public static void PortalButtonTargetActivate(string text, float seconds) { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(text, seconds); }
+		public static void PortalButtonTargetActivate(string text, float seconds) { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(text, seconds); }
 
-		public static void PortalButtonTargetDeactivate() { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(string.Empty, 0f); }
+		public static void PortalButtonTargetDeactivate() { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(string.Empty, 0f); }
 	}
 
 	static class RushScript
@@ -71,7 +71,7 @@ public partial class RotatingBevelScript : MonoBehaviour
 
 	static class AnalyticsReporter
 	{
-		public static void ReportEvent(string name, int first, int second) { QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(name, first, second); }
+		public static void ReportEvent(string name, int first, int second) { WebService.RequestAction(name, first, second); }
 	}
 }
 

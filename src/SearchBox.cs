@@ -87,7 +87,7 @@ public static int instanceCounter;
       canSearch = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0;
     }
     if (canSearch) {
-      canSearch = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 == false;
+      canSearch = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer == false;
     }
     if (canSearch) {
       canSearch = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f == string.Empty;
@@ -168,7 +168,7 @@ public static int instanceCounter;
     // and a zero bar keeps the plain prompt.
     float percent = searchProgress / searchDuration * 100;
     if (!(percent <= 0)) message = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5290fd8464c03391fe4450a980ded7e5abfdebd0f(), Mathf.Ceil(percent).ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()), "%");
-    QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(message, 1.35f);
+    QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(message, 1.35f);
   }
   public virtual void HandleSearch() {
     // This returns only when searching is blocked while the button is held. In every other case
@@ -183,7 +183,7 @@ public static int instanceCounter;
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = this;
       BeginSearch();
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
-      QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(this);
+      WebService.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(this);
     }
     // Completion needs searchEnabled and a full bar. Without contents the bar is reset to 0, so
     // the empty-box branch fires once per fill rather than every frame.
@@ -202,11 +202,11 @@ public static int instanceCounter;
     if (showMessage) {
       // Only results 1 to 5 select a message. Any other value shows none.
       Int32 messageIndex = (Int32) QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 5);
-      if (messageIndex == 1) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a21e2954a38f8e98fa8c0469473202639761e0b7f(), 2);
-      if (messageIndex == 2) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f96507673002d4953008d93de0601213649710bdf(), 2);
-      if (messageIndex == 3) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dc201a821b2482fa9b418d0dd0cb60fd6406facef(), 2);
-      if (messageIndex == 4) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_687456cc604e75889105cb8a55312d3c08deefd2f(), 2);
-      if (messageIndex == 5) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a5cb56743c5d491f89c06e302bb13c15074790d0f(), 2);
+      if (messageIndex == 1) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a21e2954a38f8e98fa8c0469473202639761e0b7f(), 2);
+      if (messageIndex == 2) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f96507673002d4953008d93de0601213649710bdf(), 2);
+      if (messageIndex == 3) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dc201a821b2482fa9b418d0dd0cb60fd6406facef(), 2);
+      if (messageIndex == 4) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_687456cc604e75889105cb8a55312d3c08deefd2f(), 2);
+      if (messageIndex == 5) QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a5cb56743c5d491f89c06e302bb13c15074790d0f(), 2);
     }
     isFinished = true;
     searchProgress = 0;

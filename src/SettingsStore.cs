@@ -1,5 +1,5 @@
 /// <summary>
-/// The batch writer of the defaults (QUAREFEN_7339c2a2….InitializeDefaults): the stored-values class
+/// The batch writer of the defaults (WebService.InitializeDefaults): the stored-values class
 /// QUAREFEN_52bb3c81… under a readable name. Begin checks the store, SetValue writes a value with
 /// its starting state, End commits the batch, SaveSetting writes and commits one value, as the store's other callers do.
 /// </summary>

@@ -19,8 +19,8 @@ public partial class SlotStats : MonoBehaviour
 
 	static bool isFrozen
 	{
-		get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2; }
-		set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = value; }
+		get { return QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer; }
+		set { QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = value; }
 	}
 
 	static int freezeState
@@ -38,7 +38,7 @@ public partial class SlotStats : MonoBehaviour
 
 	static void ShowGameOver()
 	{
-		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_17fb6662e09c38bd721b39fc6f6f5a5e3f7e2841();
+		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowCursor();
 	}
 
 	// Nothing in the project makes this client the host.

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 public partial class TeslaMultiFireController
 {
 	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 owner { get { return QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
-	int weaponSlot { get { return QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a; } }
+	int weaponSlot { get { return activeSlot; } }
 	[System.NonSerialized] public List<GameObject> hitTargets = new List<GameObject>();
 
 	// The first hit of the chain, shared with the orders.

@@ -27,7 +27,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	string[] slotNames { get { return QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad; } }
 	string[] slotLabels { get { return QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd; } }
 	string[] slotKinds { get { return QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b; } }
-	int currentSlot { get { return QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a; } }
+	int currentSlot { get { return activeSlot; } }
 	float[] localLimits = new float[4];
 	int[] limitValues = new int[4];
 	float stateValue1, stateValue2, stateValue3, stateValue4, localValue1, localValue2, extraValue;
@@ -62,7 +62,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	void SelectSlot(int slot, object temp) { SelectWeapon(slot, temp); }
 
 	// The magazine display shows the current slot; the shot counters and firing start from zero.
-	void SetupSlots() { QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6(); }
+	void SetupSlots() { UpdateMagazineDisplay(); }
 	void ResetState() { SetBootLimitsForPlayer(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0); }
 
 	// Each frame the magazine display follows the rounds left in the current slot.
@@ -70,7 +70,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	{
 		while (true)
 		{
-			QUAREFEN_478fd17608b527ec931643791e2f14512ba793d6();
+			UpdateMagazineDisplay();
 			yield return null;
 		}
 	}

@@ -1,5 +1,5 @@
 /// <summary>
-/// The readers of the defaults' hidden values (QUAREFEN_7339c2a2….InitializeDefaults): the stored-values
+/// The readers of the defaults' hidden values (WebService.InitializeDefaults): the stored-values
 /// class's two text readers under readable names. The text stays in its hidden form; no decoder is
 /// part of the project.
 /// </summary>

@@ -1,11 +1,11 @@
 using UnityEngine;
 
 // The player weapon under the names its readable part Weapon.dispatch (hit dispatch with falloff, shot
-// effects) calls it by: the tags and handlers of QUAREFEN_da2dfb0e..., the miss path, the muzzle and
+// effects) calls it by: the tags and handlers of RouteHit, the miss path, the muzzle and
 // barrels, the tracer colours and pools of QUAREFEN_52453fc4...
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
-	// An enemy body (limb) and a player struck by the shot, as QUAREFEN_da2dfb0e... routes them.
+	// An enemy body (limb) and a player struck by the shot, as RouteHit routes them.
 	bool HitLimb(RaycastHit hit, object direction, object damage, object force, object source, object crit, object shotContext, object limbContext, object layerMask)
 	{
 		return QUAREFEN_5d398563bc1e5dc0faa4ce04f17786d56d420fec(hit, direction, damage, force, source, crit, shotContext, limbContext, layerMask);
@@ -22,14 +22,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
 	void FireShot(object direction, object range, bool vibrateOnly) { QUAREFEN_4bff91854ff940cc7233665ef301fff4073cb2e9(direction, range, vibrateOnly); }
 
-	GameObject muzzleFlash { get { return QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526(); } }
+	GameObject muzzleFlash { get { return CurrentMuzzle(); } }
 	GameObject[] barrels { get { return new[] { QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d, QUAREFEN_b56d82a042a8db76dcec95e738bd75be58cd6b17 }; } }
 	int barrelIndex { get { return QUAREFEN_ef4ebdb39f2be5592cfd1d32b46736e30623c9a2; } }
 	// A shot is reported under the slot it was fired from (kept encoded, as its reader decodes it).
-	int shotEventId { get { return SecureValue.Encode(QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a); } }
+	int shotEventId { get { return SecureValue.Encode(activeSlot); } }
 
 	// The tracer's two colours: the equipped gun's, or those kept under another gun code.
-	Color ShotSoundFarRange() { return QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(); }
+	Color ShotSoundFarRange() { return TracerColor(); }
 	Color ShotSoundNearRange() { return QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c(); }
 	Color ShotSoundFarRange(string code) { return QUAREFEN_99634bddb86a1bdcb98150b48b41bfc77537bb25.ContainsKey(code) ? QUAREFEN_99634bddb86a1bdcb98150b48b41bfc77537bb25[code] : ShotSoundFarRange(); }
 	Color ShotSoundNearRange(string code) { return QUAREFEN_284c0de81dda09690af1ead30ef85b1a623971d0.ContainsKey(code) ? QUAREFEN_284c0de81dda09690af1ead30ef85b1a623971d0[code] : ShotSoundNearRange(); }
@@ -43,7 +43,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	float ForceFallOff(float value, float distance, float amount, float startRange, float steepness) { return DamageFallOff(value, distance, amount, startRange, steepness); }
 }
 
-// The tags, attribute keys and values Weapon.dispatch reads (the hidden ones QUAREFEN_da2dfb0e... and
+// The tags, attribute keys and values Weapon.dispatch reads (the hidden ones RouteHit and
 // QUAREFEN_52453fc4... read; the others give their own names).
 public static class WeaponOpts
 {

@@ -24,7 +24,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 WeaponTable { get { return this; } }
     QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 gun { get { return this; } }
     string GetEntry(string[] table, int index) { return table[index]; }
-    int CurrentIndex() { return QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a; }
+    int CurrentIndex() { return activeSlot; }
     string CurrentModelName() { return wModelName; }
     MachinePlatform GetMachinePlatform() { return (MachinePlatform)GetComponentInChildren(typeof(MachinePlatform)); }
 

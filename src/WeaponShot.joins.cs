@@ -2,19 +2,19 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // The player weapon under the names its readable bouncing round (WeaponShot.ShootShotgun, the
-// twin of the explosive round QUAREFEN_209a1a02...) calls it by: its decoded stats, the shot's
+// twin of the explosive round FireExplosiveRound) calls it by: its decoded stats, the shot's
 // owner and slot, the tracer colours, and the blasts and tracers of QUAREFEN_3aa87e2f...
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
 	static readonly WeaponStatSource statSource = new WeaponStatSource();
 	WeaponStatSource w { get { return statSource; } }
 	bool shotOwner { get { return QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2; } }
-	int shotOwnerStats { get { return QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a; } }
+	int shotOwnerStats { get { return activeSlot; } }
 	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 _weaponUser { get { return QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
 	// The knockback the round's blasts carry (the other rounds pass 1).
 	[System.NonSerialized] public float projectileBounces = 1f;
 
-	Color GetImpactParticles() { return QUAREFEN_2cdd6189bfb8addb93e82762a6edf87902dd00a9(); }
+	Color GetImpactParticles() { return TracerColor(); }
 	Color GetTrailParticles() { return QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c(); }
 
 	// A round whose first ray struck nothing ends the shot in progress, as a stop does.

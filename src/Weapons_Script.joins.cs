@@ -24,7 +24,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     IEnumerator FireShotgun(Vector3 direction, float damage, Vector3 force, int shooterNum, int crit, float range, object sound, int layerMask, object muzzlePos)
     {
         QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = true;
-        return QUAREFEN_40a8343340b4a7e240938e066b98ea2305493409(direction, damage, force, shooterNum, crit, range, 1f);
+        return BurstFire(direction, damage, force, shooterNum, crit, range, 1f);
     }
 
     void FireStandardShot(Vector3 direction, float damage, Vector3 force, int shooterNum, int crit, float range, object sound, int layerMask, object muzzlePos)

@@ -8,6 +8,6 @@ public static class WorldData
 
 	public static string GetAreaName(int x, int y)
 	{
-		return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0f39ddce7ef3301faff70e1e5c5715895c4b9935(x, y);
+		return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.LotTypeAt(x, y);
 	}
 }

@@ -43,7 +43,7 @@ public partial class generatez : MonoBehaviour {
 				GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f()).transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(arh));
 
 				if(!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_9f3f41f91e9886acce625bfcc7d5266ad0f4cce8){
-					Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[are, arf]);
+					Application.LoadLevelAdditive(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes[are, arf]);
 				}
 				// This wait runs even when the second load was skipped; in that case it usually
 				// ends after a single frame.
@@ -65,7 +65,7 @@ public partial class generatez : MonoBehaviour {
 					// (1,1).
 					for(int column = 0; column <= 1; column++){
 						for(int row = 0; row <= 1; row++){
-							string blockName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, column, row];
+							string blockName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, column, row];
 							// A name already in the list is skipped, so a block that spans several
 							// quadrants loads only once, from the first quadrant that names it.
 							// The limit stays at 4 and is never lowered here, so it never causes a
@@ -135,12 +135,12 @@ public partial class generatez : MonoBehaviour {
 								pivot = new Vector3(64.8486f, 0, 136.0201f);
 								// This branch can only match in a later quadrant, because a name
 								// already loaded is skipped before placement runs.
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 1, 0] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 1, 0] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									angle = 0;
 									pivot = new Vector3(100.6f, 0, 100.1f);
 								}
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 0, 1] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 0, 1] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									angle = 270;
 									pivot = new Vector3(100.6f, 0, 100.1f);
@@ -150,12 +150,12 @@ public partial class generatez : MonoBehaviour {
 								position = new Vector3(47.61055f + center.x, 0.03f, 21.36634f + center.z);
 								angle = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 3) * 90;
 								pivot = new Vector3(136.7946f, 0, 136.0201f);
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 0, 0] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 0, 0] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									angle = 0;
 									pivot = new Vector3(100.6f, 0, 100.1f);
 								}
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 1, 1] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 1, 1] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									pivot = new Vector3(100.6f, 0, 100.1f);
 									angle = 90;
@@ -165,12 +165,12 @@ public partial class generatez : MonoBehaviour {
 								position = new Vector3(-24.5f + center.x, 0.03f, -50.63365f + center.z);
 								angle = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, 3) * 90;
 								pivot = new Vector3(64.8486f, 0, 63.9866f);
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 0, 0] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 0, 0] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									pivot = new Vector3(100.6f, 0, 100.1f);
 									angle = 90;
 								}
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 1, 1] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 1, 1] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									pivot = new Vector3(100.6f, 0, 100.1f);
 									angle = 180;
@@ -182,12 +182,12 @@ public partial class generatez : MonoBehaviour {
 								// In this quadrant the random angle is always replaced by 180.
 								angle = 180;
 								pivot = new Vector3(136.7946f, 0, 63.9866f);
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 1, 0] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 1, 0] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									pivot = new Vector3(100.6f, 0, 100.1f);
 									angle = 180;
 								}
-								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[are, arf, 0, 1] == blockName){
+								if(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks[are, arf, 0, 1] == blockName){
 									position = new Vector3(-24.5f + center.x, 0.03f, 21.36634f + center.z);
 									pivot = new Vector3(100.6f, 0, 100.1f);
 									angle = 90;

@@ -10,10 +10,10 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weaponData { get { return this; } }
     int GetState(int value) { return SecureValue.Decode(value); }
     // The slot, kept encoded as its reader decodes it.
-    int cIndex { get { return SecureValue.Encode(QUAREFEN_ead6470aa48217b40f1ed9af0059d7d4805dc04a); } }
+    int cIndex { get { return SecureValue.Encode(activeSlot); } }
     [System.NonSerialized] public string[] weaponType = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
     [System.NonSerialized] public int wBayonet = SecureValue.Encode(-1);
-    GameObject firePoint { get { return QUAREFEN_d0f394f226ec07f99b175f5cce7cb18904d3a526(); } }
+    GameObject firePoint { get { return CurrentMuzzle(); } }
     QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 characterStatus { get { return QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
     // A flame stream is active while a flame projectile of the pool is in flight.
     bool flamerActive { get { return MainManagerScript.instance && MainManagerScript.instance.flameProjectilePool.Exists(p => p && p.activeSelf); } }
@@ -35,7 +35,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
     void CheckCannonFire(object direction, object damage, object force, object giveXP, object crit, object range, object specialMulti, object wpnRange, object isAdditional)
     {
-        QUAREFEN_209a1a0259d9435dcb2e58c98679078f831785e4((Vector3)direction, RuntimeServices.UnboxSingle(damage), RuntimeServices.UnboxInt32(giveXP), RuntimeServices.UnboxSingle(range), FigureOutElementalSituation());
+        FireExplosiveRound((Vector3)direction, RuntimeServices.UnboxSingle(damage), RuntimeServices.UnboxInt32(giveXP), RuntimeServices.UnboxSingle(range), FigureOutElementalSituation());
     }
 
     public static float additionalSpriteRenderer, attackFireSecondary, CannonFadeRate, changeCooldown, fireOffset, fireSoundAdjust, FlamerFadeRate, fMinDamage, gameMode, gunNewTarget, influenceRoll, maskWeight, maskWeightBase, multiFireSlide, newDamageLevel, number1, numOfProjectilesToAdd, projectileNum, script2, script3, sigID, spreadOffset, wDamageLevel, wDamageOffset, wFireOffset;

@@ -114,7 +114,7 @@ namespace Start
             void Awake()
             {
                 // A new run of the player: the generator's tables start empty, as in a fresh process.
-                System.Array.Clear(Generator.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a);
+                System.Array.Clear(Generator.lotBlocks);
                 Generator.data.Clear();
                 Generator.questList.Clear();
                 // The city's lot layout (what the map asset held; a blank placeholder here): every cell
@@ -123,7 +123,7 @@ namespace Start
                     for (int y = 1; y <= 55; y++)
                     {
                         Generator.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y] = 1;
-                        Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[x, y] = " ";
+                        Generator.lotTypes[x, y] = " ";
                     }
                 // The loader fills the lot grid from the seed and registers the quests.
                 QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(WorldSeed);

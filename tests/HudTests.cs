@@ -26,8 +26,8 @@ namespace Tests
         /// <summary>The HUD's screen states are statics of the game's HUD class: closed before each run.</summary>
         static void CloseScreens()
         {
-            Hud.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876 = 0;
-            Hud.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            Hud.hudMenuState = 0;
+            Hud.screenHoldsPlayer = false;
             Hud.QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
             Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
             MenuPanel.menuState = 0;
@@ -82,7 +82,7 @@ namespace Tests
             Assert.Contains("Box (412,179,200,460)", menu);
             Assert.Equal(8, menu.Split('\n').Count(l => l.StartsWith("Button (422,") && l.Contains(",180,40)")));
             Assert.DoesNotContain("Box (412,179,200,460)", Screen(output, 16));
-            Assert.Equal(0, Hud.QUAREFEN_e8bb56e2abdbadd224a525927e7b030f42127876);
+            Assert.Equal(0, Hud.hudMenuState);
         }
 
         [Fact]
@@ -435,7 +435,7 @@ namespace Tests
         {
             CloseScreens();
             StartRun.Run("--scene", "game", "--frames", "1");
-            Hud.QUAREFEN_a80ae439f6fc4e07590d6b011aaabbd319d743c8("alert one", 1f);
+            Hud.ShowAlertMessage("alert one", 1f);
             var frame = UnityEngine.Time.frameCount + 1;
             GUI.RecordFrames.Add(frame);
             GUI.RecordFrames.Add(frame + 55);

@@ -21,7 +21,7 @@ namespace Tests
             GameHud.chatMessages.Clear(); GameHud.chatNames.Clear(); GameHud.chatColors.Clear();
             GameHud.chatTimes.Clear(); GameHud.chatImportant.Clear(); GameHud.chatRanks.Clear();
             LoopbackServer.ResetAll();
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
+            WebService.pendingRequests.Clear();
         }
 
         static string Game(int frames)
@@ -258,7 +258,7 @@ namespace Tests
         {
             Game(3);
             int from = Engine.Log.Count;
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a("act", 1);
+            WebService.RequestAction("act", 1);
             Engine.Run(400);
             var log = Engine.Log.Skip(from).ToList();
             // The first send and two retries, each refused, then the fatal path.
@@ -310,7 +310,7 @@ namespace Tests
             using (Serve(port, "x", heard))
             {
                 System.Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", "http://127.0.0.1:" + port);
-                try { QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(box); Engine.Run(30); }
+                try { WebService.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(box); Engine.Run(30); }
                 finally { System.Environment.SetEnvironmentVariable("PROGRAM_WEB_REDIRECT", null); }
             }
             string action = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9427caf6c207774dc8c1ab14d08977a33820c1aef();
@@ -408,7 +408,7 @@ namespace Tests
         {
             var keys = new System.Collections.Generic.List<string>(); var values = new System.Collections.Generic.List<string>();
             for (int i = 0; i < pairs.Length; i += 2) { keys.Add(pairs[i]); values.Add(pairs[i + 1]); }
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc79329bcb1c50a3f7749c8adadeedcad841f3db(
+            WebService.QUAREFEN_fc79329bcb1c50a3f7749c8adadeedcad841f3db(
                 new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values));
         }
 

@@ -5,7 +5,7 @@ using Slots = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
 using Control = QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49;
 using Movement = QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6;
 using Handler = QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8;
-using Items = QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0;
+using Items = ItemTables;
 
 namespace Tests
 {

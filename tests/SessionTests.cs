@@ -23,7 +23,7 @@ namespace Tests
             S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
             S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
             S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = false;
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_768fd1230cec9f5b8b766012926d210cd053b3df = 0;
             SetStored("QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f", 0);   // the frozen mark a round end stores
             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
@@ -53,7 +53,7 @@ namespace Tests
             S.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Clear(); S.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Clear();
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = null;
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = false;
             S.SFSObject = null; S.QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = null;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
@@ -86,11 +86,11 @@ namespace Tests
         /// <summary>Empties the HUD's message slots (nothing in the build expires them yet).</summary>
         static void ClearHud()
         {
-            System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_971da9e7820e4f11af31c83412eb06084e1b5a9e);
-            System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c);
+            System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertSeconds);
+            System.Array.Clear(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertMessages);
         }
 
-        static bool HudShows(string message) => QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b96a98d98fa16cda765438517c8f0ba149bbe74c.Any(m => m != null && m.Contains(message));
+        static bool HudShows(string message) => QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertMessages.Any(m => m != null && m.Contains(message));
 
         [Fact]
         public void BootLoopTicksAdvanceTheSessionClockEachFrame()
@@ -99,10 +99,10 @@ namespace Tests
             Game(50);
             Assert.InRange(S.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3, 0.95f, 1.01f);
             // While the game is over the clock stands still.
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = true;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = true;
             float stopped = S.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3;
             Engine.Run(10);
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2 = false;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = false;
             Assert.Equal(stopped, S.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3);
         }
 
@@ -508,7 +508,7 @@ namespace Tests
             Assert.Equal(3, SlotStats.totalSlotCount);
             Assert.Equal("66", SlotStats.emptySlotPercentText);
             SlotStats.FreezePlayer();
-            Assert.True(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a9c27747c8598bf0d2447f4fefb17b51445ec4f2);
+            Assert.True(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer);
             Assert.Equal(99999f, Player.GetComponent<Rigidbody>().mass);
         }
 

@@ -21,7 +21,7 @@ namespace Tests
         public static string Again(params string[] args)
         {
             // A new run starts with no web request still queued by an earlier run in this process.
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
+            WebService.pendingRequests.Clear();
             // A new run: the integrity guard's baseline is built again by the run's guard (its Start).
             QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
             // A new run: the loopback server has no users of an earlier run in this process.

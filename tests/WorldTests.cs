@@ -32,7 +32,7 @@ namespace Tests
             // The integrity guard's baseline is built again by the new run's guard (its Start).
             QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_8c25e40633c79f1b1d470a9ef0c04790c20fee09 = false;
             // No web request is still queued by an earlier run (a hit's report, say).
-            QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12.Clear();
+            WebService.pendingRequests.Clear();
             // No exit or entrance is being arrived at (travel sets these), and the saved map cell
             // is this profile's.
             Generator.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
@@ -75,14 +75,14 @@ namespace Tests
 
         static string Name(string accessor) => Start.Scenes.HiddenName(accessor);
 
-        static string[,,,] Blocks => (string[,,,])Generator.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a.Clone();
+        static string[,,,] Blocks => (string[,,,])Generator.lotBlocks.Clone();
 
         [Fact]
         public void CityMapFillsEveryLotFromTheSeedAndTheSameSeedGivesTheSameMap()
         {
             Start.Scenes.WorldSeed = 0;
             Game(1);
-            var types = (string[,])Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6.Clone();
+            var types = (string[,])Generator.lotTypes.Clone();
             var blocks = Blocks;
             string countryside = Name("QUAREFEN_3aa1a6867bdcffaa303eea5c9894c677b418b96ef");
             for (int x = 1; x <= 59; x++)
@@ -114,15 +114,15 @@ namespace Tests
             Game(120, () =>
             {
                 PlayerAndCleanup();
-                Cache.instance.cached_loadingObject.StartCoroutine(Generator.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1005, 1003));
+                Cache.instance.cached_loadingObject.StartCoroutine(Generator.BuildCell(1005, 1003));
             });
             // Cell (1005, 1003) is column 6, row 23: every neighbour is a lot, so the base is the
             // four-way piece; then the lot's street scene and each distinct block of its four slots.
             var loads = Engine.Log.Where(l => l.StartsWith("LoadLevelAdditive: ")).Select(l => l.Substring(19)).ToList();
             Assert.Equal(Name("QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f") + "4", loads[0]);
-            Assert.Equal(Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[6, 23], loads[1]);
+            Assert.Equal(Generator.lotTypes[6, 23], loads[1]);
             var manifest = Cache.instance.cached_globalExteriorManifest;
-            var keys = Enumerable.Range(0, 4).Select(i => Generator.QUAREFEN_4f036f6771f58b917edcad1d11cace6b7a6fbf8a[6, 23, i / 2, i % 2]).Distinct().ToList();
+            var keys = Enumerable.Range(0, 4).Select(i => Generator.lotBlocks[6, 23, i / 2, i % 2]).Distinct().ToList();
             Assert.Equal(2 + keys.Count, loads.Count);
             var tables = new[] { manifest.miscBlocks, manifest.newBlocks, manifest.suburbanBlocks, manifest.industrialBlocks, manifest.urbanBlocks, manifest.officeBlocks, manifest.retailBlocks };
             Assert.All(loads.Skip(2), scene => Assert.Contains(tables, t => t.Contains(scene)));
@@ -142,7 +142,7 @@ namespace Tests
             Game(300, () =>
             {
                 PlayerAndCleanup();
-                Cache.instance.cached_loadingObject.StartCoroutine(Generator.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1005, 1003));
+                Cache.instance.cached_loadingObject.StartCoroutine(Generator.BuildCell(1005, 1003));
             });
             // The placed copies keep their pool's name (the pools' placeholders are named by slot).
             var placed = Engine.Objects.Where(o => o.transform.position.y > 0.02f && o.transform.position.y < 0.03f).ToList();
@@ -163,7 +163,7 @@ namespace Tests
             Game(120, () => PlayerAndCleanup(), "1002_1007");
             Assert.Contains("start: relocate to the saved map cell", Engine.Log);
             // The area load builds the saved cell, column 3 and row 27: its street scene is loaded.
-            Assert.Contains("LoadLevelAdditive: " + Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[3, 27], Engine.Log);
+            Assert.Contains("LoadLevelAdditive: " + Generator.lotTypes[3, 27], Engine.Log);
             // No profile is open, so there is no saved spot inside the cell: the player is parked
             // above the cell while it settles, then put down on a free spot inside it (the player
             // is a live body and the placeholder cell has no ground, so it sinks from there).
@@ -182,7 +182,7 @@ namespace Tests
                 var point = new GameObject("spawn point");
                 point.transform.position = new Vector3(120, 0, 60);
                 point.AddComponent<SpawnPoint>().yHeightBonus = 0.5f;
-                Cache.instance.cached_loadingObject.StartCoroutine(Generator.QUAREFEN_d2b32bb0f5c3684f141f6e38a19bc190ccc60ac7(1005, 1003));
+                Cache.instance.cached_loadingObject.StartCoroutine(Generator.BuildCell(1005, 1003));
             });
             var position = Player.transform.position;
             Assert.InRange(position.x, 119.5f, 120.5f);
@@ -352,7 +352,7 @@ namespace Tests
             var player = Cache.instance.cached_player0;
             Cache.instance.cached_loadingObject.QUAREFEN_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(false, 70f, 40f, 90, 0);
             Engine.Run(120);
-            Assert.Equal(2, Engine.Log.Count(l => l == "LoadLevelAdditive: " + Generator.QUAREFEN_115ab0ce2064c285d74d601e04562cbffedeeae6[3, 27]));
+            Assert.Equal(2, Engine.Log.Count(l => l == "LoadLevelAdditive: " + Generator.lotTypes[3, 27]));
             Assert.Equal(70f, player.transform.position.x);
             Assert.Equal(40f, player.transform.position.z);
 

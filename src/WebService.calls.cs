@@ -2,15 +2,15 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Routines of QUAREFEN_7339c2a2… that its callers use and no file holds: the public form of the
+/// Routines of WebService that its callers use and no file holds: the public form of the
 /// reply check, the form builder for UnityScript arrays, the reply parser and the stored-key join.
 /// </summary>
-public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
+public partial class WebService
 {
 	// The reply check QUAREFEN_8e27ea70, for the request runner.
 	public static KeyValuePair<List<string>, List<string>> QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(WWW www)
 	{
-		return QUAREFEN_8e27ea70ddd1218bf731c1235cd432ff74ecb0b2(www);
+		return CheckReply(www);
 	}
 
 	// The signed form from UnityScript arrays: their items as text, in order.
@@ -39,7 +39,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	}
 
 	// A stored value's key: the prefix joined with the reply's key.
-	private static string QUAREFEN_540ce12a71d7f7f4e9e9eb3e2b7737d6ea889ba3(string prefix, string key)
+	private static string ReplyValueKey(string prefix, string key)
 	{
 		return prefix + key;
 	}

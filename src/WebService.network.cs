@@ -2,36 +2,36 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Routines of QUAREFEN_7339c2a2… that its callers use and no file holds: the per-code revision that
+/// Routines of WebService that its callers use and no file holds: the per-code revision that
 /// marks a reply stale, the reply dispatcher, the fields kept before a send, and the action requests
 /// (search box, start of play, progress save) queued on the web sender.
 /// </summary>
-public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
+public partial class WebService
 {
 	// The revision of each event code: a reply applied for a code moves it on, so a request queued
 	// under an older revision finds its expected value changed and is dropped as stale.
 	private static Dictionary<int, int> revisions;
 
 	// Makes the revision table ready before a request reads it.
-	private static void QUAREFEN_9c785659f839cc37d67787d6375ed1a05cedbe57()
+	private static void EnsureRevisions()
 	{
 		if (revisions == null) revisions = new Dictionary<int, int>();
 	}
 
 	// The current revision of a code (0 before any reply for it).
-	public static int QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(int code)
+	public static int RevisionOf(int code)
 	{
-		QUAREFEN_9c785659f839cc37d67787d6375ed1a05cedbe57();
+		EnsureRevisions();
 		int revision;
 		return revisions.TryGetValue(code, out revision) ? revision : 0;
 	}
 
 	// Applies an event reply: its pairs are stored and the code's revision moves on.
-	private static void QUAREFEN_13102fd9b7619987ba85e0eead9cc2386a6c0d78(KeyValuePair<List<string>, List<string>> entries, int code)
+	private static void ApplyEventReply(KeyValuePair<List<string>, List<string>> entries, int code)
 	{
-		QUAREFEN_9c785659f839cc37d67787d6375ed1a05cedbe57();
-		revisions[code] = QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(code) + 1;
-		QUAREFEN_be53ec9003c2485c12abf7dc5c40162003079520(entries);
+		EnsureRevisions();
+		revisions[code] = RevisionOf(code) + 1;
+		StoreReplyPairs(entries);
 	}
 
 	// A checked reply goes to its action's writer: an event reply by its code, any other reply's
@@ -58,18 +58,18 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		string prefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
 		for (int index = 0; index < keys.Count && index < values.Count; index++)
 		{
-			QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(QUAREFEN_540ce12a71d7f7f4e9e9eb3e2b7737d6ea889ba3(prefix, keys[index]), values[index], (object) 0);
+			QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(ReplyValueKey(prefix, keys[index]), values[index], (object) 0);
 		}
 	}
 
 	// Queues an action request on the web sender: the user, the action and its two numbers, at the
 	// event address, retried twice, fatal on failure.
-	public static void QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(object action, object first)
+	public static void RequestAction(object action, object first)
 	{
-		QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, first, (object) 0);
+		RequestAction(action, first, (object) 0);
 	}
 
-	public static void QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(object action, object first, object second)
+	public static void RequestAction(object action, object first, object second)
 	{
 		QueueAction(System.Convert.ToString(action), first, second, 0, null);
 	}
@@ -77,7 +77,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	// Start of play: the action with its number.
 	public static void QUAREFEN_7e2775c216f23e15389c13a61322699f9f6f589e(string action, int first)
 	{
-		QUAREFEN_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, first, 0);
+		RequestAction(action, first, 0);
 	}
 
 	// A search box being searched: its request carries the box, so a failed request marks the box
@@ -88,14 +88,14 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	}
 
 	// Progress save: the level event with code 0 and the stored user mode; pump adds the pump pair.
-	public static void QUAREFEN_a3f628300f2a157d29927f0f30f7413e564977d0(bool pump)
+	public static void SaveProgress(bool pump)
 	{
 		QUAREFEN_91ff3b74d054cde1e8dc1cb4a8536a63d96f60c0((object) 0, (object) 0, (object) string.Empty, (object) true, (object) pump);
 	}
 
 	private static void QueueAction(string action, object first, object second, int failMode, object payload)
 	{
-		QUAREFEN_9c785659f839cc37d67787d6375ed1a05cedbe57();
+		EnsureRevisions();
 		string url = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9099259acc3b10f1acd359ae49efb694abe7bc1df() + QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_db97619ad13e424aa5b869d6c41dc1965563774a + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_12cb6b5149d65ff4a85b055699ef90eff712dbc3f();
 		List<string> keys = new List<string>();
 		List<string> values = new List<string>();
@@ -107,6 +107,6 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		values.Add(System.Convert.ToString(first));
 		keys.Add(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ec71a14bb30e338c8fa3d48ae6a95cb92a2e8a75f());
 		values.Add(System.Convert.ToString(second));
-		QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(url, action, QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(0), 2, failMode, keys, values, payload);
+		WebSender.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(url, action, RevisionOf(0), 2, failMode, keys, values, payload);
 	}
 }

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
-public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
+public partial class WebService
 {
     static void StepEffector (object gameObject, object effector, object body, object collider, object target)
     {
@@ -141,7 +141,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // boxed bool fails here, before any event is built.
         QUAREFEN_d65e3fdec5b3a9a7c3165a37d5ae922dc5dfcdeb = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(enabled);
         QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7 = ((float) (-43.75));
-        QUAREFEN_9c785659f839cc37d67787d6375ed1a05cedbe57();
+        EnsureRevisions();
         QUAREFEN_a144ff52878082b63dd3cbfb007a860adcddcc85 = (((int) (seed)));
         // A mode of 0 is replaced by the stored field value. From this point on, every later use
         // of mode sees the substituted value rather than the 0 that was passed in.
@@ -234,11 +234,11 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // category, action and priority of 5 built above.
         if (code > 0)
         {
-            QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(category, action, QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(code), priority, hasCode, keys, values, (object)code, false);
+            WebSender.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(category, action, RevisionOf(code), priority, hasCode, keys, values, (object)code, false);
         }
         else
         {
-            QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(category, action, QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(code), priority, hasCode, keys, values, (object)code);
+            WebSender.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(category, action, RevisionOf(code), priority, hasCode, keys, values, (object)code);
         }
     }
 
@@ -271,7 +271,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // The code is passed through UnityScript's parseInt before being unboxed to int, so a
         // numeric string such as "12" is accepted as well as a number. The entries pair is
         // forwarded unchanged.
-        QUAREFEN_13102fd9b7619987ba85e0eead9cc2386a6c0d78(entries, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{code}, typeof(UnityEngine.MonoBehaviour))));
+        ApplyEventReply(entries, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{code}, typeof(UnityEngine.MonoBehaviour))));
         QUAREFEN_3ca0796cea8b62ec93d887fe457c47ef514a70b6 = ((float) (42.75));
     }
 

@@ -2,7 +2,7 @@ using System;
 
 using UnityScript.Lang;
 
-public partial class QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0
+public partial class ItemTables
 {
 	public static string QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(string name)
 	{

@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // Item-name helpers of the item tables that the appearance code calls and no part declared.
-public partial class QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0
+public partial class ItemTables
 {
     /// <summary>A saved item or tint name with surrounding blanks and brackets taken off.</summary>
-    public static string QUAREFEN_f3fb42fa980ef8b92a6d560893a4f6e9df7456b0(string name)
+    public static string TrimItemName(string name)
     {
         return name.Trim().TrimStart(new char[] { "("[0] }).TrimEnd(new char[] { ")"[0] });
     }
@@ -14,7 +14,7 @@ public partial class QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0
     /// The colour code carried by a "^"-separated tint: the numeric entries in order, 0 to 2 as
     /// 0-255 RGB and 3 as the hue; missing entries stay 0.
     /// </summary>
-    public static float[] QUAREFEN_f7eaeccb25fb77b4d4bb9cd25cfc026281abbe5c(string code)
+    public static float[] ParseColourCode(string code)
     {
         float[] values = new float[4];
         int count = 0;
@@ -29,7 +29,7 @@ public partial class QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0
     }
 
     /// <summary>A colour from 0-255 channel values.</summary>
-    public static Color QUAREFEN_3cb8b95a0ff6c94b89d28528b51e95a2241752c1(float red, float green, float blue)
+    public static Color ColorFrom255(float red, float green, float blue)
     {
         return new Color(red / 255, green / 255, blue / 255);
     }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
+public partial class WebService
 {
     /// <summary>
     /// This builds the device/app report and sends it as parallel key and value lists. The sending
@@ -16,7 +16,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         float offsetE = -29.75f;
         float offsetF = 13.75f;
         float offsetG = 106.75f;
-        QUAREFEN_9c785659f839cc37d67787d6375ed1a05cedbe57();
+        EnsureRevisions();
         QUAREFEN_e23147338e85c6de5ecc162b31781308da86a305 = (int) offsetA;
         QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 = 27.75f + QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5;
         // The request address is three pieces joined in order: a base string, a field of the e82f…
@@ -63,7 +63,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         infoValues.Add(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainLoop.QUAREFEN_c0621aa573acb07f8e33e4bc159e4c6cccb1b288().ToString());
         // The receiver gets the keys and values as separate lists, so it relies on the pairing
         // kept above. Seven pairs are sent, in the order they were added.
-        QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(requestUrl, requestName, QUAREFEN_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(0), firstOption, secondOption, infoKeys, infoValues, (object) 0);
+        WebSender.QUAREFEN_33c7264ea5902fcc70c7da131477f31e1f077b7d(requestUrl, requestName, RevisionOf(0), firstOption, secondOption, infoKeys, infoValues, (object) 0);
         QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9 = (int) offsetG;
     }
     private static void QUAREFEN_de2fae6c1696db07bec3726b8587b371f0f2e565 (object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -86,7 +86,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     /// </summary>
     public static void QUAREFEN_fc79329bcb1c50a3f7749c8adadeedcad841f3db (KeyValuePair<List<string>, List<string>> info)
     {
-        QUAREFEN_be53ec9003c2485c12abf7dc5c40162003079520(info);
+        StoreReplyPairs(info);
         QUAREFEN_b596a9214fe125d2930b7d2efebd3abc97e9e88f = (int) (QUAREFEN_5a083927df955b598b394966d367532ebf5ed7cf - QUAREFEN_5d73ffa06cd989a4bbcfaa0bfacd70fae607669f);
     }
     private static void QUAREFEN_68705749412735896dcf9bdda497e20d721504cb (object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -105,7 +105,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     /// This writes each key/value pair using the shared prefix, then runs the final d8ff… call
     /// once.
     /// </summary>
-    private static void QUAREFEN_be53ec9003c2485c12abf7dc5c40162003079520 (KeyValuePair<List<string>, List<string>> info)
+    private static void StoreReplyPairs (KeyValuePair<List<string>, List<string>> info)
     {
         // Every stored key gets this prefix through the 540c… helper. Keys from different callers
         // only stay apart if they pass through this same prefix.
@@ -115,7 +115,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         // items as the Key list. A shorter Value list throws ArgumentOutOfRangeException partway
         // through, after some entries were already stored. Extra values beyond the key count are
         // ignored.
-        for (int index = 0; index < info.Key.Count; index++) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(QUAREFEN_540ce12a71d7f7f4e9e9eb3e2b7737d6ea889ba3(prefix, info.Key[index]), info.Value[index], (object) 0);
+        for (int index = 0; index < info.Key.Count; index++) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(ReplyValueKey(prefix, info.Key[index]), info.Value[index], (object) 0);
         // This is called once, after every pair has been stored, so each stored key and value goes
         // through it together. Moving it inside the loop would run it once per pair.
         QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
@@ -168,7 +168,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
             // On other platforms the page address is handed to a coroutine on the 61fd… object
             // instead of OpenURL. It is built from the same base and field as the report address,
             // but with a different path.
-            QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.StartCoroutine(QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9099259acc3b10f1acd359ae49efb694abe7bc1df(), QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_db97619ad13e424aa5b869d6c41dc1965563774a), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6d6fb54e5c7fcd32278a5b26050eacbbbd0d2def())));
+            WebSender.StartCoroutine(WebSender.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9099259acc3b10f1acd359ae49efb694abe7bc1df(), QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_db97619ad13e424aa5b869d6c41dc1965563774a), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6d6fb54e5c7fcd32278a5b26050eacbbbd0d2def())));
             QUAREFEN_5a083927df955b598b394966d367532ebf5ed7cf = (int) (QUAREFEN_c6fffc65c1cc2d44761962ff47b647b86349b842 - QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7);
             // Quit is called right after the coroutine starts. Any part of that coroutine that
             // needs a later frame depends on Quit not ending the app at once.
@@ -200,7 +200,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         if (Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXPlayer || Application.isEditor) {
             // On desktop and in the editor, both steps run: the report address goes to the
             // coroutine, and a separate page opens in the browser.
-            QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.StartCoroutine(QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(reportUrl));
+            WebSender.StartCoroutine(WebSender.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(reportUrl));
             QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7 = 79.75f;
             // Both branches open the same page, built from base + field + the 07fd… path. The
             // branches differ only in the unrelated field each one assigns.
@@ -208,7 +208,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
             QUAREFEN_e23147338e85c6de5ecc162b31781308da86a305 = (int) (QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 + QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7);
             Application.Quit();
         } else {
-            QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.StartCoroutine(QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(reportUrl));
+            WebSender.StartCoroutine(WebSender.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(reportUrl));
             QUAREFEN_78502994b3425aad2a6e6c6619388f596d47e194 = -28;
             Application.OpenURL(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9099259acc3b10f1acd359ae49efb694abe7bc1df(), QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_db97619ad13e424aa5b869d6c41dc1965563774a), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_07fdeb5de31497f54743edb053c99ca538e85487f()));
             QUAREFEN_7052b19f93f61afc484a0217839e031447ea6209 = -39.5f;
@@ -246,7 +246,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         string targetUrl = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9099259acc3b10f1acd359ae49efb694abe7bc1df(), QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_db97619ad13e424aa5b869d6c41dc1965563774a), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5e16d8cc2ec419c06218088baf1bb815ddad0533f());
         QUAREFEN_c86ab4a4b2c57d6ea11b220cc9de75aa4c1174c9 = (int) seed;
         if (Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXPlayer || Application.isEditor) {
-            QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.StartCoroutine(QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(targetUrl));
+            WebSender.StartCoroutine(WebSender.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(targetUrl));
             QUAREFEN_9c97046bb955fb6c90163e66b6ca90eddc5818ae = 24;
             // This is the same address that was given to the coroutine one line earlier, not a
             // separately built one.
@@ -256,7 +256,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         } else {
             // Outside desktop and the editor there is no OpenURL call. The coroutine is the only
             // thing that receives targetUrl.
-            QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.StartCoroutine(QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(targetUrl));
+            WebSender.StartCoroutine(WebSender.QUAREFEN_0d781c116079d227294871773b575ff7abd757f7(targetUrl));
             QUAREFEN_c6fffc65c1cc2d44761962ff47b647b86349b842 = (int) (77 + QUAREFEN_1091d4fde8d9f3cb3dfba7253c6d2a68c57a4c54);
             Application.Quit();
         }

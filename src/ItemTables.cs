@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 [Serializable]
-public partial class QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0
+public partial class ItemTables
 {
 	/// <summary>
 	/// Declared without an initializer, so this table stays null until something assigns it; reads

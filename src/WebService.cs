@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
 
-public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
+public partial class WebService
 {
 	/// <summary>
 	/// Checks a web-service reply and returns its key and value lists only when it is signed, not
 	/// rejected and carries no error message; every other outcome returns a pair of nulls. Callers
 	/// must treat a null Key as failure.
 	/// </summary>
-	private static KeyValuePair<List<string>, List<string>> QUAREFEN_8e27ea70ddd1218bf731c1235cd432ff74ecb0b2(WWW www)
+	private static KeyValuePair<List<string>, List<string>> CheckReply(WWW www)
 	{
 		float pad1 = 138.25f;
 		float pad2 = -52f;
@@ -63,9 +63,9 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			string fullURL = string.Empty;
 			// The shared builder is emptied before use, so text from a previous reply never leaks
 			// into this signature input.
-			QUAREFEN_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.Length = 0;
+			replyText.Length = 0;
 			QUAREFEN_1091d4fde8d9f3cb3dfba7253c6d2a68c57a4c54 = 66 - QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada;
-			QUAREFEN_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.Capacity = 2000;
+			replyText.Capacity = 2000;
 			QUAREFEN_1abf070f03be13676b89ca00da80a69e1b7b9ada = 45.75f;
 			// The signed text is every pair except the signature itself, in reply order, each
 			// followed by "&". For example, pairs a=1, signature=X, b=2 give "a=1&b=2&", and that
@@ -76,10 +76,10 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 				{
 					continue;
 				}
-				QUAREFEN_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.Append(response.Key[index]).Append("=").Append(response.Value[index]).Append("&");
+				replyText.Append(response.Key[index]).Append("=").Append(response.Value[index]).Append("&");
 				QUAREFEN_c46538452b590c626a6f97b6f7e5d60aa71f61d2 = (int)(59.75f + QUAREFEN_4cf5e6328540a22df4d17d1860ff1c4330d13a69);
 			}
-			fullURL = QUAREFEN_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745.ToString();
+			fullURL = replyText.ToString();
 			QUAREFEN_350714739194743bada4ea9da57b81d9cb50b5fd = 20f;
 			// The signature counts as valid only when both signature and timestamp are present and
 			// the signature equals the digest of the signed text with the stored key. An empty
@@ -275,7 +275,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 
 	public static WWWForm QUAREFEN_7da671000ad7491f05d2c511491c6dd2af553392(string url, List<string> paramList, List<string> paramValue)
 	{
-		return QUAREFEN_6e7b1adbae1d80649ecedd72bb1e59d336a36a82(url, paramList, paramValue);
+		return BuildSignedForm(url, paramList, paramValue);
 	}
 
 	private static void QUAREFEN_6e7245678bc22eb00d45d30c35aed55dcf42c6a2(object first, object second, object third, object fourth, object fifth)
@@ -305,7 +305,7 @@ public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	/// they are present. The caller's pairs follow. The signature is computed over all of these in
 	/// this order and added last.
 	/// </summary>
-	private static WWWForm QUAREFEN_6e7b1adbae1d80649ecedd72bb1e59d336a36a82(string url, List<string> paramList, List<string> paramValue)
+	private static WWWForm BuildSignedForm(string url, List<string> paramList, List<string> paramValue)
 	{
 		float pad1 = 136f;
 		float pad2 = -59f;

@@ -2,22 +2,22 @@ using System.Collections.Generic;
 using System.Text;
 
 /// <summary>
-/// The fields of QUAREFEN_7339c2a2… that its files use and no file declares: the request queue
+/// The fields of WebService that its files use and no file declares: the request queue
 /// (ids in order, the counter, the queued request records), the web sender, the reply buffer,
 /// and the class's spare number fields.
 /// </summary>
-public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
+public partial class WebService
 {
 	// Request ids in the order they were queued; a request waits until its id is at the head.
-	public static Queue<int> QUAREFEN_411017addf6088d2b55231aab02cb41c11ee4059 = new Queue<int>();
+	public static Queue<int> requestOrder = new Queue<int>();
 	// The last request id handed out.
-	public static int QUAREFEN_61fe1d55db59b7f5a9c51bb07c48f967a9249056;
+	public static int lastRequestId;
 	// Requests queued to be sent, one at a time (the bridge QUAREFEN_7bb67c55… runs them).
-	public static Queue<QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495> QUAREFEN_fc94ba14a692a675153826ab506725ac36a3fa12 = new Queue<QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495>();
+	public static Queue<QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495> pendingRequests = new Queue<QUAREFEN_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495>();
 	// The reply text buffer.
-	public static StringBuilder QUAREFEN_c8a4da60bcf11f1c8bd03d2fc28db4f9ba92a745 = new StringBuilder();
+	public static StringBuilder replyText = new StringBuilder();
 	// The web sender: the server object QUAREFEN_7bb67c55… (its request and send-URL routines).
-	public static QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 QUAREFEN_61fdf391949f467c8bf59532c5e9c11f02a4b255 { get { return QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance; } }
+	public static QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 WebSender { get { return QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3.instance; } }
 	public static int QUAREFEN_02c2b010325957f286253155a5ec81cc1eb58024;
 	public static float QUAREFEN_1091d4fde8d9f3cb3dfba7253c6d2a68c57a4c54;
 	public static float QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5;

@@ -1,4 +1,4 @@
-public partial class QUAREFEN_9cef538f94154e87523b5baaba33605c8eace2f0 {
+public partial class ItemTables {
 
 	public static int QUAREFEN_805fafb47a8ffb2ddc75cdb414ace5ff5f8de003(string key) {
 		// Returns -1 for an unknown key, so -1 cannot be told apart from a stored value of -1;

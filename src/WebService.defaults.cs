@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class QUAREFEN_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226 {
+public partial class WebService {
     /// <summary>
     /// Writes a fixed series of settings between SettingsStore.Begin and End. The state argument is
     /// never read. The interleaved counter assignments don't feed any stored value.
