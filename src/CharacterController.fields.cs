@@ -95,7 +95,7 @@ public partial class CharacterController
 	// encoded-value store QUAREFEN_52bb3c81... (a name never written reads as empty text).
 	public class ValueStore
 	{
-		public static string load(string key) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+		public static string load(string key) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(key); }
 	}
 }
 

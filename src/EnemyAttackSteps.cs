@@ -44,9 +44,9 @@ public static class EnemyAttackSteps
 	// then the rest of the clip.
 	public static IEnumerator Strike(Component self, Animation animationMesh, GameObject target, Transform nozzle, float reach, float damage)
 	{
-		string clip = EnemyNames.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
-		if (animationMesh && animationMesh[EnemyNames.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) clip = EnemyNames.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
-		else if (animationMesh && animationMesh[EnemyNames.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) clip = EnemyNames.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead;
+		string clip = EnemyNames.leftAttackAnimName;
+		if (animationMesh && animationMesh[EnemyNames.doubleAttackAnimName] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) clip = EnemyNames.doubleAttackAnimName;
+		else if (animationMesh && animationMesh[EnemyNames.rightAttackAnimName] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) clip = EnemyNames.rightAttackAnimName;
 		float duration = 1f;
 		if (animationMesh && animationMesh[clip])
 		{
@@ -62,7 +62,7 @@ public static class EnemyAttackSteps
 	// before the clip ends (1 s without the clip), then the particles off.
 	public static IEnumerator Spray(Component self, Animation animationMesh, GameObject target, Transform nozzle, float radius, float damage, ParticleEmitter emitter)
 	{
-		string clip = EnemyNames.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9;
+		string clip = EnemyNames.vomitAnimName;
 		if (animationMesh && animationMesh[clip]) animationMesh.CrossFade(clip);
 		if (emitter) { emitter.gameObject.SetActive(true); emitter.emit = true; }
 		yield return new WaitForSeconds(0.9f);
@@ -76,7 +76,7 @@ public static class EnemyAttackSteps
 	// alerted within 30 units of the target, then the last 30% of the clip.
 	public static IEnumerator Scream(Component self, Animation animationMesh, GameObject target, int alertMask)
 	{
-		string clip = EnemyNames.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e;
+		string clip = EnemyNames.screamAnimName;
 		if (!animationMesh || !animationMesh[clip]) yield break;
 		animationMesh.CrossFade(clip);
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.7f);
@@ -97,7 +97,7 @@ public static class EnemyAttackSteps
 	// vomit clip and particles, the box on for the clip (1 s without it), then box and particles off.
 	public static IEnumerator BoxSpray(Animation animationMesh, ParticleEmitter emitter, QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 box, float damage)
 	{
-		string clip = EnemyNames.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9;
+		string clip = EnemyNames.vomitAnimName;
 		float seconds = 1f;
 		if (animationMesh && animationMesh[clip]) { animationMesh.CrossFade(clip); seconds = animationMesh[clip].length; }
 		if (emitter) { emitter.gameObject.SetActive(true); emitter.emit = true; }
@@ -121,9 +121,9 @@ public static class EnemyAttackSteps
 		o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
 		o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
 		if ((bool)(Object)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-		string anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
-		if ((bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
-		else if ((bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead;
+		string anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
+		if ((bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1) anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName;
+		else if ((bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName] && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
 		float duration = 1f;
 		if ((bool)o.animationMesh[anim])
 		{
@@ -171,7 +171,7 @@ public static class EnemyAttackSteps
 		// Runs only when the scream clip exists, no other attack holds the busy flag, the
 		// ready flag is true, the object is active, and it is fully faded in. Otherwise only
 		// the counters move.
-		if (!(!(bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !o.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !o.gameObject.activeSelf || fade < 1f))
+		if (!(!(bool)o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName] || o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !o.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !o.gameObject.activeSelf || fade < 1f))
 		{
 			o.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = o.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
 			o.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
@@ -192,7 +192,7 @@ public static class EnemyAttackSteps
 
 			// Movement stops for the whole scream and resumes at line 228.
 			if ((bool)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-			o.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+			o.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName);
 			if ((bool)o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
 			o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = o.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
 			if (o.isFrostbiteSiren)
@@ -203,7 +203,7 @@ public static class EnemyAttackSteps
 				o.snowScreamCurrent.SetActive(true);
 				// Gap between blasts, taken as 70% of the scream clip split four ways, plus
 				// 0.25 s. A 2 s clip gives 0.25 + 2 × 0.7 / 4 = 0.6 s.
-				float pulseDelay = 0.25f + o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+				float pulseDelay = 0.25f + o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f;
 				yield return new WaitForSeconds(0.15f);
 
 				// One blast fires here and four more in the loop, so five in all, each of
@@ -223,7 +223,7 @@ public static class EnemyAttackSteps
 				// Waits out the first 70% of the clip. Line 225 waits the remaining 30%, so
 				// the non-frost scream lasts exactly one clip length. Indexing the clip cannot
 				// fail here, because line 162 refused to start without it.
-				yield return new WaitForSeconds(o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+				yield return new WaitForSeconds(o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f);
 
 			}
 
@@ -242,7 +242,7 @@ public static class EnemyAttackSteps
 
 			// The summoned attackers are already heading in while the last 30% of the scream
 			// plays.
-			yield return new WaitForSeconds(o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+			yield return new WaitForSeconds(o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.3f);
 
 			if ((bool)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
 			o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;

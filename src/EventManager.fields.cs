@@ -106,7 +106,7 @@ public partial class EventManager
 	{
 		public static string GetString(string key)
 		{
-			string value = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f() + key);
+			string value = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f() + key);
 			return string.IsNullOrEmpty(value) ? "-1" : value;
 		}
 	}

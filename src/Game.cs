@@ -5,11 +5,11 @@ public class Game : QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f
 {
 	public static string GetHazardDamage(string key)
 	{
-		return QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+		return ReadStoredText(key);
 	}
 
 	public static void AddStat(string key, object value)
 	{
-		QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(key, value);
+		ReportTampering(key, value);
 	}
 }

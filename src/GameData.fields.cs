@@ -16,7 +16,7 @@ public partial class GameData
 
 	public static int GetInt(string key)
 	{
-		return UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key));
+		return UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(key));
 	}
 
 	public static void ConvertAllToLocal()

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // GameFlow's state and the readable names its level end (ProcessLevelEnd) calls. Prefs and
-// CloudSave are the prefs store QUAREFEN_57cc3375… (the store the end of round writes the
+// CloudSave are the prefs store SecurePrefsAccess (the store the end of round writes the
 // progress to; the profile values are read with the hash flag given); the records and flags go to
 // SecurePrefs; the busy flag is the session's (it holds travel back); the progress reset is the session's
 // (QUAREFEN_4839cf49…); messages go to the HUD's message line (QUAREFEN_9db546c7…).
@@ -89,19 +89,19 @@ public partial class GameFlow
         }
     }
 
-    class Prefs : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+    class Prefs : SecurePrefsAccess
     {
-        public static string Get(string key) { return QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(key, false); }
+        public static string Get(string key) { return ReadProfileString(key, false); }
         public static void Set(string key, string value, int hash) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, hash != 0); }
         public static void SetInt(string key, int value) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, false); }
-        public static void Save() { QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7(); }
+        public static void Save() { StoreProfileHash(); }
     }
 
-    class CloudSave : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+    class CloudSave : SecurePrefsAccess
     {
-        public static void Load() { QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920(); }
-        public static int GetInt(string key, bool hash) { return QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(key, hash); }
-        public static string GetString(string key, bool hash) { return QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(key, hash); }
+        public static void Load() { CheckProfileHash(); }
+        public static int GetInt(string key, bool hash) { return ReadProfileInt(key, hash); }
+        public static string GetString(string key, bool hash) { return ReadProfileString(key, hash); }
     }
 
     // The profile in use: Reset deletes it, Refresh loads it again, Apply saves its hash.

@@ -8,11 +8,11 @@ public static class HordeDirector
 {
 	public static int rushSize { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; } }
 
-	public static string screamAnimation { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e; } }
+	public static string screamAnimation { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName; } }
 	public static string attackLoop { get { return screamAnimation; } }
 	public static string scream { get { return screamAnimation; } }
 
-	public static string vomitAnimation { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9; } }
+	public static string vomitAnimation { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName; } }
 	public static string shootPresent { get { return vomitAnimation; } }
 	public static string altattack { get { return vomitAnimation; } }
 

@@ -20,11 +20,11 @@ public partial class InputBox : MonoBehaviour
         for (int i = 0; i < QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96.Length; i++) QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[i] = string.Empty;
         // Writes an empty list under the same key that loading reads, so the next load finds
         // nothing to mark.
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), string.Empty, true);
+        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), string.Empty, true);
         QUAREFEN_eb34a45c526cd645badbc4197cf9849ba2614567 = (int)offset;
         // Resets the stored count to zero, which loading ignores because only a count above zero
         // is taken.
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), 0, true);
+        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), 0, true);
         QUAREFEN_47739287582e2314a68199f95a2487512fafed32 = (int)(QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03 - QUAREFEN_dcf409d2fda6e76055b950ddf0787627bb86578a);
     }
     public static void LoadSearchHistory()
@@ -34,10 +34,10 @@ public partial class InputBox : MonoBehaviour
     }
     static void LoadSearchedObjects()
     {
-        int savedCount = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), true);
+        int savedCount = SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), true);
         // A saved count of zero or less leaves the current value in place.
         if (savedCount > 0) QUAREFEN_702fa2093328cef389f4d0d430892cfbc6661b2f = savedCount;
-        string savedList = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), true);
+        string savedList = SecurePrefsAccess.ReadProfileString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), true);
         // Both a match with that value and an empty string skip parsing, leaving the current list
         // untouched.
         if (savedList != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && savedList.Length > 0)

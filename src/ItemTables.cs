@@ -171,18 +171,18 @@ public partial class ItemTables
 						// Replace on a part that equals "g" swaps the whole part for the looked-up
 						// value, so "g" acts as a wildcard for a whole segment only, never for a
 						// letter inside a longer segment.
-						array[0] = array[0].Replace("g", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
+						array[0] = array[0].Replace("g", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
 					}
 					if (array[1] == "g")
 					{
-						array[1] = array[1].Replace("g", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
+						array[1] = array[1].Replace("g", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
 					}
 					// Parts past the third are dropped: "5_7_2_9" rebuilds as "5_7_2".
 					if (array.Length >= 3)
 					{
 						if (array[2] == "g")
 						{
-							array[2] = array[2].Replace("g", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+							array[2] = array[2].Replace("g", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
 						}
 						// A third part of "0", or equal to the configured empty marker, is
 						// dropped, so "5_7_0" rebuilds as "5_7". This test runs after the wildcard

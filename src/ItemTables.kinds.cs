@@ -72,7 +72,7 @@ public partial class ItemTables
 
 			// When every lookup misses, index stays -1 and "-1" is still passed into the key, so
 			// the call is made with it rather than skipped.
-			result = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_011d40e750adf6dabbfd82fba29ac2be6ca7fb54f(), kind, index.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_127bf6116dabdecdc1a22dadd796d7e0b3438a00f()));
+			result = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_011d40e750adf6dabbfd82fba29ac2be6ca7fb54f(), kind, index.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_127bf6116dabdecdc1a22dadd796d7e0b3438a00f()));
 		}
 
 		return result;
@@ -118,7 +118,7 @@ public partial class ItemTables
 			}
 		}
 
-		string result = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_011d40e750adf6dabbfd82fba29ac2be6ca7fb54f(), kind, index.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d612bddbd912b675e39582115e0312cbd97c73d2f()));
+		string result = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_011d40e750adf6dabbfd82fba29ac2be6ca7fb54f(), kind, index.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d612bddbd912b675e39582115e0312cbd97c73d2f()));
 
 		// Unlike the method above, this one gives an empty text when the lookup result compares
 		// equal to -1 under Boo's runtime equality.
@@ -183,7 +183,7 @@ public partial class ItemTables
 			}
 		}
 
-		string result = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_011d40e750adf6dabbfd82fba29ac2be6ca7fb54f(), kind, index.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fbe9d1d5bd9529877ff53122ddc22225a99a1af0f()));
+		string result = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_011d40e750adf6dabbfd82fba29ac2be6ca7fb54f(), kind, index.ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fbe9d1d5bd9529877ff53122ddc22225a99a1af0f()));
 		QUAREFEN_94b6511ba858dc38fedf5e1a56fd3718572e3c38 = 49;
 		// A result equal to that same value is turned into an empty text, so callers never get it
 		// back from here.

@@ -2,7 +2,7 @@ using UnityEngine;
 
 // The names the object-count record and the map-edge travel (Leg_Manager_Backup.cs) call: the
 // travel is the session's five-argument move (QUAREFEN_4839cf49….QUAREFEN_1364a67f…), the stores
-// are the prefs store QUAREFEN_57cc3375…, the random helper QUAREFEN_e1dd7b55…, and an event is
+// are the prefs store SecurePrefsAccess, the random helper QUAREFEN_e1dd7b55…, and an event is
 // announced on the HUD's message line (QUAREFEN_9db546c7…).
 public partial class Leg_Manager_Backup : MonoBehaviour
 {
@@ -17,19 +17,19 @@ public partial class Leg_Manager_Backup : MonoBehaviour
 
 	class Random_Utils : QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 { }
 
-	class Stats_Store : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	class Stats_Store : SecurePrefsAccess
 	{
-		public static int Get(string key) { return QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(key, false); }
+		public static int Get(string key) { return ReadProfileInt(key, false); }
 		public static void Set(string key, int value) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, false); }
 	}
 
-	class Settings_Store : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	class Settings_Store : SecurePrefsAccess
 	{
-		public static string Get(string key) { return QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(key, false); }
+		public static string Get(string key) { return ReadProfileString(key, false); }
 	}
 
 	// A toggle is a global setting: 1 on, 0 off.
-	class Option_Toggle : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	class Option_Toggle : SecurePrefsAccess
 	{
 		public static void Apply(string key, bool enabled) { QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(key, enabled ? 1 : 0); }
 	}

@@ -33,7 +33,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 
 	static class Prefs
 	{
-		public static string GetString(string key) { return QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(key, false); }
+		public static string GetString(string key) { return SecurePrefsAccess.ReadProfileString(key, false); }
 	}
 
 	// The engine's draw, reseeded: integer ranges exclude their upper bound.
@@ -54,12 +54,12 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	class Engine : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	{
 		public static float postTurretTraverseSpeed;
-		public static string GetString(string key) { return QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+		public static string GetString(string key) { return ReadStoredText(key); }
 		public static void SetValue(string key, float value) { QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value); }
 		public static float Normalize(float value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
 		public static float Factor(float value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
 		public static void ResetStats() { QUAREFEN_dae4b3449728c46dfabe64858b4e7572ccebc4ab(); }
-		public static void BallMGAimStats() { QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6(); }
+		public static void BallMGAimStats() { CommitStoredValues(); }
 	}
 
 	// The local player's stat panels (HUDManager's status bars), when the HUD is up.

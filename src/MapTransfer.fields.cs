@@ -2,7 +2,7 @@ using UnityEngine;
 
 // MapTransfer's state and the readable names its travel calls, mapped onto the session's
 // obfuscated world: SaveStore is the stored-value class QUAREFEN_52bb3c81…, FloatStore the prefs
-// store QUAREFEN_57cc3375…, WorldMap the lot grid and arrival record of QUAREFEN_0e1be3f3…, Rush
+// store SecurePrefsAccess, WorldMap the lot grid and arrival record of QUAREFEN_0e1be3f3…, Rush
 // the wave state QUAREFEN_aa3b042b…, Warp the loader's relocation. MapTransfer is the session
 // class's travel (QUAREFEN_c447c7f0…) under a readable name and derives from it: the flag set by
 // name (QUAREFEN_2827d58c…) and ResetState are the session's.
@@ -39,14 +39,14 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 
     class SaveStore : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
     {
-        public static string GetValue(string key) { return QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
-        public static void Save() { QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6(); }
+        public static string GetValue(string key) { return ReadStoredText(key); }
+        public static void Save() { CommitStoredValues(); }
     }
 
-    class FloatStore : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+    class FloatStore : SecurePrefsAccess
     {
-        public static void Clear() { QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920(); }
-        public static void Save() { QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7(); }
+        public static void Clear() { CheckProfileHash(); }
+        public static void Save() { StoreProfileHash(); }
     }
 
     // The arrival record that the loader reads: the exit number inside an area entered, and the

@@ -81,17 +81,17 @@ public partial class MenuPanel
 
 	public static void SaveHideBackpack(bool on)
 	{
-		QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599("hideBackpackKey", on ? 1 : 0);
+		SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599("hideBackpackKey", on ? 1 : 0);
 	}
 
 	public static void SaveHideHud(bool on)
 	{
-		QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599("hideHudKey", on ? 1 : 0);
+		SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599("hideHudKey", on ? 1 : 0);
 	}
 
 	public static void SaveExtraOption(bool on)
 	{
-		QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599("extraOptionKey", on ? 1 : 0);
+		SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599("extraOptionKey", on ? 1 : 0);
 	}
 
 	public static void CloseOptions()

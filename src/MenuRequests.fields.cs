@@ -94,12 +94,12 @@ public partial class MenuRequests
 	{
 		public static void ClearCache()
 		{
-			QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+			QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.CommitStoredValues();
 		}
 
 		public static string GetString(string key)
 		{
-			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(key);
 		}
 
 		public static int GetInt(string key)

@@ -121,7 +121,7 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
     {
         int nextTrack = 0;
         string primaryTag = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54;
-        string secondaryTag = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+        string secondaryTag = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather;
         int count;
         if (primaryTag == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || primaryTag == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f() || primaryTag == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c7316c64d62b587200d3914af36a742c214acda5f() || secondaryTag == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cdcf5c1f235193f1166c94aa93b2350b689caeeaf())
         {
@@ -246,7 +246,7 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
             }
             nextTrack = trackCandidates[(int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, count - 1)];
         }
-        string eventText = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
+        string eventText = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
         if (eventText.Contains(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89e288220e688b65a7cfdc9a9ce9ff55f68ea3a8f()) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_25aff1d965a7c4b12d9f3d7d8190a2e597f31c5af())
         {
             // Only one candidate is given, so this block always returns track 8, even when track 8
@@ -333,7 +333,7 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
             // A threat below 5, or a count field below 4, means situation 0. A threat of 5 to 14
             // means situation 1. A threat of 15 or more means situation 2 only when the count
             // field is above 6, and situation 1 otherwise.
-            if (threat < 5 || QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 < 4)
+            if (threat < 5 || QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyCount < 4)
             {
                 SetSituation((object)0);
             }
@@ -341,7 +341,7 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
             {
                 SetSituation((object)1);
             }
-            else if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 6)
+            else if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyCount > 6)
             {
                 SetSituation((object)2);
             }
@@ -440,7 +440,7 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
         {
             return;
         }
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9c6facb061f1f4c672f2b80d281454c14a95b057f(), currentTrack);
+        SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9c6facb061f1f4c672f2b80d281454c14a95b057f(), currentTrack);
         // Only the fader references are dropped here. The old objects are left to fade out and
         // remove themselves.
         if (lowFaderObject != null)

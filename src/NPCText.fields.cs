@@ -6,7 +6,7 @@ using UnityEngine;
 // into a slot is that class's spawn (QUAREFEN_abdcede9...).
 public partial class NPCText : MonoBehaviour
 {
-    static GameObject[] characterObjects { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+    static GameObject[] characterObjects { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects; } }
     static QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2[] characterScripts { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd; } }
     static float[] syncedPosX { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22; } }
     static float[] syncedPosZ { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a; } }

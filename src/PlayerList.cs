@@ -6,6 +6,6 @@ using UnityEngine;
 /// </summary>
 public static class PlayerList
 {
-	public static GameObject[] players { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
-	public static QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8[] playerInfos { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a; } }
+	public static GameObject[] players { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects; } }
+	public static QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8[] playerInfos { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos; } }
 }

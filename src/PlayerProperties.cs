@@ -6,6 +6,6 @@ public static class PlayerProperties
 {
 	public static string Get(string key)
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(key);
 	}
 }

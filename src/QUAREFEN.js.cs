@@ -112,13 +112,13 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
           }
           self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
           QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_b0846f06818cf87479b769b8bda0c2843d77f03b = 4;
-          if (!self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+          if (!self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
           {
             return Yield(4, new WaitForSeconds(1.000000e+000f));
           }
           // This waits for the rest of the clip minus 0.35 s. The 0.9 s wind-up has already passed
           // by this point. If the clip is missing, the wait is a fixed 1 s instead.
-          return Yield(3, new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 350.000000e-003f));
+          return Yield(3, new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName].length - 350.000000e-003f));
         }
         case 3:
         case 4:
@@ -196,9 +196,9 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
           // hits the entry check and exits.
           self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
           QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_04a7136ed4fff3abab175438218943e2b15408cf = 145;
-          if (self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+          if (self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
           {
-            self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+            self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName);
           }
           if (self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
           {

@@ -8,55 +8,55 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	[NonSerialized]
 	public static UnityEngine.GameObject sun;
 	[NonSerialized]
-	public static object QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a;
+	public static object ambienceSource;
 	[NonSerialized]
-	public static object QUAREFEN_75d86df334143db0983531fdd6555e0c5b9a7fe2;
+	public static object musicAIObject;
 	[NonSerialized]
-	public static UnityEngine.AudioClip QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be;
+	public static UnityEngine.AudioClip ambienceClip;
 	[NonSerialized]
-	public static bool QUAREFEN_195d489357807a05efb9551c7738f421bcf59e72;
+	public static bool isDayTime;
 	[NonSerialized]
-	public static bool QUAREFEN_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3;
+	public static bool isNightTime;
 	[NonSerialized]
-	public static float QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742;
+	public static float targetFogDensity;
 	[NonSerialized]
-	public static UnityEngine.Color QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff;
+	public static UnityEngine.Color targetFogColor;
 	[NonSerialized]
-	public static float QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8;
+	public static float targetSunIntensity;
 	[NonSerialized]
-	public static UnityEngine.Color QUAREFEN_f2c845a9ca8d211a32a3e9f25467bc786d408059;
+	public static UnityEngine.Color targetSunColor;
 	[NonSerialized]
-	public static float QUAREFEN_e26e2546ebe768240ea0bdee66fe0746f3565f4c;
+	public static float targetSunPitch;
 	[NonSerialized]
-	public static float QUAREFEN_391d1b44ac5a4467c537f856bddee8f649064b99;
+	public static float targetSunYaw;
 	[NonSerialized]
-	public static bool QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce;
+	public static bool isTransitioning;
 	[NonSerialized]
-	public static bool QUAREFEN_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac;
+	public static bool wasIndoors;
 	[NonSerialized]
-	public static float QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c;
+	public static float baseFogDensity;
 	[NonSerialized]
-	public static UnityEngine.Color QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36;
+	public static UnityEngine.Color baseFogColor;
 	[NonSerialized]
-	public static float QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99;
+	public static float baseSunIntensity;
 	[NonSerialized]
-	public static UnityEngine.Color QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0;
+	public static UnityEngine.Color baseSunColor;
 	[NonSerialized]
-	public static float QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4;
+	public static float targetTintRed;
 	[NonSerialized]
-	public static float QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e;
+	public static float targetTintGreen;
 	[NonSerialized]
-	public static float QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec;
+	public static float targetTintBlue;
 	[NonSerialized]
-	public static string QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = "-1";
+	public static string currentWeather = "-1";
 	[NonSerialized]
 	public static string QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
 	[NonSerialized]
-	public static string QUAREFEN_e77ed767f4475e6b4b36ac46ca02157667e13116 = string.Empty;
+	public static string lastMapName = string.Empty;
 	[NonSerialized]
 	public static UnityScript.Lang.Array QUAREFEN_15fad651321b6f4af97a32a7ea6a53d0b9677027 = new UnityScript.Lang.Array();
 	[NonSerialized]
-	public static UnityEngine.Color QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7 = new UnityEngine.Color(0, 0, 0);
+	public static UnityEngine.Color ambientTint = new UnityEngine.Color(0, 0, 0);
 	[NonSerialized]
 	public static string QUAREFEN_1d37a29aaf46bb467d9bfea746cd081eda65e139 = string.Empty;
 	[NonSerialized]
@@ -71,7 +71,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// any object. They are coerced to strings before they are compared or stored. indoors must
 	/// unbox to a bool.
 	/// </summary>
-	public static void QUAREFEN_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(object timeOfDay, object weather, object indoors)
+	public static void ApplyEnvironment(object timeOfDay, object weather, object indoors)
 	{
 		object weatherName = weather;
 		if (!(weather is string))
@@ -83,7 +83,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// stored at the end of the last full pass. The stored weather and time start at "-1", so
 		// the first call always runs unless it is given "-1" itself. The weather is compared after
 		// remapping, so two different inputs that remap to the same value count as no change.
-		if (RuntimeServices.EqualityOperator(weather, QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7) && RuntimeServices.EqualityOperator(QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, timeOfDay) && RuntimeServices.EqualityOperator(indoors, QUAREFEN_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac) && QUAREFEN_e77ed767f4475e6b4b36ac46ca02157667e13116 == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b)
+		if (RuntimeServices.EqualityOperator(weather, currentWeather) && RuntimeServices.EqualityOperator(QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, timeOfDay) && RuntimeServices.EqualityOperator(indoors, wasIndoors) && lastMapName == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b)
 		{
 			return;
 		}
@@ -93,36 +93,36 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		{
 			sun = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sun;
 		}
-		if (!RuntimeServices.ToBool(QUAREFEN_75d86df334143db0983531fdd6555e0c5b9a7fe2))
+		if (!RuntimeServices.ToBool(musicAIObject))
 		{
-			QUAREFEN_75d86df334143db0983531fdd6555e0c5b9a7fe2 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI;
+			musicAIObject = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_musicAI;
 		}
-		if (!RuntimeServices.ToBool(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a))
+		if (!RuntimeServices.ToBool(ambienceSource))
 		{
-			QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
+			ambienceSource = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject;
 		}
 		// This is set to true right after it is declared, so the transition flag below is raised
 		// on every pass that gets past the early return.
 		bool changed = false;
 		// Clears the base fog density and colour before the time and map steps write to them. A
 		// time value that matches no branch therefore leaves zero density and black fog.
-		QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0;
-		QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = UnityEngine.Color.black;
+		baseFogDensity = 0;
+		baseFogColor = UnityEngine.Color.black;
 		changed = true;
 		// The stored weather is updated here, before the time and map steps, because the map step
 		// reads it to pick a map-specific fog.
-		if (!RuntimeServices.EqualityOperator(weather, QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7))
+		if (!RuntimeServices.EqualityOperator(weather, currentWeather))
 		{
 			object newWeather = weather;
 			if (!(weather is string))
 			{
 				newWeather = RuntimeServices.Coerce(newWeather, typeof(string));
 			}
-			QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = (string)newWeather;
+			currentWeather = (string)newWeather;
 		}
 		// Clears the ambience clip. If no later step picks one, the camera audio is stopped and
 		// left silent.
-		QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = null;
+		ambienceClip = null;
 		object timeName = timeOfDay;
 		if (!(timeOfDay is string))
 		{
@@ -130,8 +130,8 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		}
 		// Must run before the map step. The map step overwrites or adds to the base values this
 		// writes, for example adding 0.2 to the base intensity.
-		QUAREFEN_71f6436e15133c4f58c15a6d9a3637f447dd4b1f((string)timeName);
-		QUAREFEN_3037543210f684e622a9b42ef4a11a6d23ff2adf();
+		SetTimeOfDayTargets((string)timeName);
+		ApplyMapTargets();
 		// Must run before the weather step. The weather step copies the base values into the live
 		// targets, so any change made after it would not reach them.
 		QUAREFEN_44e37504d09841f1280b98264fdb4e292f0ff103();
@@ -145,13 +145,13 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// Blanks all fog and sun targets only on the pass where indoors changes from false to
 		// true. Later indoor passes with nothing else changed are stopped by the early return
 		// above.
-		if (!RuntimeServices.EqualityOperator(QUAREFEN_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac, indoors) && RuntimeServices.ToBool(indoors))
+		if (!RuntimeServices.EqualityOperator(wasIndoors, indoors) && RuntimeServices.ToBool(indoors))
 		{
 			QUAREFEN_ab70a9e610916ed7a3d9a4bbda0ef02c02023274();
 		}
 		if (changed)
 		{
-			QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce = true;
+			isTransitioning = true;
 		}
 		// Only runs when the static flag checked here is set and the shown counter is at least 2.
 		// It calls the shown method on every live instance of that component type.
@@ -187,7 +187,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		}
 		// Clamps and writes the ambient light at once. The fog and sun targets are not applied
 		// here. They fade in through the transition method.
-		QUAREFEN_1955dbe6e3b0fd02919f48c47d000865df8f190f();
+		ApplyAmbientLight();
 		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_009f0e83a5d76a7360ca53b89d0e140f186530e0();
 		object newTime = timeOfDay;
 		if (!(timeOfDay is string))
@@ -200,15 +200,15 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = (string)newTime;
 		// UnboxBoolean expects a boxed bool. A non-bool indoors value fails here, after the
 		// lighting state has already been changed.
-		QUAREFEN_e6365a4b50c3ee391e8ec13694ce716aeaf2f3ac = RuntimeServices.UnboxBoolean(indoors);
-		QUAREFEN_386f52cf2bb3482f4c53b14af6b5a194837f517e = QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
-		QUAREFEN_e77ed767f4475e6b4b36ac46ca02157667e13116 = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+		wasIndoors = RuntimeServices.UnboxBoolean(indoors);
+		QUAREFEN_386f52cf2bb3482f4c53b14af6b5a194837f517e = currentWeather;
+		lastMapName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
 		// Invoked by name through late binding. The target object must have a method with exactly
 		// this name and no parameters.
-		UnityRuntimeServices.Invoke(QUAREFEN_75d86df334143db0983531fdd6555e0c5b9a7fe2, "QUAREFEN_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(UnityEngine.MonoBehaviour));
+		UnityRuntimeServices.Invoke(musicAIObject, "QUAREFEN_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(UnityEngine.MonoBehaviour));
 		// Uses the clip chosen by the time, indoor and weather steps. The last step to assign it
 		// wins.
-		QUAREFEN_12a221e12b66d18190a60306b868c6253f354442(QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be);
+		PlayAmbienceClip(ambienceClip);
 	}
 
 	/// <summary>
@@ -257,7 +257,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		}
 		// Depends only on the stored setting read here, not on the weather. When it matches, the
 		// result is always this one value, whatever was requested.
-		if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f())
+		if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f())
 		{
 			result = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ddf999008371eff9e44f5feadac8326f2c8cc21af();
 		}
@@ -269,7 +269,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// capped at 1 and the ambient grey level at 1.8. The live intensity target is floored at 0
 	/// because the weather step can subtract below zero, for example 0 - 0.3 = -0.3.
 	/// </summary>
-	public static void QUAREFEN_1955dbe6e3b0fd02919f48c47d000865df8f190f()
+	public static void ApplyAmbientLight()
 	{
 		if (!(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity <= 1f))
 		{
@@ -279,9 +279,9 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		{
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f = 1.8f;
 		}
-		if (!(QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 >= 0))
+		if (!(targetSunIntensity >= 0))
 		{
-			QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0;
+			targetSunIntensity = 0;
 		}
 		// A grey ambient colour built from one shared level, with alpha 1.
 		UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f, 1f);
@@ -289,7 +289,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// clamp, so a channel can end above 1.
 		if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 0)
 		{
-			UnityEngine.RenderSettings.ambientLight += QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+			UnityEngine.RenderSettings.ambientLight += ambientTint;
 		}
 	}
 
@@ -297,25 +297,25 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// Indoor preset: linear fog starting at 11 units, dim grey ambient tint and the interior clip.
 	/// It does nothing when the flag is clear.
 	/// </summary>
-	public static void QUAREFEN_ad90a17903a359c8d245c663ee95eb0f18c64db9()
+	public static void ApplyIndoorPreset()
 	{
 		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 		{
-			QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = 0.04f;
-			QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new UnityEngine.Color(0.15f, 0.15f, 0.15f, 1f);
+			targetFogDensity = 0.04f;
+			targetFogColor = new UnityEngine.Color(0.15f, 0.15f, 0.15f, 1f);
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Linear;
 			UnityEngine.RenderSettings.fogStartDistance = 11f;
-			QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.2f;
-			QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.2f;
-			QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.2f;
+			targetTintRed = 0.2f;
+			targetTintGreen = 0.2f;
+			targetTintBlue = 0.2f;
 			// The property is read by name. The loading object must expose a field or property
 			// with this exact name.
-			object clip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorAmbient");
+			object clip = UnityRuntimeServices.GetProperty(ambienceSource, "interiorAmbient");
 			if (!(clip is UnityEngine.AudioClip))
 			{
 				clip = RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
 			}
-			QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)clip;
+			ambienceClip = (UnityEngine.AudioClip)clip;
 		}
 	}
 
@@ -323,21 +323,21 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// Arena preset. It is the same as the indoor preset but uses a different clip, and it applies
 	/// without checking any flag.
 	/// </summary>
-	public static void QUAREFEN_53f915d06c6b5ff311925303353d85f1fadfb90d()
+	public static void ApplyArenaPreset()
 	{
-		QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = 0.04f;
+		targetFogDensity = 0.04f;
 		UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Linear;
-		QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new UnityEngine.Color(0.15f, 0.15f, 0.15f, 1f);
+		targetFogColor = new UnityEngine.Color(0.15f, 0.15f, 0.15f, 1f);
 		UnityEngine.RenderSettings.fogStartDistance = 11f;
-		object clip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "arenaAmbient");
+		object clip = UnityRuntimeServices.GetProperty(ambienceSource, "arenaAmbient");
 		if (!(clip is UnityEngine.AudioClip))
 		{
 			clip = RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
 		}
-		QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)clip;
-		QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.2f;
-		QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.2f;
-		QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.2f;
+		ambienceClip = (UnityEngine.AudioClip)clip;
+		targetTintRed = 0.2f;
+		targetTintGreen = 0.2f;
+		targetTintBlue = 0.2f;
 	}
 
 	/// <summary>
@@ -346,168 +346,168 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// name that matches no branch keeps shadow strength 0.8 and leaves the other targets as they
 	/// were.
 	/// </summary>
-	public static void QUAREFEN_71f6436e15133c4f58c15a6d9a3637f447dd4b1f(string timeOfDay)
+	public static void SetTimeOfDayTargets(string timeOfDay)
 	{
-		QUAREFEN_195d489357807a05efb9551c7738f421bcf59e72 = false;
-		QUAREFEN_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
+		isDayTime = false;
+		isNightTime = false;
 		// Default shadow strength. The indoor branches below set it to 0, so it has to be reset on
 		// every pass.
 		QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0.8f;
 		string timeName = timeOfDay;
 		if (timeName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f())
 		{
-			QUAREFEN_195d489357807a05efb9551c7738f421bcf59e72 = true;
-			QUAREFEN_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
+			isDayTime = true;
+			isNightTime = false;
 			QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
-			QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new UnityEngine.Color(1f, 0.79f, 0.1f, 1f);
-			QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
+			baseSunColor = new UnityEngine.Color(1f, 0.79f, 0.1f, 1f);
+			baseSunIntensity = 0.9f;
 			// Under the stored setting that matches here, outdoor daytime sun intensity drops by
 			// 0.3: 0.9 - 0.3 = 0.6. The clamp keeps it at or above 0.
-			if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f() && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+			if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f() && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
-				QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
-				if (!(QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0))
+				baseSunIntensity -= 0.3f;
+				if (!(baseSunIntensity >= 0))
 				{
-					QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
+					baseSunIntensity = 0;
 				}
 			}
-			QUAREFEN_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 45;
-			QUAREFEN_391d1b44ac5a4467c537f856bddee8f649064b99 = 60;
+			targetSunPitch = 45;
+			targetSunYaw = 60;
 			// Exponential fog density. Small values matter: 0.001 is light haze, while the night
 			// branch uses 0.05.
-			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.001f;
-			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(1f, 0.8f, 0.6f, 1f);
+			baseFogDensity = 0.001f;
+			baseFogColor = new UnityEngine.Color(1f, 0.8f, 0.6f, 1f);
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Exponential;
-			object morningClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "morningAmbient");
+			object morningClip = UnityRuntimeServices.GetProperty(ambienceSource, "morningAmbient");
 			if (!(morningClip is UnityEngine.AudioClip))
 			{
 				morningClip = RuntimeServices.Coerce(morningClip, typeof(UnityEngine.AudioClip));
 			}
-			QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)morningClip;
-			QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.8f;
-			QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.6f;
-			QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.4f;
+			ambienceClip = (UnityEngine.AudioClip)morningClip;
+			targetTintRed = 0.8f;
+			targetTintGreen = 0.6f;
+			targetTintBlue = 0.4f;
 			// When indoors, sun intensity and shadows go to zero and the ambient tint is dimmed.
 			// The fog settings above still stand.
 			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
-				QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
+				baseSunIntensity = 0;
 				QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0;
-				QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
-				QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.1f;
-				QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.1f;
+				targetTintRed = 0.1f;
+				targetTintGreen = 0.1f;
+				targetTintBlue = 0.1f;
 			}
 		}
 		else if (timeName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f())
 		{
-			QUAREFEN_195d489357807a05efb9551c7738f421bcf59e72 = true;
-			QUAREFEN_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
+			isDayTime = true;
+			isNightTime = false;
 			QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
-			QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new UnityEngine.Color(1f, 1f, 0.7f, 1f);
-			QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-			if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f() && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+			baseSunColor = new UnityEngine.Color(1f, 1f, 0.7f, 1f);
+			baseSunIntensity = 0.9f;
+			if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f() && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
-				QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
-				if (!(QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0))
+				baseSunIntensity -= 0.3f;
+				if (!(baseSunIntensity >= 0))
 				{
-					QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
+					baseSunIntensity = 0;
 				}
 			}
-			QUAREFEN_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 60;
-			QUAREFEN_391d1b44ac5a4467c537f856bddee8f649064b99 = 180;
-			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.005f;
-			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(1f, 1f, 0.9f, 1f);
+			targetSunPitch = 60;
+			targetSunYaw = 180;
+			baseFogDensity = 0.005f;
+			baseFogColor = new UnityEngine.Color(1f, 1f, 0.9f, 1f);
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Exponential;
-			object afternoonClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "afternoonAmbient");
+			object afternoonClip = UnityRuntimeServices.GetProperty(ambienceSource, "afternoonAmbient");
 			if (!(afternoonClip is UnityEngine.AudioClip))
 			{
 				afternoonClip = RuntimeServices.Coerce(afternoonClip, typeof(UnityEngine.AudioClip));
 			}
-			QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)afternoonClip;
-			QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.8f;
-			QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.8f;
-			QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.7f;
+			ambienceClip = (UnityEngine.AudioClip)afternoonClip;
+			targetTintRed = 0.8f;
+			targetTintGreen = 0.8f;
+			targetTintBlue = 0.7f;
 			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
-				QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
+				baseSunIntensity = 0;
 				QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0;
 				// Reads the same clip as the outdoor branch, so the indoor afternoon ambience is
 				// unchanged.
-				object indoorClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "afternoonAmbient");
+				object indoorClip = UnityRuntimeServices.GetProperty(ambienceSource, "afternoonAmbient");
 				if (!(indoorClip is UnityEngine.AudioClip))
 				{
 					indoorClip = RuntimeServices.Coerce(indoorClip, typeof(UnityEngine.AudioClip));
 				}
-				QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)indoorClip;
-				QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.15f;
-				QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.15f;
-				QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.15f;
+				ambienceClip = (UnityEngine.AudioClip)indoorClip;
+				targetTintRed = 0.15f;
+				targetTintGreen = 0.15f;
+				targetTintBlue = 0.15f;
 			}
 		}
 		else if (timeName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c7316c64d62b587200d3914af36a742c214acda5f())
 		{
-			QUAREFEN_195d489357807a05efb9551c7738f421bcf59e72 = true;
-			QUAREFEN_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
+			isDayTime = true;
+			isNightTime = false;
 			QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.gameObject.SetActive(true);
-			QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new UnityEngine.Color(1f, 0.37f, 0, 1f);
-			QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
-			if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f() && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+			baseSunColor = new UnityEngine.Color(1f, 0.37f, 0, 1f);
+			baseSunIntensity = 0.9f;
+			if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f()) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f() && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
-				QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
-				if (!(QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0))
+				baseSunIntensity -= 0.3f;
+				if (!(baseSunIntensity >= 0))
 				{
-					QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
+					baseSunIntensity = 0;
 				}
 			}
-			QUAREFEN_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 20;
-			QUAREFEN_391d1b44ac5a4467c537f856bddee8f649064b99 = 300;
-			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.001f;
-			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(1f, 0.6f, 0.3f, 1f);
+			targetSunPitch = 20;
+			targetSunYaw = 300;
+			baseFogDensity = 0.001f;
+			baseFogColor = new UnityEngine.Color(1f, 0.6f, 0.3f, 1f);
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.Exponential;
-			object eveningClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "eveningAmbient");
+			object eveningClip = UnityRuntimeServices.GetProperty(ambienceSource, "eveningAmbient");
 			if (!(eveningClip is UnityEngine.AudioClip))
 			{
 				eveningClip = RuntimeServices.Coerce(eveningClip, typeof(UnityEngine.AudioClip));
 			}
-			QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)eveningClip;
-			QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.7f;
-			QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.35f;
-			QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.1f;
+			ambienceClip = (UnityEngine.AudioClip)eveningClip;
+			targetTintRed = 0.7f;
+			targetTintGreen = 0.35f;
+			targetTintBlue = 0.1f;
 			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
-				QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
+				baseSunIntensity = 0;
 				QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.shadowStrength = 0;
-				QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
-				QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.1f;
-				QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.1f;
+				targetTintRed = 0.1f;
+				targetTintGreen = 0.1f;
+				targetTintBlue = 0.1f;
 			}
 		}
 		else if (timeName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f())
 		{
-			QUAREFEN_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = true;
-			QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new UnityEngine.Color(0, 0, 0, 1f);
-			QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
-			QUAREFEN_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 0;
-			QUAREFEN_391d1b44ac5a4467c537f856bddee8f649064b99 = 0;
-			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.05f;
-			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(0.2f, 0.2f, 0.4f, 1f);
+			isNightTime = true;
+			baseSunColor = new UnityEngine.Color(0, 0, 0, 1f);
+			baseSunIntensity = 0;
+			targetSunPitch = 0;
+			targetSunYaw = 0;
+			baseFogDensity = 0.05f;
+			baseFogColor = new UnityEngine.Color(0.2f, 0.2f, 0.4f, 1f);
 			// Night uses ExponentialSquared fog, which thins near the camera and thickens faster
 			// with distance than the Exponential fog used by day.
 			UnityEngine.RenderSettings.fogMode = UnityEngine.FogMode.ExponentialSquared;
-			object nightClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "nightAmbient");
+			object nightClip = UnityRuntimeServices.GetProperty(ambienceSource, "nightAmbient");
 			if (!(nightClip is UnityEngine.AudioClip))
 			{
 				nightClip = RuntimeServices.Coerce(nightClip, typeof(UnityEngine.AudioClip));
 			}
-			QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)nightClip;
-			QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
-			QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.1f;
-			QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.4f;
+			ambienceClip = (UnityEngine.AudioClip)nightClip;
+			targetTintRed = 0.1f;
+			targetTintGreen = 0.1f;
+			targetTintBlue = 0.4f;
 			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
-				QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.05f;
-				QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.05f;
-				QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.2f;
+				targetTintRed = 0.05f;
+				targetTintGreen = 0.05f;
+				targetTintBlue = 0.2f;
 			}
 		}
 	}
@@ -533,7 +533,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	public static bool QUAREFEN_845058f57933f4733890283c34bb8fbdbe3bf1b3()
 	{
 		bool result = false;
-		if (QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f() || QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf() || QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f())
+		if (currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f() || currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf() || currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f())
 		{
 			result = true;
 		}
@@ -555,21 +555,21 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			string indoorWeather = weather;
 			if (indoorWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf())
 			{
-				object rainClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorRainAmbient");
+				object rainClip = UnityRuntimeServices.GetProperty(ambienceSource, "interiorRainAmbient");
 				if (!(rainClip is UnityEngine.AudioClip))
 				{
 					rainClip = RuntimeServices.Coerce(rainClip, typeof(UnityEngine.AudioClip));
 				}
-				QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)rainClip;
+				ambienceClip = (UnityEngine.AudioClip)rainClip;
 			}
 			else if (indoorWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f())
 			{
-				object stormClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorRainAmbient");
+				object stormClip = UnityRuntimeServices.GetProperty(ambienceSource, "interiorRainAmbient");
 				if (!(stormClip is UnityEngine.AudioClip))
 				{
 					stormClip = RuntimeServices.Coerce(stormClip, typeof(UnityEngine.AudioClip));
 				}
-				QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)stormClip;
+				ambienceClip = (UnityEngine.AudioClip)stormClip;
 			}
 		}
 		else
@@ -577,30 +577,30 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			string outdoorWeather = weather;
 			if (outdoorWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf())
 			{
-				object rainClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "rainAmbient");
+				object rainClip = UnityRuntimeServices.GetProperty(ambienceSource, "rainAmbient");
 				if (!(rainClip is UnityEngine.AudioClip))
 				{
 					rainClip = RuntimeServices.Coerce(rainClip, typeof(UnityEngine.AudioClip));
 				}
-				QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)rainClip;
+				ambienceClip = (UnityEngine.AudioClip)rainClip;
 			}
 			else if (outdoorWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f())
 			{
-				object stormClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "rainAmbient");
+				object stormClip = UnityRuntimeServices.GetProperty(ambienceSource, "rainAmbient");
 				if (!(stormClip is UnityEngine.AudioClip))
 				{
 					stormClip = RuntimeServices.Coerce(stormClip, typeof(UnityEngine.AudioClip));
 				}
-				QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)stormClip;
+				ambienceClip = (UnityEngine.AudioClip)stormClip;
 			}
 			else if (outdoorWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 			{
-				object fogClip = UnityRuntimeServices.GetProperty(QUAREFEN_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "fogAmbient");
+				object fogClip = UnityRuntimeServices.GetProperty(ambienceSource, "fogAmbient");
 				if (!(fogClip is UnityEngine.AudioClip))
 				{
 					fogClip = RuntimeServices.Coerce(fogClip, typeof(UnityEngine.AudioClip));
 				}
-				QUAREFEN_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (UnityEngine.AudioClip)fogClip;
+				ambienceClip = (UnityEngine.AudioClip)fogClip;
 			}
 			// At night, weather changes are divided by 2.5. For example, the extra fog added for
 			// the value described as Rain drops from 0.007 to 0.0028.
@@ -611,28 +611,28 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			}
 			// Copies the base values into the live targets first, so a weather value with no
 			// branch below ends up with the plain time and map values.
-			QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c;
-			QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36;
-			QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99;
-			QUAREFEN_f2c845a9ca8d211a32a3e9f25467bc786d408059 = QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0;
+			targetFogDensity = baseFogDensity;
+			targetFogColor = baseFogColor;
+			targetSunIntensity = baseSunIntensity;
+			targetSunColor = baseSunColor;
 			string weatherName = weather;
 			if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 			{
-				QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c + 0.015f;
+				targetFogDensity = baseFogDensity + 0.015f;
 				// This can make the target negative, for example 0 - 0.2 at night. The clamp in
 				// the ambient method floors it at 0.
-				QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.2f;
+				targetSunIntensity = baseSunIntensity - 0.2f;
 			}
 			else if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf())
 			{
-				QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c + 0.007f / nightFactor;
+				targetFogDensity = baseFogDensity + 0.007f / nightFactor;
 				if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
 				{
 					// Alpha 0 matches the other fog colours. Fog colour is overwritten here unless
 					// the flag checked above is set, in which case the map fog colour is kept.
-					QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new UnityEngine.Color(0.05f / nightFactor, 0.05f / nightFactor, 0.05f / nightFactor, 0);
+					targetFogColor = new UnityEngine.Color(0.05f / nightFactor, 0.05f / nightFactor, 0.05f / nightFactor, 0);
 				}
-				QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.2f / nightFactor;
+				targetSunIntensity = baseSunIntensity - 0.2f / nightFactor;
 			}
 			else
 			{
@@ -644,26 +644,26 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 				}
 				if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7d16350e47518a7d12bc1bff29b75007bda51061f())
 				{
-					QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 + 0.2f;
+					targetSunIntensity = baseSunIntensity + 0.2f;
 					// Warms the sun colour: red goes up by 0.2 and green and blue go down by 0.2,
 					// or by 0.08 at night. The transition lerp does not clamp, so a channel can go
 					// past 1 or below 0.
-					QUAREFEN_f2c845a9ca8d211a32a3e9f25467bc786d408059 = QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 + new UnityEngine.Color(0.2f, -0.2f / nightFactor, -0.2f / nightFactor, 0);
+					targetSunColor = baseSunColor + new UnityEngine.Color(0.2f, -0.2f / nightFactor, -0.2f / nightFactor, 0);
 				}
 				else if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f())
 				{
-					QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c + 0.012f / nightFactor;
+					targetFogDensity = baseFogDensity + 0.012f / nightFactor;
 					if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
 					{
-						QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new UnityEngine.Color(0.1f / nightFactor, 0.1f / nightFactor, 0.1f / nightFactor, 0);
+						targetFogColor = new UnityEngine.Color(0.1f / nightFactor, 0.1f / nightFactor, 0.1f / nightFactor, 0);
 					}
-					QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.4f / nightFactor;
+					targetSunIntensity = baseSunIntensity - 0.4f / nightFactor;
 				}
 				else if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ddf999008371eff9e44f5feadac8326f2c8cc21af())
 				{
-					QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c + 0.01f;
-					QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 + new UnityEngine.Color(0.1f, 0.1f, 0.1f, 0);
-					QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.3f;
+					targetFogDensity = baseFogDensity + 0.01f;
+					targetFogColor = baseFogColor + new UnityEngine.Color(0.1f, 0.1f, 0.1f, 0);
+					targetSunIntensity = baseSunIntensity - 0.3f;
 				}
 			}
 		}
@@ -673,9 +673,9 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// Moves each live value a fraction of the way to its target on every call, and clears the
 	/// transition flag once everything is close enough. Calls do nothing while the flag is clear.
 	/// </summary>
-	public static void QUAREFEN_b87fd46496aa8cfbc9fa2f9166418e2d1748e5ec()
+	public static void StepTransition()
 	{
-		if (!QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce)
+		if (!isTransitioning)
 		{
 			return;
 		}
@@ -695,26 +695,26 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			// When the counter is 0, the sun and ambient values snap as well.
 			rate = 25f;
 		}
-		UnityEngine.Quaternion targetRotation = UnityEngine.Quaternion.Euler(QUAREFEN_e26e2546ebe768240ea0bdee66fe0746f3565f4c, QUAREFEN_391d1b44ac5a4467c537f856bddee8f649064b99, 0);
+		UnityEngine.Quaternion targetRotation = UnityEngine.Quaternion.Euler(targetSunPitch, targetSunYaw, 0);
 		// Rotation moves at half the base rate and intensity at double the rate, so sun brightness
 		// settles before the angle does.
 		sun.transform.rotation = UnityEngine.Quaternion.Lerp(sun.transform.rotation, targetRotation, rate / 2);
-		UnityEngine.RenderSettings.fogDensity = UnityEngine.Mathf.Lerp(UnityEngine.RenderSettings.fogDensity, QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742, fogRate);
-		UnityEngine.RenderSettings.fogColor = UnityEngine.Color.Lerp(UnityEngine.RenderSettings.fogColor, QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff, fogRate);
-		QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity = UnityEngine.Mathf.Lerp(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity, QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8, rate * 2);
-		QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color = UnityEngine.Color.Lerp(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color, QUAREFEN_f2c845a9ca8d211a32a3e9f25467bc786d408059, rate);
+		UnityEngine.RenderSettings.fogDensity = UnityEngine.Mathf.Lerp(UnityEngine.RenderSettings.fogDensity, targetFogDensity, fogRate);
+		UnityEngine.RenderSettings.fogColor = UnityEngine.Color.Lerp(UnityEngine.RenderSettings.fogColor, targetFogColor, fogRate);
+		QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity = UnityEngine.Mathf.Lerp(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity, targetSunIntensity, rate * 2);
+		QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color = UnityEngine.Color.Lerp(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color, targetSunColor, rate);
 		float angle = UnityEngine.Quaternion.Angle(sun.transform.rotation, targetRotation);
-		float fogColorDistance = UnityEngine.Vector4.Distance(UnityEngine.RenderSettings.fogColor, QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff);
-		float sunColorDistance = UnityEngine.Vector4.Distance(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color, QUAREFEN_f2c845a9ca8d211a32a3e9f25467bc786d408059);
-		QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r = UnityEngine.Mathf.Lerp(QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r, QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4, rate);
-		QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g = UnityEngine.Mathf.Lerp(QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g, QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e, rate);
-		QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b = UnityEngine.Mathf.Lerp(QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b, QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec, rate);
+		float fogColorDistance = UnityEngine.Vector4.Distance(UnityEngine.RenderSettings.fogColor, targetFogColor);
+		float sunColorDistance = UnityEngine.Vector4.Distance(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color, targetSunColor);
+		ambientTint.r = UnityEngine.Mathf.Lerp(ambientTint.r, targetTintRed, rate);
+		ambientTint.g = UnityEngine.Mathf.Lerp(ambientTint.g, targetTintGreen, rate);
+		ambientTint.b = UnityEngine.Mathf.Lerp(ambientTint.b, targetTintBlue, rate);
 		// Transition ends when every scalar is within 0.01, both colours are within a 0.01 RGBA
 		// distance and the sun is within 0.5 degrees. Because each step only covers a fraction of
 		// the gap, these tolerances are what let the transition finish.
-		if (!(UnityEngine.Mathf.Abs(QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 - UnityEngine.RenderSettings.fogDensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 - QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(QUAREFEN_373ffae575764670959ac3b23038b4fd80db0bd4 - QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r) >= 0.01f) && !(UnityEngine.Mathf.Abs(QUAREFEN_1b5208fd8197a79b2b3fc8a8317d6247511df70e - QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g) >= 0.01f) && !(UnityEngine.Mathf.Abs(QUAREFEN_9b1f6996debd688beb62b616f4eca635af95d6ec - QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(angle >= 0.5f))
+		if (!(UnityEngine.Mathf.Abs(targetFogDensity - UnityEngine.RenderSettings.fogDensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(targetSunIntensity - QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.intensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(targetTintRed - ambientTint.r) >= 0.01f) && !(UnityEngine.Mathf.Abs(targetTintGreen - ambientTint.g) >= 0.01f) && !(UnityEngine.Mathf.Abs(targetTintBlue - ambientTint.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(angle >= 0.5f))
 		{
-			QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce = false;
+			isTransitioning = false;
 		}
 	}
 
@@ -723,7 +723,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// step. The first map value matches a branch with no body, so that map keeps the time-of-day
 	/// values.
 	/// </summary>
-	public static void QUAREFEN_3037543210f684e622a9b42ef4a11a6d23ff2adf()
+	public static void ApplyMapTargets()
 	{
 		string mapName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
 		if (mapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f())
@@ -735,36 +735,36 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			// On this map the base intensity is reset to 0, and then to 0.3 only for the time
 			// value checked below. The 0.15 for two other times goes straight into the live
 			// target, which the weather step overwrites when it copies the base values.
-			QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
+			baseSunIntensity = 0;
 			if (QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c7316c64d62b587200d3914af36a742c214acda5f())
 			{
-				QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0.15f;
+				targetSunIntensity = 0.15f;
 			}
 			else if (QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f())
 			{
-				QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.3f;
+				baseSunIntensity = 0.3f;
 			}
-			QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new UnityEngine.Color(0.3f, 0.1f, 0.1f, 1f);
-			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.025f;
-			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(0.5f, 0.1f, 0.15f, 0);
+			baseSunColor = new UnityEngine.Color(0.3f, 0.1f, 0.1f, 1f);
+			baseFogDensity = 0.025f;
+			baseFogColor = new UnityEngine.Color(0.5f, 0.1f, 0.15f, 0);
 			if (QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f())
 			{
-				QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.05f;
-				QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(0.4f, 0.1f, 0.25f, 0);
+				baseFogDensity = 0.05f;
+				baseFogColor = new UnityEngine.Color(0.4f, 0.1f, 0.25f, 0);
 			}
 		}
 		else if (mapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0e5f2edd7ce7db0194e198f520bf41c8cca54f8cf())
 		{
-			QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.01f;
-			QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(0.1f, 0.1f, 0, 0);
+			baseFogDensity = 0.01f;
+			baseFogColor = new UnityEngine.Color(0.1f, 0.1f, 0, 0);
 			// Added to whatever the time step set, so night stays at 0 + 0.2 = 0.2.
-			QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 += 0.2f;
+			baseSunIntensity += 0.2f;
 			// The map fog is thicker only when the stored weather is this value. It reads the
 			// stored weather, which is why that value is updated before the time step.
-			if (QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
+			if (currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 			{
-				QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.06f;
-				QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(0.48f, 0.4f, 0.25f, 1f);
+				baseFogDensity = 0.06f;
+				baseFogColor = new UnityEngine.Color(0.48f, 0.4f, 0.25f, 1f);
 			}
 		}
 		else
@@ -776,19 +776,19 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			}
 			if (mapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
 			{
-				QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0.01f;
-				QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(0.015f, 0.01f, 0.01f, 0);
+				baseFogDensity = 0.01f;
+				baseFogColor = new UnityEngine.Color(0.015f, 0.01f, 0.01f, 0);
 			}
 			else if (mapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
 			{
 				// Keeps the sun light's current red and blue, which are the values at the time of
 				// this call, and forces green to 1.
-				QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new UnityEngine.Color(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color.r, 1f, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color.b, 1f);
-				float density = QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c;
+				baseSunColor = new UnityEngine.Color(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color.r, 1f, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sunLight.color.b, 1f);
+				float density = baseFogDensity;
 				// Adds 0.015 to the time-of-day density, for example 0.001 to 0.016 in the
 				// morning.
-				QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = density + 0.015f;
-				QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = new UnityEngine.Color(0.3f, 0.25f, 0.2f, 0);
+				baseFogDensity = density + 0.015f;
+				baseFogColor = new UnityEngine.Color(0.3f, 0.25f, 0.2f, 0);
 			}
 		}
 	}
@@ -799,19 +799,19 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// </summary>
 	public static void QUAREFEN_ab70a9e610916ed7a3d9a4bbda0ef02c02023274()
 	{
-		QUAREFEN_541edc228ba676b498038831f1294a4868a80d0c = 0;
-		QUAREFEN_74b98278f3469c82771389536a8d6f5c845b7f36 = UnityEngine.Color.black;
-		QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742 = 0;
-		QUAREFEN_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = UnityEngine.Color.black;
-		QUAREFEN_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new UnityEngine.Color(0, 0, 0, 1f);
-		QUAREFEN_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0;
-		QUAREFEN_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0;
-		QUAREFEN_f2c845a9ca8d211a32a3e9f25467bc786d408059 = new UnityEngine.Color(0, 0, 0, 1f);
+		baseFogDensity = 0;
+		baseFogColor = UnityEngine.Color.black;
+		targetFogDensity = 0;
+		targetFogColor = UnityEngine.Color.black;
+		baseSunColor = new UnityEngine.Color(0, 0, 0, 1f);
+		baseSunIntensity = 0;
+		targetSunIntensity = 0;
+		targetSunColor = new UnityEngine.Color(0, 0, 0, 1f);
 	}
 
 	public static void QUAREFEN_44e37504d09841f1280b98264fdb4e292f0ff103()
 	{
-		string difficulty = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f());
+		string difficulty = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f());
 		if (difficulty == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_858e505a2317a16fd1efed60d866c9a295240097f())
 		{
 		}
@@ -837,7 +837,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// is already playing does not restart it. A null clip stops playback and leaves the source
 	/// empty.
 	/// </summary>
-	public static void QUAREFEN_12a221e12b66d18190a60306b868c6253f354442(UnityEngine.AudioClip clip)
+	public static void PlayAmbienceClip(UnityEngine.AudioClip clip)
 	{
 		if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.clip != clip || QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCameraAudioSource.clip == null)
 		{
@@ -895,7 +895,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		}
 		else
 		{
-			string weatherName = QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+			string weatherName = currentWeather;
 			if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 			{
 				description = "Fog:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of fog.";
@@ -956,7 +956,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	public static string QUAREFEN_48e36c03d4a0255c03911841a615fc23e9b1aee5()
 	{
 		string description = string.Empty;
-		string weatherName = QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+		string weatherName = currentWeather;
 		if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 		{
 			description = "Fog:\nNo effect while inside a building.";

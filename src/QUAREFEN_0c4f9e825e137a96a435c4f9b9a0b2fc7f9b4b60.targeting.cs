@@ -103,13 +103,13 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 				// This runs only when the target belongs to player 0, the attacker does not, and
 				// the stored time is already before now, so it fires at most once per cooldown
 				// window.
-				if((target.playerNum == 0 && (playerNum != 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))))
+				if((target.playerNum == 0 && (playerNum != 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))))
 				{
 					// The time and the running total are stored through the wrap and unwrap
 					// helpers, so each read passes through 14a1… and each write through 22db….
-					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
 					QUAREFEN_65b43774485d0032d652090a49961d72ade898ae = QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0 - QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff;
-					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f));
+					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f));
 					QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = QUAREFEN_d36be3d9651da3656e9cd9e4965272cdb01a9c5e - QUAREFEN_8d64c32d378f822e0f0ca913d3a89e59010cca5c;
 				}
 				target.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageScale), QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, playerNum, false);

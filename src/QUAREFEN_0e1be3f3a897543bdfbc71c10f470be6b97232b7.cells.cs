@@ -33,7 +33,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
         // Suspends until the wrapped routine on the cached main loop completes. The cell work
         // below happens on a later resume, not in the call that starts the coroutine.
         yield return waitRoutine.coroutineObject;
-        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_63f309f193a3edc44c0b03e6de41706e8555d19e();
+        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.ClearEnemiesForCell();
         QUAREFEN_585ed12166cad232c367eb055996aafa905ba425 = 65.5f + QUAREFEN_23a0d0e1f184b731b57407d8d67a6b888423d9c3;
         PlacePlayerInCell(x, y);
         QUAREFEN_b4b042969bb78022c4ba8efb86ba3405275ceae3 = (int)(QUAREFEN_a9370cb7d8a93419245e932010d014b16699d418 + QUAREFEN_fa336514291cc091a7dfcc4be14b3503b59a09d2);
@@ -73,7 +73,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
         // the same random rotations below. Example: x = 6, y = 30 gives ((6 - 1) * 49 + 30) * 350
         // = 275 * 350 = 96250, plus the parsed integer.
         QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(
-            ((x - 1) * 49 + y) * 350 + UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())))
+            ((x - 1) * 49 + y) * 350 + UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf())))
         ;
         QUAREFEN_b4b042969bb78022c4ba8efb86ba3405275ceae3 = (int)seedC;
         // When this flag is set, neighbour-based shape selection is skipped entirely and the other

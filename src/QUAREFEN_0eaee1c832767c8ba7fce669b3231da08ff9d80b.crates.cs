@@ -15,7 +15,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 		float fourthValue = 24.75f;
 		// The prefab key is read before the old crates are cleared, so one key serves the whole
 		// run even across the frame yields.
-		string exteriorKey = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
+		string exteriorKey = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
 		QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
 		// Entries that Unity has already destroyed test false as Objects and are skipped, so stale
 		// references in the pool list are harmless here.
@@ -39,7 +39,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 				yield break;
 		// boxCount comes from parseInt on the stored string. A value of zero or less activates no
 		// crate, but all 700 instances are still created and then mostly destroyed.
-		int boxCount = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3331f8854ea29061522b17daaf88dc8444eea79df()));
+		int boxCount = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3331f8854ea29061522b17daaf88dc8444eea79df()));
 		System.Collections.Generic.List<UnityEngine.GameObject> spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		UnityEngine.GameObject prefab = null;
 		// A key missing from the manifest ends the run before any instance is created, so the

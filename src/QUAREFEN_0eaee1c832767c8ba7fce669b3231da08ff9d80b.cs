@@ -25,7 +25,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
         QUAREFEN_2178b9bfe6ebe4f8144d1ae0733db6c50149571c = (System.Int32) startSeed;
         System.Boolean hasStoredValue = false;
-        if(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0)
+        if(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0)
             hasStoredValue = true;
         // The adjustment runs only when more than 15 real seconds have passed since the last
         // stored timestamp and the one-shot flag is false. A call 10 seconds after the previous
@@ -106,15 +106,15 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
             WebService.SaveProgress(false);
         var tx = 0f;
         var tz = 0f;
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+        SecurePrefsAccess.CheckProfileHash();
         QUAREFEN_927cdeff78c2902e3fa72a987a71385d59371c21 = 19.25f;
         // The saved coordinates are used only when all of these hold: both passed coordinates are
         // 0, both stored comparisons match their parsed values, and nothing was found under the
         // key checked at the start. If any of these fails, the passed x and z are used as given.
-        if(RuntimeServices.EqualityOperator(x, 0) && RuntimeServices.EqualityOperator(z, 0) && QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())) && QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f())) && !hasStoredValue)
+        if(RuntimeServices.EqualityOperator(x, 0) && RuntimeServices.EqualityOperator(z, 0) && SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())) && SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f())) && !hasStoredValue)
         {
-            tx = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
-            tz = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
+            tx = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
+            tz = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
             QUAREFEN_0e3760279a67ad750e15fc776c30e6cbaf4bffd5 = 85 + QUAREFEN_ae5d2772aa9e4ece119dc6fdaa5fecaaaee69319;
         }
         else
@@ -142,7 +142,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         // on to the other object together with the angle.
         if(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0)
         {
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
             // The transform and the Rigidbody both get the same position, with height fixed at
             // 0.1, so neither one is left at the old spot for the next physics step.
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
@@ -159,16 +159,16 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
             // non-kinematic.
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
             QUAREFEN_fe16ae01dfd93b5f70e10009dd50a91ee7962ebb = QUAREFEN_abf8b2d147846d004bddfb9dbe6560fc21135476 + QUAREFEN_805ae788bb8af6dd9050916e5c471023e763beca;
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(0);
             QUAREFEN_e250797a7d589686c40210c70a0099ac38282ee8 = 34 - QUAREFEN_93d5485e6fa962cf746f503917288ae34ef3c055;
         }
         else
             QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, tx, tz, angle);
         // x is reused to hold the parsed stored value. It is now a boxed int, not the passed
         // coordinate.
-        x = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
+        x = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
         QUAREFEN_8d7bcbbd1b8d220b0579275d31d82719f42590c6 = (System.Int32) (QUAREFEN_81cac60a033d1e4bac343d777258d61aecc8b408 + QUAREFEN_e250797a7d589686c40210c70a0099ac38282ee8);
-        var y = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
+        var y = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
         // When both stored values parse to 0, the default scene is loaded and the coroutine ends
         // here. The later steps, the prompt wait and the area load, never run on this path.
         if(RuntimeServices.EqualityOperator(x, 0) && y == 0)

@@ -84,7 +84,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                 switch (_state)
                 {
                 default:
-                    QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+                    QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
                     QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_abf8b2d147846d004bddfb9dbe6560fc21135476 = (int)(11.5f - QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_1e3742cc6eb9029bd4f60585b1dcd4d98f692c15);
                     player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
                     savedPosition = player.transform.position;
@@ -219,7 +219,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                             }
                         }
                     }
-                    QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+                    QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
                     QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_81cac60a033d1e4bac343d777258d61aecc8b408 = 16;
                     // Fallback when nothing matched. A random-spawn request goes to a fixed lot
                     // position. Otherwise the car returns to its clamped previous spot.

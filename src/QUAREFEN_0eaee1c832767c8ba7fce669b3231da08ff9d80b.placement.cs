@@ -12,7 +12,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 	public virtual void QUAREFEN_d0ef1db0629b5660feb349189130f96c2cfcba81 ( Vector3 position , GameObject player , float range , float   angle) {
 		float fillerValue = 105.5f;
 		
-		QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd ( (int )0);
+		QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift ( (int )0);
 		QUAREFEN_abf8b2d147846d004bddfb9dbe6560fc21135476 = (int)(QUAREFEN_93d5485e6fa962cf746f503917288ae34ef3c055 - QUAREFEN_83f2882f563f8fe091dbdf8115d9b09758ce790b);
 		// The transform is moved first so that the body position set below can be copied from it.
 		// Both then agree in the same frame.

@@ -124,7 +124,7 @@ public int timesRanBeforeNextMPUpdate;
 		globalManifest = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
 		// awakeSetting's default of 6 is replaced here by the parsed setting, so the field
 		// initializer only matters if Awake does not reach this line.
-		awakeSetting =  UnityScript.Lang.UnityBuiltins.parseFloat( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_29f06d5f487545bd7a537e9d378ccb95ab407a92f() ) );
+		awakeSetting =  UnityScript.Lang.UnityBuiltins.parseFloat( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_29f06d5f487545bd7a537e9d378ccb95ab407a92f() ) );
 		playerRigidBody = GetComponent<Rigidbody>();
 		playerCollider = GetComponent<Collider>();
 		QUAREFEN_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae =((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8) GetComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>());
@@ -137,6 +137,6 @@ public int timesRanBeforeNextMPUpdate;
 	{
 		// This is read in Start, after every Awake has run, unlike awakeSetting. The initializer
 		// value of 0.2 is always replaced here.
-		startSetting =  UnityScript.Lang.UnityBuiltins.parseFloat( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_985d8017a0f3f19027a18c19621ebc4ee04c7817f() ) );
+		startSetting =  UnityScript.Lang.UnityBuiltins.parseFloat( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_985d8017a0f3f19027a18c19621ebc4ee04c7817f() ) );
 	}
 }

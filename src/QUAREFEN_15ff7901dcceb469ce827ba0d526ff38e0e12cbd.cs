@@ -297,9 +297,9 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             ApplyLighting(lightingOnly);
             // The tier is saved before the second flag. Both use the same keys that the loader
             // below reads back.
-            QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31992e1d161ac3cc52f8fddda95fbffd1d7d1823f(), qualityTier);
+            SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31992e1d161ac3cc52f8fddda95fbffd1d7d1823f(), qualityTier);
             scratch33 = (int)localT;
-            QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), autoTierEnabled);
+            SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), autoTierEnabled);
             scratch20 = 160.75f;
         }
     }
@@ -311,10 +311,10 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
     public static void LoadQualitySettings()
     {
         float localB = -35.5f;
-        noiseEffectOn = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32a4639c7043112734a050b5d0f43f47e1b90fcef(), false);
+        noiseEffectOn = SecurePrefsAccess.ReadGlobalBool(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32a4639c7043112734a050b5d0f43f47e1b90fcef(), false);
         scratch01 = (int)(scratch30 + scratch32);
-        int savedLevel = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31992e1d161ac3cc52f8fddda95fbffd1d7d1823f());
-        autoTierEnabled = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), true);
+        int savedLevel = SecurePrefsAccess.ReadGlobalInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31992e1d161ac3cc52f8fddda95fbffd1d7d1823f());
+        autoTierEnabled = SecurePrefsAccess.ReadGlobalBool(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e6c97c60f26cf34c3607a858eb22ae77705912af(), true);
         // -1 is read as "nothing saved yet", so the first run starts on the highest tier.
         if (savedLevel == -1)
             savedLevel = 4;
@@ -384,7 +384,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             // Tier 0 adds an extra colour on top of the base ambient. This partly makes up for the
             // scene lights that the full path turns off on tier 0.
             if (qualityTier == 0)
-                RenderSettings.ambientLight += QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+                RenderSettings.ambientLight += QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.ambientTint;
         } else {
             Light[] sceneLights;
             if (qualityTier == 0)
@@ -415,7 +415,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
             // match the order in the project quality settings.
             QualitySettings.SetQualityLevel((int)engineQualityLevel);
             scratch30 = (int)(73 + scratch20);
-            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7, (object)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6);
+            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.ApplyEnvironment(QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather, (object)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6);
             scratch06 = (int)(scratch20 - scratch16);
         }
     }
@@ -446,7 +446,7 @@ public class QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd : MonoBehaviour
         // The low-frame-rate flag is set when the average is 20 or lower, the other counter
         // exceeds 20 and the tier is below 4. The negated comparison also treats a NaN average as
         // low.
-        if (!(averageFps > 20f) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 20 && qualityTier < 4)
+        if (!(averageFps > 20f) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyCount > 20 && qualityTier < 4)
         {
             lowFrameRate = true;
             scratch21 = (int)(7 - scratch07);

@@ -10,20 +10,20 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
         QUAREFEN_259874c83014735a2a95def57f8c3a6d7279f9db = (int)amount;
     }
 
-    public static void QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(int playerNum)
+    public static void RecordDriftOrigin(int playerNum)
     {
         QUAREFEN_1fdc148233e087ddc3fcb948375ab4dbe4f2ae3a(playerNum, false);
         QUAREFEN_77018c81ce015d79f58961bd0d7dc6b7e7b7ceca = 86;
     }
 
-    public static void QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(int playerNum)
+    public static void CheckPositionDrift(int playerNum)
     {
         float amount = 85f;
         QUAREFEN_cdb16272e5596828abd74c569bb50fa94fa7f0ef(playerNum, false);
         QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = (int)amount;
     }
 
-    public static void QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(int playerNum, object wDbg)
+    public static void CheckPositionDrift(int playerNum, object wDbg)
     {
         QUAREFEN_cdb16272e5596828abd74c569bb50fa94fa7f0ef(playerNum, wDbg);
         QUAREFEN_2b1aed81e3bec13c67a17f02bcfacf760f9271cc = QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18 - QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81;
@@ -42,7 +42,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
         if (RuntimeServices.ToBool(wDbg)) return;
         if (!QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[playerNum]) return;
 
-        Rigidbody body = QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].GetComponent<Rigidbody>();
+        Rigidbody body = playerSlotObjects[playerNum].GetComponent<Rigidbody>();
         var input = QUAREFEN_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum];
 
         // Idle means every input axis is strictly between -0.01 and 0.01. A NaN component also
@@ -90,7 +90,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
 
         if (!QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[playerNum]) return false;
 
-        Rigidbody body = QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].GetComponent<Rigidbody>();
+        Rigidbody body = playerSlotObjects[playerNum].GetComponent<Rigidbody>();
         return body.position.x > QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + range
                || body.position.x < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) - range
                || body.position.z > QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) + range
@@ -119,7 +119,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
             return;
         }
 
-        Rigidbody body = QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerIndex].GetComponent<Rigidbody>();
+        Rigidbody body = playerSlotObjects[playerIndex].GetComponent<Rigidbody>();
         var input = QUAREFEN_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerIndex];
 
         bool inputIdle = !(input.x >= 0.01f) && !(input.z >= 0.01f) && !(input.y >= 0.01f)

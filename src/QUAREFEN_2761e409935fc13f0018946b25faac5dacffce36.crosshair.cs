@@ -151,7 +151,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
                 {
                     // texturePath is overwritten here, so the loads after this block use the path
                     // from the last slot that had ammo.
-                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[1].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
+                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[1].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
                     panelOffsetAdjust = 8.25f;
                     hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture1, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     playerWeaponOffsetY = (int)(61.5f + weaponPanelOffsetX);
@@ -165,7 +165,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
 
                 if (localPlayerHUD.ammo[2] > 0)
                 {
-                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[2].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
+                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[2].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
                     weaponPanelOffsetX = -12.25f;
                     hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture2, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     lastShootPointX = 99;
@@ -179,7 +179,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
 
                 if (localPlayerHUD.ammo[3] > 0)
                 {
-                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[3].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
+                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea468999c16f39f0c4d8754af6519cd3441f8ae3f(), localPlayerHUD.ammo[3].ToString(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dbd095c7dc03d4c496713505d2b10bc6262cd4c8f()));
                     shootPointY = 84 - shootPointX;
                     hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.weaponTexture3, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     lightOnPosX = 49 + xCardOffset;
@@ -193,9 +193,9 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
 
                 // The armour icon loads only when the index lookup on the template does not return
                 // -1, that is when the searched substring is present.
-                if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_009d007bfe62f5764d76d41772fce12534a0f73df())), -1))
+                if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_009d007bfe62f5764d76d41772fce12534a0f73df())), -1))
                 {
-                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_009d007bfe62f5764d76d41772fce12534a0f73df()));
+                    texturePath = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(texturePathTemplate, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_009d007bfe62f5764d76d41772fce12534a0f73df()));
                     yOffsetToWeaponHUD = 93.75f;
                     hud.StartCoroutine(hud.LoadTextureRoutine(sCrosshairUI.armourTexture, ItemTables.QUAREFEN_f1754d89e708a11feb08c41f3b61cd12cb3a5961(texturePath)));
                     lightOnTime = -1f;

@@ -186,7 +186,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     /// bound.
     /// </summary>
     [NonSerialized]
-    public static QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8[] QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a = new QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8[99];
+    public static QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8[] playerSlotInfos = new QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8[99];
 
     [NonSerialized]
     public static Dictionary<int, QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8> QUAREFEN_313bd042480e1697c7981d3c58cee59be5d1347b = new Dictionary<int, QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
@@ -242,7 +242,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     public static float[] QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a = new float[99];
 
     [NonSerialized]
-    public static GameObject[] QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c = new GameObject[99];
+    public static GameObject[] playerSlotObjects = new GameObject[99];
 
     [NonSerialized]
     public static QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6[] QUAREFEN_89ec23b0262c0ced7662129339df6581d38b0f85 = new QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6[99];

@@ -55,7 +55,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     /// <summary>The slot objects the crosshair routines configure: the same array the slots are registered in.</summary>
     static GameObject[] crosshairs
     {
-        get { return QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c; }
+        get { return playerSlotObjects; }
     }
 
     /// <summary>The local player's (slot 0) appearance/crosshair component, which holds the icon textures.</summary>
@@ -80,7 +80,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     /// After a move: records where the slot's body now is, as the expected position that the check
     /// before the next move (QUAREFEN_cdb16272…) compares against.
     /// </summary>
-    public static void QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(int playerNum, object wDbg)
+    public static void RecordDriftOrigin(int playerNum, object wDbg)
     {
         QUAREFEN_1fdc148233e087ddc3fcb948375ab4dbe4f2ae3a(playerNum, wDbg);
     }
@@ -89,7 +89,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     {
         if (RuntimeServices.ToBool(wDbg)) return;
         if (!QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[playerNum]) return;
-        Rigidbody body = QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].GetComponent<Rigidbody>();
+        Rigidbody body = playerSlotObjects[playerNum].GetComponent<Rigidbody>();
         QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position.x);
         QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[playerNum] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position.z);
     }

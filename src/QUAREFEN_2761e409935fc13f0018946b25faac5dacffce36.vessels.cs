@@ -40,19 +40,19 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		// A vessel already in this slot is destroyed before the new clone takes its place, so a
 		// slot never holds two live vessels. Destroy is deferred by Unity, so the old object still
 		// exists until the end of the frame.
-		if(((bool)( QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerIndex] )))
+		if(((bool)( playerSlotObjects[playerIndex] )))
 		{
-			UnityEngine.Object.Destroy(((UnityEngine.Object)( QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerIndex] )));
+			UnityEngine.Object.Destroy(((UnityEngine.Object)( playerSlotObjects[playerIndex] )));
 			QUAREFEN_5b7ec3ae7559def31cce01cce3ef8022063034e6 = 49;
 		}
-		QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerIndex] = clone;
+		playerSlotObjects[playerIndex] = clone;
 		QUAREFEN_fbf9397083f98a1771fd98c548a15916a7409869 = 71;
-		QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex] = ((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)(object)clone.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)));
+		playerSlotInfos[playerIndex] = ((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)(object)clone.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)));
 		QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = 0.5f + QUAREFEN_750b3333d8350df64f931ded859fe078299ba4e8;
 		// This table is keyed by the clone's instance ID, not by slot. Other code can find the
 		// component from a hit GameObject without knowing the slot, and a respawn adds a new key
 		// rather than replacing the old one.
-		QUAREFEN_313bd042480e1697c7981d3c58cee59be5d1347b[clone.GetInstanceID()] = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
+		QUAREFEN_313bd042480e1697c7981d3c58cee59be5d1347b[clone.GetInstanceID()] = playerSlotInfos[playerIndex];
 		QUAREFEN_b6ad4b3e88fc4fb8df69225a49a0e371e66962aa = ((int)(13 - QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623));
 		QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[playerIndex] = false;
 		QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = 63 - QUAREFEN_520bc5f30b0ebeba8e4ebc95b654e67483b6f849;
@@ -62,7 +62,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		{
 			QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 = clone;
 			QUAREFEN_750b3333d8350df64f931ded859fe078299ba4e8 = 49 - QUAREFEN_c361ad013be427206fa7f3b3d9aefd768a710982;
-			QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
+			QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler = playerSlotInfos[playerIndex];
 			QUAREFEN_b6ad4b3e88fc4fb8df69225a49a0e371e66962aa = (int)(95.75f - QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7);
 			QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody = ((UnityEngine.Rigidbody)(clone.GetComponent<UnityEngine.Rigidbody>()));
 			QUAREFEN_f35b7a63863fa5214d691ca67e7a32f2252b69ea = 106;
@@ -88,9 +88,9 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		if(playerIndex == 0)
 		{
 			myNAd = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
-			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f()));
+			playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f()));
 			QUAREFEN_a5f0e85db9f66a53a1481dde1e8b1b244b24a339 = 71f;
-			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()));
+			playerSlotInfos[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()));
 			QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db = 25;
 		}
 		else
@@ -100,7 +100,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		SmartFoxHandler SFSHandler = default(SmartFoxHandler);
 		if(playerIndex > 0)
 		{
-			UnityEngine.Object.Destroy(((UnityEngine.Object)( QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].pSB )));
+			UnityEngine.Object.Destroy(((UnityEngine.Object)( playerSlotInfos[playerIndex].pSB )));
 			QUAREFEN_92f8987b95f548209e8ce9be728ccc6342fc56b0 = QUAREFEN_92e9294c497dd126730de30c64d7aa739914a9d9 + QUAREFEN_1974a598d53fa0c3739af76ecdf4a909ea1d516f;
 			// A non-empty NPCType marks a computer-controlled vessel. It loses the two player-only
 			// components, and its two string fields are built from NPCType rather than from stored
@@ -119,16 +119,16 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// therefore be a boxed value that both unboxings accept.
 				QUAREFEN_ed822dcf1e4f0b60873248a1238d3dae63022bfa[playerIndex] = RuntimeServices.UnboxInt64(NPCID);
 				QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = 33f;
-				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 tempShipClassUpdater = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
+				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 tempShipClassUpdater = playerSlotInfos[playerIndex];
 				string NPCPrefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f();
 				object NPCVal = RuntimeServices.Coerce(NPCType, typeof(string));
-				tempShipClassUpdater.QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCPrefix, (string)NPCVal, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bbd7d67c4937bddea6f58622d396932024dc4d1af()));
+				tempShipClassUpdater.QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCPrefix, (string)NPCVal, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bbd7d67c4937bddea6f58622d396932024dc4d1af()));
 				QUAREFEN_5b7ec3ae7559def31cce01cce3ef8022063034e6 = QUAREFEN_43c5cddbcc4216af3b5ee28bfec22808a986f236 - QUAREFEN_9b20d3e18f920dbd14d05dc62c7865d7c40251f6;
 				// A non-empty NPCNewName replaces the looked-up name. It is still open to the ';'
 				// choice and the title prefix that follow.
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(NPCNewName, "Length"), (object)0)) )
 				{
-					var NPCvessel = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex];
+					var NPCvessel = playerSlotInfos[playerIndex];
 					NPCvessel.QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = (string)(RuntimeServices.Coerce(NPCNewName, typeof(string)));
 					QUAREFEN_c361ad013be427206fa7f3b3d9aefd768a710982 = (int)(17 - QUAREFEN_2b1aed81e3bec13c67a17f02bcfacf760f9271cc);
 				}
@@ -136,19 +136,19 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// state is seeded with NPCID and restored afterwards, so the same NPC always gets
 				// the same pick and other code's random sequence is left as it was. For example,
 				// "A;B;C" with a given NPCID always yields the same one of the three.
-				if(QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Contains(";"))
+				if(playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Contains(";"))
 				{
 					int NPCNum = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;
 					QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(RuntimeServices.UnboxInt32(NPCID));
-					string[] strSplit = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Split(new char[] {';'});
-					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = strSplit[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, ((System.Array)(strSplit)).Length - 1)];
+					string[] strSplit = playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Split(new char[] {';'});
+					playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = strSplit[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, ((System.Array)(strSplit)).Length - 1)];
 					QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = 83;
 					QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_2e6b1bf1ac2bf66aa4f3324888ccc4efd9c3dde0(NPCNum);
 					QUAREFEN_efe39474f417b4422de5809da0e550b07dfc1708 = (int)(91.25f - QUAREFEN_194713ff5fba8869ed4bdabaee2078363b531547);
 				}
 				string titlePrefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f();
 				object titleType = RuntimeServices.Coerce(NPCType, typeof(string));
-				string npcTitle = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(titlePrefix, (string)titleType, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01969d84bc38eb516314bb8e05998fd7e01b9e20f()));
+				string npcTitle = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(titlePrefix, (string)titleType, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01969d84bc38eb516314bb8e05998fd7e01b9e20f()));
 				// The title list uses the same seed-and-restore pattern. Title and name are drawn
 				// from the same seed, but from separately split lists.
 				if(npcTitle.Contains(";"))
@@ -165,7 +165,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// Otherwise the title is put in front of the name with one space.
 				if((!(string.IsNullOrEmpty(npcTitle)) && npcTitle.Length > 0 && npcTitle != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()))
 				{
-					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(npcTitle, " ", QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689);
+					playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(npcTitle, " ", playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689);
 				}
 				// The extra data is read only for the one NPCType it is compared against. It is a
 				// ';'-separated list of key=value pairs. A part with no '=' is stored with an
@@ -194,7 +194,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 					object NPCVal3 = RuntimeServices.Coerce(NPCType, typeof(string));
 					// One key is filled from stored data for this NPCType, taking the place of any
 					// value parsed from NPCNewData.
-					NPCVessels[NPCVal1] = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCVal2, (string)NPCVal3, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fba452ac03e303919a29792cf6ca2e2acf9667fef()));
+					NPCVessels[NPCVal1] = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(NPCVal2, (string)NPCVal3, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fba452ac03e303919a29792cf6ca2e2acf9667fef()));
 					QUAREFEN_52fa2addb30eaa09815531ac965a08705326147b = 75.25f - QUAREFEN_c749db24b7bc4b40f6effeb4c44a997b1a99c701;
 					// The stores below run between this call and the matching call after the loop.
 					// They should stay inside that pair.
@@ -218,11 +218,11 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 						QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b01f23e83f9c854f54f9ef562a967c6c4098199e(NPCVal6, (string)NPCVal7, NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()], "_", NPCVesselName), NPCVessels[NPCVesselName], 1);
 						UnityScript.Lang.UnityRuntimeServices.Update(iterator2, NPCVesselName);
 					}
-					QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+					QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.CommitStoredValues();
 					QUAREFEN_fdc7f199f0a8ff717ea21d7c63a2ca703fa8e874 = 18;
-					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()];
+					playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f()];
 					QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18 = 47;
-					QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()];
+					playerSlotInfos[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = NPCVessels[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()];
 					QUAREFEN_92e9294c497dd126730de30c64d7aa739914a9d9 = 135;
 					object NPCVal8 = RuntimeServices.Coerce(NPCType, typeof(string));
 					// NPCType is extended with a value from the data. All later uses in this call,
@@ -251,7 +251,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// must stay the same.
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(NPCType, "Contains", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_56ce244bdfa0f90b54d6136c3312da55be374d7cf() }, typeof(UnityEngine.MonoBehaviour))) )
 				{
-					QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34 PIS = QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_d2c1ecf72fdd9f237c93510c20582b3668b6adde();
+					QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34 PIS = playerSlotInfos[playerIndex].QUAREFEN_d2c1ecf72fdd9f237c93510c20582b3668b6adde();
 					NPC.isBandit = true;
 					NPC.QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c = 3;
 					QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = 174;
@@ -264,7 +264,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				}
 				string temp = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fc923c6cf703e4f51ffba5debd0f6e5953065ea2f();
 				object temp2 = RuntimeServices.Coerce(NPCType, typeof(string));
-				string id = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(temp, (string)temp2, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5cb2edf2110c1324e1cf70e5cb797bc6659e5dd3f())).ToString();
+				string id = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(temp, (string)temp2, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5cb2edf2110c1324e1cf70e5cb797bc6659e5dd3f())).ToString();
 				QUAREFEN_750b3333d8350df64f931ded859fe078299ba4e8 = 100;
 				// The looked-up list is stored only if it is non-empty and differs from the
 				// comparison string. It is split on ';' into an array.
@@ -290,7 +290,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = QUAREFEN_43c5cddbcc4216af3b5ee28bfec22808a986f236 + QUAREFEN_1974a598d53fa0c3739af76ecdf4a909ea1d516f;
 				// Parsed from stored data through the same conversion used for another per-slot
 				// value above.
-				QUAREFEN_40edb6be2941721e2e65eaaae877ec51c1d0bdd8[playerIndex] = RuntimeServices.UnboxInt64(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+				QUAREFEN_40edb6be2941721e2e65eaaae877ec51c1d0bdd8[playerIndex] = RuntimeServices.UnboxInt64(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
 				QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = 101;
 				QUAREFEN_7028f24d8a8dac29f69d84616d6c4a9e69f49019[playerIndex] = true;
 				QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = 56.75f;
@@ -307,14 +307,14 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				}
 				QUAREFEN_89ec23b0262c0ced7662129339df6581d38b0f85[playerIndex] = TempScript;
 				QUAREFEN_fb54c3a04ca477e7b5eeb7ca4182e346a2966c5b = QUAREFEN_2b1aed81e3bec13c67a17f02bcfacf760f9271cc + QUAREFEN_7e1ff3f801bb3ede8ae8ce4231b0b43f0039517e;
-				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f()));
+				playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f()));
 				QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = (float)(-16f);
-				QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()));
+				playerSlotInfos[playerIndex].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f()));
 				QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = -24;
 				// The name stored for this player is compared with the name the network handler
 				// reports for the slot. A mismatch queues a name update, which is sent only after
 				// the vessel is fully set up.
-				if(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())) != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SFSHandler.QUAREFEN_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[playerIndex]))
+				if(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())) != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SFSHandler.QUAREFEN_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[playerIndex]))
 				{
 					changeName = true;
 					QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = 2 - QUAREFEN_af4327bcfdec725e4b1b3f074504a85a5ea69458;
@@ -332,7 +332,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 			QUAREFEN_92e9294c497dd126730de30c64d7aa739914a9d9 = -61;
 			QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerIndex] = string.Empty;
 			QUAREFEN_076ca039f9740e233ac674317c253dbc4f9a35e7 = (int)(31 - QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86);
-			QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = string.Empty;
+			playerSlotInfos[playerIndex].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689 = string.Empty;
 			QUAREFEN_a12a9e4ef853d24cb868cf3476b90e7f8768a853 = 26.5f;
 			UnityEngine.Object.Destroy(((UnityEngine.Object)(clone.GetComponent<QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6>())));
 			QUAREFEN_13e3919920ab0d5186f7bf03353e515335f14b40 = QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db + QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401;
@@ -345,7 +345,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		QUAREFEN_29bfd0f889bc333db5102e4aec1e503d8ae171db = 136;
 		((QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)clone.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8))).QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0);
 		QUAREFEN_fbf9397083f98a1771fd98c548a15916a7409869 = 24 - QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18;
-		((QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)clone.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8))).QUAREFEN_edac0df691d10cb4a45583d424f5ab2aec7c5ae6((object)UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()))), 0);
+		((QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)clone.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8))).QUAREFEN_edac0df691d10cb4a45583d424f5ab2aec7c5ae6((object)UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1f0f20058be66c5bb6b9c6c900ed6c874fb32d90f()))), 0);
 		QUAREFEN_897d72b6e18d15eff8dbccd6f857daa1512dfc86 = QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b - QUAREFEN_a535a689e09cb115f410f623a92882aa6f3d3ab8;
 		((QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6)(object)clone.GetComponent(typeof(QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6))).QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0f);
 		QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = 8.5f;

@@ -438,7 +438,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
         // The tier is an integer parsed from a string obtained elsewhere. The thresholds below
         // apply to that integer, not to the level argument.
-        int num2 = ((UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2cade2995fb825ef9aee821687ecd88cf1fddd24f()))));
+        int num2 = ((UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2cade2995fb825ef9aee821687ecd88cf1fddd24f()))));
         float num3 = default(float);
         // Multiplier tiers are half-open ranges: below 25 gives 0.6, 25 to 49 gives 0.9, 50 to 74
         // gives 1.2, and 75 or more gives 1.5. Values exactly on a bound fall into the higher
@@ -490,7 +490,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
             // The report text is the computed value, an underscore, and the stored value. For
             // example, a computed 40 against a stored 42 gives "40_42". It is built only on a
             // mismatch, so a matching check sends nothing.
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_401e5712d3755bf9b87b4db79a63879db1073aeef(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(((System.IConvertible)num5).ToString(), "_", ((System.IConvertible)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e266336abdcac0399708cc4af8e1845ad6383524).ToString()));
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_401e5712d3755bf9b87b4db79a63879db1073aeef(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(((System.IConvertible)num5).ToString(), "_", ((System.IConvertible)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e266336abdcac0399708cc4af8e1845ad6383524).ToString()));
             QUAREFEN_de89cda8f368859e9fc88c540f323ae86da03c1a = QUAREFEN_63242e858c13903026491db58bd424ff2545c87d + QUAREFEN_30e2ebf15eb786624a8ce79c8b9008b7c57de029;
         }
         // Changes only the local multiplier after the comparison has been made, so it cannot

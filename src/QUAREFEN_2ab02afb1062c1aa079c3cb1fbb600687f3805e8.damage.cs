@@ -34,7 +34,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		{
 			if (playerNum == 0)
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 				return;
 			}
 		}
@@ -84,10 +84,10 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		// The modifier applies only to player 0 and only when the stored value differs from the
 		// comparison value. It is read and parsed twice, once into damageMultiplier and once for
 		// the actual scaling.
-		if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()) != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && playerNum == 0)
+		if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()) != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && playerNum == 0)
 		{
-			damageMultiplier = UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()));
-			damage *= UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()));
+			damageMultiplier = UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()));
+			damage *= UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()));
 		}
 		QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 		QUAREFEN_b907695ccf38e7c13e7f1514164f2365a575b169 = 76.25f;
@@ -96,15 +96,15 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		// damage is positive but the original damage was not.
 		if (damageType == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_16530580012508f28ceef0101b9f1019c129ab1ff() && originalDamage <= 0 || !(damage > 0))
 		{
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ebb413350453687087c9ed239669d9fd86ea6636f(), 0);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ebb413350453687087c9ed239669d9fd86ea6636f(), 0);
 		}
 		if (damageType == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6754059b259aa1c6b77bc1a1536be23b94889978f() && originalDamage <= 0 || !(damage > 0))
 		{
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_073d62ab17daaa677bbcc2f6b424a396b6558dc4f(), 0);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_073d62ab17daaa677bbcc2f6b424a396b6558dc4f(), 0);
 		}
 		if (damageType == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_af78e22d1c95c7af33e353a8c033100dfeeee7b1f() && originalDamage <= 0 || !(damage > 0))
 		{
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60877d63e20135cf4d6722caea8f5b13a52ab450f(), 0);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60877d63e20135cf4d6722caea8f5b13a52ab450f(), 0);
 		}
 		float damageRatio;
 		// The ratio is computed only when both damages are positive, so the division never sees a
@@ -114,9 +114,9 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			damageRatio = damage / originalDamage;
 			// The stored ratio is overwritten only when the new ratio is lower, so the entry keeps
 			// the smallest ratio seen.
-			if (!(damageRatio >= UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
+			if (!(damageRatio >= UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f()))))
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f(), damageRatio);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f(), damageRatio);
 				QUAREFEN_678c26313b15883e44787273c8036997f2128d65 = QUAREFEN_a8085fa212152b5156e0ff6e2722276809e67dcc - QUAREFEN_251252a0a02574c6632ea2c40e9ab1525d9bd020;
 			}
 		}
@@ -129,8 +129,8 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 playerHandler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler;
 		// These are snapshots taken before the hit. The healthLost and shieldLost figures further
 		// down compare them with the values stored afterwards.
-		int previousHealth = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
-		int previousShield = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
+		int previousHealth = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
+		int previousShield = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
 		// Damage is rounded and then floored at 1, so every hit on player 0 costs at least 1 point
 		// from this step on.
 		damage = Mathf.Round(damage);
@@ -146,7 +146,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		float shield;
 		if (!ignoreShield)
 		{
-			int shieldAbsorbPercent = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_205730741d23da3a19579d70b243d6e5161d2ed2f()));
+			int shieldAbsorbPercent = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_205730741d23da3a19579d70b243d6e5161d2ed2f()));
 			// For hits under 4, a fractional share would round to almost nothing. Instead, the
 			// shield takes all of the hit or none of it, with the absorb percent used as the
 			// chance. For example, at 30% a roll of 1 to 30 makes the shield take everything.
@@ -169,7 +169,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			{
 				shieldDamage = 1;
 			}
-			shield = UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
+			shield = UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
 			// Shield damage is capped at the remaining shield. The shield counts as broken only
 			// when this cap actually consumed a non-zero shield; an empty shield capped to 0 does
 			// not count.
@@ -191,12 +191,12 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		}
 		QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 		QUAREFEN_ae1a3227f1ab615e37cbbf11198c0eac7623a892 = -70;
-		float damageScale = UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
+		float damageScale = UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
 		// The health scale is applied after shield absorption. The same key later divides
 		// healthLost, which converts the health change back to pre-scale units.
 		int scaledDamage = UnityBuiltins.parseInt(UnityBuiltins.parseFloat(damage) * damageScale);
-		int health = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
-		int maxHealth = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
+		int health = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
+		int maxHealth = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
 		int healthDamage = UnityBuiltins.parseInt(scaledDamage);
 		string resistChanceKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1726b7147a07e0df3ad1061aa961442a77bd2462f());
 		string resistKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c2e01904f51b4f605125cff107aa656e2658f7aff());
@@ -304,7 +304,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			}
 			UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c3cf1f7ba83d48375ebb5a2d3bd9271c722326daf(), topAttackerId }, typeof(MonoBehaviour));
 			QUAREFEN_30e2ebf15eb786624a8ce79c8b9008b7c57de029 = (int)(48 + QUAREFEN_5f42b20e520d12bfafaa681cb1301dba41cac8f2);
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
 			QUAREFEN_3d8f9369ae93cece796a260ba8662e4cdf4ac174 = (int)(QUAREFEN_b9090acc92e652d934ea53bac4e427400524bbf6 - QUAREFEN_41c3ff3fa1317abbf1d5668ca8dd4edef35258e0);
 			WebService.SaveProgress(true);
 			QUAREFEN_0562c3672a2de3cd52e1c25136b94ea4d219e93f = -8f;
@@ -316,13 +316,13 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			QUAREFEN_5f42b20e520d12bfafaa681cb1301dba41cac8f2 = -7.5f;
 			QUAREFEN_ca999dfe332043a18d067917c7dc7570500e81af();
 			QUAREFEN_251252a0a02574c6632ea2c40e9ab1525d9bd020 = (int)(QUAREFEN_813c25a13a37f76dbd940891dfe2d1c14a65718f - QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa);
-			QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+			SecurePrefsAccess.CheckProfileHash();
 			QUAREFEN_41c3ff3fa1317abbf1d5668ca8dd4edef35258e0 = (int)(QUAREFEN_52fb998a995cfc24a19734101e2e1a9c514a65e4 - QUAREFEN_52fb998a995cfc24a19734101e2e1a9c514a65e4);
-			QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), 0f, false);
+			SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), 0f, false);
 			QUAREFEN_678c26313b15883e44787273c8036997f2128d65 = 78.5f;
-			QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
+			SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
 			QUAREFEN_a4bb899c78e0fd8896cee6554f32649897608811 = 73.5f;
-			QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
+			SecurePrefsAccess.StoreProfileHash();
 			QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa = (int)(QUAREFEN_0a32cc0a78911c522946e303896e6a7065d135e4 - QUAREFEN_a8085fa212152b5156e0ff6e2722276809e67dcc);
 			QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 			QUAREFEN_14299564ad1c47e9e5dd400fed170140771837ce = (int)cww;
@@ -347,7 +347,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowBars(false);
 			QUAREFEN_abaedc35faf03c17b431f05201f46aae4fe49729 = (int)(QUAREFEN_b907695ccf38e7c13e7f1514164f2365a575b169 - QUAREFEN_a8085fa212152b5156e0ff6e2722276809e67dcc);
 			// This stores the same 999999 value set by the early-out guard at the top.
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 			QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa = (int)cwz;
 			QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
 			QUAREFEN_0a32cc0a78911c522946e303896e6a7065d135e4 = (int)cxa;
@@ -360,7 +360,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		{
 			UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f(), UnityBuiltins.parseInt(newHealth) }, typeof(MonoBehaviour));
 			QUAREFEN_2094a4d4b2ebde9fe4bf41be997bd560a099fdbf = 14 + QUAREFEN_2094a4d4b2ebde9fe4bf41be997bd560a099fdbf;
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
 			QUAREFEN_b85707bfb68c3a8ae27b553ac9c86575335d5e40 = 61.25f - QUAREFEN_d8a1973e714bed361ece0f373a41f9b0d95c9ce6;
 			// The hint fires only when health crosses down through 75%, 50% or 25% on this hit. A
 			// hit that starts below a line does not re-fire it. For example, going from 80% to 45%
@@ -394,11 +394,11 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			QUAREFEN_b9090acc92e652d934ea53bac4e427400524bbf6 = 109f;
 			// Health lost is measured from the stored value after the write above, then divided by
 			// the health scale. For example, 30 stored lost at a scale of 1.5 counts as 20.
-			float healthLost = UnityBuiltins.parseFloat(previousHealth - UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()))) / UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
-			float shieldLost = UnityBuiltins.parseFloat(previousShield - UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f())));
+			float healthLost = UnityBuiltins.parseFloat(previousHealth - UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()))) / UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
+			float shieldLost = UnityBuiltins.parseFloat(previousShield - UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f())));
 			// Accumulates only while the guarded value is non-zero. Each hit adds health lost,
 			// shield lost and a flat 3; extraValue is always 0 here.
-			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0f)
+			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) != 0f)
 			{
 				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLost + shieldLost + (float)extraValue + 3f);
 				QUAREFEN_14299564ad1c47e9e5dd400fed170140771837ce = (int)cxb;

@@ -11,6 +11,6 @@ public partial class QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f
 	public static void Report(string guard, string check)
 	{
 		Err(guard, check);
-		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(guard, check);
+		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(guard, check);
 	}
 }

@@ -26,7 +26,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 entry = ((object)(entries.Current));
                 // Entries whose key contains the two built strings joined with "_" separators are
                 // dropped; every other entry is copied into the new table unchanged.
-                if (!((UnityRuntimeServices.GetProperty(entry, "Key").ToString().IndexOf(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_")))) > -1)))
+                if (!((UnityRuntimeServices.GetProperty(entry, "Key").ToString().IndexOf(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_")))) > -1)))
                     continue;
                 filteredLog[(UnityRuntimeServices.GetProperty(entry, "Key"))] = (UnityRuntimeServices.GetProperty(entry, "Value"));
                 UnityRuntimeServices.Update(entries, entry);
@@ -72,7 +72,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         System.String joined = System.String.Join(",", keys);
         // Stored under the same key that the loader reads, with the same true flag, so the two
         // calls must stay in step.
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f())))), joined, true);
+        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(((System.String)(((System.String)(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f())))), joined, true);
         QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = (QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e - QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745);
     }
 #endif
@@ -130,7 +130,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// </summary>
     private static void QUAREFEN_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6()
     {
-        System.String saved = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f(), true);
+        System.String saved = SecurePrefsAccess.ReadProfileString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f(), true);
         // Skips loading when the saved text equals the given default string or is empty; existing
         // entries in the log are kept either way.
         if ((((!(saved == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) && ((saved.Length) > 0))) == true))
@@ -263,12 +263,12 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         // failed check above.
         if (!QUAREFEN_2060cc050c2bc4982a829d0a0c5bbe339da73883)
         {
-            for (int slot = 0; slot < QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length; slot++)
-                if (((!QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[(slot)] && (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[(slot)] == 0) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[(slot)])))
+            for (int slot = 0; slot < QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingEntryMarkers.Length; slot++)
+                if (((!QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingServerHeld[(slot)] && (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingOwnerIds[(slot)] == 0) && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingEntryUsed[(slot)])))
                 {
-                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[(slot)].SetActive(false);
+                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingEntryMarkers[(slot)].SetActive(false);
                     QUAREFEN_1e9666de37abd9eab5c13e10cd4035984e7fe764 = (int)(12 + QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03);
-                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[(slot)] = false;
+                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingEntryUsed[(slot)] = false;
                     QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = (21 + QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2);
                 }
             QUAREFEN_2060cc050c2bc4982a829d0a0c5bbe339da73883 = true;
@@ -327,7 +327,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         
         // Progress is saved only when the remaining count is 0 or less and the three other
         // counters are exactly 0, meaning no attackers are left.
-        if ((((QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 <= 0) && (QUAREFEN_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0) && (QUAREFEN_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0) && (QUAREFEN_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0))))
+        if ((((QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyCount <= 0) && (QUAREFEN_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0) && (QUAREFEN_979562ea5efe7cf8633d1a33aff822298bae9cc0 == 0) && (QUAREFEN_b9f7da2068b4bfecef1ca14a15139e553f38efe6 == 0))))
         {
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8220486dab8c40fec41641a5574cdfe5cb25b0cbf(), 1.35f);
             QUAREFEN_6d49c9feea025478ccf688ddae7d97e1e297fefc = (int)(QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2 - QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
@@ -347,13 +347,13 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = (8 + QUAREFEN_7dc0d380e991fd6b0ac1b5d996ad4fa96fab7c10);
                 // The saves run in a fixed order, and the stored "0" value is written before the
                 // later save calls so they include the reset value.
-                QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+                SecurePrefsAccess.CheckProfileHash();
                 QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = (71.5f - QUAREFEN_fd1a0f865ea9469ac6a47e3a0a2faa0866af2a12);
-                QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f(), "0", false);
+                SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f(), "0", false);
                 QUAREFEN_9e62f54b28145c9c3b4b617c9f1550f3318eb9f7 = (97 - QUAREFEN_bee51f36c99131898753b531727f27fd0be22050);
-                QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
+                SecurePrefsAccess.StoreProfileHash();
                 QUAREFEN_2469a94b93a808da7dc3b6c6bfbc57b66b9ca7d0 = (int)saveValue;
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
                 QUAREFEN_89dc5796706b6a65a84cdfcfb718ba18d438c665 = (27 - QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03);
                 // Sets the named static property through run-time lookup; a renamed property fails
                 // only when this line runs, not at build time.

@@ -200,8 +200,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     public static object QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(bool @bool)
     {
         object result = (!@bool) ? QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(((object)(UnityBuiltins.parseInt(
-    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3))) : QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(((object)UnityBuiltins.parseInt(
-    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3))) : QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(((object)UnityBuiltins.parseInt(
+    QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
         return result;
     }
     /// <summary>

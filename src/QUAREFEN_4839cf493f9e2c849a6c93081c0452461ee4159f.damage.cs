@@ -14,7 +14,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		QUAREFEN_66ffa384c89fd05842b472f0b191fcb1bcffafce = 55 - QUAREFEN_e4b522376d6a5d0922c7246ff1e0642312b76674;
 		if (QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1 || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0) {
 			if (playerNum == 0) {
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 				return;
 			}
 		}
@@ -53,8 +53,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		// Extra multiplier for player 0. It applies only when the stored setting differs from the
 		// value it is compared against. For example, a stored value of "1.5" turns 10 into 15. The
 		// stored text is parsed as a float, so its format matters.
-		if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()) != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && playerNum == 0) {
-			amount *= UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()));
+		if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()) != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && playerNum == 0) {
+			amount *= UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf()));
 			}
 		
 			QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
@@ -64,15 +64,15 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		// type once the scaled amount is not positive. So a zero hit can clear all three entries
 		// at once.
 		if ((damageType == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_16530580012508f28ceef0101b9f1019c129ab1ff() && originalAmount <= 0 || !(amount > 0))) {
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ebb413350453687087c9ed239669d9fd86ea6636f(), 0);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ebb413350453687087c9ed239669d9fd86ea6636f(), 0);
 			QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d = -23;
 		}
 		if ((damageType == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6754059b259aa1c6b77bc1a1536be23b94889978f() && originalAmount <= 0 || !(amount > 0))) {
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_073d62ab17daaa677bbcc2f6b424a396b6558dc4f(), 0);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_073d62ab17daaa677bbcc2f6b424a396b6558dc4f(), 0);
 			QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41 = 40;
 		}
 		if ((damageType == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_af78e22d1c95c7af33e353a8c033100dfeeee7b1f() && originalAmount <= 0 || !(amount > 0))) {
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60877d63e20135cf4d6722caea8f5b13a52ab450f(), 0);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60877d63e20135cf4d6722caea8f5b13a52ab450f(), 0);
 			QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = 18.25f;
 		}
 			
@@ -82,8 +82,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			// divides by zero.
 			if (damageType == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af() && !(originalAmount <= 0) && !(amount <= 0)) {
 				float ratio = amount/originalAmount;
-				if (!(ratio >= UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f())))) {
-					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f(), ratio);
+				if (!(ratio >= UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f())))) {
+					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7e4e871f218b7bfee824a375aa92691efc3a1645f(), ratio);
 					QUAREFEN_f3fdbe2a2bdc01345b054f6edbe74690d88dd3a2 = (int)(96.25f - QUAREFEN_3e7aa3964c4804d2792cefa84d1bc3e60767a2f5);
 				}
 			}
@@ -101,8 +101,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 powerHandler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler;
 		// The starting HP and shield are read before any change. They are used after the hit to
 		// work out how much was actually lost.
-		int startHp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f())); //current hp from save data
-		int startShield = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
+		int startHp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f())); //current hp from save data
+		int startShield = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
 		
 		// The amount is rounded first and then raised to at least 1. Every hit that reaches the
 		// player therefore deals at least 1 before the shield step, even after a zero or negative
@@ -129,7 +129,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		int absorbed = 0;
 		
 		if (!bypassShield) {
-			int absorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_205730741d23da3a19579d70b243d6e5161d2ed2f()));
+			int absorbPercent = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_205730741d23da3a19579d70b243d6e5161d2ed2f()));
 			// Hits under 4 do not absorb by percentage, because a small percentage of a small hit
 			// would round to nothing. Instead the shield either takes the whole hit (roll within
 			// absorbPercent) or none of it.
@@ -146,7 +146,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			absorbed = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(amount)/100f*absorbPercent);
 			if (absorbed < 1) absorbed = 1;
 			
-			float shieldPoints = UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
+			float shieldPoints = UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f()));
 			
 			// The absorbed amount is capped at the shield that remains. The shield counts as
 			// broken only when some shield existed and it could not take the full share. An empty
@@ -169,10 +169,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		QUAREFEN_7badeb35e2f5ff428c8bb3201569eb9a485cceae = 99 + QUAREFEN_6b9f64f313401e1d6fc06cd526127da31fdee540;
 		// The multiplier is applied after the shield, so it scales only what gets through. For
 		// example, 7 left at 1.5 gives 10 after truncation.
-		float damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
+		float damageMultiplier = UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
 		int scaledDamage = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(amount)*damageMultiplier);
-		int currentHp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
-		int maxHp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
+		int currentHp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
+		int maxHp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
 		
 		int damage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
 		
@@ -261,7 +261,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			
 			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c3cf1f7ba83d48375ebb5a2d3bd9271c722326daf(), topAttacker}, typeof(MonoBehaviour));
 			QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = 44 - QUAREFEN_d807915977a394f7c56d8e6619b268dbffc8c2d8;
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
 				QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432 = (int)(94 + QUAREFEN_480f91ed944d8e5578231b193ea3730ea1cfcd15);
 				WebService.SaveProgress(true);
 				QUAREFEN_33d31b9394349c657f8d1f198473fa7e3ce1d801 = 56.25f;
@@ -275,13 +275,13 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 				QUAREFEN_46c63fd822316e07786ed20bc913e2f1f1763324 = 54;
 				QUAREFEN_ca999dfe332043a18d067917c7dc7570500e81af();
 				QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 = 59;
-				QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+				SecurePrefsAccess.CheckProfileHash();
 				QUAREFEN_a8dc3b7b28c6c33c2166e9bc5b7f5ae788aa7525 = 41.25f;
-				QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), 0f, false);
+				SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), 0f, false);
 				QUAREFEN_e34f68402f7cff9a3ceb7dc3b26f17d288205f49 = 34.5f;
-				QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
+				SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), 0f, false);
 				QUAREFEN_e623a16b961dcfdbe4ac862259ebf14bac4b93d3 = 51;
-				QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7();
+				SecurePrefsAccess.StoreProfileHash();
 				QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb = 58 + QUAREFEN_e4b522376d6a5d0922c7246ff1e0642312b76674;
 					QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 				QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = 75.75f + QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2;
@@ -302,7 +302,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 				}
 		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowBars(false);
 	QUAREFEN_480f91ed944d8e5578231b193ea3730ea1cfcd15 = 2f;
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 			QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d = (int)(18.75f+QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb);
 			QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
 			
@@ -314,7 +314,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		} else {
 			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f(), UnityScript.Lang.UnityBuiltins.parseInt(newHp)}, typeof(MonoBehaviour));
 			QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce = (int)(61.25f-QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa);
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
 			QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = -4.75f;
 			// This triggers once each time HP crosses 75%, 50% or 25% of max in this hit. A hit
 			// that crosses several thresholds still triggers only once.
@@ -339,13 +339,13 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			// HP loss is read back from the saved value, so it reflects the revive and the clamp.
 			// It is divided by the damage multiplier, so the tally counts loss before scaling. For
 			// example, 15 lost at 1.5 counts as 10. A multiplier of 0 gives infinity.
-			float hpLost = UnityScript.Lang.UnityBuiltins.parseFloat(startHp-UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f())))/UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
-			float shieldLost = UnityScript.Lang.UnityBuiltins.parseFloat(startShield-UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f())));
+			float hpLost = UnityScript.Lang.UnityBuiltins.parseFloat(startHp-UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f())))/UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf()));
+			float shieldLost = UnityScript.Lang.UnityBuiltins.parseFloat(startShield-UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f())));
 			
 			// The accumulated total grows only while the other field on the same object is
 			// nonzero. Each hit adds the HP lost, the shield lost, the extra amount (always 0
 			// here) and a flat 3.
-			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) != 0) {
+			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) != 0) {
 				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664)+hpLost+shieldLost+extra+3f);
 			    QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 = 74;
 			}

@@ -25,8 +25,8 @@ public static void QUAREFEN_b1df6f599ffffdad92b220c81c150c92548423c7 () {
 	float _7_smallestDistance = 999999f ; 
 	// With no player object in slot 0 there is nothing to measure from, so nothing is stored and
 	// the timer is not reset.
-	if (!((UnityEngine.Object) QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])) return ;; 
-	Vector3 _8_player_position = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position; 
+	if (!((UnityEngine.Object) QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0])) return ;; 
+	Vector3 _8_player_position = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0].transform.position; 
 	List<QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> _9_elevator_spots = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_9c3e0ffdefc9d908fa18714e66e1857a96207605(); 
 	QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 _10_e_button_spot_script ;
 	Vector3 _11_temp_pos ;
@@ -182,7 +182,7 @@ private static void QUAREFEN_06238b434eea9d5e7091ca82b6fe7ad94477e918 () {
 		// The log key for a cable joins three stage values and the spot's exitNum with
 		// underscores, so a cable only picks up entries written for the same stage and exit
 		// number.
-		object _54_isCleaned = barricadeLog[(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_380232530fcec3958b9029040f6668e3a2df7a66(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", _53_cable_button_spot_script.exitNum.ToString()))];
+		object _54_isCleaned = barricadeLog[(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_380232530fcec3958b9029040f6668e3a2df7a66(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()), "_", _53_cable_button_spot_script.exitNum.ToString()))];
 		// A missing key, or a value that is not greater than zero, falls into the else branch, so
 		// absent entries reset the cable to its inactive state instead of leaving it unchanged.
 		if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(_54_isCleaned, null))) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", _54_isCleaned, 0))) {
@@ -249,7 +249,7 @@ private static void QUAREFEN_bcea669af8c17ada7af31f08ddb893b2fe4aa050 () {
 		// Entrance keys use only the first two stage values, followed by buildingID and
 		// entranceNum, so they are built differently from the cable keys, which take three stage
 		// values plus exitNum.
-		_45_isCleaned = barricadeLog[(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_380232530fcec3958b9029040f6668e3a2df7a66(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_", _46_entrances[_44_i].buildingID.ToString(), "_", _46_entrances[_44_i].entranceNum.ToString()))];
+		_45_isCleaned = barricadeLog[(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_380232530fcec3958b9029040f6668e3a2df7a66(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_", _46_entrances[_44_i].buildingID.ToString(), "_", _46_entrances[_44_i].entranceNum.ToString()))];
 		// The test is greater than zero, so a logged value of 0 or a negative value clears the
 		// barricade the same way a missing key does.
 		if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(_45_isCleaned, null))) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", _45_isCleaned, 0))) {
@@ -308,7 +308,7 @@ private static void QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7 () {
 			// A key is kept when the current stage prefix (first value, "_", second value, "_")
 			// appears anywhere in it, because IndexOf above -1 means a match at any position; so a
 			// key from another stage whose later parts contain that text is kept too.
-			if (UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Key").ToString().IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_")) > -1) {
+			if (UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Key").ToString().IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()), "_")) > -1) {
 				_218_newBarricadeLog[UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(_219_de, "Value");
 				UnityScript.Lang.UnityRuntimeServices.Update(_220_log_enumerator, _219_de);
 			}
@@ -341,7 +341,7 @@ private static void QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7 () {
 	}
 	string _225_objList = String.Join(",",_221_liveCables);
 	// The comma-joined key list is passed on with the key from the stage helper and a true flag.
-	QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f(), _225_objList, true);
+	SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f(), _225_objList, true);
 	QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = 78 - QUAREFEN_422fdc0c60982562d0c7097c4262727d26bc70e7 ;
 	return;
 }

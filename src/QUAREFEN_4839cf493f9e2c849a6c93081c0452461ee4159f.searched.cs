@@ -7,8 +7,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         for(int i = 0; i < QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96.Length; i++) QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[i] = System.String.Empty;
         // Saves an empty list and a zero count so the next load finds nothing and leaves the
         // lookup empty.
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), System.String.Empty, true);
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), 0, true);
+        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), System.String.Empty, true);
+        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), 0, true);
     }
     
     public static void QUAREFEN_a82aef368bd91f7825cd2d65bea785da5eccd370 () {	
@@ -16,11 +16,11 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     }
     
     static void LoadSearchedObjects() {	
-        int savedCount = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), true);
+        int savedCount = SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), true);
         // Only a positive saved count replaces the current value; zero or negative keeps whatever
         // was set before.
         if(savedCount > 0) QUAREFEN_702fa2093328cef389f4d0d430892cfbc6661b2f = savedCount;
-        System.String savedList = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_f6d08ccf5edd4873423ef14e99d7fb59bd0635f2(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), true);
+        System.String savedList = SecurePrefsAccess.ReadProfileString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), true);
         // Entries come from one comma-separated string, e.g. "a,,b" splits into three parts.
         if(savedList != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && savedList.Length > 0) {QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96 = savedList.Split(new System.Char[]{","[0]});
         // Empty parts are skipped and duplicates just set the same key again, so "a,,b" adds two

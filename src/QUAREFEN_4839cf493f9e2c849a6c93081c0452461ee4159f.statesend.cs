@@ -71,15 +71,15 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // on later calls.
                     if(QUAREFEN_69f48092922133ca2370246039efe74dd26de072.Length < (9 - 8))
                     {
-                        QUAREFEN_751cefe433604f47779dc0033f9c12f56787791c = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f())));
+                        QUAREFEN_751cefe433604f47779dc0033f9c12f56787791c = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f())));
 
-                        QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
+                        QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
                     }
                     int flagValue = 0;
 
                     // flagValue is 1 only when the parsed stored value is exactly 1. Any other
                     // value, including one that does not parse, leaves it 0.
-                    if(UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) == (2 - 1))
+                    if(UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) == (2 - 1))
                     {
                         flagValue = 3 - 2;
                     }
@@ -114,9 +114,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                                     // every key must be a valid index. When the flag at that index
                                     // is false, the label stays empty. A new best then clears any
                                     // earlier target rather than keeping it.
-                                    if(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke((object)(typeof(UnityScript.Lang.UnityBuiltins)), "parseInt",new object[]{scoreKey},(typeof(UnityEngine.MonoBehaviour))))])
+                                    if(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke((object)(typeof(UnityScript.Lang.UnityBuiltins)), "parseInt",new object[]{scoreKey},(typeof(UnityEngine.MonoBehaviour))))])
                                     {
-                                        label = "P" + QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke((object)(typeof(UnityScript.Lang.UnityBuiltins)), "parseInt",new object[]{scoreKey},(typeof(UnityEngine.MonoBehaviour))))].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689;
+                                        label = "P" + QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke((object)(typeof(UnityScript.Lang.UnityBuiltins)), "parseInt",new object[]{scoreKey},(typeof(UnityEngine.MonoBehaviour))))].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689;
 
                                         UnityRuntimeServices.Update(scoreIterator, scoreKey);
                                     }
@@ -168,12 +168,12 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         // marks a bound as not yet loaded.
                         if(QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d < (7 - 7))
                         {
-                            QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d = UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_240fd3d497c03cb202cfc45a13a84f3d9136ed6bf()));
+                            QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d = UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_240fd3d497c03cb202cfc45a13a84f3d9136ed6bf()));
                         }
 
                         if(QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 < (10 - 10))
                         {
-                            QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 = UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_293f4c5114c9ad642cd285830820bffda4544b4ff()));
+                            QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 = UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_293f4c5114c9ad642cd285830820bffda4544b4ff()));
                         }
                         // The countdown restarts at a random value between the two loaded bounds.
                         // The fallback therefore repeats only after that many further sends.
@@ -254,7 +254,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 
                     QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41 = 29.75f - QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898;
 
-                    string setting = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b530639dc20ca66952446f0d576a56eedcec89ecf());
+                    string setting = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b530639dc20ca66952446f0d576a56eedcec89ecf());
                     // The setting is normalised to exactly "1" or "0". A null value, or any value
                     // other than "1", is sent as "0".
                     if(setting == null || setting != (3 - 2).ToString())

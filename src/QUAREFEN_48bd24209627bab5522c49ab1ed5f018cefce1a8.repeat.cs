@@ -321,7 +321,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 				}
 				// The time of death is a parsed integer run through the owner's conversion method
 				// and stored both on the owner and in the shared per-player table below.
-				owner.QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+				owner.QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_62add16409abac3724ce0c5c7dc8f58f7fca801e = (int)((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_2476b12e2005db5ad62097e90cba23dee8114948 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_2c5e11ac0b3b0b56cb47626e743708792c8acacf));
 				owner.QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e = true;
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_3b82d4b195dab8014fc4a5ec37b96c647c313285 = (float)((128));
@@ -329,7 +329,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 				// into both.
 				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_f17d82dd2a8f26cc75664b7f5ec3dfafc73e6f78 = (int)((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_1b328105a0be7aa69259cb0e510e8242b1de0ec4 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_3a27cf4d4607062302410e64102545d1ff81b6dd));
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_1e92026e8683b04c52883e139393bfd3d57f363c = (93 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_bf006b067df5e67993df4a8d8ef60df753d4b9a1);
 				// Player 0 is the local player and goes on to the timed reset; any other number
 				// ends the sequence here.

@@ -25,14 +25,14 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
             yield return new WaitForSeconds(0.2f);
             // When the parsed value is below 1, the shared slot-0 entries are reset to 0 and
             // false. Otherwise they are refreshed from a second parsed value every 0.2 seconds.
-            if (UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) < 1)
+            if (UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) < 1)
             {
                 QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = 0L;
                 QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
             }
             else
             {
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_ab95010a8a55c7eb1e7be9202713695aa41f398f[0] = RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
                 QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;
             }
         }
@@ -90,43 +90,43 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
             {
                 // Each clamp is wrapped in a matching pair of calls keyed by playerNum, before and
                 // after the teleport.
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 var position = base.gameObject.transform.position;
                 position.x = 192f;
                 base.gameObject.transform.position = position;
                 // The transform is moved first, then the rigidbody is sent to the same spot, so
                 // that physics does not move the character back outside.
                 body.MovePosition(base.transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
             // Each check reads the position again, so a corner overshoot is clamped on both axes
             // within one step.
             if (base.gameObject.transform.position.z > 192f)
             {
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 var position = base.gameObject.transform.position;
                 position.z = 192f;
                 base.gameObject.transform.position = position;
                 body.MovePosition(base.transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
             if (base.gameObject.transform.position.x < 10f)
             {
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 var position = base.gameObject.transform.position;
                 position.x = 10f;
                 base.gameObject.transform.position = position;
                 body.MovePosition(base.transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
             if (base.gameObject.transform.position.z < 10f)
             {
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 var position = base.gameObject.transform.position;
                 position.z = 10f;
                 base.gameObject.transform.position = position;
                 body.MovePosition(base.transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
         }
         // Runs every physics step, not only when a boundary was crossed.
@@ -155,7 +155,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
         // Any character that is no longer the object registered for its slot destroys itself,
         // unless wDbg is set. A stale duplicate in a slot therefore removes itself on its next
         // physics step.
-        if (!wDbg && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] != base.gameObject)
+        if (!wDbg && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[playerNum] != base.gameObject)
         {
             UnityEngine.Object.Destroy(base.gameObject);
         }

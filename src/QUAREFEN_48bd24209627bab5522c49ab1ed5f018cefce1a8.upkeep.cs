@@ -23,7 +23,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 			{
 				// Each correction is wrapped in a pair of calls keyed by playerNum and wDbg,
 				// before and after the move; keep any new correction inside the same pair.
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(this.playerNum, wDbg);
 				int limit = 192;
 				Vector3 position = this.gameObject.transform.position;
 				position.x = (float)limit;
@@ -32,41 +32,41 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 				// body does not pull the character back outside the bounds on the next physics
 				// step.
 				this.QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(this.playerNum, wDbg);
 			}
 			// Axes are checked one at a time, so a character at x = 200, z = -3 gets two separate
 			// corrections in the same frame and ends at x = 192, z = 10.
 			if (!(this.gameObject.transform.position.z <= 192))
 			{
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(this.playerNum, wDbg);
 				int limit = 192;
 				Vector3 position = this.gameObject.transform.position;
 				position.z = (float)limit;
 				this.gameObject.transform.position = position;
 				this.QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(this.playerNum, wDbg);
 			}
 			// The lower bounds run after the upper ones; with the fixed limits 10 and 192 the
 			// order cannot flip a position back out of range.
 			if (!(this.gameObject.transform.position.x >= 10))
 			{
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(this.playerNum, wDbg);
 				int limit = 10;
 				Vector3 position = this.gameObject.transform.position;
 				position.x = (float)limit;
 				this.gameObject.transform.position = position;
 				this.QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(this.playerNum, wDbg);
 			}
 			if (!(this.gameObject.transform.position.z >= 10))
 			{
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(this.playerNum, wDbg);
 				int limit = 10;
 				Vector3 position = this.gameObject.transform.position;
 				position.z = (float)limit;
 				this.gameObject.transform.position = position;
 				this.QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(this.transform.position);
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(this.playerNum, wDbg);
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(this.playerNum, wDbg);
 			}
 		}
 		self.QUAREFEN_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
@@ -100,7 +100,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 		}
 		// Indexing by playerNum assumes that shared array has an entry for every player number in
 		// use; a duplicate object not stored there destroys itself.
-		if (!wDbg && (UnityEngine.Object)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[this.playerNum] != (UnityEngine.Object)this.gameObject)
+		if (!wDbg && (UnityEngine.Object)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[this.playerNum] != (UnityEngine.Object)this.gameObject)
 		{
 			// Destroy takes effect at the end of the frame, so the calls below still run on this
 			// object during this frame.
@@ -146,11 +146,11 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 		{
 			if (this.playerNum == 0)
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 			}
 			this.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
 		}
-		else if (this.playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
+		else if (this.playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
 		{
 			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
 			this.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -264,11 +264,11 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 		{
 			if (this.playerNum == 0)
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 			}
 			this.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
 		}
-		else if (this.playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
+		else if (this.playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
 		{
 			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
 			this.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -313,7 +313,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 				// that so the hit is still reported, with lastHitByPlayerGO left as before.
 				try
 				{
-					this.lastHitByPlayerGO = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[attackerNum];
+					this.lastHitByPlayerGO = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[attackerNum];
 					this.QUAREFEN_2476b12e2005db5ad62097e90cba23dee8114948 = 35.25f + this.QUAREFEN_d1b5aad335e2b5928a62a04eecb25fe8f71a5e23;
 				}
 				catch (Exception)

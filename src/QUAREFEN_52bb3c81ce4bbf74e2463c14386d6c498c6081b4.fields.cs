@@ -5,9 +5,9 @@ using System.Collections.Generic;
 // QUAREFEN_14a1e647... turns it back, exactly (the bits of the mantissa are flipped with the key,
 // so sign and magnitude class stay and the round trip loses nothing). Named values are kept in a
 // table with a check digest each; QUAREFEN_0507f08d... (also called by name through the runtime)
-// writes one, QUAREFEN_d8ff0c8c... commits them through PlayerPrefs, QUAREFEN_f84f0982... reads one,
+// writes one, CommitStoredValues commits them through PlayerPrefs, ReadStoredText reads one,
 // and the checks report a value changed behind the
-// store through QUAREFEN_e833d2de..., the tamper report.
+// store through ReportTampering, the tamper report.
 public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 {
 	private const int MantissaKey = 0x005A3C96;
@@ -21,8 +21,8 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static List<string> reports = new List<string>();
 
 	// Shared encoded values read and written by the game's parts.
-	public static float QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7;
-	public static float QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046;
+	public static float encodedLastHitTime;
+	public static float encodedDamageTotal;
 	public static float QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb;
 	public static float QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664;
 	public static float QUAREFEN_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca;
@@ -137,7 +137,7 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 
 	// Reads a named value as text: this run's value, else the committed one; a name never written
 	// reads as empty text.
-	public static string QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(string key)
+	public static string ReadStoredText(string key)
 	{
 		object value;
 		if (!storedValues.TryGetValue(key, out value)) return UnityEngine.PlayerPrefs.GetString(key);
@@ -146,7 +146,7 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	}
 
 	// The tamper report: the finding is kept under its name, counted and logged.
-	public static void QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(string key, object value)
+	public static void ReportTampering(string key, object value)
 	{
 		QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value);
 		reportCount++;
@@ -157,7 +157,7 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 
 	// Commits the store, called once after a batch of writes: every named value is written through
 	// PlayerPrefs and saved, so it reads back after a restart.
-	public static void QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6()
+	public static void CommitStoredValues()
 	{
 		foreach (KeyValuePair<string, object> entry in storedValues)
 		{
@@ -174,7 +174,7 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 			int digest;
 			if (storedDigests.TryGetValue(entry.Key, out digest) && digest != Digest(entry.Value))
 			{
-				QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(entry.Key, entry.Value);
+				ReportTampering(entry.Key, entry.Value);
 			}
 		}
 	}
@@ -208,7 +208,7 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 		slot = slot % guardSlots.Length;
 		if (QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(guardSlots[slot]) != guardPlain[slot])
 		{
-			QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(slot.ToString(), guardSlots[slot]);
+			ReportTampering(slot.ToString(), guardSlots[slot]);
 		}
 	}
 

@@ -328,7 +328,7 @@ public class QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
                         }
                         declaringHash = Md5Hex(declaringKey);
                         if (Array.IndexOf(trustedAssemblyHashes, declaringHash) != -1) {
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_233b97982d3f20945907e9f96cd74c8f59f6ce66f(), 2);
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_233b97982d3f20945907e9f96cd74c8f59f6ce66f(), 2);
                         }
                     }
                     else {
@@ -349,7 +349,7 @@ public class QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
                         // an exception (the marker plus the message) differs from any real hash
                         // and is reported as changed.
                         if (((currentHash != recordedHash))) {
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_233b97982d3f20945907e9f96cd74c8f59f6ce66f(), 1);
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_233b97982d3f20945907e9f96cd74c8f59f6ce66f(), 1);
                         }
                     }
                 }
@@ -360,7 +360,7 @@ public class QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
         foreach (KeyValuePair<string, MethodInfo> entry in trackedMethods) {
             string trackedSignature = entry.Key;
             if (!currentMethods.ContainsKey(trackedSignature)) {
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_233b97982d3f20945907e9f96cd74c8f59f6ce66f(), 3);
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_233b97982d3f20945907e9f96cd74c8f59f6ce66f(), 3);
             }
         }
     }

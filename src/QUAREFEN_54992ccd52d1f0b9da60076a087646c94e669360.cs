@@ -99,16 +99,16 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         // present. An arm clip counts only while that arm's damage value is 0. If no clip exists
         // or no roll succeeds, anim stays empty.
         if (!wDbg)
-            if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) || (bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead]) || (bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160]))
+            if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName]) || (bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName]) || (bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName]))
             {
                 for (int i = 1; i <= 100; ++i)
                 {
-                    if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1]) && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)
-                        anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
-                    if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160]) && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)
-                        anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
-                    if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead]) && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)
-                        anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead;
+                    if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName]) && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)
+                        anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName;
+                    if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName]) && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)
+                        anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
+                    if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName]) && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)
+                        anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
                 }
             }
 
@@ -122,22 +122,22 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
             int a = QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2;
             if (a == 1)
             {
-                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
                 QUAREFEN_fb3a4042df37c2697e1cf624b6bc77329525f616 = (int)aim;
             }
             else if (a == 2)
             {
-                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead;
+                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
                 QUAREFEN_75463dc962e2ea6f2082faf74a7f7e7c53bc49b3 = QUAREFEN_75b96496422b507f3cd521e36b9bcae99398d5c2 + QUAREFEN_00b767a9eb7a824bda4a6aeb576ee6ded21353ed;
             }
             else if (a == 3)
             {
-                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName;
                 QUAREFEN_daf2dd2fe17d9683a63c60a9784af733ab1b4900 = -73;
             }
             else
             {
-                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+                anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
                 QUAREFEN_710da9d4aff16c3845eedee8dda0893ccbbfc07a = 117.75f;
             }
 
@@ -341,11 +341,11 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                         // For player 0, the running total is updated at most once per stored
                         // timestamp. The stamp is moved to the current real time before the damage
                         // is added, so any repeat within the same instant is skipped.
-                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
                         {
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
                             QUAREFEN_3c423e12a51045a115b6ef04a53c3fde34141b03 = (int)cwx;
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
                             QUAREFEN_e2cfafa1b9a298868aad041c56039f4241f2d952 = (int)cwy;
                         }
 

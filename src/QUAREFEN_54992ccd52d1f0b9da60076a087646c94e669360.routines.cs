@@ -52,7 +52,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 				QUAREFEN_6742001e00d875d043ea1a7a5fccf288ab930127 = 2f - QUAREFEN_b0119de3e0d76bc2c837118cffed467bf61e7d15;
 				self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
 				QUAREFEN_a01296a19f7e691a9e055eb45e100ee937981149 = 115;
-				if ((UnityEngine.TrackedReference)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9]) self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+				if ((UnityEngine.TrackedReference)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName]) self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName);
 				if ((UnityEngine.Object)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (UnityEngine.Object)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
 				self.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
 				QUAREFEN_daf2dd2fe17d9683a63c60a9784af733ab1b4900 = -26.5f;
@@ -97,10 +97,10 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 				}
 				self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
 				QUAREFEN_578caf446e07f34aa0e6cd19afb3070082a0c8d2 = 24 - QUAREFEN_3c423e12a51045a115b6ef04a53c3fde34141b03;
-				if ((UnityEngine.TrackedReference)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9]) {
+				if ((UnityEngine.TrackedReference)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName]) {
 					// This waits out the rest of the animation, less 0.35 seconds, before stopping
 					// the emitter. Without the animation clip, a fixed one second is used.
-					yield return new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
+					yield return new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName].length - 0.35f);
 				}
 				else {
 					yield return new WaitForSeconds(1f);
@@ -153,7 +153,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 			// The scream needs its animation clip and the same idle, active, fully faded-in
 			// conditions as the vomit attack. It also sets the shared busy flag at 135, so the two
 			// attacks exclude each other.
-			if ((bool)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] && !self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 && self.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b && self.gameObject.activeSelf && fadeAlpha >= 1f) {
+			if ((bool)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName] && !self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 && self.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b && self.gameObject.activeSelf && fadeAlpha >= 1f) {
 				self.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = self.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
 				QUAREFEN_55a23314f2f7b70f8d2614f9cad63dc31c5914f3 = (int)(73f - QUAREFEN_67865e5dc33c26b41f8d00875ab0f9d58a512f32);
 				self.QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
@@ -175,7 +175,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 				// Movement stops only after the frost build-up, so the frost variant can still
 				// move during those two seconds.
 				if ((UnityEngine.Object)self.movementComp) self.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1((object)false, (object)0);
-				self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+				self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName);
 				if ((UnityEngine.Object)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (UnityEngine.Object)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
 				self.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = self.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
 				QUAREFEN_2597c4d70dab20ccb8c820ca0c41eb0fe2612ffa = 63.25f;
@@ -186,7 +186,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 					QUAREFEN_817ff0651bc15613590ceafcc1f2468a95de46f9 = 49 - QUAREFEN_e2cfafa1b9a298868aad041c56039f4241f2d952;
 					// The pulse spacing splits 70% of the clip over four steps, plus 0.25 seconds.
 					// Example: a 2 second clip gives 0.25 + 2 * 0.7 / 4 = 0.6 seconds.
-					float burstInterval = 0.25f + self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+					float burstInterval = 0.25f + self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f;
 					yield return new WaitForSeconds(0.15f);
 					// This first pulse plus the four in the loop make five damage pulses. Each
 					// fires only when the computed damage is above zero.
@@ -199,7 +199,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 				else {
 					// The non-frost variant just waits out the same 70% of the clip, with no area
 					// damage.
-					yield return new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+					yield return new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f);
 					QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = 87;
 				}
 				// The rush grows by 3 only while it is below 15, so it can reach at most 17.
@@ -220,7 +220,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 				}
 				// The last 30% of the clip plays out before movement and the busy flags are
 				// restored. Together with the 70% wait, the total matches the full clip length.
-				yield return new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+				yield return new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.3f);
 				QUAREFEN_578caf446e07f34aa0e6cd19afb3070082a0c8d2 = QUAREFEN_fb3a4042df37c2697e1cf624b6bc77329525f616 - QUAREFEN_b0119de3e0d76bc2c837118cffed467bf61e7d15;
 				if ((UnityEngine.Object)self.movementComp) self.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1((object)true, (object)0);
 				self.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;

@@ -143,7 +143,7 @@ public class QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7 : MonoBehaviour {
 		report = report.TrimEnd(new char[] {'^'});
 		// The joined text is passed to the helper together with a negated number parsed from a
 		// looked-up string. It is returned only in that form.
-		report = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_fdc7285af8492ae5d52fd7c10f06fbeec9f42e0f(report, -UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f0547ecb556405c438edc305f81a149a9fdcbabf())));
+		report = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_fdc7285af8492ae5d52fd7c10f06fbeec9f42e0f(report, -UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f0547ecb556405c438edc305f81a149a9fdcbabf())));
 		return report;
 	}
 	public virtual void Main() { 

@@ -80,14 +80,14 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 		// changing anim is about 1 - (2/3)^3 ≈ 0.70 with all three swings available. Because of
 		// that, anim is almost never left empty when at least one clip exists. A swing is skipped
 		// while the matching arm damage is nonzero.
-		if (!wDbg)if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] != (TrackedReference)null || (TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead] != (TrackedReference)null || (TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160] != (TrackedReference)null)
+		if (!wDbg)if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName] != (TrackedReference)null || (TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName] != (TrackedReference)null || (TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName] != (TrackedReference)null)
 			{
 				int i = 1;
 				while (i <= 100)
 				{
-					if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1] != (TrackedReference)null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
-					if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160] != (TrackedReference)null && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
-					if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead] != (TrackedReference)null && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead;
+					if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName] != (TrackedReference)null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName;
+					if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName] != (TrackedReference)null && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.leftArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
+					if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName] != (TrackedReference)null && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
 					i++;
 				}
 			}
@@ -102,21 +102,21 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 			int comboStep = QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2;
 		if (comboStep == 1)
 			{
-				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
 				QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = 92;
 			} else
 		if (comboStep == 2)
 			{
-				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead;
+				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
 				QUAREFEN_2f5a143ed621c2660b19251bad02361e110622cd = QUAREFEN_7e9bc03883416e67b87962156762862491733c04 - QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e;
 			} else
 		if (comboStep == 3)
 			{
-				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1;
+				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName;
 				QUAREFEN_be7f3f4d0f1f7850b415b8d9f5261af9ddf3a931 = (int)(63.5f - QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14);
 			} else
 			{
-				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160;
+				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
 				QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31 = 171;
 			}
 			if (QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13))
@@ -284,11 +284,11 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						// The timestamp and the running total are updated only once the stored
 						// time is no later than now. This limits the accumulation to once per
 						// timestamp.
-						if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) >= Time.realtimeSinceStartup))
+						if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
 						{
-							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
 							QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6 = 67;
-							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
 							QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = (int)(57.75f - QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31);
 						}
 						if (QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_00eb007979974ab734812210523d6d45a6534e17f()))

@@ -68,7 +68,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                 // meanwhile is turned away by its guard. It is cleared at line 119.
                 owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c = (int)(QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c + QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_2f5a143ed621c2660b19251bad02361e110622cd);
-                if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9]) owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+                if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName]) owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName);
                 if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
                 // The particle object is activated and emitting before the 0.9 s wind-up, so the
                 // spray shows before the hit is checked.
@@ -123,12 +123,12 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 
                 owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31 = QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_5b4e123bfb508cf216fbd86a746f1d91f7148843 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_be7f3f4d0f1f7850b415b8d9f5261af9ddf3a931;
-                if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
                 {
                     // Resumes 0.35 s before the spit clip ends, so recovery overlaps the clip's
                     // tail. A clip shorter than 0.35 s gives a non-positive wait that ends almost
                     // at once. Without the clip the wait is a fixed 1 s.
-                    yield return new WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
+                    yield return new WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName].length - 0.35f);
                 }
                 else
                 {
@@ -200,7 +200,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
             // Runs only when the scream clip exists, no other attack holds the busy flag, the
             // ready flag is true, the object is active, and it is fully faded in. Otherwise only
             // the counters move.
-            if (!(!(bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !owner.gameObject.activeSelf || fade < 1f))
+            if (!(!(bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName] || owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !owner.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !owner.gameObject.activeSelf || fade < 1f))
             {
                 owner.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = owner.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = 54 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_5ccb2aa3974129318b0cbbf888ddeea28fc75af4;
@@ -228,7 +228,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 
                 // Movement stops for the whole scream and resumes at line 228.
                 if ((bool)owner.movementComp) owner.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+                owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName);
                 if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
                 owner.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = owner.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_181621f8b5c87e9654052a42d91abf19a0470d7a = QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524;
@@ -242,7 +242,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                     QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_51b25e4cf30073909b625c08f1008fd85343dea7 = (int)(1.75f - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_d1b01dc39af70feb5a63411bcf8a133a47eee81d);
                     // Gap between blasts, taken as 70% of the scream clip split four ways, plus
                     // 0.25 s. A 2 s clip gives 0.25 + 2 × 0.7 / 4 = 0.6 s.
-                    float pulseDelay = 0.25f + owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+                    float pulseDelay = 0.25f + owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f;
                     yield return new WaitForSeconds(0.15f);
 
                     // One blast fires here and four more in the loop, so five in all, each of
@@ -262,7 +262,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                     // Waits out the first 70% of the clip. Line 225 waits the remaining 30%, so
                     // the non-frost scream lasts exactly one clip length. Indexing the clip cannot
                     // fail here, because line 162 refused to start without it.
-                    yield return new WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+                    yield return new WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f);
 
                     QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_24f22d0c11e4e2d8807f24f04fac83549751c265 = (int)waitStamp;
                 }
@@ -286,7 +286,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 
                 // The summoned attackers are already heading in while the last 30% of the scream
                 // plays.
-                yield return new WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+                yield return new WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.3f);
 
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e = 20.25f;
                 if ((bool)owner.movementComp) owner.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

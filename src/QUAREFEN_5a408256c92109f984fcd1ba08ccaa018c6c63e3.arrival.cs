@@ -42,7 +42,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
 					QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int)num;
 					this.bdu = false;
-					if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0)
+					if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0)
 					{
 						this.bdu = true;
 					}
@@ -136,15 +136,15 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					}
 					this.bdw = 0f;
 					this.bdx = 0f;
-					QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+					SecurePrefsAccess.CheckProfileHash();
 					QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d = (int)(QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 - QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d);
 					// The stored position is read only when bea and beb are both 0, both stored
 					// values match the parsed ones, and bdu is false. Otherwise the explicit bea
 					// and beb values are used as the coordinates.
-					if (RuntimeServices.EqualityOperator(this.bea, 0) && RuntimeServices.EqualityOperator(this.beb, 0) && QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())) && QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f())) && !this.bdu)
+					if (RuntimeServices.EqualityOperator(this.bea, 0) && RuntimeServices.EqualityOperator(this.beb, 0) && SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())) && SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f())) && !this.bdu)
 					{
-						this.bdw = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
-						this.bdx = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
+						this.bdw = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
+						this.bdx = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
 						QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int)(QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 + QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf);
 					}
 					else
@@ -171,7 +171,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 = 34 - QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1;
 					if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0 != null)
 					{
-						QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+						QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
 						// The transform and the Rigidbody are both set. Setting only one could let
 						// the physics step put the old position back. The height is fixed at 0.1.
 						QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(this.bdw, 0.1f, this.bdx);
@@ -188,7 +188,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 						// still at the new spot.
 						QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
 						QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 = (int)num6;
-						QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
+						QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(0);
 						QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int)(QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b - QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094);
 					}
 					else
@@ -199,9 +199,9 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					}
 					// bea is overwritten with a parsed int here. Before this point it held the
 					// placement value.
-					this.bea = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
+					this.bea = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
 					QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094 = 93 - QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf;
-					this.bdy = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
+					this.bdy = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
 					// When no map is stored (both values 0), the saved scene is loaded and the
 					// coroutine ends without yielding. In that case the map load at line 197 never
 					// starts.

@@ -81,7 +81,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                 // position and parks him. States 2, 3 and 4 then give one yield each, so the
                 // placement below runs on the fourth resume.
                 if (_state != 2 && _state != 3 && _state != 4) {
-                    QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(
+                    QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(
                         0);
                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b =
                         QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe -
@@ -222,7 +222,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                                 break;
                             }
                     }
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(
                     0);
                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 =
                     0.5f;

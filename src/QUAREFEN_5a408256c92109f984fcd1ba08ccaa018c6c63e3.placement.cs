@@ -22,7 +22,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 
     public virtual void PlacePlayer(Vector3 position, GameObject player, float range, float angle)
     {
-        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
         player.transform.position = position;
         QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
         // parseInt drops the fraction of the heading, so 89.7 degrees becomes 89. Both components

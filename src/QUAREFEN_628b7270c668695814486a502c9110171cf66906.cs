@@ -47,9 +47,9 @@ public class QUAREFEN_628b7270c668695814486a502c9110171cf66906 : MonoBehaviour
 		// The method is looked up by its name string at runtime. Renaming the target method
 		// compiles cleanly but fails only when this line executes.
 		UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c418ca22279476ee0cf9159ce473f150f03b6c3ff(), 1}, typeof(UnityEngine.MonoBehaviour));
-		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
 		QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c418ca22279476ee0cf9159ce473f150f03b6c3ff(), 1, 1);
-		QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+		QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.CommitStoredValues();
 	}
 
 	/// <summary>

@@ -95,7 +95,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		// Without the override below there is in effect no deadline. Only the one action with
 		// failMode above 0 gets a finite timeout, parsed from a configured string.
 		float timeout = 9999f;
-		if (RuntimeServices.EqualityOperator(action, (object) QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failMode, 0))) timeout = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1372242d18163fb6915f00a2d700162dcf7a2709f()));
+		if (RuntimeServices.EqualityOperator(action, (object) QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0f9427e3e59b060a41e36c043a97540dd6a52a1af()) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", failMode, 0))) timeout = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1372242d18163fb6915f00a2d700162dcf7a2709f()));
 		// The id is read before the shared counter is advanced, so each queued request gets a
 		// distinct id even when several start in the same frame.
 		WebService.lastRequestId++;
@@ -180,9 +180,9 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		// The token value is only rewritten when it differs from the current value. Only then are
 		// the companion reset and replace fields forced, so an unchanged token leaves those fields
 		// as the caller sent them.
-		if (tokenIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(fieldValues, string.Empty, new object[] { tokenIndex }), (object) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff())))
+		if (tokenIndex > -1 && !RuntimeServices.EqualityOperator(RuntimeServices.GetSlice(fieldValues, string.Empty, new object[] { tokenIndex }), (object) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff())))
 		{
-			RuntimeServices.SetSlice(fieldValues, string.Empty, new object[] { tokenIndex, QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff()) });
+			RuntimeServices.SetSlice(fieldValues, string.Empty, new object[] { tokenIndex, QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff()) });
 			object resetNames = fieldNames;
 			if (!(resetNames is string[])) resetNames = RuntimeServices.Coerce(resetNames, typeof(string[]));
 			int resetIndex = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[])resetNames, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d1884e37b7e7fbe1ce93aa538572d7d115cc25e8f());
@@ -203,7 +203,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		int extraIndex = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_71e7cc3dfcaacdd0fa4fb891f1772390671ae46a((string[])extraNames, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4cf65886f1929556f0b68958aa9bc0b58be871c9f());
 		if (extraIndex > -1)
 		{
-			RuntimeServices.SetSlice(fieldValues, string.Empty, new object[] { extraIndex, QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cd7e111ecc3c15b26c557b62da84c8c2b0bf2471f()) });
+			RuntimeServices.SetSlice(fieldValues, string.Empty, new object[] { extraIndex, QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cd7e111ecc3c15b26c557b62da84c8c2b0bf2471f()) });
 		}
 		// The separator depends on whether the URL already has a query string. The random number
 		// makes every attempt's URL unique, so no cached response is reused between retries.
@@ -415,9 +415,9 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 		// changed in place, so the changes stay on the request for later retries.
 		while (i < keys.Count)
 		{
-			if (keys[i] == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8390f26c1564fa2228b048d484031576deb9d4f4f() && values[i] != QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff()))
+			if (keys[i] == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8390f26c1564fa2228b048d484031576deb9d4f4f() && values[i] != QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff()))
 			{
-				values[i] = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff());
+				values[i] = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f96bbad4182be235bb4b383076e02d91579e9dff());
 				int j = 0;
 				while (j < keys.Count)
 				{
@@ -426,7 +426,7 @@ public partial class QUAREFEN_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBeh
 					j++;
 				}
 			}
-			if (keys[i] == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4cf65886f1929556f0b68958aa9bc0b58be871c9f()) values[i] = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cd7e111ecc3c15b26c557b62da84c8c2b0bf2471f());
+			if (keys[i] == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4cf65886f1929556f0b68958aa9bc0b58be871c9f()) values[i] = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cd7e111ecc3c15b26c557b62da84c8c2b0bf2471f());
 			i++;
 		}
 		string requestUrl = request.QUAREFEN_cab1c0e59617ac0ae29e52c676b10f57894ca204;

@@ -48,7 +48,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 				// The scream only starts when the clip exists, no scream is already running, the
 				// flag is true, the object is active and fadeAlpha is fully 1; any failing check
 				// ends the routine without a wait.
-				if (!this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || this.bpp.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || this.bpp.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != true || !(this.bpp).gameObject.activeSelf || this.bpm < 1f)
+				if (!this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName] || this.bpp.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || this.bpp.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b != true || !(this.bpp).gameObject.activeSelf || this.bpm < 1f)
 				{
 					return Finish();
 				}
@@ -80,7 +80,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 					// every path after this point must reach EndScream.
 					this.bpp.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
 				}
-				this.bpp.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+				this.bpp.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName);
 				if (this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 				{
 					this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
@@ -91,7 +91,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 				{
 					// The plain variant calls the rush at 70% of the clip length; e.g. a 2 s clip
 					// waits 1.4 s.
-					return Yield(6, new WaitForSeconds(this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
+					return Yield(6, new WaitForSeconds(this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f));
 				}
 				this.bpp.snowScreamStart.SetActive(false);
 				QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_26c349db68767cea73a54b6c79181cb0f6546f6e = 91f - QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_d3047d7a7fc26a55f693c7d8a7a4aee654703176;
@@ -99,7 +99,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 				QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_fcf8bb326318da5b8129a040a5613d0a671aebb7 = 81;
 				// Spacing for the bursts: a quarter of 70% of the clip plus 0.25 s; e.g. a 2 s
 				// clip gives 0.25 + 1.4 / 4 = 0.6 s.
-				this.bpn = 0.25f + (this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f);
+				this.bpn = 0.25f + (this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f);
 				// After 0.15 s state 4 fires the first burst and resets the counter, so the frost
 				// variant deals five bursts in all: one there and four from NextBurst.
 				return Yield(4, new WaitForSeconds(0.15f));
@@ -147,7 +147,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 				}
 				// The last 30% of the clip plays out before movement returns, matching the 70%
 				// used before the rush.
-				return Yield(7, new WaitForSeconds(this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
+				return Yield(7, new WaitForSeconds(this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.3f));
 			}
 			
 			private bool EndScream(){

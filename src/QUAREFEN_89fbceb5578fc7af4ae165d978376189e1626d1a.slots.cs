@@ -24,10 +24,10 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
         QUAREFEN_a46eb956c87a7c224eeffd59213af71e81b97ea5 = (32.5f - QUAREFEN_80949a1ef14438d06473b9a642c633383489eded);
         // The slot is switched on only when it is inactive, so calling this again on a slot that
         // is already shown changes nothing.
-        if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].activeSelf)
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum].SetActive(true);
+        if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[playerNum].activeSelf)
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[playerNum].SetActive(true);
         //rename and namechange
-        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f())).ToString();
+        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ecd7f7c9ad17ea921b1472d37a1a90aea78363d6f())).ToString();
         QUAREFEN_e05bc4bd4fd2b68e597de3caca5b3c00fe1c55bc = (System.Int32)fillerA;
         // This method sets the flag but never clears it, so the texture-building step that runs at
         // the end has to reset it.
@@ -49,8 +49,8 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
         if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerNum].Length > 0)
         {
             //rename layered avatars if they dont have a 2nd name
-            if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f())
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = string.Empty;
+            if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f())
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = string.Empty;
             // This index is read before the name is split. Line 64 passes it on and line 68 raises
             // it by one, so each call that splits a compound name gets the next value.
             QUAREFEN_e0fad22ebff64b1487ed7ae4208c33e93654fefe = (System.Int32)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_ed822dcf1e4f0b60873248a1238d3dae63022bfa[playerNum];
@@ -65,7 +65,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
             globalManifest = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_globalPlayerManifest;
             QUAREFEN_de24cf6c85ad997c62ae1f2d70d86219e79c2412 = 87 - QUAREFEN_dfae3eb31f1627f5261d5937c997a2ead9132778;
         }
-        var displayName = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_64c5f44fc312a0132668dbb8ae266f59866e6a1af()));
+        var displayName = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_64c5f44fc312a0132668dbb8ae266f59866e6a1af()));
         System.String[] nameParts;
         //arrr splitting names up when compounded with dlssions
         if ((((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[playerNum].Length > 0) && (Convert.ToInt32(displayName.IndexOf(",", 0)) > -1))))

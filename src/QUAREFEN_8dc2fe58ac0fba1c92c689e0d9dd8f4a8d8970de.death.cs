@@ -168,7 +168,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
         if ((bool) QUAREFEN_bf661fd54e91425308c6a9646460138a91336ec6()) QUAREFEN_bf661fd54e91425308c6a9646460138a91336ec6().QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f());
         // The same parsed value is stored here and written into the per-player table at 143. The
         // check at 186 later recomputes it and compares it with this stored copy.
-        QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32((object) QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+        QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = RuntimeServices.UnboxInt32((object) QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
         QUAREFEN_936100bbaade812645e9977dd8f8360f7705337e = 25;
         QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e = true;
         QUAREFEN_139bebbcd488320f0a85b6afce7367cd0dd20bfe = (int) fillerD;
@@ -176,7 +176,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
         // flag is set before the long-value entry at 143.
         QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
         QUAREFEN_139bebbcd488320f0a85b6afce7367cd0dd20bfe = (int) (QUAREFEN_11dd9a100652873d02880d2a290c745b7aa08bb6 + QUAREFEN_11dd9a100652873d02880d2a290c745b7aa08bb6);
-        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
         QUAREFEN_15dbfc57c56fb1cc07feab066dae53d041ab283f = 119f;
         // Player 0 ends the round locally after timed waits. Players 1 to 19 report to the server
         // instead. Any other number does neither.
@@ -225,7 +225,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
         int mismatchCount = 0;
         // A mismatch is counted only after the death handler has set the flag at 139. Before any
         // death, the stored and recomputed values are never compared.
-        if (QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator(QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12, self.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))))) mismatchCount = 1;
+        if (QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator(QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12, self.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))))) mismatchCount = 1;
         if (mismatchCount > 0)
         {
             // On a mismatch an error is logged with the count, and then the call below runs with

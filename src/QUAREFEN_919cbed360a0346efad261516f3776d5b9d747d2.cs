@@ -216,7 +216,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_1b39960807d92d1877cef3060adfc98c693a5a82 = 0;
         self_.Think();
         if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_1b39960807d92d1877cef3060adfc98c693a5a82 == 0 )
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_83adf59db77dc9f61addb476ef9caaff5263dfd9f(), 1 );
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_83adf59db77dc9f61addb476ef9caaff5263dfd9f(), 1 );
     }
     private void Think()
     {
@@ -376,7 +376,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
                 // A line is delivered only when the player's entry is at -2 or below, after more
                 // than 0.35 seconds idle, and while the shared flag read from the helper key is
                 // not 1.
-                if ( ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertSeconds[playerNum] > -2f) && ! (idleTime <= 0.35f) && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f() )) != 1 )
+                if ( ! (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.alertSeconds[playerNum] > -2f) && ! (idleTime <= 0.35f) && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f() )) != 1 )
                 {
                     QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_a6daa73e47855aa1d7f70837b51438949e1583a4( playerNum, QUAREFEN_8ce01b67f8a2337182482e18304cf3b6dd46cd71[QUAREFEN_b844d1160a5712dba6947fca67904bacb803e9b1] );
                     QUAREFEN_b844d1160a5712dba6947fca67904bacb803e9b1++;
@@ -731,10 +731,10 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
         // distance. Civilians search within 10 units, bandits within 15.
         float closestDistance = 10f;
         int closestIndex = -1;
-        GameObject[] candidates = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d;
+        GameObject[] candidates = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyObjects;
         if ( RuntimeServices.ToBool( bandit ) )
         {
-            candidates = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+            candidates = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects;
             closestDistance = 15f;
         }
         for ( int i = 0; i < candidates.Length; i++ )

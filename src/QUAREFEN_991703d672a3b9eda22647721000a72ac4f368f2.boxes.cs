@@ -18,7 +18,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
         float valueA = -44.75f;
         float valueB = 115.5f;
         float valueC = 155f;
-        string exteriorName = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(
+        string exteriorName = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(
             QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
         // Reset before anything else, so an early exit still leaves the counter at zero; the
         // placement loop increments it once per box shown.
@@ -48,7 +48,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
         // Reads the count from saved settings as text; parseInt decides what an unparsable value
         // becomes.
         int spawnCount = UnityBuiltins.parseInt(
-            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(
+            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(
                 QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3331f8854ea29061522b17daaf88dc8444eea79df()));
         
         List<GameObject> spawned = new List<GameObject>();
@@ -299,7 +299,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
     public virtual void QUAREFEN_d0ef1db0629b5660feb349189130f96c2cfcba81(UnityEngine.Vector3 position, GameObject player, float range, float angle)
     {
         float value = -6.25f;
-        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
         QUAREFEN_5ce3908c6d8bc9bc02fe7923641df35745d8a151 = (int)value;
         player.transform.position = position;
         QUAREFEN_b8e4dd45c657530f95685be05b78d585d4236e6c = 94.5f + QUAREFEN_92a8677daba51937910a9ef7f5206c340db27a7a;

@@ -23,7 +23,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
         bool hasPendingValue = false;
         // A non-empty stored string counts as a pending value, and a pending value blocks the
         // saved-position path further down.
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0)
             hasPendingValue = true;
         // This branch runs only when more than 15 seconds of real time have passed since the last
         // entry and the one-shot flag is not set.
@@ -101,15 +101,15 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             WebService.SaveProgress(false);
         float tx = 0;
         float tz = 0;
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+        SecurePrefsAccess.CheckProfileHash();
         QUAREFEN_f04d5ad1029ea9a0efbbb2f6b2069349f4033709 = ((int)(seedC));
         // The saved position is used only when all of these hold: x and z are both 0, both stored
         // ints equal their parsed stored strings, and nothing is pending. In every other case the
         // passed x and z are used as given, including 0.
-        if (((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, 0)) && (QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()))) && (QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()))) && !hasPendingValue))
+        if (((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, 0)) && (SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()))) && (SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()))) && !hasPendingValue))
         {
-            tx = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
-            tz = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
+            tx = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
+            tz = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
             QUAREFEN_8aeb18f39f90be7b1345cefc4be475b9701d3ad4 = ((int)(seedD));
         }
         else
@@ -137,7 +137,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
         // been destroyed during the yields above.
         if (((bool)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0))
         {
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
             // The transform and the rigidbody are both set to the same point, so the physics step
             // does not move the player back. The height is fixed at 0.1.
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new UnityEngine.Vector3(tx, 0.1f, tz);
@@ -154,16 +154,16 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             // placed.
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
             QUAREFEN_3ec4e473c41c0395c07d66b1feed68a79a499912 = QUAREFEN_e1dbec503a67651938b4bce67666fedb8b3a6fae - QUAREFEN_959c43ae3f58a00d36ff42743b7dd820a8c03862;
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(0);
             QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9 + QUAREFEN_69ba5988a22e1ac56fbb62fbb1bd7fabb6a94c8d;
         }
         else
             QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, tx, tz, angle);
         // x is reused here to hold the stored area value. From this point on it no longer holds
         // the caller's coordinate.
-        x = (((object)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())))));
+        x = (((object)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())))));
         QUAREFEN_7f2e7e44fbeda9adb068e4e12d601baee480e9c7 = ((int)(seedI));
-        int y = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
+        int y = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
         // When both stored values are 0, a default scene is loaded and the coroutine ends. Nothing
         // below this check runs in that case.
         if (((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && (y == 0))))

@@ -72,7 +72,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                     {
                         QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
                         QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 += QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264;
-                        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f(), "0", true);
+                        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f(), "0", true);
                         QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa = 169.5f;
                         CloseHudMenu();
                         QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = 165.25f;
@@ -247,7 +247,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 player.GetComponent<Rigidbody>().mass = (float)(99999);
             ShowCursor();
             QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 = 29.5f;
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object)1);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object)1);
             QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int)(94 - QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe);
             screenHoldsPlayer = true;
             QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 140.25f;

@@ -192,7 +192,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = null;
 			QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int) (QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c - QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe);
 		}
-        var weather = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7;
+        var weather = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather;
 		// Only one weather icon is chosen. The checks run in order, so if two of the compared
 		// strings were equal, the earlier branch would win.
 		if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f()) {

@@ -82,14 +82,14 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 	public static void QUAREFEN_8d2f74cfccdd8a644fcbb0172bb8832738b2046c() {
 		GUIStyle style = QUAREFEN_f4dc53a7a0685c310d6acd3c365f266cd361978f(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1a133e47a85628568d2ca4bea34cefd2f47d86f5f());
 		Color previousColor = GUI.color;
-		for (int i = 1; i <= 29; i++) if ((bool)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i] && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i].activeSelf) {
+		for (int i = 1; i <= 29; i++) if ((bool)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i] && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i].activeSelf) {
 			Vector3 screenPos;
 			int status;
 			bool showStatus;
 			// Players at y -3 or below, or 12 units or more from the camera on x or z, are
 			// skipped.
-			if (!(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i].transform.position.y <= -3f)) if (!(Mathf.Abs(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i].transform.position.x - ((Component)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera).transform.position.x) >= 12)) if (!(Mathf.Abs(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i].transform.position.z - ((Component)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera).transform.position.z) >= 12)) {
-						screenPos = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i].transform.position + new Vector3((float)0, 3f, (float)0));
+			if (!(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i].transform.position.y <= -3f)) if (!(Mathf.Abs(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i].transform.position.x - ((Component)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera).transform.position.x) >= 12)) if (!(Mathf.Abs(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i].transform.position.z - ((Component)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera).transform.position.z) >= 12)) {
+						screenPos = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i].transform.position + new Vector3((float)0, 3f, (float)0));
 						GUI.color = Color.green;
 						status = 0;
 						showStatus = false;
@@ -110,7 +110,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 							if (status == 2) GUI.color = Colour_status_orange;
 							if (status == 3) GUI.color = Colour_status_red;
 							if (status == 4) GUI.color = Colour_status_gold;
-							QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689, Color.black, Color.white, (float)2, style);
+							QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689, Color.black, Color.white, (float)2, style);
 							// The skull check only covers slots below 20, so slots 20 to 29 never
 							// show one.
 							if (i < 20 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_d4589d90691f166eccad775717168ba8915c07fd[i]) == 1) {
@@ -121,13 +121,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 							// and differs from the comparison string. It is blue by default and
 							// cyan when it matches the stored tag, and gold overrides both when
 							// the slot's extra string is non-empty.
-							if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) {
+							if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) {
 								GUI.color = Colour_status_blue;
-								if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9) {
+								if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9) {
 									GUI.color = Colour_status_cyan;
 								}
 								if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[i].Length > 0) GUI.color = Colour_status_gold;
-								QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y + 15, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f, style);
+								QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y + 15, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f, style);
 							}
 						}
 					}

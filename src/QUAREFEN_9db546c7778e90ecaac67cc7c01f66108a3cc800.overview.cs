@@ -54,7 +54,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
             QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = 63 - QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97;
 
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
 
             screenHoldsPlayer = true;
             QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 1;
@@ -81,7 +81,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
                 // A stored value above zero packs two coordinates into one integer as x * 1000 +
                 // z. Zero or less means nothing is stored, and the player's own x and z are kept.
-                int encodedPosition = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                int encodedPosition = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                 QUAREFEN_ff7a627e20393c1487a6b1c76c7fb4a254f9b7d5 = QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b + QUAREFEN_937f347042257e813a398b25eb4515854f199b1b;
 
                 if (encodedPosition > 0)

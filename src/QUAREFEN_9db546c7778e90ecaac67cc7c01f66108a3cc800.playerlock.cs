@@ -34,7 +34,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
             // case.
             QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = 66 + QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97;
             // The value 1 is passed only when this setting is false.
-            if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object)1);
+            if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object)1);
             screenHoldsPlayer = true;
             QUAREFEN_337c40ca8a55468a8737bf62d17a5e35c537def5 = 1;
             QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)(startValue);

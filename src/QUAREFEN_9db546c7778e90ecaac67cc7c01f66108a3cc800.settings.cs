@@ -13,7 +13,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         // Unity takes 0 to turn vertical sync off and 1 to wait for every vertical blank.
         if (QUAREFEN_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2) QualitySettings.vSyncCount = 1;
         else QualitySettings.vSyncCount = 0;
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3985061e8a6b0b058c9a473a4f8051eb26f8a664f(), QUAREFEN_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2);
+        SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3985061e8a6b0b058c9a473a4f8051eb26f8a664f(), QUAREFEN_e9ec82e972435a9b9141fe7491fb8f2ac7e192c2);
         QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 = QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b - QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419;
     }
 
@@ -25,7 +25,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         // the platform use its default rate.
         Application.targetFrameRate = QUAREFEN_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1;
         QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 = 38 - QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688;
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8079ff0afa3d2a70b7674b3c0dbd5af5b39b5ba9f(), QUAREFEN_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1);
+        SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8079ff0afa3d2a70b7674b3c0dbd5af5b39b5ba9f(), QUAREFEN_09cf5178b20c069b0b2fe5e629ce3b28b2e353c1);
         QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c = (int) (QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 + QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464);
     }
 
@@ -41,7 +41,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         AudioListener.volume = RuntimeServices.UnboxSingle(vol);
         QUAREFEN_5a02788fbf624e2781c730bb313461f8cd58ed7f = RuntimeServices.UnboxSingle(vol);
         QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = 25;
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_28915e42a6b5ecb55059eb8dd4dd4d3a8a324931f(), QUAREFEN_5a02788fbf624e2781c730bb313461f8cd58ed7f);
+        SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_28915e42a6b5ecb55059eb8dd4dd4d3a8a324931f(), QUAREFEN_5a02788fbf624e2781c730bb313461f8cd58ed7f);
         QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int) (41 - QUAREFEN_937f347042257e813a398b25eb4515854f199b1b);
     }
 
@@ -54,9 +54,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
         // The extra ambient term is added only when the shown mode field is zero. The saved value
         // below is the brightness before this addition, so reloading it does not add the term
         // twice.
-        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 0) RenderSettings.ambientLight += QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+        if (QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier == 0) RenderSettings.ambientLight += QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.ambientTint;
         QUAREFEN_e6c82bde0d3d5060ec497357863c4a4ab5be084f = brightness;
-        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f598297fd469fb84be9ffde806098ac66684d1eef(), brightness);
+        SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f598297fd469fb84be9ffde806098ac66684d1eef(), brightness);
         QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8 = (int) (34 - QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b);
     }
 
@@ -79,7 +79,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 
         // This call goes through the runtime by name because the argument is still boxed, so its
         // type is resolved only at run time.
-        UnityRuntimeServices.Invoke(typeof(QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd), "QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32a4639c7043112734a050b5d0f43f47e1b90fcef(), on }, typeof(MonoBehaviour));
+        UnityRuntimeServices.Invoke(typeof(SecurePrefsAccess), "QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599", new object[] { QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32a4639c7043112734a050b5d0f43f47e1b90fcef(), on }, typeof(MonoBehaviour));
         QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 = QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 + QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5;
     }
 
@@ -98,7 +98,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
             ShowCursor();
             QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 = (int) value;
             // The value 1 is written only when the shown static flag is false.
-            if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object) 1);
+            if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), (object) 1);
             screenHoldsPlayer = true;
             // Setting this to 1 makes the instructions screen draw on the next GUI pass.
             QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 1;
@@ -132,7 +132,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 else
                 {
                     QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 1;
-                    QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_195471b170e58d6a0e408fe1a8575173764696ecf(), 1);
+                    SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_195471b170e58d6a0e408fe1a8575173764696ecf(), 1);
                     QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d = (int) (17.5f + QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c);
                     CloseHudMenu();
                     QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = 4.25f + QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c;
@@ -154,7 +154,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                     else
                     {
                         QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 1;
-                        QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_195471b170e58d6a0e408fe1a8575173764696ecf(), 1);
+                        SecurePrefsAccess.QUAREFEN_d100ee480a7b0118befbeed2098a93209113e599(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_195471b170e58d6a0e408fe1a8575173764696ecf(), 1);
                         QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc = 34 - QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c;
                         CloseHudMenu();
                         QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa = 121.25f;

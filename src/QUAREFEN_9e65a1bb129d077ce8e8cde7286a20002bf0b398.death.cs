@@ -170,7 +170,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : QUAREFE
             if(QUAREFEN_bf661fd54e91425308c6a9646460138a91336ec6() != (UnityEngine.Object)null) QUAREFEN_bf661fd54e91425308c6a9646460138a91336ec6().QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c(((object) QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f()));
             // This keeps a second copy of the parsed stored value. The check method further down
             // compares the live value against this copy.
-            QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(((object)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))))));
+            QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(((object)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))))));
             QUAREFEN_d5aa3f43a92133d7ed1f48ef1351aa1226de6a58 = ((int)second);
             // Setting this flag turns on the mismatch check in the method below; until a death has
             // recorded the value, no comparison is made.
@@ -180,7 +180,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : QUAREFE
             // from the same parsed source.
             QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
             QUAREFEN_66447811507f48d1befc5ea201db52e03567ce32 = ((int)third);
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
             QUAREFEN_f6567905bc8a804994b90c6a3bd98a2f6b21d241 = ((int)fourth);
             // Player 0 is the local player: it waits 3 s, calls the two reset steps, waits another
             // 1.5 s, and then sets the shared value to 0. Slots 1 to 19 are reported to the
@@ -239,7 +239,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : QUAREFE
         int mismatch = 0;
         // The comparison uses Boo's EqualityOperator on boxed values, so it compares values, not
         // references; recomputing an equal number does not count as a mismatch.
-        if((QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e)&&!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12,(self.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(((object)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))))))))mismatch = 1;
+        if((QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e)&&!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12,(self.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(((object)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))))))))mismatch = 1;
         if((mismatch>0))
         {
             QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67 QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 ",((object)(mismatch))),(string.Empty));

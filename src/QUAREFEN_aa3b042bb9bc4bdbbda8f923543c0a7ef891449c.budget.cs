@@ -75,7 +75,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
                 int spawnId = QUAREFEN_cd3238e04f59e3369c46b7de8db1f10b7c504a5b();
                 // Y is fixed at 0 instead of taking the spawn point's height. Only the point's yaw
                 // is kept, so any pitch or roll on the point is dropped.
-                QUAREFEN_ad16be44881d3a19708091bc93999114b4235bc6(spawnId, new UnityEngine.Vector3(spawnX, 0, spawnZ), UnityEngine.Quaternion.AngleAxis(spawnPoint.transform.eulerAngles.y, UnityEngine.Vector3.up), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf(), 0, false, 0, false, true);
+                AddEnemy(spawnId, new UnityEngine.Vector3(spawnX, 0, spawnZ), UnityEngine.Quaternion.AngleAxis(spawnPoint.transform.eulerAngles.y, UnityEngine.Vector3.up), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf(), 0, false, 0, false, true);
                 // At most one unit spawns per call, matching the single unit of budget used.
                 break;
             }

@@ -5,7 +5,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	public QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c() {
 	}
 	public static GameObject mainPlayer;
-	public static int QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9;
+	public static int liveEnemyCount;
 	public static SmartFoxHandler QUAREFEN_d8fc6ea18af7e363528d63701fde4aa745a5b642;
 	public static int QUAREFEN_6517e504bcf2e7fe30de9944134335c321d09ee0;
 	public static int QUAREFEN_bc17f91b1224d91f4d6ebe621233edcbfb44953d;
@@ -162,7 +162,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 
 	public static int QUAREFEN_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = (-1);
 	public static int QUAREFEN_6ec19d655a1509af89dffacf9685035fbfd2d818 = 1;
-	public static int QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 30;
+	public static int crowdingLimit = 30;
 	public static int QUAREFEN_9be477559e7f612a87b06e7d3deaae2415b90905 = 300;
 
 	public static int QUAREFEN_3cdfc0987698d83b1f9194904171b0d1311a6513 = 1;
@@ -170,13 +170,13 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	/// Parallel tables of 500 slots that share one index. Writing an index of 500 or more, or a
 	/// negative one, throws IndexOutOfRangeException, so callers must keep their ids below 500.
 	/// </summary>
-	public static GameObject[] QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880 = new GameObject[500];
-	public static bool[] QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606 = new bool[500];
-	public static string[] QUAREFEN_1701392f4d0ff303d15f1c38e38e85648b3ebb28 = new string[500];
-	public static int[] QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b = new int[500];
-	public static int[] QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8 = new int[500];
-	public static double[] QUAREFEN_bff9d426f232742da755c2d72ac4151a358725a1 = new double[500];
-	public static bool[] QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183 = new bool[500];
+	public static GameObject[] waitingEntryMarkers = new GameObject[500];
+	public static bool[] waitingEntryUsed = new bool[500];
+	public static string[] waitingStates = new string[500];
+	public static int[] waitingEnemyIds = new int[500];
+	public static int[] waitingOwnerIds = new int[500];
+	public static double[] waitingHealth = new double[500];
+	public static bool[] waitingServerHeld = new bool[500];
 	public static bool[] QUAREFEN_312693d58d1379d45e627587bca40e3ded46355f = new bool[500];
 	public static int[] QUAREFEN_e23f30020f883eeb10494d844eb83fb9dbbfe175 = new int[500];
 	public static bool[] QUAREFEN_282a17f0098c7056ce8d789f8318495190500f3c = new bool[500];
@@ -185,13 +185,13 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	/// <summary>
 	/// Parallel tables of 100 slots that share one index.
 	/// </summary>
-	public static GameObject[] QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d = new GameObject[100];
+	public static GameObject[] liveEnemyObjects = new GameObject[100];
 	public static QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345[] QUAREFEN_e1da673acef6500833df8c9c6892a3440278db98 = new QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345[100];
-	public static QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9[] QUAREFEN_abba7f0b99f28b94f98b6041e4791d52ced30aa1 = new QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9[100];
+	public static QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9[] liveEnemyControllers = new QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9[100];
 	public static Dictionary<int, QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9> QUAREFEN_d15ddf4f960d4c22f881398bc42b95b5e210e03d = new Dictionary<int, QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9>();
 	public static int QUAREFEN_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
 	public static int[] QUAREFEN_826883ba99be45f8f68e11b201ab1bc7b65032e7 = new int[50];
-	public static int[] QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918 = new int[100];
+	public static int[] liveOwnerIds = new int[100];
 	public static Dictionary<int, int> QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2 = new Dictionary<int, int>();
 
 	/// <summary>
@@ -308,11 +308,11 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	/// These texts are compared as plain strings, so any change in case or spacing means the text
 	/// no longer matches where it is used.
 	/// </summary>
-	public static string QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160 = "left attack";
-	public static string QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead = "right attack";
-	public static string QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1 = "double attack";
-	public static string QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e = "scream";
-	public static string QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9 = "vomit";
+	public static string leftAttackAnimName = "left attack";
+	public static string rightAttackAnimName = "right attack";
+	public static string doubleAttackAnimName = "double attack";
+	public static string screamAnimName = "scream";
+	public static string vomitAnimName = "vomit";
 
 	public static List<string> QUAREFEN_cedeedfe46406dad369cccc0d2d30cb59713070b = new List<string>();
 }

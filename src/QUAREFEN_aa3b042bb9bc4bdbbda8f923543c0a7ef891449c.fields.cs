@@ -216,46 +216,46 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// Recounts the live enemies (the 100-slot table) into the shared count that the crowding
     /// limit, the music and the cell loader read.
     /// </summary>
-    public static void QUAREFEN_49c5d37042fece8ffe0a8b302ee486808f8f54c1() {
+    public static void RecountLiveEnemies() {
         int count = 0;
-        for (int slot = 0; slot < QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d.Length; slot++) if (QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot] && QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot].activeSelf) count++;
-        QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = count;
+        for (int slot = 0; slot < liveEnemyObjects.Length; slot++) if (liveEnemyObjects[slot] && liveEnemyObjects[slot].activeSelf) count++;
+        liveEnemyCount = count;
     }
 
     /// <summary>
     /// Sends back to its pool every live enemy that belongs to the given server record.
     /// </summary>
-    public static void QUAREFEN_582800ec9a0bbc5e21f825ba204044a4caa7db87(int id) {
+    public static void ReleaseOwnerEnemies(int id) {
         if (id <= 0) return;
-        for (int slot = 0; slot < QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918.Length; slot++) if (QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[slot] == id) {
-            QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[slot] = 0;
-            if (QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot] && QUAREFEN_abba7f0b99f28b94f98b6041e4791d52ced30aa1[slot]) QUAREFEN_721bd1441122e811e0040dab10fb47d567a3a736(QUAREFEN_abba7f0b99f28b94f98b6041e4791d52ced30aa1[slot]);
+        for (int slot = 0; slot < liveOwnerIds.Length; slot++) if (liveOwnerIds[slot] == id) {
+            liveOwnerIds[slot] = 0;
+            if (liveEnemyObjects[slot] && liveEnemyControllers[slot]) ReturnToPool(liveEnemyControllers[slot]);
         }
-        QUAREFEN_49c5d37042fece8ffe0a8b302ee486808f8f54c1();
+        RecountLiveEnemies();
     }
 
     /// <summary>
     /// Makes every server-held entry local: nothing stays tied to a server record.
     /// </summary>
     public static void ConvertAllToLocal() {
-        for (int index = 0; index < QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183.Length; index++) QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] = false;
-        for (int slot = 0; slot < QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918.Length; slot++) QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[slot] = 0;
+        for (int index = 0; index < waitingServerHeld.Length; index++) waitingServerHeld[index] = false;
+        for (int slot = 0; slot < liveOwnerIds.Length; slot++) liveOwnerIds[slot] = 0;
     }
 
     /// <summary>
     /// Clears the area for a new cell: live enemies go back to their pools and the waiting
     /// entries are hidden and released.
     /// </summary>
-    public static void QUAREFEN_63f309f193a3edc44c0b03e6de41706e8555d19e() {
-        for (int slot = 0; slot < QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d.Length; slot++) if (QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot] && QUAREFEN_abba7f0b99f28b94f98b6041e4791d52ced30aa1[slot]) QUAREFEN_721bd1441122e811e0040dab10fb47d567a3a736(QUAREFEN_abba7f0b99f28b94f98b6041e4791d52ced30aa1[slot]);
-        for (int index = 0; index < QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length; index++) {
-            if (QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index]) QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].SetActive(false);
-            QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] = false;
-            QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] = 0;
+    public static void ClearEnemiesForCell() {
+        for (int slot = 0; slot < liveEnemyObjects.Length; slot++) if (liveEnemyObjects[slot] && liveEnemyControllers[slot]) ReturnToPool(liveEnemyControllers[slot]);
+        for (int index = 0; index < waitingEntryMarkers.Length; index++) {
+            if (waitingEntryMarkers[index]) waitingEntryMarkers[index].SetActive(false);
+            waitingEntryUsed[index] = false;
+            waitingOwnerIds[index] = 0;
             QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] = 0;
         }
-        for (int slot = 0; slot < QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918.Length; slot++) QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[slot] = 0;
-        QUAREFEN_49c5d37042fece8ffe0a8b302ee486808f8f54c1();
+        for (int slot = 0; slot < liveOwnerIds.Length; slot++) liveOwnerIds[slot] = 0;
+        RecountLiveEnemies();
     }
 
     /// <summary>
@@ -322,10 +322,10 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// record it belongs to (ownerId; 0 for a local enemy). Nothing spawns when the id has no
     /// pool, the pool is exhausted or the live table is full.
     /// </summary>
-    internal static void QUAREFEN_8464a47cd0be57816984f105449942711bb14f33(int id, Vector3 position, Quaternion rotation, string state, int ownerId, bool serverHeld, int hp) {
+    internal static void SpawnLiveEnemy(int id, Vector3 position, Quaternion rotation, string state, int ownerId, bool serverHeld, int hp) {
         if (!QUAREFEN_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a.ContainsKey(id)) return;
         int slot = -1;
-        for (int index = 0; index < QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d.Length; index++) if (!QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index]) {
+        for (int index = 0; index < liveEnemyObjects.Length; index++) if (!liveEnemyObjects[index]) {
             slot = index;
             break;
         }
@@ -333,16 +333,16 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         GameObject zombie = QUAREFEN_72ad12c4d18b641fac133a4134e61c9327aaf709;
         zombie.transform.position = position;
         zombie.transform.rotation = rotation;
-        QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot] = zombie;
-        QUAREFEN_abba7f0b99f28b94f98b6041e4791d52ced30aa1[slot] = QUAREFEN_43223bdc9e104b861358ab57dc7150819c349368;
+        liveEnemyObjects[slot] = zombie;
+        liveEnemyControllers[slot] = QUAREFEN_43223bdc9e104b861358ab57dc7150819c349368;
         QUAREFEN_e1da673acef6500833df8c9c6892a3440278db98[slot] = QUAREFEN_53b77402257d7be33d1853875c047507dbb7e4bc;
-        QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[slot] = ownerId;
+        liveOwnerIds[slot] = ownerId;
         ZombieRushManager.zombieInfos[slot] = new ZombieInfo(state);
         if (QUAREFEN_43223bdc9e104b861358ab57dc7150819c349368) {
             QUAREFEN_43223bdc9e104b861358ab57dc7150819c349368.QUAREFEN_7d08224770c747bca9904b24f03a190895515d0c = slot;
             QUAREFEN_d15ddf4f960d4c22f881398bc42b95b5e210e03d[zombie.GetInstanceID()] = QUAREFEN_43223bdc9e104b861358ab57dc7150819c349368;
         }
-        QUAREFEN_49c5d37042fece8ffe0a8b302ee486808f8f54c1();
+        RecountLiveEnemies();
     }
 
     /// <summary>
@@ -350,21 +350,21 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// entered as a waiting entry of the 500-slot table (in the first free one), which the table
     /// pass drifts toward the player (one unit per pass when approach is set).
     /// </summary>
-    internal static void QUAREFEN_ad16be44881d3a19708091bc93999114b4235bc6(int id, Vector3 position, Quaternion rotation, string state, int ownerId, bool serverHeld, float hp, bool held, bool approach) {
-        if (QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 < QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b) {
-            QUAREFEN_8464a47cd0be57816984f105449942711bb14f33(id, position, rotation, state, ownerId, serverHeld, (int)hp);
+    internal static void AddEnemy(int id, Vector3 position, Quaternion rotation, string state, int ownerId, bool serverHeld, float hp, bool held, bool approach) {
+        if (liveEnemyCount < crowdingLimit) {
+            SpawnLiveEnemy(id, position, rotation, state, ownerId, serverHeld, (int)hp);
             return;
         }
-        for (int index = 0; index < QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length; index++) if (!QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index]) {
-            QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].transform.position = position;
-            QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].transform.rotation = rotation;
-            QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].SetActive(true);
-            QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] = true;
-            QUAREFEN_1701392f4d0ff303d15f1c38e38e85648b3ebb28[index] = state;
-            QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b[index] = id;
-            QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] = ownerId;
-            QUAREFEN_bff9d426f232742da755c2d72ac4151a358725a1[index] = hp;
-            QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] = serverHeld;
+        for (int index = 0; index < waitingEntryMarkers.Length; index++) if (!waitingEntryUsed[index]) {
+            waitingEntryMarkers[index].transform.position = position;
+            waitingEntryMarkers[index].transform.rotation = rotation;
+            waitingEntryMarkers[index].SetActive(true);
+            waitingEntryUsed[index] = true;
+            waitingStates[index] = state;
+            waitingEnemyIds[index] = id;
+            waitingOwnerIds[index] = ownerId;
+            waitingHealth[index] = hp;
+            waitingServerHeld[index] = serverHeld;
             QUAREFEN_312693d58d1379d45e627587bca40e3ded46355f[index] = held;
             QUAREFEN_e23f30020f883eeb10494d844eb83fb9dbbfe175[index] = approach ? 1 : 0;
             QUAREFEN_282a17f0098c7056ce8d789f8318495190500f3c[index] = false;
@@ -395,8 +395,8 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     // Each frame: the waiting entries are moved and checked against the players, and one spawn
     // at the spawn points is tried. The pass needs the local player's slot.
     public virtual void Update() {
-        if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0]) return;
-        QUAREFEN_e94f01ca9622495028c0d1d767a1416099720965(0, QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length);
+        if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0]) return;
+        QUAREFEN_e94f01ca9622495028c0d1d767a1416099720965(0, waitingEntryMarkers.Length);
         QUAREFEN_74d962a8b385c6bffc77f3ad543e940a2920adc2();
     }
 }

@@ -22,10 +22,10 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 		int nearbyCount = 0;
 		// Slot 0 is read here with no null check, so an empty player array throws before the loop
 		// runs. Later checks on slot 0 only guard destroyed objects.
-		global::UnityEngine.Vector3 origin = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0].transform.position;
-		for ( int index = 1; index < QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length; index++ ) {
-			if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[index] && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_7028f24d8a8dac29f69d84616d6c4a9e69f49019[index] == flag && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] ) {
-				global::UnityEngine.Vector3 otherPosition = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[index].transform.position;
+		global::UnityEngine.Vector3 origin = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0].transform.position;
+		for ( int index = 1; index < QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects.Length; index++ ) {
+			if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[index] && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_7028f24d8a8dac29f69d84616d6c4a9e69f49019[index] == flag && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0] ) {
+				global::UnityEngine.Vector3 otherPosition = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[index].transform.position;
 				float dx = global::UnityEngine.Mathf.Abs(otherPosition.x - origin.x);
 				float dz = global::UnityEngine.Mathf.Abs(otherPosition.z - origin.z);
 				// Written as negated comparisons, so a NaN distance fails both tests and the
@@ -41,43 +41,43 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 		// set by the mode flags. With 4 nearby players it becomes 30 - 12 = 18, which is lifted to
 		// 20 when no flag applies. The checks run in order and each only raises the value, so the
 		// highest applicable floor (20, 30 or 35) wins.
-		QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 30;
+		crowdingLimit = 30;
 		QUAREFEN_b3213a3020e4a12cd53662d3fc6b744e7f64a852 = global::UnityEngine.Mathf.CeilToInt(QUAREFEN_3c6da3f7a48352a42564f6eb63ccc820606ab90f - QUAREFEN_81297180f257c5e581298e3ad6d3b7fd5171f81d);
-		QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b -= nearbyCount * 3;
+		crowdingLimit -= nearbyCount * 3;
 		QUAREFEN_3fec89b72edc1fe1bb7c533a785e0c567093c8fe = global::UnityEngine.Mathf.CeilToInt(75f - QUAREFEN_7d443c687e60a1aaf7179eff7752aa84ab73d1bb);
-		if ( QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 20 && ! QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435 ) {
-			QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 20;
+		if ( crowdingLimit < 20 && ! QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435 ) {
+			crowdingLimit = 20;
 		}
-		if ( QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 30 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435 ) {
-			QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 30;
+		if ( crowdingLimit < 30 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435 ) {
+			crowdingLimit = 30;
 		}
-		if ( QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 30 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f ) {
-			QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 30;
+		if ( crowdingLimit < 30 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f ) {
+			crowdingLimit = 30;
 		}
-		if ( QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b < 35 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef ) {
-			QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b = 35;
+		if ( crowdingLimit < 35 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef ) {
+			crowdingLimit = 35;
 		}
 		int ownedCount = 0;
 		int movedCount = 0;
-		if ( end > QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length ) {
-			end = QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length;
+		if ( end > waitingEntryMarkers.Length ) {
+			end = waitingEntryMarkers.Length;
 		}
 		for ( int index = start; index < end; index++ ) {
 			// Only entries whose active flag is true are handled; an entry hidden below gets this
 			// flag cleared and is skipped on later passes.
-			if ( QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] == flag ) {
-				if ( QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] > 0 ) {
+			if ( waitingEntryUsed[index] == flag ) {
+				if ( waitingOwnerIds[index] > 0 ) {
 					ownedCount++;
 				}
-				global::UnityEngine.Transform objTransform = QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].transform;
+				global::UnityEngine.Transform objTransform = waitingEntryMarkers[index].transform;
 				global::UnityEngine.Vector3 objPosition = objTransform.position;
 				// A positive step value makes the object drift toward the origin by that many
 				// units per call on each axis, doubled while the flag tested inside is set. The
 				// per-axis tests leave an axis alone when it is exactly equal to the origin, and
 				// nothing stops the object overshooting when the step is larger than the gap.
 				if ( QUAREFEN_e23f30020f883eeb10494d844eb83fb9dbbfe175[index] > 0 ) {
-					if ( ! QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b[index]) ) {
-						if ( QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] == 0 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b[index], true) ) {
+					if ( ! waitingServerHeld[index] || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(waitingEnemyIds[index]) ) {
+						if ( waitingOwnerIds[index] == 0 || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(waitingEnemyIds[index], true) ) {
 							movedCount++;
 							int step = QUAREFEN_e23f30020f883eeb10494d844eb83fb9dbbfe175[index];
 							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 ) {
@@ -105,30 +105,30 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 							}
 						}
 					}
-					else if ( QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] == flag ) {
+					else if ( waitingServerHeld[index] == flag ) {
 						// For a flagged entry, the server record is read under three keys. A -1
 						// result for either of the first two, or a value below 1 for the third,
 						// makes the entry be removed, hidden, deactivated and given id -1.
 						// Otherwise x and z are taken from the stored values scaled by 0.1, so a
 						// stored 1234 places the object at 123.4.
-						if ( global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()) == -1 || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()) == -1 || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf()) < 1 ) {
-							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_f3f1cc3143ce9d2a0bf0d67fbf7b49824a99447b(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index]);
-							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_49c5d37042fece8ffe0a8b302ee486808f8f54c1();
+						if ( global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()) == -1 || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()) == -1 || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf()) < 1 ) {
+							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_f3f1cc3143ce9d2a0bf0d67fbf7b49824a99447b(waitingOwnerIds[index]);
+							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.RecountLiveEnemies();
 							QUAREFEN_09466da004e8b26459716b503846f233ec0cb4dd = 84.25f;
-							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_582800ec9a0bbc5e21f825ba204044a4caa7db87(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index]);
+							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.ReleaseOwnerEnemies(waitingOwnerIds[index]);
 							QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de = 25 - QUAREFEN_761eccae8ea72fd9e91de6a06ecfd85c2748dced;
-							QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].SetActive(false);
+							waitingEntryMarkers[index].SetActive(false);
 							QUAREFEN_761eccae8ea72fd9e91de6a06ecfd85c2748dced = 37 + QUAREFEN_3c6da3f7a48352a42564f6eb63ccc820606ab90f;
-							QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] = false;
+							waitingEntryUsed[index] = false;
 							QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de = 94f;
 							// An id of -1 excludes the entry from the owned count and from every
 							// id > 0 branch below.
-							QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] = -1;
+							waitingOwnerIds[index] = -1;
 							QUAREFEN_3c6da3f7a48352a42564f6eb63ccc820606ab90f = 137;
 						}
 						else {
-							float netX = global::UnityScript.Lang.UnityBuiltins.parseFloat(global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df())) * 0.1f;
-							float netZ = global::UnityScript.Lang.UnityBuiltins.parseFloat(global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f())) * 0.1f;
+							float netX = global::UnityScript.Lang.UnityBuiltins.parseFloat(global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df())) * 0.1f;
+							float netZ = global::UnityScript.Lang.UnityBuiltins.parseFloat(global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_421035d6d8aefaff06a75a51732a54b9b744c30a(waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f())) * 0.1f;
 							global::UnityEngine.Vector3 placedX = objTransform.position;
 							placedX.x = netX;
 							objTransform.position = placedX;
@@ -142,13 +142,13 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 				// Counts the per-entry timer down by one per call while the entry is unflagged and
 				// the check returns false. When it reaches zero, a positive id is released and the
 				// id reset to 0. Any other state zeroes the timer immediately.
-				if ( QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] > 0 && ! QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] && ! global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b[index]) ) {
+				if ( QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] > 0 && ! waitingServerHeld[index] && ! global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(waitingEnemyIds[index]) ) {
 					QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] = QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] - 1;
 					if ( QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] <= 0 ) {
-						if ( QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] > 0 ) {
-							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_f53c1f737e76eb273937ea8dc95d047270f3e200(QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index]);
+						if ( waitingOwnerIds[index] > 0 ) {
+							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_f53c1f737e76eb273937ea8dc95d047270f3e200(waitingOwnerIds[index]);
 						}
-						QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] = 0;
+						waitingOwnerIds[index] = 0;
 						QUAREFEN_81297180f257c5e581298e3ad6d3b7fd5171f81d = global::UnityEngine.Mathf.CeilToInt(QUAREFEN_3fec89b72edc1fe1bb7c533a785e0c567093c8fe + QUAREFEN_edd96bb96db88f3734f6c130a5cf46aa952b721f);
 					}
 				}
@@ -157,7 +157,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 				}
 				float range = 18f;
 				bool snapped = false;
-				if ( QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] == flag ) {
+				if ( waitingServerHeld[index] == flag ) {
 					range = 18f;
 				}
 				// Only objects within 22.5 units (18 * 1.25) on x and 18 on z of the origin are
@@ -172,22 +172,22 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 					// not snapped on the previous pass. Such an object counts as blocked near any
 					// other player whose string field is empty (within 24 x, 19 z of that player's
 					// stored position) or near slot 0 (within 14 x, 11 z).
-					if ( ! QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] && QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] == 0 && ! QUAREFEN_282a17f0098c7056ce8d789f8318495190500f3c[index] ) {
-						for ( int other = 1; other < QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c.Length; other++ ) {
-							if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[other] && string.IsNullOrEmpty(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[other]) && ! (global::UnityEngine.Mathf.Abs(objPosition.x - global::QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(QUAREFEN_d8fc6ea18af7e363528d63701fde4aa745a5b642.QUAREFEN_f7402609fd7cd1fcee33bed712a570d265816374[other])) >= 24f) && ! (global::UnityEngine.Mathf.Abs(objPosition.z - global::QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(QUAREFEN_d8fc6ea18af7e363528d63701fde4aa745a5b642.QUAREFEN_46d1f128198d8fd3c4f8e8f06d7318ffe9375b40[other])) >= 19f) ) {
+					if ( ! waitingServerHeld[index] && waitingOwnerIds[index] == 0 && ! QUAREFEN_282a17f0098c7056ce8d789f8318495190500f3c[index] ) {
+						for ( int other = 1; other < QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects.Length; other++ ) {
+							if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[other] && string.IsNullOrEmpty(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_31ecdca589559892df01dd8d2430ee3a34a2ad0b[other]) && ! (global::UnityEngine.Mathf.Abs(objPosition.x - global::QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(QUAREFEN_d8fc6ea18af7e363528d63701fde4aa745a5b642.QUAREFEN_f7402609fd7cd1fcee33bed712a570d265816374[other])) >= 24f) && ! (global::UnityEngine.Mathf.Abs(objPosition.z - global::QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(QUAREFEN_d8fc6ea18af7e363528d63701fde4aa745a5b642.QUAREFEN_46d1f128198d8fd3c4f8e8f06d7318ffe9375b40[other])) >= 19f) ) {
 								blocked = true;
 								break;
 							}
 						}
-						if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] && ! (global::UnityEngine.Mathf.Abs(objPosition.x - origin.x) >= 14f) && ! (global::UnityEngine.Mathf.Abs(objPosition.z - origin.z) >= 11f) ) {
+						if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0] && ! (global::UnityEngine.Mathf.Abs(objPosition.x - origin.x) >= 14f) && ! (global::UnityEngine.Mathf.Abs(objPosition.z - origin.z) >= 11f) ) {
 							blocked = true;
 						}
 					}
 					// && binds tighter than ||, so the limit comparison only matters when the
 					// check returns false; a collider hit or a proximity block triggers this
 					// branch on its own.
-					if ( global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_3bced65a3432020f7909f54e5a3874bba3bd2764(objPosition, 0.6f) != 0 || QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 >= QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b && ! global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b[index]) || blocked ) {
-						if ( ! QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] ) {
+					if ( global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_3bced65a3432020f7909f54e5a3874bba3bd2764(objPosition, 0.6f) != 0 || liveEnemyCount >= crowdingLimit && ! global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(waitingEnemyIds[index]) || blocked ) {
+						if ( ! waitingServerHeld[index] ) {
 							// Unflagged objects that are blocked are either snapped to the stored
 							// target with up to ±1.47 units of jitter per axis ((Rand(1,100) - 50)
 							// * 0.03) and given its yaw, or pushed 5 to 7 units further away from
@@ -264,22 +264,22 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 								threshold = global::UnityEngine.Mathf.CeilToInt(threshold / 1.75f);
 								QUAREFEN_b3213a3020e4a12cd53662d3fc6b744e7f64a852 = global::UnityEngine.Mathf.CeilToInt(valueB);
 							}
-							if ( QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 < threshold || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b[index]) ) {
-								QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].SetActive(false);
+							if ( liveEnemyCount < threshold || global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(waitingEnemyIds[index]) ) {
+								waitingEntryMarkers[index].SetActive(false);
 								QUAREFEN_574aa5cf770e60d80896b9d12e23007e81b82c30 = 66f;
-								QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] = false;
+								waitingEntryUsed[index] = false;
 								QUAREFEN_df2c947f6b7995bb39ec1d8525c822fc0dd67676 = QUAREFEN_704b004c777efd9ccd6f4aa1fa66082c584a2f8e - QUAREFEN_b3213a3020e4a12cd53662d3fc6b744e7f64a852;
 								// Passes the position captured before this call's moves, so an
 								// object drifted earlier in this pass is handed on at its old
 								// position.
-								global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(QUAREFEN_6085f8238cf637099a1916942b01af63f8b8d99b[index], objPosition, objTransform.rotation, QUAREFEN_1701392f4d0ff303d15f1c38e38e85648b3ebb28[index], QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index], QUAREFEN_bff9d426f232742da755c2d72ac4151a358725a1[index]);
+								global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(waitingEnemyIds[index], objPosition, objTransform.rotation, waitingStates[index], waitingOwnerIds[index], waitingServerHeld[index], waitingHealth[index]);
 								QUAREFEN_81297180f257c5e581298e3ad6d3b7fd5171f81d = global::UnityEngine.Mathf.CeilToInt(QUAREFEN_3fec89b72edc1fe1bb7c533a785e0c567093c8fe + QUAREFEN_7d443c687e60a1aaf7179eff7752aa84ab73d1bb);
-								if ( ! QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] && QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] > 0 ) {
-									global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa( QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f(), -1 );
+								if ( ! waitingServerHeld[index] && waitingOwnerIds[index] > 0 ) {
+									global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa( waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f(), -1 );
 									QUAREFEN_7d443c687e60a1aaf7179eff7752aa84ab73d1bb = 28.25f + QUAREFEN_6eb00ad4f3fd0cd67f92e97c19fbbcabb454586a;
 								}
-								if ( QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] == flag && QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] > 0 ) {
-									global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e( QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f(), -1 );
+								if ( waitingServerHeld[index] == flag && waitingOwnerIds[index] > 0 ) {
+									global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e( waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f(), -1 );
 									QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de = QUAREFEN_b3213a3020e4a12cd53662d3fc6b744e7f64a852 - QUAREFEN_3fec89b72edc1fe1bb7c533a785e0c567093c8fe;
 								}
 							}

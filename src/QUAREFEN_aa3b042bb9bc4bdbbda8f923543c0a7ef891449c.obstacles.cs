@@ -12,13 +12,13 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         // The x and z values go through this helper's converter and are read back with its other
         // method in the distance test. Both sides must change together or the comparison breaks.
         QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-            ((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).position.x);
+            ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.x);
         QUAREFEN_434246f7278e9979f1baf906faf52745786eb337 = 85.25f;
         QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-            ((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).position.z);
+            ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.z);
         QUAREFEN_cc1c8a4038382d3a28031d1d397fa46e68555da7 = 164;
         QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index] =
-            ((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).velocity;
+            ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity;
         QUAREFEN_7d443c687e60a1aaf7179eff7752aa84ab73d1bb = QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de
                                                           -
                                                           QUAREFEN_df36691019c75423d25faf3b54d9a98c6fadea5f;
@@ -40,7 +40,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// <summary>
     /// Records the obstacle's starting state before anything else in this entry point.
     /// </summary>
-    public static void QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(int index)
+    public static void RecordDriftOrigin(int index)
     {
         RecordObstacleState(index);
         QUAREFEN_e852386ae303872feffd52dbb082ff2da56ee99e = 113;
@@ -48,7 +48,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// <summary>
     /// Tests whether the obstacle has stopped away from where it started.
     /// </summary>
-    public static void QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(int index)
+    public static void CheckPositionDrift(int index)
     {
         CheckObstacleStopped(index);
         QUAREFEN_3c6da3f7a48352a42564f6eb63ccc820606ab90f = 92f
@@ -69,22 +69,22 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
             !(QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index].y <= -0.01f)) {
             // The current velocity gets the same ±0.01 band, one axis per level. The distance test
             // runs only after all six bounds hold.
-            if (!(((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).velocity.x
+            if (!(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity.x
                   >=
                   0.01f)) {
-                if (!(((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).velocity.z
+                if (!(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity.z
                       >=
                       0.01f)) {
-                    if (!(((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).velocity.y
+                    if (!(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity.y
                           >=
                           0.01f)) {
-                        if (!(((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).velocity.x
+                        if (!(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity.x
                               <=
                               -0.01f)) {
-                            if (!(((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).velocity.z
+                            if (!(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity.z
                                   <=
                                   -0.01f)) {
-                                if (!(((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).velocity.y
+                                if (!(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity.y
                                       <=
                                       -0.01f)
                                     &&
@@ -106,25 +106,25 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         // True only for a recorded slot whose current x or z lies more than maxOffset from its
         // start. The last z bound is written as !(>=), so a NaN z also counts as moved.
         if (QUAREFEN_5266fca720a596268d08c615121bfd2637d93bc4[index] &&
-            (((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).position.x
+            (((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.x
              >
              QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index])
              +
              maxOffset
              ||
-             ((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).position.x
+             ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.x
              <
              QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index])
              -
              maxOffset
              ||
-             ((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).position.z
+             ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.z
              >
              QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index])
              +
              maxOffset
              ||
-             !(((Rigidbody)QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[index].GetComponent(typeof(Rigidbody))).position.z
+             !(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.z
                >=
                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index])
                -

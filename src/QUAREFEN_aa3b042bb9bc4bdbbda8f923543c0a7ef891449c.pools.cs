@@ -62,14 +62,14 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 		float firstValue = 57.25f;
 		float secondValue = 3f;
 		int index;
-		for (index = 0; index < QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880.Length; index++)
+		for (index = 0; index < waitingEntryMarkers.Length; index++)
 		{
-			QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index] = new GameObject();
-			QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d94be7992a05a5c1a68e95355ad4f8448c560d7bf();
+			waitingEntryMarkers[index] = new GameObject();
+			waitingEntryMarkers[index].name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d94be7992a05a5c1a68e95355ad4f8448c560d7bf();
 			QUAREFEN_6eb00ad4f3fd0cd67f92e97c19fbbcabb454586a = 25f;
-			QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index].SetActive(false);
+			waitingEntryMarkers[index].SetActive(false);
 			QUAREFEN_edd96bb96db88f3734f6c130a5cf46aa952b721f = QUAREFEN_574aa5cf770e60d80896b9d12e23007e81b82c30 - QUAREFEN_ec9024e61fee42c4b049b7333e6d8282432bdb98;
-			QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index] = false;
+			waitingEntryUsed[index] = false;
 			QUAREFEN_e852386ae303872feffd52dbb082ff2da56ee99e = 47.5f;
 		}
 

@@ -1,5 +1,5 @@
 public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEngine.MonoBehaviour {
-    public static void QUAREFEN_721bd1441122e811e0040dab10fb47d567a3a736(QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 item) {
+    public static void ReturnToPool(QUAREFEN_5ea4b47e379c7634189e43801723c7117fe1e2a9 item) {
         QUAREFEN_5e310e3fc1b722b2abd95d6d7f6a150a3838bd97(item);
         QUAREFEN_df36691019c75423d25faf3b54d9a98c6fadea5f = 72.75f + QUAREFEN_cc1c8a4038382d3a28031d1d397fa46e68555da7;
     }
@@ -12,7 +12,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
         // so it can be shown again.
         QUAREFEN_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a[row][column].SetActive(false);
         QUAREFEN_761eccae8ea72fd9e91de6a06ecfd85c2748dced = 40.5f + QUAREFEN_7c7105bebcf188472d8d240279535d1b672a4d90;
-        QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot] = null;
+        liveEnemyObjects[slot] = null;
         QUAREFEN_df2c947f6b7995bb39ec1d8525c822fc0dd67676 = 2;
         int instanceId = item.gameObject.GetInstanceID();
         // Registry entries are keyed by the GameObject's instance id, so a missing key is skipped
@@ -34,7 +34,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
         object stateValue = state;
         // Only non-string states go through Boo's coercion; a string is passed straight on.
         if (!(state is string)) stateValue = Boo.Lang.Runtime.RuntimeServices.Coerce(stateValue, typeof(string));
-        QUAREFEN_8464a47cd0be57816984f105449942711bb14f33(id, spawnPosition, spawnRotation, (string)stateValue, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(subType), Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(flag), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(hp));
+        SpawnLiveEnemy(id, spawnPosition, spawnRotation, (string)stateValue, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(subType), Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(flag), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(hp));
         QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de = 57 + QUAREFEN_6eb00ad4f3fd0cd67f92e97c19fbbcabb454586a;
     }
 }

@@ -93,11 +93,11 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
                         }
                         owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                         QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_5c63e03028fe3ec72ab6f85133795250e8b5c4f2 = (int)stepValue;
-                        if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                        if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
                         {
                             // The wait ends 0.35 s before the clip does, so cleanup starts
                             // slightly early. For example, a 1.2 s clip gives a 0.85 s wait.
-                            return Yield(3, new UnityEngine.WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
+                            return Yield(3, new UnityEngine.WaitForSeconds(owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName].length - 0.35f));
                         }
                         // With no attack clip, a fixed 1 s wait stands in for the clip length.
                         return Yield(4, new UnityEngine.WaitForSeconds(1f));
@@ -178,11 +178,11 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
                         // second attack until the cleanup clears it.
                         owner.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                         QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_557d1b8d5fdd21ed0ae05d994be9610593a98604 = QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_9f10db61e4ca502e54484086566fcbda9d3a6458 - QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_4eb3eace6d5619564ead503a594d37951d8a8e5b;
-                        if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                        if ((bool)owner.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
                         {
                             // CrossFade blends into the attack clip. Its length also sets the
                             // later wait.
-                            owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+                            owner.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName);
                         }
                         if ((bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                         {

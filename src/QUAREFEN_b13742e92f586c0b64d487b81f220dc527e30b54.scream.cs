@@ -70,7 +70,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
                 QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_b9deb82dad95f8adc1d41636e5f6684009d8f610 = QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_557d1b8d5fdd21ed0ae05d994be9610593a98604 - QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_52e55dbc45a8b3402c58f8bbb35354bd3d7508bc;
                 // The second condition is the flag set to true further down, so a scream already
                 // in progress cannot start again.
-                if (!ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || ajx.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !ajx.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !ajx.gameObject.activeSelf || aju < 1f)
+                if (!ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName] || ajx.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !ajx.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !ajx.gameObject.activeSelf || aju < 1f)
                 {
                     return FinishScream();
                 }
@@ -105,7 +105,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
                 {
                     ajx.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
                 }
-                ajx.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+                ajx.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName);
                 if (ajx.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && ajx.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                 {
                     ajx.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
@@ -114,7 +114,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
                 QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_52e55dbc45a8b3402c58f8bbb35354bd3d7508bc = 63 + QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_44b427a602aa0d281fb1007abdda38e8f0a0f027;
                 if (!ajx.isFrostbiteSiren)
                 {
-                    return Yield(6, new WaitForSeconds(ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f));
+                    return Yield(6, new WaitForSeconds(ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f));
                 }
                 ajx.snowScreamStart.SetActive(false);
                 QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_9f10db61e4ca502e54484086566fcbda9d3a6458 = QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_cbc9e0c0c8e3523dc1f9c24a238cd2bbc8856de1 + QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_cbc9e0c0c8e3523dc1f9c24a238cd2bbc8856de1;
@@ -122,7 +122,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
                 QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_5c63e03028fe3ec72ab6f85133795250e8b5c4f2 = (int)171f;
                 // Spreads the pulses over 70% of the clip plus a fixed gap. For example, a 2s clip
                 // gives 0.25 + 2 × 0.7 / 4 = 0.6s between pulses.
-                ajv = 0.25f + ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+                ajv = 0.25f + ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f;
                 return Yield(4, new WaitForSeconds(0.15f));
             }
 
@@ -168,7 +168,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
                 }
                 // Waits the remaining 30% of the clip. Together with the earlier 70% wait, the
                 // plain variant's scream lasts about one full clip length.
-                return Yield(7, new WaitForSeconds(ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
+                return Yield(7, new WaitForSeconds(ajx.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.3f));
             }
 
             /// <summary>

@@ -180,7 +180,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             {
                 float x = cached_player.transform.position.x;
                 float z = cached_player.transform.position.z;
-                int num8 = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                int num8 = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                 if (num8 > 0)
                 {
                     // A positive packed value overrides the live player position. The part above
@@ -273,7 +273,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                         cached_player.GetComponent<Rigidbody>().mass = 99999f;
                     }
                     QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowCursor();
-                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
+                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
                 }
             }
             else if (!this.enlargedMinimap)
@@ -373,7 +373,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             {
                 float x = cached_player.transform.position.x;
                 float z = cached_player.transform.position.z;
-                int num10 = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
+                int num10 = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()));
                 if (num10 > 0)
                 {
                     x = Mathf.Floor(UnityBuiltins.parseFloat(num10) / 1000f);
@@ -439,7 +439,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             // array entry is non-null and its name has at least one character.
             for (int i = 1; i < 20; i++)
             {
-                if ((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[i] != null) && (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0))
+                if ((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i] != null) && (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0))
                 {
                     // num3 is the running vertical offset: 20 per player row, 15 for an extra text
                     // line, 15 for the bars, and 2 as a gap.
@@ -493,22 +493,22 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                             GUI.color = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_gold;
                         }
                     }
-                    string text = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
+                    string text = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                     Vector2 vector = GUI.skin.label.CalcSize(new GUIContent(text));
                     QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector.x, 40f), text, Color.black, Color.white, 2f);
                     // Ping text is drawn 5 pixels to the right of the measured name width so that
                     // the two never overlap.
                     GUI.color = this.GetPingColor(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[i]));
                     QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((((float) ((Screen.width / 2) + (this.minimapSize * 0.56f))) + vector.x) + 5f, (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), 200f, 40f), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.QUAREFEN_debcf1edfd0312ab3ea477f2612405afe9c2fcb7[i]).ToString() + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f(), Color.black, Color.white, 2f);
-                    if (string.IsNullOrEmpty(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8) == false)
+                    if (string.IsNullOrEmpty(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8) == false)
                     {
                         // The extra line is skipped when it is empty or equals the referenced
                         // string. It is cyan when it matches the referenced field and blue
                         // otherwise.
-                        if (((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0) && !(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == string.Empty)) && (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()))
+                        if (((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0) && !(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == string.Empty)) && (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()))
                         {
                             num3 += 15;
-                            if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9)
+                            if (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9)
                             {
                                 GUI.color = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_cyan;
                             }
@@ -516,8 +516,8 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                             {
                                 GUI.color = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_blue;
                             }
-                            Vector2 vector2 = GUI.skin.label.CalcSize(new GUIContent(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString()));
-                            QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector2.x, 40f), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f);
+                            Vector2 vector2 = GUI.skin.label.CalcSize(new GUIContent(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.ToString()));
+                            QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector2.x, 40f), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8, Color.black, Color.white, 2.2f);
                         }
                     }
                     // Bar width in pixels equals the value itself. Each bar is drawn only for
@@ -575,8 +575,8 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
     public virtual void UpdateAreaText()
     {
         this.areaTypeText = "";
-        int a = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
-        int num4 = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
+        int a = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
+        int num4 = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
         if ((a == -1) || (num4 == -1))
         {
             this.areaCoordinateText = "";
@@ -699,7 +699,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             {
                 return;
             }
-            this.areaTypeText = this.GetAreaName(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()));
+            this.areaTypeText = this.GetAreaName(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()));
             if ((QUAREFEN_75db2cc833962dd36f31d607cf78784dc11bf51b.instance != null) && QUAREFEN_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.richPresenceIsEnabled)
             {
                 QUAREFEN_75db2cc833962dd36f31d607cf78784dc11bf51b.instance.activity.Details = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(this.areaTypeText, " ", this.areaCoordinateText);

@@ -295,7 +295,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         {
           // Alt-fire override: the attribute is scaled by (1 - modifier). For example, 0.2 with a
           // modifier of 0.25 gives a wait of 0.15.
-          delay = UnityBuiltins.parseFloat(owner.wAltFireAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2bd04577eddc81747e89c18998af4691a45c6c10f()]) * (1 - UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a8dbbc40af56f26a7e4b4ed981c499b46149fb45f()))));
+          delay = UnityBuiltins.parseFloat(owner.wAltFireAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2bd04577eddc81747e89c18998af4691a45c6c10f()]) * (1 - UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a8dbbc40af56f26a7e4b4ed981c499b46149fb45f()))));
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 = -61.5f;
           // When the fire type matches and the shot time is shorter than the whole burst in fixed
           // steps, the burst is squeezed to fit. For example, a shot time of 30 and an amount of 3

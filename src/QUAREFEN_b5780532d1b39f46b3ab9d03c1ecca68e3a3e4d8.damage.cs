@@ -239,13 +239,13 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // When a non-zero player hits player 0, the current real time is stored and half the
             // damage is added to a running total. The check compares the stored time with the
             // current real time, using unscaled time so it is unaffected by time scale.
-            if (otherUnit.playerNum == 0 && playerNum != 0 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7) < Time.realtimeSinceStartup)
+            if (otherUnit.playerNum == 0 && playerNum != 0 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) < Time.realtimeSinceStartup)
             {
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
                 // The damage goes through parseFloat, so a non-numeric damage value is converted
                 // rather than unboxed directly. Half of it is added to the stored total, so 40
                 // damage adds 20.
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046 = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new object[]{RuntimeServices.InvokeBinaryOperator("op_Addition", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e3ac313a6b6ec6088c3058a0ceb6db6c5d1ea046), RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[]{damage}, typeof(MonoBehaviour)), damageScale))}, typeof(MonoBehaviour)));
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new object[]{RuntimeServices.InvokeBinaryOperator("op_Addition", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal), RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[]{damage}, typeof(MonoBehaviour)), damageScale))}, typeof(MonoBehaviour)));
                 QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a = (int)(QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd + QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39);
             }
             // Only player 0 records which player it struck.

@@ -98,7 +98,7 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
                         // started during the waits is rejected by the guard above.
                         self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                         QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_7fb8642566791a154c09b6f818be338c8bb05b1f = (int)startValue;
-                        if ((bool)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9]) self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+                        if ((bool)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName]) self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName);
                         if ((bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
                         self.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
                         QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_e0e55595b83b48504d5b3f03e0c3b57afebe311a = 6;
@@ -152,13 +152,13 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
                         QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_58ef807c0a2199ebab5af8ad858163a3c05e5a51 = QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_5e767ba88646ec5ade28e193c5b850ce3168ed03 + QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_b6e3f0f3396aa40d2fe26270a51a75abbcd2921e;
                         // Without the attack clip, a fixed one-second wait replaces the clip-based
                         // wait.
-                        if (!self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                        if (!self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
                         {
                             return Yield(4, new WaitForSeconds(1f));
                         }
                         // Waits until 0.35 s before the clip ends. A 2 s clip gives 1.65 s. Time
                         // already spent in the wind-up is not subtracted.
-                        return Yield(3, new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
+                        return Yield(3, new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName].length - 0.35f));
                     case 3:
                     // Both wait paths share the same cleanup.
                     case 4:

@@ -95,14 +95,14 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 					}
 					self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
 					QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_b62f2e571740dd127b10466402b423e4bda59c15 = 45.25f;
-					if (!self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+					if (!self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
 					{
 						return Yield(4, new WaitForSeconds(1f));
 					}
 					// The wait ends 0.35 s before the clip finishes, so recovery blends in early.
 					// Example: a 2 s clip waits 1.65 s. A missing clip falls back to a fixed 1 s
 					// wait at line 82.
-					return Yield(3, new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f));
+					return Yield(3, new WaitForSeconds(self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName].length - 0.35f));
 				case 3:
 				case 4:
 					self.QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247();
@@ -168,9 +168,9 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 					QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_4d9b58c00dd3ba9c4801b613becc9215c5b4dc27 = (int)(88f - QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_4cb6e033bc8ce684ad9ee387a6d2b1dcc2d1368b);
 					self.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
 					QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_f88db58181214e9a36e2275f62ba931ae4faba18 = 81 - QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.QUAREFEN_4cb6e033bc8ce684ad9ee387a6d2b1dcc2d1368b;
-					if ((bool)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+					if ((bool)self.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
 					{
-						self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+						self.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName);
 					}
 					if ((bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 					{

@@ -28,7 +28,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
             {
                 // Each clamp is wrapped in the same pair of calls on the player slot, before and
                 // after the move. Keep the pair together so no clamp starts without finishing.
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 int maxX = 192;
                 // Vector3 is a struct, so the position is copied, edited and written back. Setting
                 // transform.position.x directly would not compile.
@@ -40,13 +40,13 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
                 // The rigidbody is moved to the clamped position as well. Without this, its next
                 // step could carry the character back past the edge.
                 QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
             // This test reads the position again after the X clamp, so a corner overshoot of (200,
             // y, 300) ends at (192, y, 192) in one frame.
             if (!(gameObject.transform.position.z <= 192))
             {
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 int maxZ = 192;
                 Vector3 clampedZ = gameObject.transform.position;
                 float newZ;
@@ -54,13 +54,13 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
                 Vector3 newPositionZ;
                 gameObject.transform.position = newPositionZ = clampedZ;
                 QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
             // The lower bound is 10 on both axes, so the playable square runs from 10 to 192 on X
             // and Z.
             if (!(gameObject.transform.position.x >= 10))
             {
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 int minX = 10;
                 Vector3 raisedX = gameObject.transform.position;
                 float newMinX;
@@ -68,11 +68,11 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
                 Vector3 newPositionMinX;
                 gameObject.transform.position = newPositionMinX = raisedX;
                 QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
             if (!(gameObject.transform.position.z >= 10))
             {
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(playerNum, wDbg);
                 int minZ = 10;
                 Vector3 raisedZ = gameObject.transform.position;
                 float newMinZ;
@@ -80,7 +80,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
                 Vector3 newPositionMinZ;
                 gameObject.transform.position = newPositionMinZ = raisedZ;
                 QUAREFEN_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3.MovePosition(transform.position);
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(playerNum, wDbg);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(playerNum, wDbg);
             }
         }
         self.QUAREFEN_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
@@ -113,7 +113,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
         }
         // Outside wDbg, an object that is not the registered GameObject for its slot destroys
         // itself. This clears duplicates left after the slot is reassigned.
-        if (!wDbg && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum] != gameObject) UnityEngine.Object.Destroy(gameObject);
+        if (!wDbg && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[playerNum] != gameObject) UnityEngine.Object.Destroy(gameObject);
         self.QUAREFEN_89fe35fec9ee86c720d62970b712532dc739ca3c();
         QUAREFEN_a1ef58632b3ad34c02cae43eb873c22ab34ccfcc = 32 - QUAREFEN_83ce621af129a0d2c939175d36111a8bce59d0f0;
     }
@@ -143,10 +143,10 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
         // field.
         if (QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e)
         {
-            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
             QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
-        else if (playerNum == 0 && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
+        else if (playerNum == 0 && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
         {
             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
             QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -225,10 +225,10 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
         QUAREFEN_a1ef58632b3ad34c02cae43eb873c22ab34ccfcc = 48.25f + QUAREFEN_f9dfc5b0d11fbb6c5dd1639a399bbef60eaf5f8e;
         if (QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e)
         {
-            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1beb3c43a286c499ca35c0c6b1f3edee533c4b7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
             QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
-        else if (playerNum == 0 && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
+        else if (playerNum == 0 && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
         {
             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0c431cdf6574ce2584d2df554b7d06f9be6ccfab();
             QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
@@ -274,7 +274,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
                 // lastHitByPlayerGO unchanged, and the damage is still reported.
                 try
                 {
-                    lastHitByPlayerGO = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[attackerNum];
+                    lastHitByPlayerGO = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[attackerNum];
                     QUAREFEN_05dd7987e437b532d3283ff0410339fc838080d8 = 38f;
                 }
                 catch (Exception)

@@ -278,7 +278,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                 self.QUAREFEN_d50fc0c4d711917c49d554f7ff8ea9a917777d12 =
                     Boo.Lang.Runtime.RuntimeServices.UnboxInt32(self.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(
                         UnityScript.Lang.UnityBuiltins.parseInt(
-                            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(
+                            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(
                                 QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
                 QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_4a57d91bf5fbccfb411df8b8cc5e00e69d81e11d =
                     QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_9f807fb51e60ebad57fce794c4b73cbf089315af + QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_13a9ebb40579b5b3002295f7adc564576d806c9a;
@@ -298,7 +298,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                 QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[
                     self.playerNum] =
                     Boo.Lang.Runtime.RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(
-                        QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(
+                        QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(
                             QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
                 QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_523b5f1156dd2197baf6203bd39e2e075b099b8c =
                     40.75f;

@@ -316,7 +316,7 @@ public class QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd : MonoBehaviour
         // Every key is built as "$", the profile key, "$", and a field name, so each profile keeps
         // its own settings. Save and load must use the same field names in pairs, or a value saved
         // under one key will never be read back.
-        string profileKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
+        string profileKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
         PlayerPrefs.SetString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profileKey, "$", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_af0d41bf2fe5725910e47fa5282b78756ff48227f()), savedCrosshairPath);
         PlayerPrefs.SetString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profileKey, "$", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2289ae0f06cfc9dc33a3751516fee68ff1464b07f()), redValue.ToString());
         PlayerPrefs.SetString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profileKey, "$", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), greenValue.ToString());
@@ -329,7 +329,7 @@ public class QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd : MonoBehaviour
     }
     public virtual void QUAREFEN_a7bfe5bb85f2ba7481bb76959244b4d2fc9a8e04()
     {
-        string profileKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
+        string profileKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
         savedCrosshairPath = PlayerPrefs.GetString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profileKey, "$", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_af0d41bf2fe5725910e47fa5282b78756ff48227f()), string.Empty);
         redText = PlayerPrefs.GetString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profileKey, "$", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2289ae0f06cfc9dc33a3751516fee68ff1464b07f()), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_abdc65f60a7dee3fd27e814dbe27819bbfffaf82f());
         greenText = PlayerPrefs.GetString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profileKey, "$", QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4ebf65fa46a20365ca75e13ba1e12a06b8dc37ecf()), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_abdc65f60a7dee3fd27e814dbe27819bbfffaf82f());

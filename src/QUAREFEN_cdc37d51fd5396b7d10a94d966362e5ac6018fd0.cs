@@ -52,7 +52,7 @@ public class QUAREFEN_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 : MonoBehaviour
         {
             // The season name is fetched once before the loop, so every material in one call gets
             // the same season.
-            string name = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f());
+            string name = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f());
             for (int i = 0; i < materials.Length; i++)
                 if (name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d3e9357f60c1194f1cf5a9b6fad9638f73dede0f() && !RuntimeServices.ToBool(useDefault))
                 {

@@ -48,7 +48,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				sl = false;
 				// sl records whether the stored string is non-empty. PlacePlayer uses it to skip
 				// the saved spawn point even when the saved level matches.
-				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0) sl = true;
+				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_60ecbf66e25e453e305fbd95f62334f6589f8cc6f()).Length > 0) sl = true;
 				// The penalty branch runs only when more than 15 seconds of real time have passed
 				// since the previous run and the skip flag on sv is not set. realtimeSinceStartup
 				// ignores timeScale, so pausing does not change this window.
@@ -123,14 +123,14 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				// further down treats as having no spawn point.
 				sn = 0;
 				so = 0;
-				QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920();
+				SecurePrefsAccess.CheckProfileHash();
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376 = 87;
 				// The saved spawn point is used only when no coordinates were passed in (sr and ss
 				// are both 0), both stored indices match the current values, and sl is false. In
 				// every other case the passed coordinates are used as they are.
-				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(sr, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ss, 0) && QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())) && QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_03942ed3ff15341a31d49cc0a20a39f88e73c86e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f())) && !sl) {
-					sn = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
-					so = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_26e7f7d65888f6567f8a78c59424a9a3c98e19c0(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
+				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(sr, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ss, 0) && SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6e376d95553636f35b5d31aaf9f2044518b44145f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())) && SecurePrefsAccess.ReadProfileInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_46f5747bdfba5d88635acd277c5755210db46a6ef(), false) == UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f())) && !sl) {
+					sn = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e82d51459c2c7d76ca2fdf27533a7cec99a8df2f(), false);
+					so = SecurePrefsAccess.ReadProfileFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8704dd95ac5c585695630fd34a26096d2e5be49cf(), false);
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_1f9b19e9005ce76290c4df83f863c40818468717 = (int)(QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b - QUAREFEN_1799170db19ab4e5f0333a24ea70cb7e83bb7546);
 				} else {
 					sn = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(sr);
@@ -155,7 +155,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				// Without a cached player, the coordinates and st are handed to the creation call
 				// instead.
 				if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0) {
-					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd(0);
+					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
 					QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.transform.position = new Vector3(sn, .1f, so);
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8b534cffc85465c4f59b60fa16bca8a2eed03bd1 = -13;
 					QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.position = new Vector3(sn, .1f, so);
@@ -168,7 +168,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 					// the player away before the area change runs.
 					QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Rigidbody.isKinematic = true;
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_d9e8af455e917bde36ad8fe55b63458c742d8a54 = (int)(21f - QUAREFEN_b718d405d1ecb91f9ca2785d0c754100da51532d);
-					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_8955b56e6b3ff8430631873bf9275a4e568f75a7(0);
+					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RecordDriftOrigin(0);
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_435f0e74520286ee13607daa3611272d0e2bce1e = (int)(75 - QUAREFEN_604401942a3aee26e969485a866f3afdb05e341f);
 					// The move ends as the slot-0 spawn does: travel armed again, the box taken down.
 					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e3d95f75a7f5e2a813d2e27b3b09ba1f9e29acd9 = 1;
@@ -176,9 +176,9 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				} else QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, sn, so, st);
 				// sr and sp are reread from the stored values here, so the choice made below
 				// depends on the saved location, not on the arguments passed in.
-				sr = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
+				sr = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_48bc0471f38293f32487d5e6ad9852baee331b33 = 46.25f - QUAREFEN_951c2d11ec32022c93c0d6fb5449d4074f81c8c1;
-				sp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
+				sp = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()));
 				// Both values being 0 means there is no destination. The start level is loaded and
 				// the coroutine ends without starting the area change.
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(sr, 0) && sp == 0) {

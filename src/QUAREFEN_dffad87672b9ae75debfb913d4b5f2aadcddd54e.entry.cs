@@ -193,7 +193,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 							}
 						}
 					}
-					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd( 0 );
+					QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift( 0 );
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_c93454a94a8c372447c1f52221eb8bdcca1bba98 = ( int )( g );
 					// Two fallbacks apply when nothing placed the player. If the random flag was
 					// set, they go to a default street spot; otherwise they go back to the clamped
@@ -233,7 +233,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					YieldDefault( 1 );
 					return false;
 				}
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd( 0 );
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift( 0 );
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_1e3ce2cccef98823be00b0094271a68540d35a0b = 97.25f + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_4ce062aa9eaef861743885cb533dee3a8ecf6591;
 				player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 				savedPosition = player.transform.position;

@@ -91,7 +91,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 		// parsed from storage.
 		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) yield return StartCoroutine_Auto( QUAREFEN_c0b4044507a3b4790528123f7f6216e900612bcc( Boo.Lang.Runtime.RuntimeServices.UnboxInt32( x ) , Boo.Lang.Runtime.RuntimeServices.UnboxInt32( y ) , (object)(false) , (object)(true) , (object)(true) , (object)(false) , (object)( 0 ) ) );
 		else {
-			int storedValue = UnityScript.Lang.UnityBuiltins.parseInt( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
+			int storedValue = UnityScript.Lang.UnityBuiltins.parseInt( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf() ) );
 			yield return StartCoroutine_Auto( QUAREFEN_c0b4044507a3b4790528123f7f6216e900612bcc( Boo.Lang.Runtime.RuntimeServices.UnboxInt32( x ) , Boo.Lang.Runtime.RuntimeServices.UnboxInt32( y ) , (object)(false) , (object)(false) , (object)(true) , (object)(true) , (object)( storedValue ) ) );
 		}
 		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
@@ -133,8 +133,8 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_3ad91b00ccbd5327c8cc7c98ae8cb2d3b5670838) result = 0;
 		else if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ccbc73bbdeb16fd54e2add775631aece7e380b77) result = 0;
 		else {
-			string storedText = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f() );
-			int targetCount = UnityScript.Lang.UnityBuiltins.parseInt( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3331f8854ea29061522b17daaf88dc8444eea79df() ) );
+			string storedText = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f() );
+			int targetCount = UnityScript.Lang.UnityBuiltins.parseInt( QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3331f8854ea29061522b17daaf88dc8444eea79df() ) );
 			int activated = 0;
 			// A missing or empty stored value, or one equal to the marker value, means there is
 			// nothing to activate this time.

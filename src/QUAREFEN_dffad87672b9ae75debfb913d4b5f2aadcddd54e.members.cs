@@ -1,4 +1,4 @@
-using Prefs = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd;
+using Prefs = SecurePrefsAccess;
 using System.Collections;
 using Boo.Lang.Runtime;
 using UnityEngine;

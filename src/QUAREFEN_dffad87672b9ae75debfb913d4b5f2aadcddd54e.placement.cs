@@ -8,7 +8,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
     /// </summary>
     public virtual void QUAREFEN_d0ef1db0629b5660feb349189130f96c2cfcba81 (Vector3 position, GameObject player, float range, float angle)
     {
-        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_b4179851dc7eebe3816be6343534a41f7e51e9cd (0);
+        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift (0);
         QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa = 92.0f;
         player.transform.position = position;
         QUAREFEN_267165bdfee2c9c42c04dfa51edf513b19f1e34b = 57;

@@ -407,7 +407,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 : UnityEn
 		// still zero afterwards, the fallback call runs with a count of 1. Moving the reset after
 		// the call would let a value left over from an earlier check hide a failed one.
 		self_.QUAREFEN_afa7ea588083e006dab78123af3ca06bd6280fb9();
-		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_03a4402d98508ee9ffbb7f59ae675fb153ed601a == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d0f9572d12435da55f24546df9bccd62f5f7e97f(), 1);
+		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_03a4402d98508ee9ffbb7f59ae675fb153ed601a == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1d0f9572d12435da55f24546df9bccd62f5f7e97f(), 1);
 	}
 	
 	/// <summary>

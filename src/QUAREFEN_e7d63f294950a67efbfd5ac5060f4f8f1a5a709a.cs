@@ -104,7 +104,7 @@ public partial class QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : UnityEn
 	/// </summary>
 	public virtual void Update()
 	{
-		QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_b87fd46496aa8cfbc9fa2f9166418e2d1748e5ec();
+		QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.StepTransition();
 		if (cached_player0 == null)
 		{
 			// The player is refetched every frame until found; the rigidbody, collider and handler
@@ -137,7 +137,7 @@ public partial class QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : UnityEn
 		// The counter is lowered by one at most once per frame, and only while a player exists,
 		// the flag equals 1, rushSize is above 12 and the counter is below 20. For example, with
 		// rushSize 13 and the counter at 19, it is lowered every frame the other conditions hold.
-		if (cached_player0 != null && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 == 1 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize > 12 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 < 20)
+		if (cached_player0 != null && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 == 1 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize > 12 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyCount < 20)
 		{
 			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
 		}

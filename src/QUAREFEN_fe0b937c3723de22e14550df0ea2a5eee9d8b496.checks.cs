@@ -240,7 +240,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : global:
     {
         // parseInt runs on every call, so the result depends on what that call chain returns at
         // that moment.
-        return !@bool ? QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(global::UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3) : QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(global::UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())));
+        return !@bool ? QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(global::UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3) : QUAREFEN_6027c95fb84bd7fc1ec4c84640dc45e8dbfdabeb(global::UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())));
     }
 
     /// <summary>

@@ -111,7 +111,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         if (!QUAREFEN_a3a9041e299466ad676ed81ead8401485d13a4e0) return;
         // The level comes back as text and is parsed to an int. A level below 25, including a
         // negative one, takes the 0.6 band.
-        int level = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
+        int level = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2cade2995fb825ef9aee821687ecd88cf1fddd24f()));
         float multiplier = default(float);
         // Bands are half-open: 0-24 gives 0.6, 25-49 gives 0.9, 50-74 gives 1.2, and 75 and up
         // gives 1.5. Moving a boundary changes which multiplier a player at exactly 25, 50 or 75
@@ -156,7 +156,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
             // The payload is the scaled value and the expected value joined by an underscore, for
             // example "6_7" when 6 was computed and 7 was expected. This runs on every mismatch,
             // with no rate limit here.
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_401e5712d3755bf9b87b4db79a63879db1073aeef(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_401e5712d3755bf9b87b4db79a63879db1073aeef(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(scaled.ToString(), "_", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_e266336abdcac0399708cc4af8e1845ad6383524.ToString()));
             // 63 - 42.75 = 20.25, which truncates to 20.
             QUAREFEN_60db1c735f0c8a514afc5f278070057b866da8f4 = (int)(63 - QUAREFEN_9e62f54b28145c9c3b4b617c9f1550f3318eb9f7);
         }

@@ -51,11 +51,11 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             // value.
             if (QUAREFEN_69f48092922133ca2370246039efe74dd26de072.Length < 1)
             {
-                QUAREFEN_751cefe433604f47779dc0033f9c12f56787791c = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f())));
-                QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
+                QUAREFEN_751cefe433604f47779dc0033f9c12f56787791c = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f())));
+                QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
             }
             flagValue = 0;
-            if (UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) == 1)
+            if (UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) == 1)
                 flagValue = 1;
             statText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_25d8fd3ea040852ea919b740bcc539857be5cc23).ToString();
             targetName = string.Empty;
@@ -75,9 +75,9 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
                     // The tag is built only when the slot at the parsed key holds a live object.
                     // Otherwise targetName is set to empty, even though highestScore has already
                     // moved up to that key's tally.
-                    if ((bool)(UnityEngine.Object)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { playerKey }, typeof(UnityEngine.MonoBehaviour)))])
+                    if ((bool)(UnityEngine.Object)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { playerKey }, typeof(UnityEngine.MonoBehaviour)))])
                     {
-                        playerTag = Boo.Lang.Runtime.RuntimeServices.op_Addition("P", QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { playerKey }, typeof(UnityEngine.MonoBehaviour)))].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689);
+                        playerTag = Boo.Lang.Runtime.RuntimeServices.op_Addition("P", QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { playerKey }, typeof(UnityEngine.MonoBehaviour)))].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689);
                         UnityScript.Lang.UnityRuntimeServices.Update(playerEnumerator, playerKey);
                     }
                     targetName = playerTag;
@@ -112,9 +112,9 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
                 // A negative bound means the bound has not been loaded yet. Each bound is read and
                 // parsed once, then cached.
                 if (QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d < 0)
-                    QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_240fd3d497c03cb202cfc45a13a84f3d9136ed6bf()));
+                    QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_240fd3d497c03cb202cfc45a13a84f3d9136ed6bf()));
                 if (QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 < 0)
-                    QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_293f4c5114c9ad642cd285830820bffda4544b4ff()));
+                    QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352 = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_293f4c5114c9ad642cd285830820bffda4544b4ff()));
                 // The countdown restarts at a random value between the two cached bounds, which
                 // spaces out the fallback picks.
                 QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 = (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d, QUAREFEN_72816f24ffd2e6aabae39436aba1b7a254bdc352);
@@ -178,7 +178,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745 = 31;
             QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()] = secondValue;
             QUAREFEN_6a448397ea52fc94e7ed2cd1fd3fee6a85eed0ad = 19.5f - QUAREFEN_91a94768eaeff90a1fabbeb01364b8bb95cd0976;
-            optionValue = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b530639dc20ca66952446f0d576a56eedcec89ecf());
+            optionValue = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b530639dc20ca66952446f0d576a56eedcec89ecf());
             // Any value other than "1", including null, is sent as "0".
             if (optionValue == (string)null || optionValue != "1")
             {

@@ -67,8 +67,8 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                 // clear it again at the end.
                 siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_894febc45bd104083fe60e45a2e321e8fc93172a = QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_678565050eb9c24c484b5b6b2366a17a0fd80b5e - QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_048f4745f15cd885746ecf475896fe4630c881bd;
-                if (siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
-                    siren.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9);
+                if (siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
+                    siren.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName);
                 if (siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                     siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_0aa367c2292e69fc7a685d85218cf2b55861add1();
                 siren.QUAREFEN_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
@@ -124,10 +124,10 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_48e28bd09356a26a8fa703af32bd7b771b4bf38a = (int)(hitMarker);
                 // The wait after the spray follows the clip length minus 0.35 s. When that
                 // animation is missing, a fixed 1 s wait is used instead.
-                if (!siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9])
+                if (!siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName])
                     yield return new WaitForSeconds(1f);
                 else
-                    yield return new WaitForSeconds(siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9].length - 0.35f);
+                    yield return new WaitForSeconds(siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.vomitAnimName].length - 0.35f);
 
                 siren.QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247();
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_8349bd250151ab73499f31f15373a2ea9e97b33a -= QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_10e711caa19ca01a76587b138fe44d87a93c317f;
@@ -193,7 +193,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
             QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_5be6fd6a934f1176548398ac944ec8711443be0a = 89 + QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_36444bddcf5e790b9fab62100cc97015219bb445;
             // Unlike the spray, the scream needs its animation clip to exist, and it checks only
             // one of the two required flags.
-            if (!(!siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !siren.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !siren.gameObject.activeSelf || fadeAlpha < 1f))
+            if (!(!siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName] || siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !siren.QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !siren.gameObject.activeSelf || fadeAlpha < 1f))
             {
                 siren.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 = siren.QUAREFEN_f29a7c1a27791b3b0688110b979b225efacb0f28 + 1;
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_2a92f2b7c1b28ee4f6fc25485a0f4c0dfceacb8b = (int)(6.75f + QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_894febc45bd104083fe60e45a2e321e8fc93172a);
@@ -217,7 +217,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
 
                 if (siren.movementComp)
                     siren.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-                siren.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
+                siren.animationMesh.CrossFade(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName);
                 if (siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392 && siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
                     siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_74e0ba4bba782f7e3a8601e2783dea53a47320ac().QUAREFEN_9c418596b99090d457d861dfaed19987effbef64();
                 siren.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd = siren.QUAREFEN_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
@@ -230,7 +230,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                     QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_8349bd250151ab73499f31f15373a2ea9e97b33a = 75;
                     // The pulse spacing takes 70% of the clip and splits it over 4 pulses, plus
                     // 0.25 s. For example, a 2 s clip gives 0.25 + 2*0.7/4 = 0.6 s.
-                    float pulseDelay = 0.25f + siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+                    float pulseDelay = 0.25f + siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f;
                     yield return new WaitForSeconds(0.15f);
                     // One burst goes out before the loop, so the frost scream deals 5 bursts in
                     // total. Each one is skipped when the computed damage is zero or less.
@@ -247,7 +247,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                 }
                 else
                 {
-                    yield return new WaitForSeconds(siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f);
+                    yield return new WaitForSeconds(siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f);
                     QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_5be6fd6a934f1176548398ac944ec8711443be0a = QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_2a92f2b7c1b28ee4f6fc25485a0f4c0dfceacb8b - QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_2fedff38801c722305e5f9f580d68dde8e3a9fa8;
                 }
 
@@ -272,7 +272,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
 
                 // The remaining 30% of the clip, together with the earlier 70% share, covers the
                 // whole scream before movement resumes.
-                yield return new WaitForSeconds(siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
+                yield return new WaitForSeconds(siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.3f);
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_87b634430082f9c2b47cf11a4a28d23332a97e57 = (int)(QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_2b21acb3d26b8736b0e73aad944ded9a929a8c14 + QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_72e7a638f1a117b4181cd1de6b631933cd12cb94);
                 if (siren.movementComp)
                     siren.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // The readable names the outpost capture (RotatingBevelScript.cs) calls. The wave state is
-// QUAREFEN_aa3b042b…'s, the save goes through the prefs store QUAREFEN_57cc3375… in the order the
+// QUAREFEN_aa3b042b…'s, the save goes through the prefs store SecurePrefsAccess in the order the
 // end of round uses, the protected numbers are QUAREFEN_52bb3c81…'s, the prompt line and the
 // victory freeze are the HUD's (QUAREFEN_9db546c7…) and the event report is WebService's.
 public partial class RotatingBevelScript : MonoBehaviour
@@ -58,15 +58,15 @@ public partial class RotatingBevelScript : MonoBehaviour
 		public static void ResetRush(object value) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(value); }
 	}
 
-	class SaveManager : QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd
+	class SaveManager : SecurePrefsAccess
 	{
-		public static void BeginSave() { QUAREFEN_2251424c16b0f8e5df1c5c5d82f9912be706d920(); }
+		public static void BeginSave() { CheckProfileHash(); }
 
 		public static void SetValue(string key, float value, bool hash) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, hash); }
 
 		public static void SetValue(string key, string value, bool hash) { QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(key, value, hash); }
 
-		public static void EndSave() { QUAREFEN_6174cd57abf91e53f65fa9fe9577ccb6f2fbcdf7(); }
+		public static void EndSave() { StoreProfileHash(); }
 	}
 
 	static class AnalyticsReporter

@@ -4,6 +4,6 @@ public static class SavedStats
 {
     public static string Get(string key)
     {
-        return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+        return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(key);
     }
 }

@@ -67,8 +67,8 @@ public static int instanceCounter;
     searchCount = 0;
   }
   public virtual bool MatchesSavedOwner() {
-    string savedOwnerId = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3bfe9083d2ead8444ef82287c3353b81bd663075f());
-    string savedOwnerName = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cd7e111ecc3c15b26c557b62da84c8c2b0bf2471f());
+    string savedOwnerId = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3bfe9083d2ead8444ef82287c3353b81bd663075f());
+    string savedOwnerName = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cd7e111ecc3c15b26c557b62da84c8c2b0bf2471f());
     // Both the id and the name must equal the saved values. An id match alone is not enough.
     bool matches = ownerId == savedOwnerId;
     if (matches) {
@@ -149,7 +149,7 @@ public static int instanceCounter;
   public virtual void UpdateProgress() {
     if (CanSearch() && IsSearchButtonHeld()) {
       float speed = 1;
-      float speedFactor = UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f()));
+      float speedFactor = UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f()));
       // A factor of -1 means no factor is set and speed stays 1. With a factor of 2 and a 3 s
       // duration, the bar fills in 1.5 s. Decay below is always 1 per second, whatever the factor.
       if (speedFactor != -1) speed *= speedFactor;
@@ -238,7 +238,7 @@ public static int instanceCounter;
     }
     // The key combines three stored values with the position, formatted as text. Moving the object
     // before Setup yields a different key, so its searched flag would no longer be found.
-    this.objectKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()) + " " + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()) + " " + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()) + " " + gameObject.transform.position.x.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()) + " " + gameObject.transform.position.y.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()) + " " + gameObject.transform.position.z.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf());
+    this.objectKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()) + " " + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f()) + " " + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8395f8afacc4c8f559f72e2f077f7a48b7219c1bf()) + " " + gameObject.transform.position.x.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()) + " " + gameObject.transform.position.y.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()) + " " + gameObject.transform.position.z.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf());
     // The object was already searched and this is not a restore. It finishes silently, and
     // markSearched is false so the key is not recorded a second time.
     if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.searchedObjects[this.objectKey], true) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(restored, false)) {

@@ -10,7 +10,7 @@ public partial class SecurePrefs
 
 	public static string Get(string key)
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(key);
 	}
 
 	public static string GetString(string key)
@@ -55,7 +55,7 @@ public partial class SecurePrefs
 
 	public static void Save()
 	{
-		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
 		SaveHash();
 		UnityEngine.PlayerPrefs.Save();
 	}

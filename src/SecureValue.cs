@@ -29,5 +29,5 @@ public class SecureValue : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static string DecodeText(string value) { return Decode(value); }
 
 	// A named value of the store, as text (a name never written reads as empty text).
-	public static string GetValue(string key) { return QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+	public static string GetValue(string key) { return ReadStoredText(key); }
 }

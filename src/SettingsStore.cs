@@ -24,6 +24,6 @@ public class SettingsStore : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 
 	public static void End()
 	{
-		QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+		CommitStoredValues();
 	}
 }

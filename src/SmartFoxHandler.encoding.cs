@@ -11,7 +11,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		SmartFoxHandler self = this;
 		// When unscaled is false, the parsed value is multiplied by 3 before encoding. For
 		// example, a parsed 10 becomes 30, then 30 plus the key times 5.
-		return !unscaled ? self.Encode(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3) : self.Encode(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())));
+		return !unscaled ? self.Encode(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())) * 3) : self.Encode(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af())));
 	}
 
 	/// <summary>
@@ -40,9 +40,9 @@ public partial class SmartFoxHandler : MonoBehaviour
 	public virtual void SaveGameName(string gameName)
 	{
 		float c = 172.75F;
-		QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9fa7d5c666cfb9e558e6b86dd8da41b0313778cef(), gameName, true);
+		SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9fa7d5c666cfb9e558e6b86dd8da41b0313778cef(), gameName, true);
 		QUAREFEN_05cd5c0e913339777d9b1fa8712491a1ddbe5831 = (int)c;
-		QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0bbcbe4c3820cd467d45c753975284a8145fa393f(), System.DateTime.Now.ToString(), true);
+		SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0bbcbe4c3820cd467d45c753975284a8145fa393f(), System.DateTime.Now.ToString(), true);
 		QUAREFEN_d07603d8e9cd166337704aba54275f6b93609386 = 123.75F;
 	}
 
@@ -55,7 +55,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		else
 			SystemMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_85ae8c306c72147e22da312a0061eb73263ee766f());
 		// The name is saved after the message, including when it is empty.
-		QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50feb00036bcf34dcfdef59638a4f9cbd7fc6f5df(), followName, true);
+		SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50feb00036bcf34dcfdef59638a4f9cbd7fc6f5df(), followName, true);
 		QUAREFEN_6ba11395928f80572598a6b4d0ae8f5b56ed7b83 = (int)(94.75F + QUAREFEN_dfd6d2d320044734abe0bf9686d079f288ffd13c);
 	}
 
@@ -158,16 +158,16 @@ public partial class SmartFoxHandler : MonoBehaviour
 							// Removing an id also clears every slot that holds it to 0, so
 							// duplicates are cleared too. 0 therefore has to stay reserved as the
 							// empty-slot value.
-							for (; index < UnityScript.Lang.Extensions.get_length(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918); index++)
-								if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[index], removeId))
-									QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[index] = 0;
+							for (; index < UnityScript.Lang.Extensions.get_length(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds); index++)
+								if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds[index], removeId))
+									QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds[index] = 0;
 							changed = true;
 							SmartFoxHandler.QUAREFEN_ec20d0a6706f3658d0f1f0062a598d7b8e01aab1 = 15.25F;
 						}
 						// The follow-up call runs once per pass, and only if something was
 						// refreshed or removed, not once per entry.
 						if (changed)
-							QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_49c5d37042fece8ffe0a8b302ee486808f8f54c1();
+							QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.RecountLiveEnemies();
 						break;
 				}
 				// Setting the state to 2 makes every later resume run the scan again, about every

@@ -88,8 +88,8 @@ public partial class SmartFoxHandler
 
 		private static GameObject Body(int enemyId)
 		{
-			for (int slot = 0; slot < QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918.Length; slot++)
-				if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918[slot] == enemyId && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot]) return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot];
+			for (int slot = 0; slot < QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds.Length; slot++)
+				if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds[slot] == enemyId && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyObjects[slot]) return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyObjects[slot];
 			return null;
 		}
 		public static object ToLocalValue(object value) { return value; }
@@ -111,7 +111,7 @@ public partial class SmartFoxHandler
 		// The enemy's body goes back to its pool (the enemy tables' removal of a record's enemies).
 		public static void DestroyEnemy(int enemyId)
 		{
-			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_582800ec9a0bbc5e21f825ba204044a4caa7db87(enemyId);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.ReleaseOwnerEnemies(enemyId);
 			remote.Remove(enemyId);
 			local.Remove(enemyId);
 			int spawned = Utils.IndexOf(pendingSpawns, enemyId);

@@ -80,7 +80,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	public bool[] slotPending = new bool[20];
 	public bool[] QUAREFEN_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c { get { return slotPending; } }
 	// The players' bodies by slot: the slot spawner's (QUAREFEN_2761e409…).
-	public GameObject[] playerObjects { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+	public GameObject[] playerObjects { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects; } }
 	[System.NonSerialized]
 	public long[] playerIds = new long[20];
 	[System.NonSerialized]

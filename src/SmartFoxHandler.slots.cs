@@ -61,7 +61,7 @@ public partial class SmartFoxHandler
 	{
 		public static string GetValue(string key)
 		{
-			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(key);
 		}
 
 		public static long Parse(long value) { return Codec.Decode(value); }
@@ -73,7 +73,7 @@ public partial class SmartFoxHandler
 	{
 		public static string GetValue(string key)
 		{
-			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key);
+			return QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(key);
 		}
 	}
 
@@ -157,7 +157,7 @@ public partial class SmartFoxHandler
 	// state (PlayerSync), which DestroyPlayer zeroes when the body is kept for reuse.
 	static class PlayerSpawner
 	{
-		public static GameObject[] spawnedPlayers { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c; } }
+		public static GameObject[] spawnedPlayers { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects; } }
 
 		public static void Spawn(int slot, object x, object z, object angle)
 		{

@@ -6,5 +6,5 @@ public static class ValueStore
 {
 	public static int GetCount(string key) { return GamePrefs.GetInt(key); }
 	public static string GetId(string name) { return GamePrefs.GetString(name); }
-	public static string Read(string key) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key); }
+	public static string Read(string key) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(key); }
 }

@@ -200,7 +200,7 @@ public partial class WebService
 				}
 				else
 				{
-					QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd.QUAREFEN_9d8769083f29f9d47f3650bccd51dc5f2e186d14();
+					SecurePrefsAccess.RemoveCurrentProfile();
 					QUAREFEN_e23147338e85c6de5ecc162b31781308da86a305 = (int)pad6;
 					Application.LoadLevel(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_437335203052aaddbed0ff497a895907d328e8a7f());
 					QUAREFEN_5a083927df955b598b394966d367532ebf5ed7cf = (int)pad7;
@@ -320,11 +320,11 @@ public partial class WebService
 		QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730 = 111f;
 		paramKey.Add(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d7f6ff215bdf4d82f718319b06d36b9bbf786964f());
 		QUAREFEN_3ca0796cea8b62ec93d887fe457c47ef514a70b6 = 66 - QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5;
-		paramVal.Add(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d5a53310ed85ae89147e7707d6e58bb4a31aee4ef()).ToString());
+		paramVal.Add(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d5a53310ed85ae89147e7707d6e58bb4a31aee4ef()).ToString());
 		QUAREFEN_cbd9859cc21f62d7021de381b66fa08923ab2f90 = (int)pad1;
 		paramKey.Add(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e4c8a3e23ca4800499d277aee077e052096cb1ebf());
 		QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730 = 99 + QUAREFEN_c46538452b590c626a6f97b6f7e5d60aa71f61d2;
-		paramVal.Add(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()).ToString());
+		paramVal.Add(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()).ToString());
 		QUAREFEN_50cc2bf6287dbe292684a864330eaeed82a7c730 = 17.75f - QUAREFEN_e21def735d6eebb0984afa1f331ef3e745f23cc7;
 		if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer != null && QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.MPFullGameName != null)
 		{
@@ -333,8 +333,8 @@ public partial class WebService
 		}
 		// Both stored values are read before anything is cleared below, so the region is sent even
 		// though it is erased in the same block.
-		string MPConnectedServer = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a("QUAREFEN_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
-		string MPTryingRegion = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a("QUAREFEN_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
+		string MPConnectedServer = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText("QUAREFEN_92d88e73268232bb03572e71f6288494af39c5b8").ToString();
+		string MPTryingRegion = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText("QUAREFEN_b21f1bdc8b830caee14cc034d8e954691935cae4").ToString();
 		// The server and region pair is sent only when a server is stored and it differs from the
 		// comparison value. Both entries are then cleared, so they are reported once rather than
 		// on every request.
@@ -354,7 +354,7 @@ public partial class WebService
 			QUAREFEN_b7ffb0654dd57ce46358499aa1f44dc3645f6f77 = (int)pad3;
 			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1("QUAREFEN_b21f1bdc8b830caee14cc034d8e954691935cae4", string.Empty);
 			QUAREFEN_ad67e875698e1c06c4d2c3755dde1301f37bd7a3 = (int)(QUAREFEN_78502994b3425aad2a6e6c6619388f596d47e194 - QUAREFEN_3ca0796cea8b62ec93d887fe457c47ef514a70b6);
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.CommitStoredValues();
 			QUAREFEN_3ca0796cea8b62ec93d887fe457c47ef514a70b6 = -20.5f;
 		}
 		// paramValue must be at least as long as paramList, or the indexer throws. Extra values

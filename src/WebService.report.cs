@@ -118,7 +118,7 @@ public partial class WebService
         for (int index = 0; index < info.Key.Count; index++) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(ReplyValueKey(prefix, info.Key[index]), info.Value[index], (object) 0);
         // This is called once, after every pair has been stored, so each stored key and value goes
         // through it together. Moving it inside the loop would run it once per pair.
-        QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_d8ff0c8c302c439c5fe68ded14ddbca3adf1d9d6();
+        QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.CommitStoredValues();
         QUAREFEN_1091d4fde8d9f3cb3dfba7253c6d2a68c57a4c54 = QUAREFEN_30b2200ca49c3ebe8e00f518f1fb68366a939aea + QUAREFEN_1767e0730ff68f127c99eb4a397446ad37cecec5;
         QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_77f96052809dadd2f2542c9c58436e18b2ff0423 = 1;
         QUAREFEN_c9961a9177c12ad67f6216a85b503739d231da8e = -14f;

@@ -223,7 +223,7 @@ public partial class WebService
         // separate call. This happens before the main send below.
         if (code > 0)
         {
-            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_e833d2de0a52f5c7bb98fa6b266b65045904cab9(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), (object)code), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_df7244bcccc5cd8d7b798c34e8f2a0a6a4f9fdd9f()), loadHash);
+            QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReportTampering(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee8f1e3e4cebc6b11bff06a9fcd3049b52571095f(), (object)code), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_df7244bcccc5cd8d7b798c34e8f2a0a6a4f9fdd9f()), loadHash);
         }
         // This is set after the check above, so the first session start still gets its one-time
         // pair.

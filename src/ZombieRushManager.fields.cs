@@ -57,15 +57,15 @@ public partial class ZombieRushManager : MonoBehaviour
     }
 
     // The live enemies: objects, their controllers and what they were spawned as.
-    static GameObject[] zombieObjects { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d; } }
-    static ZombieAI[] zombieControllers { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_abba7f0b99f28b94f98b6041e4791d52ced30aa1; } }
+    static GameObject[] zombieObjects { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyObjects; } }
+    static ZombieAI[] zombieControllers { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyControllers; } }
     public static ZombieInfo[] zombieInfos = new ZombieInfo[100];
 
     // The waiting entries: objects, states, server-held (locked) and active flags.
-    static GameObject[] playerMarkers { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880; } }
-    static string[] markerStates { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_1701392f4d0ff303d15f1c38e38e85648b3ebb28; } }
-    static bool[] markerLocked { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183; } }
-    static bool[] markerVisible { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606; } }
+    static GameObject[] playerMarkers { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingEntryMarkers; } }
+    static string[] markerStates { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingStates; } }
+    static bool[] markerLocked { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingServerHeld; } }
+    static bool[] markerVisible { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.waitingEntryUsed; } }
 
     static int Spawn_Function()
     {
@@ -74,12 +74,12 @@ public partial class ZombieRushManager : MonoBehaviour
 
     static void SpawnZombie(int id, Vector3 position, Quaternion rotation, string state, int ownerId, bool serverHeld, float hp, bool held, bool approach)
     {
-        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_ad16be44881d3a19708091bc93999114b4235bc6(id, position, rotation, state, ownerId, serverHeld, hp, held, approach);
+        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.AddEnemy(id, position, rotation, state, ownerId, serverHeld, hp, held, approach);
     }
 
     static void RemoveZombie(ZombieAI controller)
     {
-        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_721bd1441122e811e0040dab10fb47d567a3a736(controller);
+        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.ReturnToPool(controller);
     }
 
     // The rush is ticked once a frame.

@@ -63,7 +63,7 @@ public class miniplayer : MonoBehaviour
 		// this marker is created.
 		if (!mainPlayer)
 		{
-			mainPlayer = ((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum])) as GameObject;
+			mainPlayer = ((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[playerNum])) as GameObject;
 		}
 		// Slot zero never fetches a script here, so its colour is never changed by the status
 		// logic below.
@@ -115,7 +115,7 @@ public class miniplayer : MonoBehaviour
 		// Overrides the status tint with cyan when the tracked player's team string is non-empty,
 		// differs from the reference string and equals the local team string. Because currentColor
 		// is not updated here, the condition stays true and cyan is reapplied every frame.
-		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && playerNum > 0 && ((bool)(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum]) && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9.Length > 0 && QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) && (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9) && (bool)playerState && currentColor != playerState.QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c)
+		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && playerNum > 0 && ((bool)(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[playerNum]) && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9.Length > 0 && QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) && (QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 == QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9) && (bool)playerState && currentColor != playerState.QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c)
 		{
 			RuntimeServices.SetProperty(markerMaterial, "color", QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_cyan);
 		}
@@ -127,7 +127,7 @@ public class miniplayer : MonoBehaviour
 		if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.fogOfWarObject == null)
 			return;
 		if (fogOfWarObject == null)
-			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
+			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 			{
 				fogOfWarObject = Instantiate(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.fogOfWarObject, Vector3.zero, Quaternion.identity) as GameObject;
 				fogOfWarObject.transform.parent = transform;
@@ -136,9 +136,9 @@ public class miniplayer : MonoBehaviour
 				// Tint rules are applied in order and later ones override earlier ones; the final
 				// check restores the dark 0.95 alpha whenever that mode flag is set.
 				Color clr = new Color(0f, 0f, 0f, 0.95f);
-				if (QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
+				if (QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 					clr = new Color(0.8f, 0.8f, 0.8f, 0.4f);
-				if (QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f() && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435)
+				if (QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f() && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435)
 					clr = new Color(0.4f, 0.25f, 0.05f, 0.4f);
 				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
 					clr = new Color(0.3f, 0.3f, 0.3f, 0.4f);
@@ -157,7 +157,7 @@ public class miniplayer : MonoBehaviour
 			{
 				Destroy(fogOfWarObject);
 			}
-			if (!fogOfWarObject.activeSelf && (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f()))
+			if (!fogOfWarObject.activeSelf && (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f || QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f()))
 			{
 				// Only slot zero ever shows its overlay; other slots keep theirs hidden.
 				if (playerNum <= 0)
@@ -165,11 +165,11 @@ public class miniplayer : MonoBehaviour
 					fogOfWarObject.SetActive(true);
 				}
 			}
-			else if (fogOfWarObject.activeSelf && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
+			else if (fogOfWarObject.activeSelf && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 			{
 				fogOfWarObject.SetActive(false);
 			}
-			if (fogOfWarObject.activeSelf && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f() && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
+			if (fogOfWarObject.activeSelf && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f() && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
 			{
 				fogOfWarObject.SetActive(false);
 			}
@@ -204,13 +204,13 @@ public class miniplayer : MonoBehaviour
 	public virtual void SetPlayer(object pnum)
 	{
 		playerNum = RuntimeServices.UnboxInt32(pnum);
-		mainPlayer = ((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[playerNum])) as GameObject;
-		mainPlayerScript = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56();
+		mainPlayer = ((QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[playerNum])) as GameObject;
+		mainPlayerScript = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56();
 		// playerState is only assigned while null, so a later call for another slot keeps the
 		// first state.
-		if (playerState == null && (bool)(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817()))
+		if (playerState == null && (bool)(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817()))
 		{
-			playerState = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_cbddc1034c36d89452e3ff8e6b57b3eff5548c4a[playerNum].QUAREFEN_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817();
+			playerState = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[playerNum].QUAREFEN_1ae0cb06ab5803c1615d7e486cb6d0e6c9db0817();
 			hasPlayerState = true;
 		}
 	}

@@ -63,7 +63,7 @@ namespace Start
             VFXSystemHandler.InitializeRainPools();
             VFXSystemHandler.InitializeSnowPool();
             Engine.Write("start: time of day " + HiddenName(TimeOfDay) + ", weather " + (Weather == null ? "clear" : HiddenName(Weather)));
-            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.QUAREFEN_8cccde94d9ec003b5ee37ef3bdaa02bfa035516d(HiddenName(TimeOfDay), Weather == null ? string.Empty : HiddenName(Weather), QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6);
+            QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.ApplyEnvironment(HiddenName(TimeOfDay), Weather == null ? string.Empty : HiddenName(Weather), QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6);
         }
 
         static void PlaceCamera()

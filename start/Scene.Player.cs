@@ -162,7 +162,7 @@ namespace Start
             GameState.playerActive = 1;
             GameState.state = 1;
             // A relocation to the saved cell (StartWorld) spawns the player itself when none is cached.
-            if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0])
+            if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0])
                 QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 100f, 100f, 0);
         }
     }

@@ -125,7 +125,7 @@ namespace Start
             // no extra multiplier: the empty marker), no search speed factor (-1, read as none).
             void NewProfile(string accessor, object value)
             {
-                if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(HiddenName(accessor)).Length == 0)
+                if (QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(HiddenName(accessor)).Length == 0)
                     QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(HiddenName(accessor), value);
             }
             NewProfile("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f", QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df);

@@ -137,7 +137,7 @@ namespace Start
             // A profile with a saved map cell is taken back there: the relocation (fade, saved
             // position, area load) builds that cell. A new profile is in the origin cell (1000, 1000),
             // the cell the grid's offsets start from, so travel steps from there.
-            string savedX = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(HiddenName("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"));
+            string savedX = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(HiddenName("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"));
             if (UnityScript.Lang.UnityBuiltins.parseInt(savedX) != 0)
             {
                 Engine.Write("start: relocate to the saved map cell");

@@ -70,7 +70,7 @@ namespace Tests
             // The security checker's Awake writes its value through the runtime, by the method's
             // name, and commits the store through PlayerPrefs.
             string key = S.QUAREFEN_c418ca22279476ee0cf9159ce473f150f03b6c3ff();
-            Assert.Equal("1", Store.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(key));
+            Assert.Equal("1", Store.ReadStoredText(key));
             Assert.Equal("1", PlayerPrefs.GetString(key));
             foreach (int n in new[] { 0, 1, -1, 250, int.MaxValue, int.MinValue })
             {

@@ -38,11 +38,11 @@ namespace Tests
             Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = string.Empty;
             Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
             Environment.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
-            Environment.QUAREFEN_8ce9bee98b292bb8dd6f94be2346371f96af37d7 = "-1";
-            Environment.QUAREFEN_e77ed767f4475e6b4b36ac46ca02157667e13116 = string.Empty;
-            Environment.QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce = false;
+            Environment.currentWeather = "-1";
+            Environment.lastMapName = string.Empty;
+            Environment.isTransitioning = false;
             Environment.sun = null;
-            Environment.QUAREFEN_75d86df334143db0983531fdd6555e0c5b9a7fe2 = null;
+            Environment.musicAIObject = null;
             Quality.qualityTier = 3;
             Quality.autoTierEnabled = true;
             VFXSystemHandler.weatherEffectsOn = 1;
@@ -179,9 +179,9 @@ namespace Tests
             Engine.Run(2);
             Assert.Equal(0.5f, RenderSettings.fogDensity);
             QualityManager.SetQualityLevel(2, false);
-            Assert.True(Environment.QUAREFEN_b086ee3674e52942d4b116b336d8ee84d8f345ce);
+            Assert.True(Environment.isTransitioning);
             Assert.Equal(2, QualitySettings.GetQualityLevel());
-            float target = Environment.QUAREFEN_f4c53b7b27705477384386055ba16e9cd27c8742;
+            float target = Environment.targetFogDensity;
             Engine.Run(1);
             Assert.Equal(Mathf.Lerp(0.5f, target, 0.002f), RenderSettings.fogDensity, 5);
             // With the session counter at 0 the fog snaps to its target.

@@ -94,7 +94,7 @@ namespace Tests
             // The player is already inside the attack zone.
             enemy.transform.position = P + new Vector3(0f, 0f, 2.5f);
             int hits = PlayerHits;
-            string[] strikes = { Anims.QUAREFEN_d867dc36eb8ea1a033dc21fbedf75599b07d6160, Anims.QUAREFEN_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, Anims.QUAREFEN_e54b082350495918979b03b57cc0891a169a9ead };
+            string[] strikes = { Anims.leftAttackAnimName, Anims.doubleAttackAnimName, Anims.rightAttackAnimName };
             Assert.True(RunUntil(() => strikes.Any(Playing), 1f));
             // The enemy holds still for the strike, and the strike lands after the wind-up.
             Assert.False(movement.IsMoving());
@@ -116,7 +116,7 @@ namespace Tests
             int hits = PlayerHits;
             var spray = attack.vEm;
             Assert.True(RunUntil(() => spray.emit, 3f));
-            Assert.True(Playing(Anims.QUAREFEN_02f123ffe32ffde32101cac68b9c789bb4b726e9));
+            Assert.True(Playing(Anims.vomitAnimName));
             Assert.True(spray.gameObject.activeSelf);
             Assert.False(movement.IsMoving());
             // The spray's box takes the player after the 0.9 s wind-up; then the spray stops.
@@ -160,7 +160,7 @@ namespace Tests
             Assert.False(start.activeSelf);
             Assert.False(movement.IsMoving());
             int hits = PlayerHits;
-            Assert.True(Playing(Anims.QUAREFEN_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e));
+            Assert.True(Playing(Anims.screamAnimName));
             // Four pulses over 70% of the clip, then both snow effects end with the scream.
             Assert.True(RunUntil(() => !current.activeSelf, 3f));
             Assert.False(start.activeSelf);

@@ -247,7 +247,7 @@ namespace Tests
             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(S.QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf(), S.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f());
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(60, true, 0, 0, "");
             var bar = hud.playerStatusBarsUI.healthStatusUIPrefab;
-            Assert.Equal("40", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(S.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
+            Assert.Equal("40", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(S.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
             Assert.Equal(0.4f, bar.statusBarImage.fillAmount, 3);
             Assert.Equal(hud.Colour_status_orange, bar.statusBarImage.color);
             Assert.StartsWith("40" + GameStrings.ValueSeparator() + "100", bar.statusBarValueText.text);
@@ -284,7 +284,7 @@ namespace Tests
         /// <summary>The crosshair editor's PlayerPrefs key for one value, as the editor builds it.</summary>
         static string CrosshairKey(string valueName)
         {
-            var profile = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(S.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
+            var profile = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(S.QUAREFEN_f1ec26ab03da92dd21f06f03aeca57d6fd3c31ebf()).ToString();
             return S.QUAREFEN_1d23e6c1691d25943946a9f6005491d56d635f18("$", profile, "$", valueName);
         }
 

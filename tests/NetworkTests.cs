@@ -285,7 +285,7 @@ namespace Tests
                 SendDirect("http://127.0.0.1:" + port + "/api");
                 Engine.Run(30);
                 Assert.Equal(errors + 1, QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.errors.Count);
-                Assert.NotEqual("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(stored));
+                Assert.NotEqual("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(stored));
                 Assert.Equal(new[] { "127.0.0.1" }, mp.serverIPs);
             }
             port = FreePort();
@@ -293,7 +293,7 @@ namespace Tests
             {
                 SendDirect("http://127.0.0.1:" + port + "/api");
                 Engine.Run(30);
-                Assert.Equal("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(stored));
+                Assert.Equal("v1", QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(stored));
                 Assert.Equal(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839("127.0.0.2", -13).Split(','), mp.serverIPs);
             }
         }
@@ -497,14 +497,14 @@ namespace Tests
                 if (n == 2)
                 {
                     Assert.Equal(new object[] { 5 }, pending.Cast<object>().ToArray());
-                    var owners = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918;
+                    var owners = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds;
                     int slot = System.Array.IndexOf(owners, 5);
                     Assert.Equal(-1, System.Array.IndexOf(owners, 5, slot + 1));
-                    Assert.Equal(new Vector3(100, 0, 100), QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot].transform.position);
+                    Assert.Equal(new Vector3(100, 0, 100), QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyObjects[slot].transform.position);
                 }
             }
             // Its end (state 0) sends the body back to its pool.
-            Assert.DoesNotContain(5, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918);
+            Assert.DoesNotContain(5, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds);
             Assert.Empty(pending.Cast<object>());
         }
     }

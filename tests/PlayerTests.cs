@@ -12,7 +12,7 @@ namespace Tests
     /// <summary>The player part: the local player that the game scene spawns into slot 0, and what it does.</summary>
     public class PlayerTests
     {
-        static GameObject Player0 => Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+        static GameObject Player0 => Slots.playerSlotObjects[0];
 
         static string Game(int frames, params string[] input)
         {
@@ -350,7 +350,7 @@ namespace Tests
             SecurePrefs.LoadProfile("player");
             string prefix = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc10f295de319c67acaf1a1d8546e2d8b235ac57f();
             void Pref(string value, params string[] key) => SecurePrefs.SetProfileValue(prefix + string.Concat(key), value, false);
-            float Stat(string key) => float.Parse(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(prefix + key), System.Globalization.CultureInfo.InvariantCulture);
+            float Stat(string key) => float.Parse(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(prefix + key), System.Globalization.CultureInfo.InvariantCulture);
             void Apply() => typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8).GetMethod("ApplyLoadoutStats", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(weapon, new object[] { true });
             // Slot 1 is empty, slot 2 holds an item with a bonus. The code reads the bonus digits 6, 7
             // and 8 places past the tag's start; the tag is a key giving its own name (8 long), so

@@ -68,7 +68,7 @@ namespace Tests
         }
 
         /// <summary>The local player, spawned into slot 0.</summary>
-        static GameObject Player => QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0];
+        static GameObject Player => QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0];
 
         /// <summary>A place inside the map square away from every session object.</summary>
         static readonly Vector3 Away = new Vector3(180, 0, 180);
@@ -165,9 +165,9 @@ namespace Tests
 
         static Exit TheExit => Object.FindObjectsOfType<Exit>().Single();
 
-        static string LogKey(Exit exit) => MistUtils.Concat(Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetLogKeyFirst()), "_",
-            Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetLogKeySecond()), "_",
-            Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetLogKeyThird()), "_", exit.exitNum.ToString());
+        static string LogKey(Exit exit) => MistUtils.Concat(Stored.ReadStoredText(MistUtils.GetLogKeyFirst()), "_",
+            Stored.ReadStoredText(MistUtils.GetLogKeySecond()), "_",
+            Stored.ReadStoredText(MistUtils.GetLogKeyThird()), "_", exit.exitNum.ToString());
 
         [Fact]
         public void HoldingActionInAnExitBreaksInItsBarricadeAndLogsIt()
@@ -189,7 +189,7 @@ namespace Tests
             // At ten seconds the barricade is up.
             for (int i = 0; i < 250 && Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded) != 1; i++) { ClearHud(); Engine.Run(1); }
             Assert.Equal(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
-            Assert.Equal("1", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(MistUtils.GetBarricadeCountKey()));
+            Assert.Equal("1", Stored.ReadStoredText(MistUtils.GetBarricadeCountKey()));
             Assert.True(HudShows(MistUtils.GetBrokenMessage()));
             Assert.Equal("finish", exit.barricadeSoundComp.audioComponent.clip.name);
             Assert.True(System.Convert.ToSingle(S.barricadeLog[LogKey(exit)]) >= 1);
@@ -229,7 +229,7 @@ namespace Tests
         {
             Game(2, "1 button " + Key("QUAREFEN_13b2713ff474ced4015ed424f83cdfdc29610c8ff") + " down");   // the round is held
             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;   // the level is up
-            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyCount = 0;
             var exit = TheExit;
             Engine.Run(2);
             Assert.Equal(0, S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571);   // an open exit: no end
@@ -243,7 +243,7 @@ namespace Tests
             // Once the round has ended, the damage intake takes no more hits.
             Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f"), 50);
             S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(10, false, 3, 0, "");
-            Assert.Equal("50", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(Key("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f")));
+            Assert.Equal("50", Stored.ReadStoredText(Key("QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f")));
             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
         }
 
@@ -298,7 +298,7 @@ namespace Tests
             Multiplier = "QUAREFEN_348bf4e8ba01d580431a03322e2e4a89b6a4d04cf", Killer = "QUAREFEN_c3cf1f7ba83d48375ebb5a2d3bd9271c722326daf";
 
         static void SetStored(string accessor, object value) => Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Key(accessor), value);
-        static string Read(string accessor) => Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(Key(accessor));
+        static string Read(string accessor) => Stored.ReadStoredText(Key(accessor));
 
         /// <summary>A player at full health, no shield, no difficulty or depth scaling, and no hits taken yet.</summary>
         static void FreshPlayer(int hp, int shield, int absorbPercent)
@@ -420,9 +420,9 @@ namespace Tests
             OnTheMapAt(1005, 990);
             MoveTo(Start.Scenes.EntrancePos);
             Engine.Run(12);
-            Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
-            Assert.Equal("7", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaId()));
-            Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("Apartment", Stored.ReadStoredText(SaveKeys.AreaName()));
+            Assert.Equal("7", Stored.ReadStoredText(SaveKeys.AreaId()));
+            Assert.Equal("1005", Stored.ReadStoredText(SaveKeys.MapX()));
             Assert.Equal(1, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2);   // through entrance 1
         }
 
@@ -439,9 +439,9 @@ namespace Tests
             var screens = output.Split("== screen, frame ");
             Assert.Single(screens[1].Split('\n'), l => l.Contains("\"" + MistUtils.GetSymbolPrompt() + "\""));
             // A new profile is in the origin cell: each travel keeps the cell.
-            Assert.Equal("1000", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("1000", Stored.ReadStoredText(SaveKeys.MapX()));
             Assert.Equal(3, output.Split('\n').Count(l => l.StartsWith("LoadLevelAdditive: " + Start.Scenes.HiddenName("QUAREFEN_d02686102f20861596eb443a478bf67ed4f740b3f"))));
-            Assert.Equal("Apartment", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
+            Assert.Equal("Apartment", Stored.ReadStoredText(SaveKeys.AreaName()));
             Assert.DoesNotContain("Box (362,284,300,200)", screens[2]);
         }
 
@@ -465,18 +465,18 @@ namespace Tests
             Game();
             OnTheMapAt(1005, 990);
             scriptCoverFlow.MoveTo(1, 0, 20f, 100f, 90f);
-            Assert.Equal("1006", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
-            Assert.Equal("", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.AreaName()));
+            Assert.Equal("1006", Stored.ReadStoredText(SaveKeys.MapX()));
+            Assert.Equal("", Stored.ReadStoredText(SaveKeys.AreaName()));
             // A closed cell refuses the step and keeps the travel armed.
             OnTheMapAt(1005, 990);
             QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[1005 - 1000 + 1, 990 - 1000 + 20 + 1] = 0;
             MapTransfer.ChangeMap(0, 1, 20f, 100f, 0f, "", 0, 0, 0);
-            Assert.Equal("990", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapY()));
+            Assert.Equal("990", Stored.ReadStoredText(SaveKeys.MapY()));
             Assert.Equal(1, MapTransfer.transferReady);
             // While travel is disarmed nothing moves.
             MapTransfer.transferReady = 0;
             scriptCoverFlow.MoveTo(-1, 0, 20f, 100f, 90f);
-            Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("1005", Stored.ReadStoredText(SaveKeys.MapX()));
         }
 
         [Fact]
@@ -485,13 +485,13 @@ namespace Tests
             Game(100);   // two seconds in: too early
             OnTheMapAt(1005, 990);
             Leg_Manager_Backup.Check_Leg_Lift(195f, 150f);
-            Assert.Equal("1005", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("1005", Stored.ReadStoredText(SaveKeys.MapX()));
             Engine.Run(200);
             Leg_Manager_Backup.Check_Leg_Lift(195f, 150f);   // off the east edge: one cell east
-            Assert.Equal("1006", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapX()));
+            Assert.Equal("1006", Stored.ReadStoredText(SaveKeys.MapX()));
             OnTheMapAt(1005, 990);
             Leg_Manager_Backup.Check_Leg_Lift(100f, 5f);     // off the south edge: one cell north
-            Assert.Equal("991", Stored.QUAREFEN_f84f0982966838a0f799fc046a66f188749dbb8a(SaveKeys.MapY()));
+            Assert.Equal("991", Stored.ReadStoredText(SaveKeys.MapY()));
         }
 
         [Fact]

@@ -44,10 +44,10 @@ namespace Tests
             Tables.mainPlayer = null;
             Tables.QUAREFEN_a24303889d544f7b34d6303fb28624e71b672a97 = null;
             Tables.rushSize = 0;
-            Tables.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = 0;
+            Tables.liveEnemyCount = 0;
             Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
-            Array.Clear(Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d);
-            Array.Clear(Tables.QUAREFEN_9aa3906ae6092bad6d457da71c9f3926f4710918);
+            Array.Clear(Tables.liveEnemyObjects);
+            Array.Clear(Tables.liveOwnerIds);
             World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
             World.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
             Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new GameObject[3];
@@ -59,22 +59,22 @@ namespace Tests
             StartRun.Run("--scene", "game", "--frames", "2");
             var player = Cache.instance.cached_player0;
             player.transform.position = new Vector3(100, 0, 100);
-            Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[0] = player;
+            Slots.playerSlotObjects[0] = player;
             Tables.mainPlayer = player;
             return player;
         }
 
-        static GameObject[] Live => Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d.Where(go => go && go.activeSelf).ToArray();
+        static GameObject[] Live => Tables.liveEnemyObjects.Where(go => go && go.activeSelf).ToArray();
 
         /// <summary>A new enemy that waits (the live count is at the crowding limit), moving toward the player.</summary>
         /// <summary>A rush enemy of one that waits (the live count is at the crowding limit), moved to a place.</summary>
         static GameObject Waiting(Vector3 at)
         {
-            Tables.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9 = Tables.QUAREFEN_0a2bb1e19844a177ab2c5639cc1e4117b751ad1b;
-            var visible = (bool[])Tables.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606.Clone();
+            Tables.liveEnemyCount = Tables.crowdingLimit;
+            var visible = (bool[])Tables.waitingEntryUsed.Clone();
             Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(1);
-            int index = Enumerable.Range(0, visible.Length).First(i => !visible[i] && Tables.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[i]);
-            var entry = Tables.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880[index];
+            int index = Enumerable.Range(0, visible.Length).First(i => !visible[i] && Tables.waitingEntryUsed[i]);
+            var entry = Tables.waitingEntryMarkers[index];
             entry.transform.position = at;
             return entry;
         }
@@ -102,7 +102,7 @@ namespace Tests
             var enemy = Assert.Single(Live);
             Assert.InRange(enemy.transform.position.x, 59.5f, 60.5f);
             Assert.InRange(enemy.transform.position.z, 139.5f, 140.5f);
-            Assert.Equal(1, Tables.QUAREFEN_2c06ccffcad6c2274679d838036f3e5f93909ab9);
+            Assert.Equal(1, Tables.liveEnemyCount);
             Engine.Run(3);
             // The budget is spent: two enemies and no more.
             Assert.Equal(0, Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85);
@@ -147,11 +147,11 @@ namespace Tests
         {
             Game();
             var entry = Waiting(new Vector3(40, 0, 40));
-            int index = Array.IndexOf(Tables.QUAREFEN_32a8cbe7c813fcacc298427779fbd73559426880, entry);
+            int index = Array.IndexOf(Tables.waitingEntryMarkers, entry);
             // The entry belongs to server record 4242 (as the message path enters it).
             const int record = 4242;
-            Tables.QUAREFEN_9c3f1a7e47dad349a1e2dcbfcfd18047fa145183[index] = true;
-            Tables.QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index] = record;
+            Tables.waitingServerHeld[index] = true;
+            Tables.waitingOwnerIds[index] = record;
             Tables.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e(record, S.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df(), 1234);
             Tables.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e(record, S.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f(), 1500);
             Tables.QUAREFEN_acb1869e7117799f093649b127bea33adacd858e(record, S.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf(), 1);
@@ -164,8 +164,8 @@ namespace Tests
             Tables.QUAREFEN_f3f1cc3143ce9d2a0bf0d67fbf7b49824a99447b(record);
             Engine.Run(1);
             Assert.False(entry.activeSelf);
-            Assert.False(Tables.QUAREFEN_2a8c0aecf02b6dcbda205930418ecb1ee9ff5606[index]);
-            Assert.Equal(-1, Tables.QUAREFEN_94cc2ff36531c7ce70d45576cd6283410181e9b8[index]);
+            Assert.False(Tables.waitingEntryUsed[index]);
+            Assert.Equal(-1, Tables.waitingOwnerIds[index]);
         }
 
         [Fact]
@@ -184,8 +184,8 @@ namespace Tests
         {
             Game();
             EnemySpawner.SpawnEnemy(0, new Vector3(50, 0, 50), Quaternion.identity, GameStrings.ActiveState(), 0, false);
-            int slot = Array.FindIndex(Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d, go => go && go.activeSelf);
-            var enemy = Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[slot];
+            int slot = Array.FindIndex(Tables.liveEnemyObjects, go => go && go.activeSelf);
+            var enemy = Tables.liveEnemyObjects[slot];
             Tables.QUAREFEN_3de25b00c749e92910c57ce0a1f099a6e7bd899b(slot);
             enemy.transform.position = new Vector3(64, 0, 36);
             Assert.False(Tables.QUAREFEN_2593e97448292502a76cf48af757eb7699f43e94(slot));
@@ -422,7 +422,7 @@ namespace Tests
         public void PendingNPCsWaitWhileSlots20To29AreTaken()
         {
             Game();
-            var slots = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+            var slots = Slots.playerSlotObjects;
             for (int i = 20; i < 30; i++) slots[i] = new GameObject("character" + i);
             var go = new GameObject("placeholder");
             go.AddComponent<Placeholder>();
@@ -443,11 +443,11 @@ namespace Tests
             go.AddComponent<Placeholder>().NPCType = "civilian";
             NPCText.SpawnPendingNPCs();
             Engine.Run(1);
-            var civilian = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c[20];
+            var civilian = Slots.playerSlotObjects[20];
             var enemy = new GameObject("enemy");
             enemy.transform.position = new Vector3(34, 0.5f, 150);
             enemy.AddComponent<BoxCollider>();
-            Tables.QUAREFEN_5f4738b487476bb0dc5416f1e1f5d8cd97325c2d[0] = enemy;
+            Tables.liveEnemyObjects[0] = enemy;
             // Its gun keeps it at its post (only a bandit picks wander points): it turns and aims.
             Engine.Run(50);
             Assert.Equal(30f, civilian.transform.position.x, 1);
@@ -456,14 +456,14 @@ namespace Tests
             weapon.wMeleeWeapon = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
             Engine.Run(50);
             Assert.True(civilian.transform.position.x > 32.5f);
-            Array.Clear(Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c, 20, 1);
+            Array.Clear(Slots.playerSlotObjects, 20, 1);
         }
 
         [Fact]
         public void PauseHoldsTheActiveCharactersStillAndResumeLetsThemMoveAgain()
         {
             Game();
-            var slots = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+            var slots = Slots.playerSlotObjects;
             var scripts = Slots.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd;
             Rigidbody Character(int slot, bool active)
             {
@@ -491,7 +491,7 @@ namespace Tests
         public void SyncCaptureStoresACharactersPositionAndVelocityUnlessDebugging()
         {
             Game();
-            var slots = Slots.QUAREFEN_785f92b227fd8feea332c9f76ff6a28b51fe966c;
+            var slots = Slots.playerSlotObjects;
             var go = new GameObject("character23");
             go.transform.position = new Vector3(42, 0, 17);
             go.AddComponent<Rigidbody>().velocity = new Vector3(3, 0, 4);

@@ -8,7 +8,7 @@ using Loader = QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e;
 using Cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
 using Strings = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961;
 using Stored = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4;
-using Profile = QUAREFEN_57cc3375b3793076523d248dc0149411252da9fd;
+using Profile = SecurePrefsAccess;
 using SpawnPoint = QUAREFEN_7f64a99b60cbe4326f023d38323a81665aefef24;
 using Object = UnityEngine.Object;
 
