@@ -1,5 +1,5 @@
 // The frost pulse's blast under the name the readable screams give it: the same area blast as
-// ExplosionManager (QUAREFEN_3aa87e2f....QUAREFEN_e03d6502...).
+// ExplosionManager (CombatEffects.EnemyAreaBlast).
 public static class AreaDamage
 {
 	public static void CommitDamage(object position, object kind, object damage, object radius, object showEffect, object owner)

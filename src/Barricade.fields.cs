@@ -62,13 +62,13 @@ public partial class Barricade : MonoBehaviour
 	// out through the exit numbered in the last argument.
 	static void symbolBarricadeAttempt(string target, int targetX, int targetY, int entranceNum)
 	{
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1364a67f5b47b400189da0c7899738d6ace1c492(target, targetX, targetY, entranceNum);
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.RequestMapTravel(target, targetX, targetY, entranceNum);
 	}
 
 	// The state message with the exit broken (second value) or looted (third value).
 	static void exitStatusSet(bool sendFlag, int brokenExit, int lootedExit, bool isReset)
 	{
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(sendFlag, brokenExit, lootedExit, isReset);
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SendStateMessage(sendFlag, brokenExit, lootedExit, isReset);
 	}
 
 	static void resetgrappleTimerVariables()

@@ -24,7 +24,7 @@ public partial class BoardToken : MonoBehaviour
 		QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9 = (Vector3)scaleVec;
 		QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = RuntimeServices.UnboxInt32(team);
 		willGrantExp = RuntimeServices.UnboxInt32(exp);
-		QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
+		strikeStepsLeft = 3;
 		QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9 = parentTeam;
 		QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908 = RuntimeServices.UnboxSingle(fDelay);
 		QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
@@ -44,11 +44,11 @@ public partial class BoardToken : MonoBehaviour
 	// Restores the resting scale and position, then applies the unit's width and depth overrides.
 	void SetRestingPlayerTransform()
 	{
-		transform.localScale = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
-		transform.localPosition = QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
-		float width = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.x;
+		transform.localScale = restingScale;
+		transform.localPosition = restingPosition;
+		float width = restingScale.x;
 		// The z scale is the depth on the board, even though the variable is called height.
-		float height = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.z;
+		float height = restingScale.z;
 		if(wUniqueAttributes.ContainsKey(BoardAttribute.xscale()))
 		{
 			// parseFloat receives the raw attribute string, so the override replaces the resting
@@ -70,6 +70,6 @@ public partial class BoardToken : MonoBehaviour
 		// it; depth 1.65 moves it +0.325.
 		transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, transform.localPosition.z + height / 2 - 0.5f);
 		// The y scale always stays at its resting value.
-		transform.localScale = new Vector3(width, QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.y, height);
+		transform.localScale = new Vector3(width, restingScale.y, height);
 	}
 }

@@ -106,7 +106,7 @@ public class CryoSlowEffect : UnityEngine.MonoBehaviour
         this.ResetLifetime();
         this.ApplyEffectSize();
         if (this.audioSource) {
-            this.audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.transform.position);
+            this.audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(this.transform.position);
             // Rand(0, 4) scaled by 0.1 gives pitches stepping up from 0.9. If its upper bound is
             // exclusive, the pitches are 0.9 to 1.2.
             this.audioSource.pitch = 0.9f+QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4)*0.1f;

@@ -33,13 +33,13 @@ public class EffectEmitter : MonoBehaviour
 		emitterComponent.emit = true;
 		if(audioComponent)
 		{
-			audioComponent.volume = 1 * QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+			audioComponent.volume = 1 * QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
 			audioComponent.priority = 128;
 			// Outside the main menu the sound plays at 65% of the distance volume and at the
 			// lowest priority, so it is the first to be dropped when voices run out.
 			if(!onMainMenu)
 			{
-				audioComponent.volume = 0.65f * 1f * QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+				audioComponent.volume = 0.65f * 1f * QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
 				audioComponent.priority = 255;
 			}
 			// Pitch ranges from 0.7 to 1.0: Rand spans 0 to 600, and 600 * 0.0005 adds up to 0.3.

@@ -97,7 +97,7 @@ public partial class Explosion : MonoBehaviour
                         if (player.isABandit)
                         {
                             player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(self.explosionDamage * 5 * share * playerShare, 0, false, self.memberID, self.playerNum, false);
-                            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(self.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), self.explosionDamage * 5 * share * playerShare, target.transform.forward * -1f, 0);
+                            CombatEffects.ShowDamageNumber(self.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), self.explosionDamage * 5 * share * playerShare, target.transform.forward * -1f, 0);
                         }
                         else
                             player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(self.explosionDamage / 5 * playerShare, 0, false, self.memberID, self.playerNum, false);

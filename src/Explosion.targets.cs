@@ -26,7 +26,7 @@ public partial class Explosion : MonoBehaviour
         detonator.Explode();
         if (audioComponent)
         {
-            audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
             // If Rand returns 2, the pitch is 0.8 + 0.2 = 1.0.
             audioComponent.pitch = 0.8f + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;
             audioComponent.Play();

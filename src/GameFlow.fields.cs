@@ -53,7 +53,7 @@ public partial class GameFlow
     // The searched objects are forgotten; without keepState the barricade log too.
     static void ResetProgress(bool keepState)
     {
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_237f6d3f92d57eead47087d82764067c427ab44e(!keepState);
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.ResetSessionRecords(!keepState);
     }
 
     // A named scene is loaded; with no name the level begins again.

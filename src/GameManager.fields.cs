@@ -66,7 +66,7 @@ public partial class GameManager
 
 	public static float GetVolumeAtPosition(UnityEngine.Vector3 position)
 	{
-		return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position);
+		return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(position);
 	}
 
 	public static void RecordDamage(float amount, bool bypassShield, int attackerId, int playerNum, string damageType)

@@ -98,7 +98,7 @@ public partial class GameSettings : MonoBehaviour
 		confineCursorToWindow = IntToBool(PlayerPrefs.GetInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eb666633b808c103f472b200e045167cf266784ef(), 0));
 		displayBoostsInHUD = IntToBool(PlayerPrefs.GetInt(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ddf18f3da786658b4a36804671acaf4f7d2ed0a1f(), 0));
 		// Runs last so it uses the loaded cpuAffinity rather than the detected one.
-		QUAREFEN_c28749c33fa036a8914bac92e7cde755b75902e5.SetMaxCPUCores(cpuAffinity);
+		ProcessorCoreLimiter.SetMaxCPUCores(cpuAffinity);
 	}
 
 	public virtual void SaveBoolSetting(string key, object value)

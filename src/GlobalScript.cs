@@ -28,6 +28,6 @@ public static class GlobalScript
     /// <summary>Sound volume for a source at this position (the session's distance volume).</summary>
     public static float getVolume(Vector3 position)
     {
-        return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position);
+        return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(position);
     }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // What Grenade.cs names and no file declared: the blast sphere (the grenade's trigger collider,
-// sized to the explosion range), the blast effect (kept by QUAREFEN_3aa87e2f... at the grenade), the
+// sized to the explosion range), the blast effect (kept by CombatEffects at the grenade), the
 // PvP rule (PvpRules), the sound volume by place, and the seeded Rand of the helper block.
 public partial class Grenade
 {
@@ -13,7 +13,7 @@ public partial class Grenade
 	{
 		Grenade grenade;
 		public BlastEffect(Grenade owner) { grenade = owner; }
-		public void Explode() { QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_8a41badc8502194727df8df8a3a6bd774c4754c5(grenade.transform.position, grenade.gameObject.name); }
+		public void Explode() { CombatEffects.ShowCosmeticBurst(grenade.transform.position, grenade.gameObject.name); }
 	}
 
 	// A unit that is no player is always of the enemy camp; a player is one when the PvP rule lets
@@ -29,7 +29,7 @@ public partial class Grenade
 
 	static class AudioManager
 	{
-		public static float GetVolumeFrom3DPosition(Vector3 position) { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+		public static float GetVolumeFrom3DPosition(Vector3 position) { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(position); }
 	}
 
 	static class Random

@@ -2,7 +2,7 @@ using UnityEngine;
 
 // What HitboxScript.cs names and no file declared: the boss damage stamp (the encoded-value store's,
 // as Explosion reads it) and the boss announce and cannon timers (encoded), the PvP damage numbers
-// (QUAREFEN_3aa87e2f...) and the boss indicator (the session's, as Explosion updates it).
+// (CombatEffects) and the boss indicator (the session's, as Explosion updates it).
 public partial class HitboxScript
 {
 	static class BossTimers
@@ -18,7 +18,7 @@ public partial class HitboxScript
 	{
 		public static void PvPLog(int playerNum, Vector3 screenPos, float damage, Vector3 direction, int kind)
 		{
-			QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, screenPos, damage, direction, kind);
+			CombatEffects.ShowDamageNumber(playerNum, screenPos, damage, direction, kind);
 		}
 	}
 

@@ -51,7 +51,7 @@ public partial class InputBox : MonoBehaviour
     }
     public static void Refresh()
     {
-        QUAREFEN_414c21b93e603adc59b1db288ee1824aea074915();
+        WriteSearchedObjects();
         QUAREFEN_6bc9a1555e5085e809c5becae2e79581acdffeb5 = 14 - QUAREFEN_62c9b831084bc6b16cf2fafa3b4fc78cf4ffd7a0;
     }
 }

@@ -20,7 +20,7 @@ public class IntervalSound : MonoBehaviour {
             // Pitch is 0.95 plus a whole number of 0.025 steps, so it varies only slightly around
             // normal.
             intervalAudioSource.pitch = 0.95f + GameUtils.Rand(0, 4) * 0.025f;
-            intervalAudioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position) * intervalSoundVolMulti;
+            intervalAudioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position) * intervalSoundVolMulti;
             intervalAudioSource.PlayOneShot(intervalSoundClip);
             // Both limits are truncated to whole seconds here as well.
             nextInterval = GameUtils.Rand((int)(intervalSoundRateMin), (int)(intervalSoundRateMax));

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // The names the object-count record and the map-edge travel (Leg_Manager_Backup.cs) call: the
-// travel is the session's five-argument move (QUAREFEN_4839cf49….QUAREFEN_1364a67f…), the stores
+// travel is the session's five-argument move (QUAREFEN_4839cf49….RequestMapTravel), the stores
 // are the prefs store SecurePrefsAccess, the random helper QUAREFEN_e1dd7b55…, and an event is
 // announced on the HUD's message line (QUAREFEN_9db546c7…).
 public partial class Leg_Manager_Backup : MonoBehaviour
@@ -12,7 +12,7 @@ public partial class Leg_Manager_Backup : MonoBehaviour
 
 	static void Lift_Leg(int mx, int my, float x, float z, float angle)
 	{
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1364a67f5b47b400189da0c7899738d6ace1c492(mx, my, x, z, angle);
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.RequestMapTravel(mx, my, x, z, angle);
 	}
 
 	class Random_Utils : QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 { }

@@ -4,7 +4,7 @@ using UnityEngine;
 // obfuscated world: SaveStore is the stored-value class QUAREFEN_52bb3c81…, FloatStore the prefs
 // store SecurePrefsAccess, WorldMap the lot grid and arrival record of QUAREFEN_0e1be3f3…, Rush
 // the wave state QUAREFEN_aa3b042b…, Warp the loader's relocation. MapTransfer is the session
-// class's travel (QUAREFEN_c447c7f0…) under a readable name and derives from it: the flag set by
+// class's travel (TravelToMap) under a readable name and derives from it: the flag set by
 // name (QUAREFEN_2827d58c…) and ResetState are the session's.
 public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f
 {

@@ -18,7 +18,7 @@ public class Mine : MonoBehaviour
 
 		if (this.audioComponent)
 		{
-			this.audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+			this.audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
 			this.audioComponent.pitch = 0.8f + Random.Range(0, 4) * 0.1f;
 			this.audioComponent.Play();
 		}

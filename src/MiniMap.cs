@@ -11,7 +11,7 @@ public partial class MiniMap : MonoBehaviour
 	/// </summary>
 	IEnumerator LoadLevel(object x, object y, string loadLevel, object roomAngle)
 	{
-		QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = loadLevel;
+		loadingLevelName = loadLevel;
 		Application.LoadLevelAdditive(loadLevel);
 		
 		// Companion scenes are only added for the main level with the minimap setting on.
@@ -116,37 +116,37 @@ public partial class MiniMap : MonoBehaviour
 		}
 		// The field holds how many boxes are already active, so only the shortfall up to the
 		// configured count is spawned; e.g. count 5 with 3 active spawns up to 2.
-		if (level <= QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef) {
+		if (level <= placedBoxCount) {
 			return 0;
 		}
-		if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
+		if (refillBoxPool.Count <= 0) {
 			return 0;
 		}
 		
-		for (int i = 0; i < level - QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef; i++) {
-			int rand = RandomHelper.Range(0, QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
-			GameObject hb = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[rand];
+		for (int i = 0; i < level - placedBoxCount; i++) {
+			int rand = RandomHelper.Range(0, refillBoxPool.Count - 1);
+			GameObject hb = refillBoxPool[rand];
 			// Null or already active entries are dropped from the pool, so each box is chosen at
 			// most once; an empty pool returns the partial count.
 			while (hb == null || hb.activeSelf) {
-				QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt(rand);
-				if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
+				refillBoxPool.RemoveAt(rand);
+				if (refillBoxPool.Count <= 0) {
 					return number;
 				} else {
-					rand = RandomHelper.Range(0, QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+					rand = RandomHelper.Range(0, refillBoxPool.Count - 1);
 				}
-				hb = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[rand];
+				hb = refillBoxPool[rand];
 			}
 			hb.SetActive(true);
 			HideBox hideBox = (HideBox)hb.GetComponentInChildren<HideBox>();
 			hideBox.eventBox = true;
 			hideBox.exemptFromChecks = true;
 			hideBox.releaseIconRepeatedly();
-			QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(hb);
+			placedBoxes.Add(hb);
 			number++;
 		}
 		// Keeps the running total in step so repeated calls don't exceed the configured count.
-		QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef += number;
+		placedBoxCount += number;
 		return number;
 	}
 }

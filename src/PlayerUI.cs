@@ -47,7 +47,7 @@ public partial class PlayerUI : MonoBehaviour
 		QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60 = QUAREFEN_81cb70390a65c99792e262e349d578d598f48144 + QUAREFEN_fedc2a45bc1873bccfc121092b620c36da193b9c;
 		willGrantExp = RuntimeServices.UnboxInt32(grantExp);
 		QUAREFEN_d59f4b5eedf3e618631874e8247ccdce01603027 = (int)(81f + QUAREFEN_fb15d4d7876219118c48817759d2e6ea46727ea8);
-		QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
+		strikeStepsLeft = 3;
 		QUAREFEN_c8895d5d4c9df66ceb609f7a56111a2de70abb8c = QUAREFEN_92ab96bf78edbb5fff63da645b44b012761343b1 + QUAREFEN_9d6cfe1e52dd00c0016bdfd3e3cf9d1c32981ae3;
 		QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9 = rulesScript;
 		QUAREFEN_a04fdd3fd5282af60a9fa23b9885f80e9515a768 = QUAREFEN_fcbce37a17357de44deee98c567f54bd1046a014 - QUAREFEN_81cb70390a65c99792e262e349d578d598f48144;
@@ -105,12 +105,12 @@ public partial class PlayerUI : MonoBehaviour
 		float baseOffset = -65f;
 		// Scale and position are first restored to their stored values, so repeated calls start
 		// from the same base instead of adding shifts onto an already moved transform.
-		transform.localScale = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+		transform.localScale = restingScale;
 		QUAREFEN_0e758d526afea399b00d31397e128cbdd88729bc = 106;
-		transform.localPosition = QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+		transform.localPosition = restingPosition;
 		QUAREFEN_b51a66df4a7f2e39d449750e7d670179f20d9b31 = QUAREFEN_3de3db9f77ee1393e37b49d3e4e32ae26f90ff5e + QUAREFEN_a04fdd3fd5282af60a9fa23b9885f80e9515a768;
-		float scaleX = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.x;
-		float scaleZ = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.z;
+		float scaleX = restingScale.x;
+		float scaleZ = restingScale.z;
 		// A width attribute replaces the stored X scale. The value is parsed as a float from the
 		// attribute string, so a malformed entry fails here rather than later.
 		if (wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_43dd45b3582675e54baa26a4f6e9a43e438e9b2ff())) {
@@ -135,7 +135,7 @@ public partial class PlayerUI : MonoBehaviour
 		transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, transform.localPosition.z + scaleZ / 2 - (0.5f));
 		QUAREFEN_3de3db9f77ee1393e37b49d3e4e32ae26f90ff5e = (int)baseOffset;
 		// Only X and Z take the attribute values; Y keeps the stored scale.
-		transform.localScale = new Vector3(scaleX, QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.y, scaleZ);
+		transform.localScale = new Vector3(scaleX, restingScale.y, scaleZ);
 		QUAREFEN_5870f8556395bcabba7489674f0f7eb287f699d4 = (int)(34 + QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60);
 	}
 

@@ -67,7 +67,7 @@ public partial class PlayerWeaponController
 
 	static class audioSource
 	{
-		public static float VolumeWithDecayAndListener(Vector3 position) { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(position); }
+		public static float VolumeWithDecayAndListener(Vector3 position) { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(position); }
 	}
 
 	// The plain copy of a value kept beside its encoded twin.

@@ -16,10 +16,10 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
 	public static float QUAREFEN_3901aa8df33b44457e74ddce47b5f60ac9b4c5ee;
 	public static float QUAREFEN_3b43398cd63b8ea7cef9487df28900f7c9c3439f;
 	[System.NonSerialized] public Vector3 QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
-	[System.NonSerialized] public Vector3 QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+	[System.NonSerialized] public Vector3 restingPosition;
 	public static int QUAREFEN_4d75b19cf4b571591d4bfcf494ac85e9fcd4b263;
 	[System.NonSerialized] public bool QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4;
-	[System.NonSerialized] public int QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7;
+	[System.NonSerialized] public int strikeStepsLeft;
 	public static float QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7;
 	public static float QUAREFEN_60ec523230f52818300a40c7665419553b038a87;
 	public static float QUAREFEN_6267983f2467cbca7e8d4d3e0b471cf311f83d50;
@@ -45,7 +45,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
 	public static float QUAREFEN_bf88f972f642f9100648db665bd51643b2240642;
 	[System.NonSerialized] public float QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
 	public static float QUAREFEN_d36be3d9651da3656e9cd9e4965272cdb01a9c5e;
-	[System.NonSerialized] public Vector3 QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+	[System.NonSerialized] public Vector3 restingScale;
 	public static float QUAREFEN_e5e9dd741368f5ebaec11f85d31193aedaa89542;
 	public static float QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29;
 	[System.NonSerialized] public int QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41;

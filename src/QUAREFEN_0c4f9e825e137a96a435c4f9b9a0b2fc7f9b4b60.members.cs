@@ -2,22 +2,22 @@ using UnityEngine;
 
 // The hit box's life, as its twins ChainsawProj and QUAREFEN_32887123 lead it: Awake keeps the
 // resting scale and place (ApplyScale starts from them) and hides the box; QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c shows it for
-// QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 physics steps, in which OnTriggerStay lists the enemies and the players it may strike
+// strikeStepsLeft physics steps, in which OnTriggerStay lists the enemies and the players it may strike
 // (flag true for a player); then QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6 deals the damage once and hides it.
 public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
 {
     public virtual void Awake()
     {
         gameObject.layer = 10;
-        QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5 = transform.localScale;
-        QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43 = transform.localPosition;
+        restingScale = transform.localScale;
+        restingPosition = transform.localPosition;
         gameObject.SetActive(false);
     }
 
     public virtual void FixedUpdate()
     {
-        QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7--;
-        if (QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 <= 0)
+        strikeStepsLeft--;
+        if (strikeStepsLeft <= 0)
         {
             if (gameObject.activeSelf) QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
             gameObject.SetActive(false);

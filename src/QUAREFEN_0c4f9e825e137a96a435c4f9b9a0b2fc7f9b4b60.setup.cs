@@ -87,7 +87,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		QUAREFEN_e5e9dd741368f5ebaec11f85d31193aedaa89542 = (float)(59 - QUAREFEN_5ee2da06542546fee70b3913a685c4c4f453fff7);
 		willGrantExp = RuntimeServices.UnboxInt32(grantExp);
 		QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff = 10.25f;
-		QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
+		strikeStepsLeft = 3;
 		QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1 = QUAREFEN_bf88f972f642f9100648db665bd51643b2240642 + QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff;
 		// The payload is kept as the object it was passed as, without unboxing.
 		QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9 = payload;
@@ -147,13 +147,13 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		float seedB = 15.5f;
 		// Start from the stored base scale and position on every call, so repeated setups never
 		// stack the length offset below.
-		transform.localScale = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+		transform.localScale = restingScale;
 		QUAREFEN_b1839b3ef80a0a56ab77dca93028a588259e357f = (float)(64 - QUAREFEN_b1839b3ef80a0a56ab77dca93028a588259e357f);
-		transform.localPosition = QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+		transform.localPosition = restingPosition;
 		QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221 = (int)seedA;
 		// These default to the base scale when the weapon has no width or length attribute.
-		float x = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.x;
-		float z = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.z;
+		float x = restingScale.x;
+		float z = restingScale.z;
 		// The width attribute is optional. When it is present, its string value replaces the
 		// default x.
 		if (wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_43dd45b3582675e54baa26a4f6e9a43e438e9b2ff()))
@@ -185,7 +185,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002 = (int)(QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002 + QUAREFEN_b4e9a86c8ed5f2b87297dd69c8659d9d2aa66221);
 		// Scale is set after the position, but the position math above uses only z and not the
 		// transform's scale, so the order of these two steps does not matter.
-		transform.localScale = new Vector3(x, QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.y, z);
+		transform.localScale = new Vector3(x, restingScale.y, z);
 		QUAREFEN_1c7a4921031c58b0adec0d882b413054fc492421 = (int)seedB;
 	}
 	private static void ShuffleStateC(object arg0, object arg1, object arg2, object arg3, object arg4)

@@ -97,7 +97,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 					}
 					// The reported direction is the target's backward vector, the negation of its
 					// forward.
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.position), QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageScale, QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.forward * (-1.0f), hitKind);
+					CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.position), QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageScale, QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.forward * (-1.0f), hitKind);
 					QUAREFEN_a7a5c13660169118c3238b3a7475efa33fdb518c = ((int)((QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 - QUAREFEN_e5e9dd741368f5ebaec11f85d31193aedaa89542)));
 				}
 				// This runs only when the target belongs to player 0, the attacker does not, and

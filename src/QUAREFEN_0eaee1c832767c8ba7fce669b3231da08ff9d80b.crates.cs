@@ -16,18 +16,18 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 		// The prefab key is read before the old crates are cleared, so one key serves the whole
 		// run even across the frame yields.
 		string exteriorKey = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
-		QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+		placedBoxCount = 0;
 		// Entries that Unity has already destroyed test false as Objects and are skipped, so stale
 		// references in the pool list are harmless here.
-		if((QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995).Count > 0)
+		if((refillBoxPool).Count > 0)
 		{
-			for(int index = 0;index < QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count;index++)
+			for(int index = 0;index < refillBoxPool.Count;index++)
 			{
-				if((bool)((UnityEngine.Object)QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[index]))
-					UnityEngine.Object.Destroy((UnityEngine.Object)QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[index].gameObject);
+				if((bool)((UnityEngine.Object)refillBoxPool[index]))
+					UnityEngine.Object.Destroy((UnityEngine.Object)refillBoxPool[index].gameObject);
 			}
 		}
-		(QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995).Clear();
+		(refillBoxPool).Clear();
 		QUAREFEN_98f0af004e4023169a6ce6b498cb3c286981a429 = 75.75f + QUAREFEN_805ae788bb8af6dd9050916e5c471023e763beca;
 		// Waits one frame so the Destroy calls above take effect before new instances are made.
 		yield return (object)null;
@@ -70,8 +70,8 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 			QUAREFEN_f5838f881d65f50e11de2d07324f10248e1eaca6 = (int)thirdValue;
 			// The check runs before the add, so the pool can reach 41 entries. A pool of 0..40
 			// still accepts one more, for example 40 then 41.
-			if((QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995).Count <= 40)
-				QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[index]);
+			if((refillBoxPool).Count <= 40)
+				refillBoxPool.Add(spawned[index]);
 		}
 		int placed = 0;
 		// Stops at boxCount or when candidates run out, whichever comes first. With 700 valid
@@ -100,22 +100,22 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 			QUAREFEN_805ae788bb8af6dd9050916e5c471023e763beca = -2.5f;
 			// A placed crate moves to the shown list. It is taken out of the hidden pool below, so
 			// one object is never in both.
-			QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(available[pick]);
+			placedBoxes.Add(available[pick]);
 			QUAREFEN_14eeb4aa6a78e50337e5763e63b6bcb603a4658f = 34f;
-			if((QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995).Contains(available[pick]))
-				QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(available[pick]);
+			if((refillBoxPool).Contains(available[pick]))
+				refillBoxPool.Remove(available[pick]);
 			// Removing the pick ensures the same instance cannot be chosen twice.
 			available.RemoveAt(pick);
 			QUAREFEN_06b31d0e33d068f3dcb12939f1f718160c9dff36 = (int)fourthValue;
 			// This counter was reset to 0 at the start, so it ends up equal to placed.
-			QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef++;
+			placedBoxCount++;
 			QUAREFEN_e250797a7d589686c40210c70a0099ac38282ee8 = 19.25f - QUAREFEN_c24d0d67d012b32e85dd8bc2768d84086a1414fa;
 			placed++;
 		}
 		// Unpicked candidates that are not in the pool are destroyed. Only hidden pool members
 		// survive, still inactive.
 		for(int index = 0;index < available.Count;index++)
-			if(!(QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995).Contains(available[index]))
+			if(!(refillBoxPool).Contains(available[index]))
 				UnityEngine.Object.Destroy((UnityEngine.Object)available[index]);
 		yield return (object)null;
 		QUAREFEN_c241741d39ddba12074eb5cda41edb07f9f94f68 = 25f + QUAREFEN_e4dacc95bd77b8b405ce19804ab853e21ad2ddb0;

@@ -30,7 +30,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         // The adjustment runs only when more than 15 real seconds have passed since the last
         // stored timestamp and the one-shot flag is false. A call 10 seconds after the previous
         // one skips it; one after 20 seconds applies it.
-        if(!(Time.realtimeSinceStartup - QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 <= 15) && !QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e)
+        if(!(Time.realtimeSinceStartup - lastEntryTime <= 15) && !firstEntry)
         {
             if(!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef)
             {
@@ -51,12 +51,12 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         }
         // This flag suppresses the adjustment for exactly one call. Clearing it here means the
         // next call is checked normally again.
-        if(QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e)
-            QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e = false;
+        if(firstEntry)
+            firstEntry = false;
         // The timestamp is updated on every call, even when no adjustment happened, so the
         // interval is always measured from the most recent relocation. realtimeSinceStartup is
         // used because it keeps counting when Time.timeScale is 0.
-        QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 = Time.realtimeSinceStartup;
+        lastEntryTime = Time.realtimeSinceStartup;
         QUAREFEN_7a848e0e333758fe515f3f8648e085af56f40b4b = (System.Int32) timeSeed;
         GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         // Making the body kinematic stops physics from moving the player while the scene is reset

@@ -20,7 +20,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         bool[] assigned = new bool[RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(renderers, "length"))];
         if (!RuntimeServices.ToBool(keepOrder))
         {
-            QUAREFEN_749909f574d87398e52afb09be72f20eadbe6be8 = new int[UnityScript.Lang.Extensions.get_length(mats)];
+            materialPicks = new int[UnityScript.Lang.Extensions.get_length(mats)];
             bool[] used = new bool[UnityScript.Lang.Extensions.get_length(mats)];
             for (int i = 0; i < UnityScript.Lang.Extensions.get_length(mats); i++)
                 {
@@ -31,11 +31,11 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                     {
                     // Assumes the draw is inclusive of both bounds. With 4 materials it draws
                     // 0..3, so every index can appear once.
-                    QUAREFEN_749909f574d87398e52afb09be72f20eadbe6be8[i] = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length(mats) - 1);
+                    materialPicks[i] = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length(mats) - 1);
                     QUAREFEN_1f6f356593bdd3297750614f801dbb1b7f8e22ba = (83 + QUAREFEN_87fb19a270b47d9403ea7a9b84eda85994c3f081);
-                    if (!used[QUAREFEN_749909f574d87398e52afb09be72f20eadbe6be8[i]])
+                    if (!used[materialPicks[i]])
                         {
-                        used[QUAREFEN_749909f574d87398e52afb09be72f20eadbe6be8[i]] = true;
+                        used[materialPicks[i]] = true;
                         break;
                         }
                     }
@@ -58,7 +58,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                     // Maps through the permutation rather than drawing anew, so two renderers
                     // sharing a material still share one afterwards. For example, with permutation
                     // [2,0,1], every renderer using mats[0] receives mats[2].
-                    RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { c }), "sharedMaterial", mats[QUAREFEN_749909f574d87398e52afb09be72f20eadbe6be8[index]]);
+                    RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { c }), "sharedMaterial", mats[materialPicks[index]]);
                     QUAREFEN_d2e4bc40c88e681dc598ce4eae3d5b280409a7bc = -27.75f;
                     }
             }

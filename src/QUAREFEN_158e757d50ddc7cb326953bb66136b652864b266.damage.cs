@@ -210,7 +210,7 @@ public partial class QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266 : MonoBeh
 									{
 										clc.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cle.explosionDamage * 5 * ckl * cld, 0, false, cle.memberID, cle.playerNum, false);
 										QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266.QUAREFEN_bc44eace2c4b763055fa1893a3434d809ff295cc = -58.5f;
-										QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(cle.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cle.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[ckr].transform.position), cle.explosionDamage * 5 * ckl * cld, cle.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[ckr].transform.forward * -1f, 0);
+										CombatEffects.ShowDamageNumber(cle.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cle.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[ckr].transform.position), cle.explosionDamage * 5 * ckl * cld, cle.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[ckr].transform.forward * -1f, 0);
 										QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266.QUAREFEN_4fb03e6312ccfa2d595a2026da6c1e95818de4e7 = 85 + QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266.QUAREFEN_6321c09206796124eeb9a1e58afa7716f6918491;
 									}
 									else

@@ -45,7 +45,7 @@ public partial class QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266 : MonoBeh
         QUAREFEN_0c217ec346fe42ebbdcdfebfc24786e8a759222e.Explode();
         QUAREFEN_a15b54e767056fb2d493a3bc45005cadd03d1c47 = (int) (QUAREFEN_b999ddad8b74c3a18ea1b8be3abb54329d795ffc - QUAREFEN_6e4533b934127543d99f3180d24987a875ab4f41);
         if (audioComponent) {
-            audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
             audioComponent.pitch = 0.8f+(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0,4)*(0.1f));
             QUAREFEN_2bf733581b19caa8a81e6a74a50c99601b669ca2 = (int) (16.0f - QUAREFEN_6e69bce6ae943d31052710cdaeaefeae7c25e4e9);
             audioComponent.Play();

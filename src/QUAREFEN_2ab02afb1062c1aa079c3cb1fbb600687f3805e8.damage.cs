@@ -253,7 +253,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		}
 		// This total counts the shield share plus the health share after the minimums were
 		// applied, not the incoming damage.
-		QUAREFEN_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e.QUAREFEN_03b12c2cb5a0aa31f8aaf1619f735e186718a7cd(healthDamage + shieldDamage);
+		DamageTotal.AddToTotal(healthDamage + shieldDamage);
 		QUAREFEN_d560ea1d8a9e40364d85fc3bb3f131a6aa6055cc = (int)(9.5f + QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa);
 		// Damage is summed per attacker only for positive ids. The sums are long so that a long
 		// run cannot overflow them.
@@ -314,7 +314,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			QUAREFEN_5b5659b930e9033d1487c46c866b44fcf557db99 = 136f;
 			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
 			QUAREFEN_5f42b20e520d12bfafaa681cb1301dba41cac8f2 = -7.5f;
-			QUAREFEN_ca999dfe332043a18d067917c7dc7570500e81af();
+			ForgetSearchedObjects();
 			QUAREFEN_251252a0a02574c6632ea2c40e9ab1525d9bd020 = (int)(QUAREFEN_813c25a13a37f76dbd940891dfe2d1c14a65718f - QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa);
 			SecurePrefsAccess.CheckProfileHash();
 			QUAREFEN_41c3ff3fa1317abbf1d5668ca8dd4edef35258e0 = (int)(QUAREFEN_52fb998a995cfc24a19734101e2e1a9c514a65e4 - QUAREFEN_52fb998a995cfc24a19734101e2e1a9c514a65e4);

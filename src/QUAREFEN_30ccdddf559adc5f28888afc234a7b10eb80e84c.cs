@@ -24,7 +24,7 @@ public partial class QUAREFEN_30ccdddf559adc5f28888afc234a7b10eb80e84c : MonoBeh
       ((Component) this).SendMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8332013780b16f4cf53a77989f9baeaa70508b50f());
       if ((UnityEngine.Object) ((Component) this).GetComponent(typeof (AudioSource)))
       {
-        ((AudioSource) ((Component) this).GetComponent(typeof (AudioSource))).volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((Component) this).transform.position);
+        ((AudioSource) ((Component) this).GetComponent(typeof (AudioSource))).volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(((Component) this).transform.position);
         ((AudioSource) ((Component) this).GetComponent(typeof (AudioSource))).pitch = 0.8f + (float) ((float) QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.100000001490116);
         ((AudioSource) ((Component) this).GetComponent(typeof (AudioSource))).Play();
       }

@@ -113,7 +113,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
 
                     // The screen position comes from the cached main camera. The impact direction
                     // is the reverse of the target's own forward vector.
-                    QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.position), QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageScale, QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.forward * -1, impactType);
+                    CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.position), QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageScale, QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[lastIndex].transform.forward * -1, impactType);
                     QUAREFEN_bb2b7989e972fdd66e27ef3156fec73cbb74f4c1 = (int)(QUAREFEN_db8e595764b4acf2fd778393e212d0f44629104b - QUAREFEN_5095ee8cd51edcfb4b85ec5e1e8a26afa44786a8);
                 }
 

@@ -10,7 +10,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// <summary>
     /// Saves the barricade log as one comma-separated list of keys whose values are above 0.
     /// </summary>
-    private static void QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7()
+    private static void WriteBarricadeLog()
     {
         Hashtable filteredLog;
         object entry;
@@ -343,7 +343,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 QUAREFEN_bcba6d928f073262539b310b6fa0b3c81be67b3c = 8;
                 QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(((System.Object)(true)));
                 QUAREFEN_ffdd9b6a5d19feb86d4bfcf16f33880c17deafea = (QUAREFEN_91a94768eaeff90a1fabbeb01364b8bb95cd0976 + QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
-                QUAREFEN_ca999dfe332043a18d067917c7dc7570500e81af();
+                ForgetSearchedObjects();
                 QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = (8 + QUAREFEN_7dc0d380e991fd6b0ac1b5d996ad4fa96fab7c10);
                 // The saves run in a fixed order, and the stored "0" value is written before the
                 // later save calls so they include the reset value.

@@ -13,7 +13,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         QUAREFEN_238a9e6408775babae907530670712d42364047f = 77;
         QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(true);
         QUAREFEN_55e7548c0c2aee757ee0e363e553bb133d3c03bf = 109;
-        QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true);
+        SendStateMessage(true);
         QUAREFEN_cbb6aba3498ce4ed58bc5e46afc266cd497f2e6a = 0;
     }
 
@@ -39,7 +39,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         // The reset runs only while the multiplayer link reports connected.
         if (SFSObject.isConnected)
         {
-            QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(false, 0, 0, true);
+            SendStateMessage(false, 0, 0, true);
             // The cast to int truncates toward zero, so -34.25 is stored as -34.
             QUAREFEN_0da76991b21dbfe9bd2187a1bfc4acc8f3ae6b5c = (int)(resetValue);
         }
@@ -77,7 +77,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
 
     public static void QUAREFEN_d992ad47260ca892e043445cda83a725efbd12bf()
     {
-        QUAREFEN_b4aaef59330ade81220745f8d9cd575e4591039e();
+        SendFirstStateMessage();
         QUAREFEN_6f71e32f16bbb22680e6ff1c46f83703eb83e1e0 = QUAREFEN_409933267fd94d0f62400e5c359680388449b17b - QUAREFEN_2c8ba72cca7d5c33b0e778afb19c77d36ff8c0ae;
     }
 }

@@ -98,7 +98,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 				UnityEngine.Vector3 positionForZ = item.transform.position;
 				line = Boo.Lang.Runtime.RuntimeServices.op_Addition(withY, positionForZ.z.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()));
 				UnityScript.Lang.UnityRuntimeServices.Update(enumerator, item);
-				QUAREFEN_35379b1595a394552693812dd5e037d7c27a6a6b(line);
+				RecordSearchedObject(line);
 				// Release happens only after the line is logged, so the description and position
 				// still reflect the object before release.
 				component.QUAREFEN_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, true);

@@ -225,7 +225,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		
 		// The amount recorded and credited is health damage plus shield absorbed. It does not
 		// include the amount lost to the reduction augment.
-		QUAREFEN_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e.QUAREFEN_03b12c2cb5a0aa31f8aaf1619f735e186718a7cd(damage+absorbed);
+		DamageTotal.AddToTotal(damage+absorbed);
 		
 		QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa = (int)(48f - QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41);
 		// Damage adds up per attacker across hits. The totals are stored as long so that long runs
@@ -273,7 +273,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 				QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = 98-QUAREFEN_3e7aa3964c4804d2792cefa84d1bc3e60767a2f5;
 				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
 				QUAREFEN_46c63fd822316e07786ed20bc913e2f1f1763324 = 54;
-				QUAREFEN_ca999dfe332043a18d067917c7dc7570500e81af();
+				ForgetSearchedObjects();
 				QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 = 59;
 				SecurePrefsAccess.CheckProfileHash();
 				QUAREFEN_a8dc3b7b28c6c33c2166e9bc5b7f5ae788aa7525 = 41.25f;

@@ -198,12 +198,12 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// The public name of the SmartFox state message; a one-argument call sends no values and is
     /// no reset.
     /// </summary>
-    public static void QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object sendFlag)
+    public static void SendStateMessage(object sendFlag)
     {
         QUAREFEN_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(sendFlag, 0, 0, false);
     }
 
-    public static void QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object sendFlag, object firstValue, object secondValue, object isReset)
+    public static void SendStateMessage(object sendFlag, object firstValue, object secondValue, object isReset)
     {
         QUAREFEN_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(sendFlag, firstValue, secondValue, isReset);
     }
@@ -211,7 +211,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// <summary>
     /// The nine-argument travel; the readable twin MapTransfer holds its body.
     /// </summary>
-    public static void QUAREFEN_c447c7f079669466301d4301caa67d6c066b6798(object mx, object my, object x, object z, object angle, object areaName, object areaId, object areaTag, object entranceNum)
+    public static void TravelToMap(object mx, object my, object x, object z, object angle, object areaName, object areaId, object areaTag, object entranceNum)
     {
         MapTransfer.ChangeMap(mx, my, x, z, angle, areaName, areaId, areaTag, entranceNum);
     }
@@ -232,7 +232,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// Records a searched object's key (three stored values and its position, the form both
     /// SearchBox and the tracked-object flush build), so a later Setup finds it searched.
     /// </summary>
-    public static void QUAREFEN_35379b1595a394552693812dd5e037d7c27a6a6b(string objectKey)
+    public static void RecordSearchedObject(string objectKey)
     {
         if (objectKey == null || objectKey.Length == 0) return;
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(searchedObjects[objectKey], true)) return;
@@ -244,7 +244,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// Second session tick: writes the searched-objects record under the keys that
     /// LoadSearchedObjects reads, once for each change. At most as many keys as the list holds.
     /// </summary>
-    static void QUAREFEN_414c21b93e603adc59b1db288ee1824aea074915()
+    static void WriteSearchedObjects()
     {
         if (!searchedObjectsDirty) return;
         searchedObjectsDirty = false;
@@ -264,24 +264,24 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// Saves the session's records: the barricade log (trimmed to the stage) and the searched
     /// objects. Menu actions and the start of a search call it.
     /// </summary>
-    public static void QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a()
+    public static void SaveSessionRecords()
     {
         QUAREFEN_ddffcbe85b8620a53043229c088beee480f0c28a();
-        QUAREFEN_1ec5591980f316856ddd3e972c0c4fa7c0e9774e();
+        SaveSearchedObjects();
     }
 
     /// <summary>
     /// Saves the searched-objects record now if it changed.
     /// </summary>
-    public static void QUAREFEN_1ec5591980f316856ddd3e972c0c4fa7c0e9774e()
+    public static void SaveSearchedObjects()
     {
-        QUAREFEN_414c21b93e603adc59b1db288ee1824aea074915();
+        WriteSearchedObjects();
     }
 
     /// <summary>
     /// Reloads the saved records (barricade log, searched objects) after a menu action.
     /// </summary>
-    public static void QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4()
+    public static void ReloadSessionRecords()
     {
         QUAREFEN_17f198766162b0ae0d3517dfe9ac713c29cb287e();
         QUAREFEN_a82aef368bd91f7825cd2d65bea785da5eccd370();
@@ -291,19 +291,19 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// Progress reset from the menu: clears the searched-objects record and its save, and with
     /// clearLog also the barricade log and its save.
     /// </summary>
-    public static void QUAREFEN_237f6d3f92d57eead47087d82764067c427ab44e(bool clearLog)
+    public static void ResetSessionRecords(bool clearLog)
     {
         ResetSearchedObjects();
         searchedObjectsDirty = false;
         if (!clearLog) return;
         barricadeLog.Clear();
-        QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7();
+        WriteBarricadeLog();
     }
 
     /// <summary>
     /// At the end of a held round the searched objects of the stage are forgotten.
     /// </summary>
-    static void QUAREFEN_ca999dfe332043a18d067917c7dc7570500e81af()
+    static void ForgetSearchedObjects()
     {
         ResetSearchedObjects();
         searchedObjectsDirty = false;
@@ -312,9 +312,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// <summary>
     /// Readies the state message: a first send of the current state.
     /// </summary>
-    static void QUAREFEN_b4aaef59330ade81220745f8d9cd575e4591039e()
+    static void SendFirstStateMessage()
     {
-        QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true);
+        SendStateMessage(true);
     }
 
     /// <summary>
@@ -333,7 +333,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// <summary>
     /// Volume for a sound at pos: full at the listening camera, fading to silence 60 units away.
     /// </summary>
-    public static float QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(Vector3 pos)
+    public static float SoundVolumeAt(Vector3 pos)
     {
         Camera listener = Camera.main;
         if (!listener) return 1f;

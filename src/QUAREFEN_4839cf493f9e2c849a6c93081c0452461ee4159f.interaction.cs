@@ -142,7 +142,7 @@ private static void QUAREFEN_bc208fd230fcb55ad3d0467b663c17cd85f3f535 (object ar
 /// <summary>
 /// Restores cable states from the barricade log for the current stage.
 /// </summary>
-public static void QUAREFEN_a195c4fa47d715286b25fa9f874e0cbff135446d () {
+public static void RestoreCableStates () {
 	float _66_temp2_temp_for_ending_b = 72.5f ;
 	QUAREFEN_06238b434eea9d5e7091ca82b6fe7ad94477e918();
 	QUAREFEN_bfcb310fb4cb802cabc7c15b6b458fb1e6225995 = (int) _66_temp2_temp_for_ending_b;
@@ -283,7 +283,7 @@ private static void QUAREFEN_24e7727c250bd67c7033cc101646f68495553950 (object ar
 /// Trims the log to the current stage and saves the active entries.
 /// </summary>
 public static void QUAREFEN_ddffcbe85b8620a53043229c088beee480f0c28a () {
-	QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7();
+	WriteBarricadeLog();
 	QUAREFEN_53d39c67b727cb2e945515c1cf6c04cf7e87adbe = (int) (20 + QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432);
 	return;
 }
@@ -295,7 +295,7 @@ private static void QUAREFEN_683a463c788e89b582d238829c4d0edcf10d45be (object ar
 	return;
 }
 
-private static void QUAREFEN_f2a2cf10feb97a667c1c429d7ec2312b052a7dd7 () {
+private static void WriteBarricadeLog () {
 	float _217_temp2_temp_for_ending = -13.25f ;
 	// The log is only trimmed once it holds more than 10 keys; a log with 10 keys or fewer is
 	// saved whole, including entries from other stages.

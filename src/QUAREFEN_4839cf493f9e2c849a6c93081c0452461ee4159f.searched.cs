@@ -30,6 +30,6 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     }
     
     public static void QUAREFEN_c960193a47e0c5868c35be71c25af498b2df3d58() {	
-        QUAREFEN_414c21b93e603adc59b1db288ee1824aea074915();
+        WriteSearchedObjects();
     }
 }

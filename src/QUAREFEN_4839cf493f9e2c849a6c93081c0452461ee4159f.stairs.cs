@@ -101,7 +101,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                 string entryText = prefix + position.x.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()) + " "
                     + position.y.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf()) + " "
                     + position.z.ToString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8777b38aa99ea616bdbe8ee98e8df34296b35aecf());
-                QUAREFEN_35379b1595a394552693812dd5e037d7c27a6a6b(entryText);
+                RecordSearchedObject(entryText);
                 component.QUAREFEN_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, true);
             }
         }

@@ -271,11 +271,11 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     
                     QUAREFEN_e623a16b961dcfdbe4ac862259ebf14bac4b93d3 = (int)(35 - QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84);
                     // This entry uses a literal string key, unlike the computed keys around it.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981["QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 );
+                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981["QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 );
                     QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa = (int)(QUAREFEN_46c63fd822316e07786ed20bc913e2f1f1763324 - QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21);
                     // The value is reset to 0 right after it is copied into the message, so each
                     // accumulated amount is sent only once.
-                    QUAREFEN_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( 0 );
+                    DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( 0 );
                     QUAREFEN_ad7595e0381a3e23cc68330df1c9d8e913a13b5f = (int)(7 * 8 + 2f - QUAREFEN_bfcb310fb4cb802cabc7c15b6b458fb1e6225995);
 
                     // Team fields are filled only when the state flag is off. Otherwise they are

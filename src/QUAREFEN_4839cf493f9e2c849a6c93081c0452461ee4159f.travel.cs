@@ -24,11 +24,11 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         QUAREFEN_ad7595e0381a3e23cc68330df1c9d8e913a13b5f = (int)secondValue;
     }
 
-    public static void QUAREFEN_1364a67f5b47b400189da0c7899738d6ace1c492(object mx, object my, object x, object z, object angle)
+    public static void RequestMapTravel(object mx, object my, object x, object z, object angle)
     {
         // Position-only request: the target slot gets string.Empty and targetX, targetY and
         // entranceNum get boxed zeros, so the loader receives all nine arguments.
-        QUAREFEN_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, string.Empty, (object) 0, (object) 0, (object) 0);
+        TravelToMap(mx, my, x, z, angle, string.Empty, (object) 0, (object) 0, (object) 0);
         QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84 = -31;
     }
 
@@ -58,10 +58,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// <summary>
     /// Target-only request: the five position and angle slots are sent as boxed int zeros.
     /// </summary>
-    public static void QUAREFEN_1364a67f5b47b400189da0c7899738d6ace1c492(object target, object targetX, object targetY, object entranceNum)
+    public static void RequestMapTravel(object target, object targetX, object targetY, object entranceNum)
     {
         // The zeros are boxed ints, not floats, so a receiver that unboxes them must expect int.
-        QUAREFEN_c447c7f079669466301d4301caa67d6c066b6798((object) 0, (object) 0, (object) 0, (object) 0, (object) 0, target, targetX, targetY, entranceNum);
+        TravelToMap((object) 0, (object) 0, (object) 0, (object) 0, (object) 0, target, targetX, targetY, entranceNum);
         // This runs only after the loader call returns, so the sum uses the counter values as they
         // were after that call.
         QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41 = QUAREFEN_cf60716efb6abfdfffe0359073bf4df83219399f + QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21;
@@ -82,10 +82,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// to the shared loader unchanged, in the same order. Afterwards it sets the counter to 2,
     /// because the cast from 2.25f truncates.
     /// </summary>
-    public static void QUAREFEN_1364a67f5b47b400189da0c7899738d6ace1c492(object mx, object my, object x, object z, object angle, object target, object targetX, object targetY, object entranceNum)
+    public static void RequestMapTravel(object mx, object my, object x, object z, object angle, object target, object targetX, object targetY, object entranceNum)
     {
         float firstValue = 2.25f;
-        QUAREFEN_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, target, targetX, targetY, entranceNum);
+        TravelToMap(mx, my, x, z, angle, target, targetX, targetY, entranceNum);
         QUAREFEN_dea35510dde15deea41b2bb4faa1c535c8986476 = (int)firstValue;
     }
 

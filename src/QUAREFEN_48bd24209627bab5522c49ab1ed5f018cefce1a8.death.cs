@@ -91,7 +91,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
         QUAREFEN_24082b491544e9c1e00d61a675ac02d2fdf780dd = (92 + QUAREFEN_3b82d4b195dab8014fc4a5ec37b96c647c313285);
         // Volume is computed from this object's position, not the listener's, so a distant death
         // plays quieter.
-        audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+        audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
         QUAREFEN_faef42191f394c248d988ddf4b4ec88a8766fd70 = 99f;
         audioSource.Play();
         QUAREFEN_541c41c5a3a654e694fd85d8aa40f93096e15569 = ((int) (QUAREFEN_2d2b78a08bcb50b3685543c58f62f8e064f5e585 + QUAREFEN_3753362430e26ae00a6083bd7f947a2cf4b0e369));
@@ -156,7 +156,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
             audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
             QUAREFEN_d5628d9fbf3da0b4f6e1b858aa0f6a3b946dff62 = 147.75f;
             // As above, volume is taken from this object's position, not from the corpse.
-            audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+            audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
             QUAREFEN_62add16409abac3724ce0c5c7dc8f58f7fca801e = ((int) (75 - QUAREFEN_1e92026e8683b04c52883e139393bfd3d57f363c));
             audioSource.Play();
             QUAREFEN_3a27cf4d4607062302410e64102545d1ff81b6dd = (6 + QUAREFEN_6a7e30022dd024c1d83d3a33718ce7b42b0cd80b);

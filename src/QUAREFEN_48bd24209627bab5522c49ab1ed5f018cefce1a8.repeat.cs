@@ -196,7 +196,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 				// frames.
 				audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_24082b491544e9c1e00d61a675ac02d2fdf780dd = (float)((92 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_3b82d4b195dab8014fc4a5ec37b96c647c313285));
-				audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)owner).transform.position);
+				audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(((UnityEngine.Component)owner).transform.position);
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_faef42191f394c248d988ddf4b4ec88a8766fd70 = ((float)(((99f)))) +0f;
 				audioSource.Play();
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_541c41c5a3a654e694fd85d8aa40f93096e15569 = (int)((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_2d2b78a08bcb50b3685543c58f62f8e064f5e585 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_3753362430e26ae00a6083bd7f947a2cf4b0e369));
@@ -256,7 +256,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 					QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_bf006b067df5e67993df4a8d8ef60df753d4b9a1 = (int)((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_8c790f2b8d4e9b71b6f6dadff43fb097a0cefbe6 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_be1a358a339b33f471493912d20fcdc44df0b066));
 					audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 					QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_d5628d9fbf3da0b4f6e1b858aa0f6a3b946dff62 = ((float)(((147.75f)))) +0f;
-					audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)owner).transform.position);
+					audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(((UnityEngine.Component)owner).transform.position);
 					QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_62add16409abac3724ce0c5c7dc8f58f7fca801e = (int)(((75 - QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_1e92026e8683b04c52883e139393bfd3d57f363c)));
 					audioSource.Play();
 					QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_3a27cf4d4607062302410e64102545d1ff81b6dd = (float)((6 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_6a7e30022dd024c1d83d3a33718ce7b42b0cd80b));

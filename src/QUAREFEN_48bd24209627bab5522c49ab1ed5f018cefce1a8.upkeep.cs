@@ -166,7 +166,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 			// The effect spawns 1.5 units above the character's origin, and only when wDbg is off.
 			if (!wDbg)
 			{
-				QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
+				CombatEffects.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
 				this.QUAREFEN_e7e613547430e877e3fb55d2415ffc098a24820d = this.QUAREFEN_a4295631ca6a71f9ae028caedeb40f7e96e4480d - this.QUAREFEN_ad8ac88f7aee9f0e5a26f04b1e3b1d7a8842b704;
 			}
 			// The voice clip plays only when both the gating object and the audio source exist.
@@ -194,7 +194,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 				this.QUAREFEN_1b328105a0be7aa69259cb0e510e8242b1de0ec4 = this.QUAREFEN_8c790f2b8d4e9b71b6f6dadff43fb097a0cefbe6 + this.QUAREFEN_1b328105a0be7aa69259cb0e510e8242b1de0ec4;
 				// Volume is taken from the character's position, so the same hit can sound quieter
 				// or louder depending on where it happens.
-				this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.transform.position);
+				this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(this.transform.position);
 				this.QUAREFEN_f225736cda2ff77e5aa99576fb94ae52c35f340e = (int)secondValue;
 				this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
 				this.QUAREFEN_08e854d10fdcf98daeac7f22e6a7c2285f605774 = (int)(99.5f - this.QUAREFEN_6a7e30022dd024c1d83d3a33718ce7b42b0cd80b);
@@ -281,7 +281,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 			this.QUAREFEN_9841adc462f833a7ea4d216616ba94f25abddbff = 42;
 			if (!wDbg)
 			{
-				QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
+				CombatEffects.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac((transform.position + new Vector3(0, 1.5f, 0)), transform.rotation, effectIndex, effectFlag);
 				this.QUAREFEN_3b82d4b195dab8014fc4a5ec37b96c647c313285 = this.QUAREFEN_32c822b0538e72fed58d1818c938f716ec561053 - this.QUAREFEN_1b328105a0be7aa69259cb0e510e8242b1de0ec4;
 			}
 			if ((bool)(UnityEngine.Object)this.QUAREFEN_9fbcefc644d49bff229ba602a9c158b444842df0 && (UnityEngine.Object)this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0 != (UnityEngine.Object)null)
@@ -298,7 +298,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 				this.QUAREFEN_25c916fdd67591e216863d731c2ff9b604a7086a = 3;
 				this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				this.QUAREFEN_8c790f2b8d4e9b71b6f6dadff43fb097a0cefbe6 = 36.25f;
-				this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.transform.position);
+				this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(this.transform.position);
 				this.QUAREFEN_a4295631ca6a71f9ae028caedeb40f7e96e4480d = 42 + this.QUAREFEN_6a7e30022dd024c1d83d3a33718ce7b42b0cd80b;
 				this.QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
 				this.QUAREFEN_9841adc462f833a7ea4d216616ba94f25abddbff = (int)secondValue;

@@ -18,13 +18,13 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
     public int xxxhtml14;
     public float turnMulti = 1f;
     private QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b enemyComponents;
-    private UnityEngine.Transform QUAREFEN_21c2a6dd4911c00a06a5d2c18a8b84386da5150d;
-    private UnityEngine.Rigidbody QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850;
+    private UnityEngine.Transform selfTransform;
+    private UnityEngine.Rigidbody movementBody;
     private UnityEngine.GameObject QUAREFEN_f34b235d4bf47f92a50021290ecefe2885a7a154;
-    private UnityEngine.Transform QUAREFEN_993bb64e1a652777f2a979ae08226d1622bcf356;
+    private UnityEngine.Transform goalTransform;
     private int QUAREFEN_79e1e1b1491d03671fff5bb6ad5632ed74899deb;
     public UnityEngine.GameObject mathObject;
-    private UnityEngine.GameObject QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+    private UnityEngine.GameObject patrolPoint;
     [System.NonSerialized]
     public UnityEngine.GameObject target;
     private bool hasTarget;
@@ -89,7 +89,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
     private float QUAREFEN_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2;
     private bool QUAREFEN_01f4ba7a8d26792e554ec475dc0d4717a7bb8b6f;
     private UnityEngine.Quaternion QUAREFEN_65fd5cffd1e95f556b6949d1e0d11a55f2f43337 = UnityEngine.Quaternion.identity;
-    private bool QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = true;
+    private bool movementEnabled = true;
     private string QUAREFEN_e412cfa26507bd9485bd70c7493f3cea7be89e1e = string.Empty;
     [System.NonSerialized]
     public int QUAREFEN_0e5ae492b585dbda405f34e1346b6196696a8ae4;
@@ -398,7 +398,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         // The patrol point is offset from the enemy only on x and z, each by a value from Rand(-5,
         // 5). The y offset is 0, so the point stays at the enemy's own height. For example, an
         // enemy at (10, 2, 10) with rolls of 3 and -4 gets its point at (13, 2, 6).
-        QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009.transform.position =
+        patrolPoint.transform.position =
             ( ((UnityEngine.Component)this).transform.position
               + new UnityEngine.Vector3
                   ( QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-5, 5)
@@ -412,17 +412,17 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
             );
         // The patrol object becomes the target only after it has been moved. This way its
         // transform already holds the new position when it is cached below.
-        target = QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+        target = patrolPoint;
         QUAREFEN_c066df35d14b7623244c9c605131c2ea57749dc6 = (int)
             ( thirdValue );
         // This caches the transform of the object just assigned. It is tied to the patrol object
         // until the target's transform is cached again.
-        QUAREFEN_993bb64e1a652777f2a979ae08226d1622bcf356 = target.transform;
+        goalTransform = target.transform;
         QUAREFEN_1b44b80b4514acbca5af818d53821ac2c744e96b =
             ( 36
               - QUAREFEN_2f59a3771217d70786336d08f0d047561bb11a74
             );
-        QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = true;
+        movementEnabled = true;
         QUAREFEN_c4824da717e55854d0b1f13493b03c85275d84be =
             ( 69
               - QUAREFEN_1e7bcc48a4d7fc6a68e77d50de033fb2f14b873a

@@ -10,11 +10,11 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 	private void Awake()
 	{
 		enemyComponents = GetComponent<QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>();
-		QUAREFEN_21c2a6dd4911c00a06a5d2c18a8b84386da5150d = transform;
-		QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850 = GetComponent<Rigidbody>();
+		selfTransform = transform;
+		movementBody = GetComponent<Rigidbody>();
 		if (!animationMesh && enemyComponents) animationMesh = enemyComponents.QUAREFEN_1ec29434dd96e8e108895c70bfc5a2a39922e25e();
 		// The patrol point the reset moves next to the enemy.
-		QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009 = new GameObject(name + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f());
+		patrolPoint = new GameObject(name + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f());
 	}
 
 	// A placed enemy starts fresh, as a reset one does.
@@ -25,17 +25,17 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 
 	private void OnDestroy()
 	{
-		if (QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009) Destroy(QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009);
+		if (patrolPoint) Destroy(patrolPoint);
 	}
 
 	// Movement on or off, as the attacks call it: (false, 0) holds the enemy for an attack,
 	// (true, 0) lets it move again. The second value is kept as the hold mode.
 	public void QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(object canMove, object mode)
 	{
-		QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = RuntimeServices.UnboxBoolean(canMove);
+		movementEnabled = RuntimeServices.UnboxBoolean(canMove);
 		QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = RuntimeServices.UnboxInt32(mode);
-		if (!QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 && QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850 && !QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850.isKinematic)
-			QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850.velocity = Vector3.zero;
+		if (!movementEnabled && movementBody && !movementBody.isKinematic)
+			movementBody.velocity = Vector3.zero;
 	}
 
 	// The readable copies call the same switch under their own names.
@@ -63,15 +63,15 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 				hasTarget = true;
 				QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18 = 0;
 			}
-			else if (target != QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009)
+			else if (target != patrolPoint)
 			{
 				// Back to patrol, in the patrol state (as Enemy's Detect switches to it).
 				state = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3251168358567ed1173d635bda9ba22ec12d6856f();
 				targetPlayer = null;
-				target = QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009;
+				target = patrolPoint;
 				QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18 = -1;
 			}
-			QUAREFEN_993bb64e1a652777f2a979ae08226d1622bcf356 = target ? target.transform : null;
+			goalTransform = target ? target.transform : null;
 			yield return new WaitForSeconds(0.5f);
 		}
 	}
@@ -82,8 +82,8 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 	{
 		while (true)
 		{
-			Transform self = QUAREFEN_21c2a6dd4911c00a06a5d2c18a8b84386da5150d;
-			Transform goal = QUAREFEN_993bb64e1a652777f2a979ae08226d1622bcf356;
+			Transform self = selfTransform;
+			Transform goal = goalTransform;
 			if (IsMoving() && goal && self)
 			{
 				Vector3 to = goal.position - self.position;
@@ -104,7 +104,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 				}
 				if (!chasing && !(stuckTime < 3f))
 				{
-					QUAREFEN_2c9fbaec950cfcbaf4f737a334ec47c94641e009.transform.position = self.position + new Vector3(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-5, 5), 0, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-5, 5));
+					patrolPoint.transform.position = self.position + new Vector3(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-5, 5), 0, QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(-5, 5));
 					stuckTime = 0;
 				}
 			}
@@ -127,13 +127,13 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 	// Stops the body's drift (Enemy's teleport calls it before it moves the enemy).
 	public void ResetVelocity(object x, object z)
 	{
-		if (QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850 && !QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850.isKinematic) QUAREFEN_ac14ae3301c650b44ab9acf959f9f15348b42850.velocity = Vector3.zero;
+		if (movementBody && !movementBody.isKinematic) movementBody.velocity = Vector3.zero;
 	}
 
 	// Moving: allowed to move, holding somewhere to go and not marked dead by the body (a spray's end
 	// lets a dying enemy move again); the chase step and the enemy sounds step with it.
 	public bool IsMoving()
 	{
-		return QUAREFEN_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 && hasTarget && !(enemyComponents && enemyComponents.QUAREFEN_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae() is IEnemyStrikeCopy attack && attack.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b);
+		return movementEnabled && hasTarget && !(enemyComponents && enemyComponents.QUAREFEN_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae() is IEnemyStrikeCopy attack && attack.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b);
 	}
 }

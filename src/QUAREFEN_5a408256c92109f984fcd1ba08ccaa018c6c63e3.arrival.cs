@@ -49,7 +49,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					// The negated test means the rush meter shrinks only when more than 15 seconds
 					// have passed since the last return. A NaN difference also counts as elapsed.
 					// The bee flag skips the whole block once.
-					if (!(Time.realtimeSinceStartup - this.bee.QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 <= 15f) && !this.bee.QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e)
+					if (!(Time.realtimeSinceStartup - this.bee.lastEntryTime <= 15f) && !this.bee.firstEntry)
 					{
 						if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef)
 						{
@@ -69,13 +69,13 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 						QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 - QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f;
 					}
 					// The skip flag is consumed here, so it suppresses at most one shrink.
-					if (this.bee.QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e)
+					if (this.bee.firstEntry)
 					{
-						this.bee.QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e = false;
+						this.bee.firstEntry = false;
 					}
 					// The timestamp is refreshed on every return, even a skipped one. Returns in
 					// quick succession therefore keep measuring from the latest one.
-					this.bee.QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 = Time.realtimeSinceStartup;
+					this.bee.lastEntryTime = Time.realtimeSinceStartup;
 					QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 = 164;
 					this.bdv = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 					// Unity's bool conversion treats a destroyed object as false. Making the body

@@ -17,28 +17,28 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
       // Zero is returned without touching the pool when the area key is empty or equals the
       // sentinel key, when the placed count already meets the target, or when the pool is empty.
       if (string.IsNullOrEmpty (areaKey) || areaKey == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f ()) result  =  0;
-      else if (targetCount <=QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef) result  =  0;
-      else if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) result  =  0;
+      else if (targetCount <=placedBoxCount) result  =  0;
+      else if (refillBoxPool.Count <= 0) result  =  0;
       else {
         // Tops up only the shortfall: with a target of 10 and 7 already placed, at most 3 boxes
         // are revealed.
-        for (int n  =  0; n <targetCount -QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef; n++) {
+        for (int n  =  0; n <targetCount -placedBoxCount; n++) {
           // The upper bound is Count - 1, so the pick stays a valid index as long as the pool is
           // non-empty.
-          int index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38 (0,QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count -1);
-          GameObject box  =  QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995 [index];
+          int index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38 (0,refillBoxPool.Count -1);
+          GameObject box  =  refillBoxPool [index];
           // A slot is discarded when its object was destroyed or is already active, so only
           // inactive, live boxes are revealed; an emptied pool ends the call early with the count
           // so far, and the running total at line 50 is then not updated.
           while (!(bool) box || box.activeSelf) {
-            QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt (index);
+            refillBoxPool.RemoveAt (index);
             QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b  =  QUAREFEN_531a344da0dde56289b743fd499b03e970b6461b -QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8;
-            if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
+            if (refillBoxPool.Count <= 0) {
               return spawned;
             }
-            index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38 (0,QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count -1);
+            index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38 (0,refillBoxPool.Count -1);
             QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87  =  (int)(QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 +QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8);
-            box  =  QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995 [index];
+            box  =  refillBoxPool [index];
             QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06  =  14 +QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
           }
           box.SetActive (true);
@@ -51,13 +51,13 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
           QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0  =  24 +QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe;
           boxComponent.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c ();
           QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e  =  131.5F;
-          QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add (box);
+          placedBoxes.Add (box);
           QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e  =  29F -QUAREFEN_818e3f530f563313f4eb7bc4b9d1c824fdc8e094;
           spawned++ ;
           QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf  =  (int)(12 +QUAREFEN_ae19d3eb94e0c12d72938d03a781de3f07a266c6);
         }
         // The running total lets a later call reveal only what is still missing.
-        QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef +=  spawned;
+        placedBoxCount +=  spawned;
         QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043  =  QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2 -QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043;
         result  =  spawned;
       }
@@ -77,12 +77,12 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
     string areaKey  =  QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f ());
     // The placed count is zeroed first so an early exit below leaves no stale total for the refill
     // method.
-    QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef  =  0;
-    if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count >  0) {
+    placedBoxCount  =  0;
+    if (refillBoxPool.Count >  0) {
       // Destroyed entries test false, so only live pool objects are destroyed.
-      for (int k  =  0; k <QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count; k++) if ((bool) QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995 [k]) UnityEngine.Object.Destroy (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995 [k].gameObject);
+      for (int k  =  0; k <refillBoxPool.Count; k++) if ((bool) refillBoxPool [k]) UnityEngine.Object.Destroy (refillBoxPool [k].gameObject);
     }
-    QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Clear ();
+    refillBoxPool.Clear ();
     QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043  =  QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 -QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
     // Waiting one frame lets the queued destroys complete before new instances are created.
     yield return null;
@@ -110,7 +110,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
       created [k].SetActive (false);
       QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f  =  (int)(8 -QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b);
       // The check runs before the add, so the pool can reach 41 entries, not 40.
-      if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40) QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Add (created [k]);
+      if (refillBoxPool.Count <= 40) refillBoxPool.Add (created [k]);
     }
     int placed  =  0;
     // Stops at the target or when instances run out, whichever comes first.
@@ -128,20 +128,20 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
       QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496  =  (int)valueA;
       boxComponent.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c ();
       QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1  =  61.75F +QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
-      QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add (available [pick]);
+      placedBoxes.Add (available [pick]);
       QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076  =  (int)valueB;
       // A placed box must leave the refill pool, or the refill method would later find it active
       // and discard it.
-      if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains (available [pick])) QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Remove (available [pick]);
+      if (refillBoxPool.Contains (available [pick])) refillBoxPool.Remove (available [pick]);
       available.RemoveAt (pick);
       QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06  =  57.75F;
-      QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef++ ;
+      placedBoxCount++ ;
       QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f  =  (int)valueC;
       placed++ ;
     }
     // Pooled leftovers are kept hidden for later refills; every other unused instance is
     // destroyed.
-    for (int k  =  0; k <available.Count; k++) if (!QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains (available [k])) UnityEngine.Object.Destroy (available [k]);
+    for (int k  =  0; k <available.Count; k++) if (!refillBoxPool.Contains (available [k])) UnityEngine.Object.Destroy (available [k]);
     yield return null;
     QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493  =  -26.5F;
     // Raising this flag enables the refill method from now on.

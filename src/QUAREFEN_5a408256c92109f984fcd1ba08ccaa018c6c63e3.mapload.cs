@@ -214,7 +214,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					YieldDefault(1);
 					return false;
 				default:
-					self.QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = sceneName;
+					self.loadingLevelName = sceneName;
 					QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = 17 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9;
 					// LoadLevelAdditive does not finish in the same frame. That is why the pieces
 					// and the map root are searched for only after at least one yield.
@@ -350,9 +350,9 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 							QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int)(8 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b);
 							// The pool check is Count <= 40, so the pool can reach 41 entries
 							// before it stops growing.
-							if (self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
+							if (self.refillBoxPool.Count <= 40)
 							{
-								self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[j]);
+								self.refillBoxPool.Add(spawned[j]);
 							}
 						}
 					}
@@ -379,19 +379,19 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 						QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int)valueB;
 						box.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
 						QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = 61.75f + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496;
-						self.QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(available[pick]);
+						self.placedBoxes.Add(available[pick]);
 						QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 = (int)valueC;
 						// A placed box is removed from the pool so the next run's cleanup does not
 						// destroy a visible box.
-						if (self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(available[pick]))
+						if (self.refillBoxPool.Contains(available[pick]))
 						{
-							self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(available[pick]);
+							self.refillBoxPool.Remove(available[pick]);
 						}
 						// Removing the pick from available prevents the same instance from being
 						// placed twice.
 						available.RemoveAt(pick);
 						QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = 57.75f;
-						self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef + 1;
+						self.placedBoxCount = self.placedBoxCount + 1;
 						QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f = (int)valueE;
 						placed++;
 					}
@@ -399,7 +399,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					{
 						// Leftover instances that are neither placed nor pooled are destroyed
 						// here. Pooled ones stay inactive for reuse.
-						if (!self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(available[k]))
+						if (!self.refillBoxPool.Contains(available[k]))
 						{
 							Object.Destroy(available[k]);
 						}
@@ -416,20 +416,20 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					// The prefab key is read first. The previous pool is destroyed and the placed
 					// counter is reset, so a rerun does not pile up objects.
 					prefabKey = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
-					self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
-					if (self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
+					self.placedBoxCount = 0;
+					if (self.refillBoxPool.Count > 0)
 					{
-						for (i = 0; i < self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count; i++)
+						for (i = 0; i < self.refillBoxPool.Count; i++)
 						{
 							// Unity's bool conversion is false for destroyed objects. Entries that
 							// are already gone are skipped rather than destroyed twice.
-							if ((bool)self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[i])
+							if ((bool)self.refillBoxPool[i])
 							{
-								Object.Destroy(self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[i].gameObject);
+								Object.Destroy(self.refillBoxPool[i].gameObject);
 							}
 						}
 					}
-					self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+					self.refillBoxPool.Clear();
 					QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
 					return YieldDefault(2);
 				}

@@ -42,7 +42,7 @@ public partial class QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBeh
 		QUAREFEN_3fe28da54cdd933f2ce36a0c66c3e2cc14c6102a = -23;
 		if ((bool)audioComponent)
 		{
-			audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+			audioComponent.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
 			// Rand(0, 4) times 0.1 gives pitches from 0.8 upward in steps of 0.1, for example 2
 			// gives 1.0.
 			audioComponent.pitch = 0.8f + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1f;

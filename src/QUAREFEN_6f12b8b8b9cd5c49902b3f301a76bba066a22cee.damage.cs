@@ -194,7 +194,7 @@ public partial class QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBeh
 									QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_7230386f6b5d43dba385c1649e8841405c8dbe3c = QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_89cb4608896caac390ed11b2ad9abff46fef75db - QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_eddd57b30372dabf85c2024b5638c91a8a7f2a93;
 									// The same amount is reported with the target's screen
 									// position and its reversed forward vector.
-									QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(bny.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(bny.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[bnl].transform.position), bny.explosionDamage * 5 * bnf * bnx, bny.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[bnl].transform.forward * (-1), 0);
+									CombatEffects.ShowDamageNumber(bny.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(bny.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[bnl].transform.position), bny.explosionDamage * 5 * bnf * bnx, bny.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[bnl].transform.forward * (-1), 0);
 									QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_7230386f6b5d43dba385c1649e8841405c8dbe3c = QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_3fe28da54cdd933f2ce36a0c66c3e2cc14c6102a - QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_81b4c08bdc74d4259656dcc3f95d5092a446b42b;
 								}
 								else {

@@ -26,7 +26,7 @@ public class QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb : MonoBehaviour
             return;
         // Damage is shown at the hit point projected to screen space through the cached main
         // camera.
-        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(RuntimeServices.UnboxInt32(shooterIndex), QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), ((UnityEngine.Vector3) hitDirection), RuntimeServices.UnboxInt32(hitZone));
+        CombatEffects.ShowDamageNumber(RuntimeServices.UnboxInt32(shooterIndex), QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), ((UnityEngine.Vector3) hitDirection), RuntimeServices.UnboxInt32(hitZone));
         // The counter only rises when the shooter index is 0 and the zone is 1; other shooters and
         // zones leave it unchanged.
         if (RuntimeServices.EqualityOperator(hitZone, 1) && RuntimeServices.EqualityOperator(shooterIndex, 0))

@@ -110,7 +110,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 				// negative values skip the area hit entirely.
 				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
 				{
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(this.bpp.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+					CombatEffects.EnemyAreaBlast(this.bpp.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 				}
 			}
 			

@@ -77,7 +77,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
         deathSound.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
         QUAREFEN_01eed3b1bd89a5b22701a4bc5c1694b0f41306f6 = (20 - QUAREFEN_e40cf95e97b5357564a24adc6b1fcd90744c63ca);
         // Volume comes from the character's position, so it is set before Play.
-        deathSound.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(GetComponent<Transform>().position);
+        deathSound.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(GetComponent<Transform>().position);
         QUAREFEN_01eed3b1bd89a5b22701a4bc5c1694b0f41306f6 = (61 - QUAREFEN_568efd092390eea1f74d4ddcd64ceb6667c17e72);
         deathSound.Play();
         QUAREFEN_681c6f9d41538368cc570ab97a585eaff29b1e68 = -35;
@@ -123,7 +123,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
             QUAREFEN_01eed3b1bd89a5b22701a4bc5c1694b0f41306f6 = 58;
             deathSound.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
             QUAREFEN_936100bbaade812645e9977dd8f8360f7705337e = (24 + QUAREFEN_01eed3b1bd89a5b22701a4bc5c1694b0f41306f6);
-            deathSound.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(GetComponent<Transform>().position);
+            deathSound.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(GetComponent<Transform>().position);
             QUAREFEN_2bf4d64715fee6f1c3fa0227c8fac6e44f0e1b94 = (QUAREFEN_1ec2ca3a2e50e90302b4db63312470e2959e4408 + QUAREFEN_07025d679116f83c276384bef4b53203d895dd3d);
             deathSound.Play();
             QUAREFEN_568efd092390eea1f74d4ddcd64ceb6667c17e72 = -62;

@@ -22,17 +22,17 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
             QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
         // Reset before anything else, so an early exit still leaves the counter at zero; the
         // placement loop increments it once per box shown.
-        QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+        placedBoxCount = 0;
         // Destroys every still-live tracked object from a previous run before the list is cleared,
         // so old boxes do not pile up across calls.
-        if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
+        if (refillBoxPool.Count > 0)
             for (int oldIndex = 0; 
-                oldIndex < QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count; 
+                oldIndex < refillBoxPool.Count; 
                 oldIndex++)
-                if ((bool)(UnityEngine.Object)QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[
+                if ((bool)(UnityEngine.Object)refillBoxPool[
                     oldIndex])
-                    UnityEngine.Object.Destroy((UnityEngine.Object)QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[oldIndex].gameObject);
-        QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+                    UnityEngine.Object.Destroy((UnityEngine.Object)refillBoxPool[oldIndex].gameObject);
+        refillBoxPool.Clear();
         QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = 21 - QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963;
         yield return (object)null;
         QUAREFEN_5ce3908c6d8bc9bc02fe7923641df35745d8a151 -= QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa;
@@ -85,8 +85,8 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
             QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = 56.5f;
             // Only the first 41 surviving spawns are tracked in this list (the check allows Count
             // up to 40 before adding); later ones are tracked only through available.
-            if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
-                QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[spawnIndex]);
+            if (refillBoxPool.Count <= 40)
+                refillBoxPool.Add(spawned[spawnIndex]);
         }
         int placed = 0;
         // Stops after spawnCount boxes or when the pool runs out; with a non-positive spawnCount
@@ -110,23 +110,23 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
             QUAREFEN_f44fafb26d03c21d99d45506a8bb2a6e5005d679 = 11.5f;
             box.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
             QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa = (int)valueB;
-            QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(available[pick]);
+            placedBoxes.Add(available[pick]);
             QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c = (int)valueC;
             // A box that is now shown is taken out of the tracked list, so the list keeps only
             // hidden tracked boxes plus any added earlier.
-            if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(available[pick]))
-                QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(available[pick]);
+            if (refillBoxPool.Contains(available[pick]))
+                refillBoxPool.Remove(available[pick]);
             // Removing the picked entry prevents the same box from being shown twice.
             available.RemoveAt(pick);
             QUAREFEN_047aef74bfc349b248d96e1acd69fc74b5bd39d6 = QUAREFEN_82c604cc4ce3746af0c2f91a888699d69c9b4fcf - QUAREFEN_be3ee9dc88a9344c816867390bda6643cd36fe04;
-            QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef++;
+            placedBoxCount++;
             QUAREFEN_047aef74bfc349b248d96e1acd69fc74b5bd39d6 = 55 - QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c;
             placed++;
         }
         // Hidden leftovers still held in the tracked list are kept; all others are destroyed.
         // Destroy is given the GameObject itself here, not a component.
         for (int leftoverIndex = 0; leftoverIndex < available.Count; leftoverIndex++)
-            if (!QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(available[leftoverIndex]))
+            if (!refillBoxPool.Contains(available[leftoverIndex]))
                 UnityEngine.Object.Destroy((UnityEngine.Object)available[leftoverIndex]);
         yield return (object)null;
         QUAREFEN_1c7dd182269d80f0169fa4d800c13b08942020f5 = 131;

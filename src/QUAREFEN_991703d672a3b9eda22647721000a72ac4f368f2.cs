@@ -63,31 +63,31 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
     public UnityEngine.Material[] smallWindow2Materials = default(UnityEngine.Material[]);
     public UnityEngine.Material[] largeWindow3Materials = default(UnityEngine.Material[]);
     public UnityEngine.Material[] smallWindow3Materials = default(UnityEngine.Material[]);
-    private string QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = "";
+    private string loadingLevelName = "";
     /// <summary>
     /// Non-serialized, so the value is never saved with the scene or prefab and starts at 0 each
     /// time the component loads.
     /// </summary>
     [System.NonSerializedAttribute()]
-    public float QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 = 0;
+    public float lastEntryTime = 0;
     [System.NonSerializedAttribute()]
     public float QUAREFEN_f6de42c50d43208e1fe2058ea73c0f217f191d28 = 0;
     /// <summary>
     /// Private and starts true, and since it is a plain bool it is serialized only if Unity's rules
     /// for private fields apply; it is not marked for the inspector.
     /// </summary>
-    private bool QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e = true;
+    private bool firstEntry = true;
     public bool madeMinimapTexture = false;
     [System.NonSerializedAttribute()]
-    public int QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+    public int placedBoxCount = 0;
     [System.NonSerializedAttribute()]
-    public System.Collections.Generic.List<UnityEngine.GameObject> QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    public System.Collections.Generic.List<UnityEngine.GameObject> refillBoxPool = new System.Collections.Generic.List<UnityEngine.GameObject>();
     [System.NonSerializedAttribute()]
-    public System.Collections.Generic.List<UnityEngine.GameObject> QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    public System.Collections.Generic.List<UnityEngine.GameObject> placedBoxes = new System.Collections.Generic.List<UnityEngine.GameObject>();
     /// <summary>
     /// Left null until assigned, so any read before assignment fails on indexing or Length.
     /// </summary>
-    private int[] QUAREFEN_749909f574d87398e52afb09be72f20eadbe6be8 = default(int[]);
+    private int[] materialPicks = default(int[]);
     [System.NonSerializedAttribute()]
     private static float QUAREFEN_be3ee9dc88a9344c816867390bda6643cd36fe04 = (float)65.75;
     [System.NonSerializedAttribute()]

@@ -209,7 +209,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 				default:
 					// The level name is stored on the owner before loading, so other code can read
 					// which level this load was for.
-					self.QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = levelName;
+					self.loadingLevelName = levelName;
 					QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_cd8826d3d0e0fc7fb5cf945f0529b80e5bf0e713 = 92 - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08;
 					Application.LoadLevelAdditive(levelName);
 					QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_cd8826d3d0e0fc7fb5cf945f0529b80e5bf0e713 = 70 - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9;
@@ -348,9 +348,9 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 							QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9 = (int)hiddenValue;
 							spawned[collectIndex].SetActive(false);
 							QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = 56.5f;
-							if (self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40)
+							if (self.refillBoxPool.Count <= 40)
 							{
-								self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Add(spawned[collectIndex]);
+								self.refillBoxPool.Add(spawned[collectIndex]);
 							}
 						}
 						collectIndex++;
@@ -378,19 +378,19 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 						QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_f44fafb26d03c21d99d45506a8bb2a6e5005d679 = 11.5f;
 						box.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
 						QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa = (int)spawnValue;
-						self.QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(candidates[pickIndex]);
+						self.placedBoxes.Add(candidates[pickIndex]);
 						QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c = (int)countValue;
 						// A placed box must not stay in the spare list. Otherwise the next run's
 						// cleanup would destroy a visible box.
-						if (self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[pickIndex]))
+						if (self.refillBoxPool.Contains(candidates[pickIndex]))
 						{
-							self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(candidates[pickIndex]);
+							self.refillBoxPool.Remove(candidates[pickIndex]);
 						}
 						candidates.RemoveAt(pickIndex);
 						QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_047aef74bfc349b248d96e1acd69fc74b5bd39d6 = QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_82c604cc4ce3746af0c2f91a888699d69c9b4fcf - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_be3ee9dc88a9344c816867390bda6643cd36fe04;
 						// The owner's counter is reset to 0 at the start of each run and rises by
 						// one per placed box, so it ends as the number actually shown.
-						self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef + 1;
+						self.placedBoxCount = self.placedBoxCount + 1;
 						QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_047aef74bfc349b248d96e1acd69fc74b5bd39d6 = 55 - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c;
 						placedIndex++;
 					}
@@ -399,7 +399,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 					// placed boxes and up to 41 hidden spares remain.
 					while (cleanupIndex < candidates.Count)
 					{
-						if (!self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(candidates[cleanupIndex]))
+						if (!self.refillBoxPool.Contains(candidates[cleanupIndex]))
 						{
 							UnityEngine.Object.Destroy(candidates[cleanupIndex]);
 						}
@@ -416,23 +416,23 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 					// The key is read once, at the start. A change to the stored value while this
 					// generator runs has no effect until the next run.
 					itemKey = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
-					self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
+					self.placedBoxCount = 0;
 					// Spares left from a previous run are destroyed before new ones are made. The
 					// truth check skips entries that Unity has already destroyed, and the list is
 					// cleared either way.
-					if (self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
+					if (self.refillBoxPool.Count > 0)
 					{
 						clearIndex = 0;
-						while (clearIndex < self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count)
+						while (clearIndex < self.refillBoxPool.Count)
 						{
-							if ((bool)self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[clearIndex])
+							if ((bool)self.refillBoxPool[clearIndex])
 							{
-								UnityEngine.Object.Destroy(self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[clearIndex].gameObject);
+								UnityEngine.Object.Destroy(self.refillBoxPool[clearIndex].gameObject);
 							}
 							clearIndex++;
 						}
 					}
-					self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+					self.refillBoxPool.Clear();
 					QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = 21 - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963;
 					return YieldDefault(2);
 				}

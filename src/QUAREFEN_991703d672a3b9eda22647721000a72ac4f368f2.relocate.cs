@@ -27,7 +27,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             hasPendingValue = true;
         // This branch runs only when more than 15 seconds of real time have passed since the last
         // entry and the one-shot flag is not set.
-        if (!(((UnityEngine.Time.realtimeSinceStartup - QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1) <= 15f) || QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e))
+        if (!(((UnityEngine.Time.realtimeSinceStartup - lastEntryTime) <= 15f) || firstEntry))
         {
             // rushSize is reduced only when neither of these two flags is set.
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef)
@@ -46,10 +46,10 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             QUAREFEN_cd8826d3d0e0fc7fb5cf945f0529b80e5bf0e713 = 135.75f;
         }
         // The flag is one-shot, so it is cleared after a single use.
-        if (QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e)
-            QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e = false;
+        if (firstEntry)
+            firstEntry = false;
         // The timestamp is reset here, so the next call measures its 15 seconds from this entry.
-        QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 = UnityEngine.Time.realtimeSinceStartup;
+        lastEntryTime = UnityEngine.Time.realtimeSinceStartup;
         QUAREFEN_69ba5988a22e1ac56fbb62fbb1bd7fabb6a94c8d = ((int)(seedA));
         UnityEngine.GameObject player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
         // The body is made kinematic so physics does not push the player while it is being

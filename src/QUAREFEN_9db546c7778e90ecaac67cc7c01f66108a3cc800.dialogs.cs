@@ -63,14 +63,14 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 if (GUI.Button(new Rect((float)(((Screen.width / 2) - (150)) + (20)), (float)(((Screen.height / 2) - (100)) + (140)), (float)(100), (float)(40)), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_29f1d1406e7392ebf03926e776bafc2fa85a2e3af()) || Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ef90b16a36f233bfc0120c647adf5e4322440fc5f()))
                     if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                     {
-                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_237f6d3f92d57eead47087d82764067c427ab44e(false);
+                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.ResetSessionRecords(false);
                         QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 = 1;
                         QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e = 12 + QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d;
                     }
                 if (GUI.Button(new Rect((float)(((Screen.width / 2) - (150)) + (300) - (165)), (float)(((Screen.height / 2) - (100)) + (140)), (float)(100), (float)(40)), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7dee3d6610f308dba0e7dafd2d9406526130a1fcf()) || Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d21cd5ffa91f26086e4c33b65e2acad74093f53f()))
                     if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                     {
-                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
+                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSessionRecords();
                         QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 += QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264;
                         SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5609f42e72676bd00572fb4ba201558ee1851c0f(), "0", true);
                         QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa = 169.5f;
@@ -83,7 +83,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                         if (GUI.Button(new Rect((float)((Screen.width / 2) - (50)), (float)(((Screen.height / 2) + (100)) - (8)), (float)(100), (float)(40)), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257a117e967c66ed788d2a31442011e083166396f()) || Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_daa40347fbd907a350a195ed4ca8da0fd1afe58df()))
                             if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                             {
-                                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_237f6d3f92d57eead47087d82764067c427ab44e(true);
+                                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.ResetSessionRecords(true);
                                 QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c = -30.25f;
                                 QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 = 1;
                                 QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 = 58;
@@ -91,13 +91,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                     if (GUI.Button(new Rect((float)(((Screen.width / 2) - (150)) + (300) - (50)), (float)(((Screen.height / 2) + (40)) - (0)), (float)(40), (float)(40)), string.Empty) || Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_77c0d32aabc392f51c0aae05d4007eef0ce73224f()))
                         if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                         {
-                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
+                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSessionRecords();
                             QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = -58.75f;
                             CloseHudMenu();
                             QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 = 2;
                             QUAREFEN_db8f58f81877d8c462b9cd06b14ab8b087968636 = 1;
                             QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 94.25f;
-                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
+                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.ReloadSessionRecords();
                             QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c = (int)(QUAREFEN_e7b996b5f4380a3cfcb5266a7f5bede11313ffea - QUAREFEN_cac7293446e8075134ea370f56272542db9dd558);
                         }
                     if (new Rect((float)(((Screen.width / 2) - (150)) + (300) - (50)), (float)(((Screen.height / 2) - (100)) + (140)), (float)(40), (float)(40)).Contains(Event.current.mousePosition))
@@ -138,7 +138,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 if (GUI.Button(new Rect((float)(((Screen.width / 2) - (150)) + (65)), (float)(((Screen.height / 2) - (100)) + (140)), (float)(100), (float)(40)), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3de7a72b46ff52aeb50ff7892595cdd7e7625481f()) || QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ef90b16a36f233bfc0120c647adf5e4322440fc5f()))
                     if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                     {
-                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
+                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSessionRecords();
                         QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4 = 34.5f;
                         CloseHudMenu();
                         QUAREFEN_937f347042257e813a398b25eb4515854f199b1b = QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 + QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa;
@@ -149,20 +149,20 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                         if (GUI.Button(new Rect((float)((Screen.width / 2) - (50)), (float)((((Screen.height / 2) - (100)) + (140)) + (45)), (float)(100), (float)(40)), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257a117e967c66ed788d2a31442011e083166396f()) || Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_daa40347fbd907a350a195ed4ca8da0fd1afe58df()))
                             if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                             {
-                                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_237f6d3f92d57eead47087d82764067c427ab44e(true);
+                                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.ResetSessionRecords(true);
                                 QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 = 1;
                                 QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = 26f;
                             }
                     if (GUI.Button(new Rect((float)(((Screen.width / 2) - (150)) + (185)), (float)(((Screen.height / 2) - (100)) + (140)), (float)(40), (float)(40)), string.Empty) || QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_77c0d32aabc392f51c0aae05d4007eef0ce73224f()))
                         if (QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
                         {
-                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
+                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSessionRecords();
                             QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8 = (int)(QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe - QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2);
                             CloseHudMenu();
                             QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da = (int)(cww);
                             QUAREFEN_db8f58f81877d8c462b9cd06b14ab8b087968636 = 1;
                             QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe = QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa + QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32;
-                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
+                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.ReloadSessionRecords();
                             QUAREFEN_8ae725dcfbe2d22b041588599bfbe5039d1942d1 = 20;
                         }
                     if (new Rect((float)(((Screen.width / 2) - (150)) + (300) - (135) + (20)), (float)(((Screen.height / 2) - (100)) + (140)), (float)(40), (float)(40)).Contains(Event.current.mousePosition))

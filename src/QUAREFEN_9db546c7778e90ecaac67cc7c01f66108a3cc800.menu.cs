@@ -84,7 +84,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)(global::UnityEngine.Screen.width / 2 - 100 + 10), (float)(global::UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_77c0d32aabc392f51c0aae05d4007eef0ce73224f()) && QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428 == 0)
 			{
 				CloseHudMenu();
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.ReloadSessionRecords();
 				QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int)(QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 - QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419);
 			}
 

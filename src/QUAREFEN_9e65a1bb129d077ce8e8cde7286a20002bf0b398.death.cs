@@ -87,7 +87,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : QUAREFE
             QUAREFEN_4c410c52d09f6f4a968c08218ca0b983ec2fe118 = ((int)(79.25f-QUAREFEN_549f4f35403ee210a114f541deecd174ab5922a4));
             // Volume is computed from this character's world position, so a death far away plays
             // quieter than one nearby.
-            audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(this)).transform.position);
+            audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(((UnityEngine.Component)(this)).transform.position);
             QUAREFEN_4e56198eee780d4786b296705d5e174fcbb4a5d8 = -36;
             audioSource.Play();
             QUAREFEN_75424f6c8f1999d257204b9675eb38619f436cdf = QUAREFEN_66447811507f48d1befc5ea201db52e03567ce32+QUAREFEN_0fb91c441c935e4ae5aa7216b231d2e75dcfdcb9;
@@ -132,7 +132,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : QUAREFE
                 QUAREFEN_1c20e6df90f246e3116e972aa853bb84eabda623 = 79-QUAREFEN_efc400380aa805062824b5b4e3ef2f0fa01d9cd1;
                 audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
                 QUAREFEN_a5e055d05e5061d0c78c40513139a8c7088239de = 112;
-                audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)(this)).transform.position);
+                audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(((UnityEngine.Component)(this)).transform.position);
                 QUAREFEN_05290c494a63f815580d814ea89eb959464af0d6 = ((int)first);
                 audioSource.Play();
                 QUAREFEN_567d0edd6d5354163acf90766ca72d9b8fff0473 = 22.75f;

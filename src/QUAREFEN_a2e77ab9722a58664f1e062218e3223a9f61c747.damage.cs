@@ -219,7 +219,7 @@ public partial class QUAREFEN_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBeh
 								{
 									can.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(cap.explosionDamage * 5 * bzv * cao, 0, false, cap.memberID, cap.playerNum, false);
 									QUAREFEN_eaf5a8cdee56c034b33b6e4318ef7e1087166030 = 101f;
-									QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(cap.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cap.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[cab].transform.position), cap.explosionDamage * 5 * bzv * cao, cap.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[cab].transform.forward * -1, 0);
+									CombatEffects.ShowDamageNumber(cap.playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(cap.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[cab].transform.position), cap.explosionDamage * 5 * bzv * cao, cap.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[cab].transform.forward * -1, 0);
 									QUAREFEN_92d098d09713a3acd24cad92a3a55310d9dac0a4 = (int)(39 - QUAREFEN_71f1be107eb8f195e69523e4d5b7de3560c47c59);
 								}
 								else

@@ -7,7 +7,7 @@ public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : Explosi
 {
     public virtual void Awake()
     {
-        QUAREFEN_d8e4dfd389b896c764b90989afba9de00713be59 = gameObject.GetComponent<SphereCollider>();
+        triggerSphere = gameObject.GetComponent<SphereCollider>();
         QUAREFEN_0c217ec346fe42ebbdcdfebfc24786e8a759222e = gameObject.GetComponent<Detonator>();
     }
     
@@ -23,7 +23,7 @@ public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : Explosi
         QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
         // The trigger sphere must match explosionRange before collection starts, or targets
         // outside the intended radius are caught.
-        QUAREFEN_d8e4dfd389b896c764b90989afba9de00713be59.radius = explosionRange;
+        triggerSphere.radius = explosionRange;
         if (((UnityEngine.Object)(circleLineRendererBloodExplode)))
         {
             circleLineRendererBloodExplode.xRadius = explosionRange;
@@ -43,7 +43,7 @@ public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : Explosi
         AudioSource audioSource = ((AudioSource)(gameObject.GetComponent(typeof(AudioSource))));
         if (((UnityEngine.Object)(audioSource)))
         {
-            audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(this.transform.position);
+            audioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(this.transform.position);
             // Rand(0, 4) scaled by 0.1 gives pitches from 0.8 upward, e.g. 2 yields 1.0.
             audioSource.pitch = (0.8F + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.1F));
             audioSource.Play();

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a
 {
     List<GameObject> QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
-    SphereCollider QUAREFEN_d8e4dfd389b896c764b90989afba9de00713be59;
+    SphereCollider triggerSphere;
     Detonator QUAREFEN_0c217ec346fe42ebbdcdfebfc24786e8a759222e;
 
     // The players caught in the window: player 0's hit is counted into the damage-taken total,

@@ -235,7 +235,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // reflects where the weapon is at that moment.
             owner.gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_a448e2883172daaf36ecad087f3a42c1c5de86bc + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb;
-            owner.gNozzAudioSource.volume = owner.QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(owner.transform.position));
+            owner.gNozzAudioSource.volume = owner.QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(owner.transform.position));
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd = (int) (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 - QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614);
             owner.gNozzAudioSource.Play();
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb = -32;

@@ -139,7 +139,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 								// from the following jumps.
 								ctg.QUAREFEN_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csn[csp].transform.root.gameObject);
 								QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_a43905daa51adb0459b75efa05b0a79a770ee93c = 30.25f;
-								QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctg.playerNum, csi, csr, Vector3.Distance(csi, cst.point), ctg.TracerColor(), ctg.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
+								CombatEffects.AddTracer(ctg.playerNum, csi, csr, Vector3.Distance(csi, cst.point), ctg.TracerColor(), ctg.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
 								QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb = -62;
 								csb = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_3807b4a45b92af0297039aadf12a791ecad4bccb(QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPool, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPrefab, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
 								QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4 = 28 - QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_5945176cf5090b5a8106f2b536fd001ed1da99c4;
@@ -232,7 +232,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// The first target's root is excluded from the jumps that follow.
 					ctg.QUAREFEN_191db1e467871b190b2b0e6d5f3473dd5967742e.Add(csw.cmv.collider.transform.root.gameObject);
 					QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_75fdbef2b573e162f50a8a381bfe1bb07b5a4e91 = -14.5f;
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(ctg.playerNum, csa, (Vector3)csx, Vector3.Distance(csa, csw.cmv.point), Color.blue, Color.blue, ctg.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
+					CombatEffects.AddTracer(ctg.playerNum, csa, (Vector3)csx, Vector3.Distance(csa, csw.cmv.point), Color.blue, Color.blue, ctg.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d.transform);
 					QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 = -25.25f;
 					csh = true;
 					csi = csw.cmv.point;

@@ -15,7 +15,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // The last argument, 2, is passed to every damage-number call in this method. In the
             // other handler the same position takes the crit value, so here it is a fixed display
             // mode rather than the shot's crit.
-            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum,
+            CombatEffects.ShowDamageNumber(playerNum,
                 QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0f,
                 (Vector3)direction, 2);
             return false;
@@ -32,7 +32,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             elementalTarget.QUAREFEN_41230d59aa372e7b94d0a00fafe69119e9a37fb1(damage);
             // The number shown is the non-elemental part, damage - damage * amount / 100. For
             // example, damage 100 and amount 30 show 70.
-            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum,
+            CombatEffects.ShowDamageNumber(playerNum,
                 QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(
                     RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage,
                         RuntimeServices.InvokeBinaryOperator("op_Multiply", damage,
@@ -58,7 +58,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                     damage);
             // When the elemental type does not match and the flag check did not reject the hit,
             // the whole damage is both applied and displayed.
-            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum,
+            CombatEffects.ShowDamageNumber(playerNum,
                 QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(
                     damage), (Vector3)direction, 2);
             QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179 = QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 - QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d;
@@ -226,7 +226,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                 theCrit = 1;
                 QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e = 77 - QUAREFEN_7673e014550b28f3fe27d613937b6af3e8c1de5b;
             }
-            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, damageScale)), (Vector3)direction, RuntimeServices.UnboxInt32(theCrit));
+            CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, damageScale)), (Vector3)direction, RuntimeServices.UnboxInt32(theCrit));
             QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb = -90.5f;
         }
         // Damage is applied if the owning unit is a bandit, or if the helper allows it given the

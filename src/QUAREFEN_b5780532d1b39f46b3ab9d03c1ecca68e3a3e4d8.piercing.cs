@@ -62,7 +62,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					float dmg = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", damage, (object)(index + 1 - skipped)));
 					if (Boo.Lang.Runtime.RuntimeServices.ToBool(currentHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f())) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(currentHit.collider.name, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_72621cd926a745b5782367edd615a69375da4b16f()))
 					{
-						QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), dmg, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+						CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), dmg, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 						QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7 = 120.75f;
 						// Crits are only tallied for player 0.
 						if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
@@ -101,7 +101,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 						// the enemy reports isABandit.
 						if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.GetProperty(enemy, "isABandit")) && playerNum == 0)
 						{
-							QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), dmg, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+							CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), dmg, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 							QUAREFEN_9fe29df519ab27473661de131fae385627164207 = (int)(QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 + QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95);
 						}
 						// Damage is allowed by default; the rule check below runs only when the
@@ -151,7 +151,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					{
 						// Any hit that matches neither tag gets an impact effect along the shot
 						// direction and range.
-						QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.CurrentMuzzle().transform.position, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.TracerColor(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
+						CombatEffects.AddTracer(playerNum, self.CurrentMuzzle().transform.position, (Vector3)(direction), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.TracerColor(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
 						QUAREFEN_86a587eb509e9593b00238bfab41f4c88fbe235b = 46.25f - QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d;
 					}
 				}

@@ -67,7 +67,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 				// before damage is applied.
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()}, typeof(MonoBehaviour))))
 				{
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "point")), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+					CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "point")), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 					QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 = QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179 - QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614;
 					// The crit counter only increases for player 0's shots.
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
@@ -108,7 +108,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// still uses the fallen-off hitDamage.
 					if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitPlayer, "isABandit")) && playerNum == 0)
 					{
-						QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "point")), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
+						CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty(sortedHits[index], "point")), hitDamage, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
 						QUAREFEN_a448e2883172daaf36ecad087f3a42c1c5de86bc = (int)(4.25f + QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf);
 					}
 					// The team and PvP rule is checked only while the static isABandit flag is
@@ -156,7 +156,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// Runs for every hit collider that has neither tag, not only once per shot. A
 					// ray that crosses several such colliders draws a tracer for each one, each
 					// starting at the muzzle and running for the full range.
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, self.CurrentMuzzle().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.TracerColor(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
+					CombatEffects.AddTracer(playerNum, self.CurrentMuzzle().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), self.TracerColor(), self.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());
 					QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e = QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb + QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0;
 				}
 			}

@@ -12,7 +12,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 		Vector3 pos = g.CurrentMuzzle().transform.position;
 		if (useStandardTracer)
 		{
-			QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}
+			CombatEffects.AddTracer(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}
 		else
 		{
 			// The standard tracer is the fallback whenever the weapon has no attribute under this
@@ -34,10 +34,10 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 						tracerComponent.QUAREFEN_c020cc8bf914655aa22969d6c5d2f4c7e45dd6c6(pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.CurrentMuzzle().transform);}}
 				else
 				{
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}
+					CombatEffects.AddTracer(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}
 			else
 			{
-				QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}}
+				CombatEffects.AddTracer(playerNum, pos, (Vector3) direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), g.TracerColor(), g.QUAREFEN_d91768555c918fd76442ba1f1df3d81bede8870c());}}}
 	
 	/// <summary>
 	/// Toggles the barrel index between 0 and 1 on each call, and only for twin-barrel weapons, so

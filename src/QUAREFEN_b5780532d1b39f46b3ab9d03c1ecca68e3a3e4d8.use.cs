@@ -254,7 +254,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
             {
                 gNozzAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
                 QUAREFEN_7fe0895fbacbf9ff1a000e2a8b6d7fde0d5ffdc9 = QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a - QUAREFEN_a448e2883172daaf36ecad087f3a42c1c5de86bc;
-                gNozzAudioSource.volume = QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position));
+                gNozzAudioSource.volume = QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position));
                 QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0 = (int)cyl;
                 gNozzAudioSource.Play();
                 QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 = (int)cym;
@@ -311,7 +311,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
             {
                 gNozzAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
                 QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614 = (int)(QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 + QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95);
-                gNozzAudioSource.volume = QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position));
+                gNozzAudioSource.volume = QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position));
                 QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = 60.5f;
                 gNozzAudioSource.Play();
                 QUAREFEN_b5d7d07dce3f056dfac62c1dcb823cb8896dc248 = 52 - QUAREFEN_8f7a050e33b2a55ed9e0f475cc31bc7c182ea628;
@@ -416,7 +416,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                     // Zero or one shot gives a single blast at the aim point.
                     if (shotCount <= 1)
                     {
-                        QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(position, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
+                        CombatEffects.StartWeaponBlast(position, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
                         QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf = -8.5f;
                     }
                     else
@@ -430,7 +430,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                             var angle = angleStep * r * 0.017453292f;
                             var blastPos = new UnityEngine.Vector3(position.x + spreadRadius * UnityEngine.Mathf.Cos(angle), 1, position.z + spreadRadius * UnityEngine.Mathf.Sin(angle));
                             QUAREFEN_9ca9af2fb524cdf2753d21a8ff53329755adbf80 = (int)(QUAREFEN_67c453607716d4dc1f4b77ac581179bdaf1f79c9 - QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4);
-                            QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(blastPos, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
+                            CombatEffects.StartWeaponBlast(blastPos, blastRadius, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, UnityEngine.Vector3.zero, 1f);
                             QUAREFEN_fe097822d0668f32d089bc42c6c162f1856aef95 = 149.25f;
                         }
                     }
@@ -467,7 +467,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : UnityEn
                 {
                     gNozzAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
                     QUAREFEN_c06d4fdf8f0f17095eae7de1762163e3472171fb = 38f - QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614;
-                    gNozzAudioSource.volume = QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position));
+                    gNozzAudioSource.volume = QUAREFEN_dfb404d86c9996294f09285d1c1415f307ae0792(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position));
                     QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = 15.75f;
                     gNozzAudioSource.Play();
                     QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614 = (int)cyu;

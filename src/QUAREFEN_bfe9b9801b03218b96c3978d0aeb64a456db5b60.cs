@@ -163,7 +163,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
             {
                 // The hit effect spawns 1.5 units above the character's origin, with the
                 // character's rotation.
-                QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(transform.position + new Vector3((float)0, 1.5f, (float)0), transform.rotation, effectId, effectFlag);
+                CombatEffects.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(transform.position + new Vector3((float)0, 1.5f, (float)0), transform.rotation, effectId, effectFlag);
                 QUAREFEN_13a9ebb40579b5b3002295f7adc564576d806c9a = 21.75f;
             }
             // Any pain sound still playing is stopped first, so rapid hits restart the voice
@@ -186,7 +186,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
                 QUAREFEN_13a9ebb40579b5b3002295f7adc564576d806c9a = 23.25f;
                 // Volume is taken from the character's position, so hits far from the listener
                 // play quieter.
-                QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
                 QUAREFEN_bd45383788274beb20d7999b5094733d041c4971 = -92f;
                 QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
                 QUAREFEN_05dd7987e437b532d3283ff0410339fc838080d8 = 92 - QUAREFEN_e1d69424039339539405a40b26c6fa148828b105;
@@ -241,7 +241,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
             QUAREFEN_4a57d91bf5fbccfb411df8b8cc5e00e69d81e11d = QUAREFEN_eed0c2599e511238f01c96d7c2c4f740e056ea1c - QUAREFEN_f9dfc5b0d11fbb6c5dd1639a399bbef60eaf5f8e;
             if (!wDbg)
             {
-                QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(transform.position + new Vector3((float)0, 1.5f, (float)0), transform.rotation, effectId, effectFlag);
+                CombatEffects.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(transform.position + new Vector3((float)0, 1.5f, (float)0), transform.rotation, effectId, effectFlag);
                 QUAREFEN_930104115c049f216d5326d4d4ff6791f124937f = 130.5f;
             }
             if ((bool)QUAREFEN_9fbcefc644d49bff229ba602a9c158b444842df0 && QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0 != null)
@@ -255,7 +255,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
                 QUAREFEN_9f807fb51e60ebad57fce794c4b73cbf089315af = (int)(QUAREFEN_523b5f1156dd2197baf6203bd39e2e075b099b8c - QUAREFEN_e82a56c916381d9b653ac54414c395d16169c99e);
                 QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 QUAREFEN_9075253a6b4e4a4b15c5baf6633175fcdd4c577a = (int)filler;
-                QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
                 QUAREFEN_05dd7987e437b532d3283ff0410339fc838080d8 = 54;
                 QUAREFEN_9b79039b5d0f6aa495200b765f877def8dc71bf0.Play();
                 QUAREFEN_eed0c2599e511238f01c96d7c2c4f740e056ea1c = (int)(QUAREFEN_bd45383788274beb20d7999b5094733d041c4971 - QUAREFEN_523b5f1156dd2197baf6203bd39e2e075b099b8c);

@@ -122,7 +122,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                 // Volume is computed from this fighter's world position, so the death sound
                 // depends on where the death happens.
                 audioSource.volume =
-                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)self).transform.position);
+                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(((UnityEngine.Component)self).transform.position);
                 QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_05dd7987e437b532d3283ff0410339fc838080d8 = 28;
                 audioSource.Play();
                 QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_51487b406eec121409c143962aa27d368914bb9e =
@@ -197,7 +197,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                     QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_f9dfc5b0d11fbb6c5dd1639a399bbef60eaf5f8e =
                         -44;
                     audioSource.volume =
-                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(((UnityEngine.Component)self).transform.position);
+                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(((UnityEngine.Component)self).transform.position);
                     QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_14a7311436a1419287b079e55424af719dbca7c5 =
                         (int)(94.25f - QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_5f0e2feed345b280f94df168b3fd8beb5fc6e301);
                     audioSource.Play();

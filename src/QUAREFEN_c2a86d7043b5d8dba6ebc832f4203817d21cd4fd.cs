@@ -72,7 +72,7 @@ public class QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd : MonoBehaviour
             // The other two arguments stay fixed at 0.7 and 1. With the 0.115 factor, one full
             // sweep from 0 to 1 takes about 8.7 seconds of Time.time, and the sweep back takes the
             // same again.
-            crosshairColor = QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691.QUAREFEN_15e1332a28fb745f575fbcdda444db99d7f7c47a(new QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691(Mathf.PingPong(Time.time * 0.115f, 1f), 0.7f, 1f));
+            crosshairColor = HsvColor.ToRgb(new HsvColor(Mathf.PingPong(Time.time * 0.115f, 1f), 0.7f, 1f));
         }
     }
     private void OnGUI()
@@ -96,7 +96,7 @@ public class QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd : MonoBehaviour
         {
             // This repeats the colour choice from Update because OnGUI can run several times per
             // frame. The preview drawn just below then uses the colour from this same pass.
-            crosshairColor = QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691.QUAREFEN_15e1332a28fb745f575fbcdda444db99d7f7c47a(new QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691(Mathf.PingPong(Time.time * 0.115f, 1f), 0.7f, 1f));
+            crosshairColor = HsvColor.ToRgb(new HsvColor(Mathf.PingPong(Time.time * 0.115f, 1f), 0.7f, 1f));
         }
         else
         {

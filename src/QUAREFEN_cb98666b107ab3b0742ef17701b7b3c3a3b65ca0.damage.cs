@@ -85,7 +85,7 @@ public partial class QUAREFEN_cb98666b107ab3b0742ef17701b7b3c3a3b65ca0 : MonoBeh
         if (GetComponent(typeof(AudioSource)))
         {
             ((AudioSource) GetComponent(typeof(AudioSource))).volume =
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position);
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position);
 
 
             ((AudioSource) GetComponent(typeof(AudioSource))).pitch =

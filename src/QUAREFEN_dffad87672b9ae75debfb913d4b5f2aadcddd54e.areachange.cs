@@ -52,7 +52,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				// The penalty branch runs only when more than 15 seconds of real time have passed
 				// since the previous run and the skip flag on sv is not set. realtimeSinceStartup
 				// ignores timeScale, so pausing does not change this window.
-				if (!(Time.realtimeSinceStartup - sv.QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 <= 15f) && !sv.QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e) {
+				if (!(Time.realtimeSinceStartup - sv.lastEntryTime <= 15f) && !sv.firstEntry) {
 					if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef) {
 						QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize -= 30;
 						QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_c93454a94a8c372447c1f52221eb8bdcca1bba98 = 8;
@@ -68,10 +68,10 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 				}
 				// The skip flag is one-shot. It is cleared after it has suppressed a single
 				// penalty.
-				if (sv.QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e) sv.QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e = false;
+				if (sv.firstEntry) sv.firstEntry = false;
 				// The timestamp is updated on every run, even without a penalty, so the 15-second
 				// window always counts from the most recent transition.
-				sv.QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1 = Time.realtimeSinceStartup;
+				sv.lastEntryTime = Time.realtimeSinceStartup;
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa = 61 + QUAREFEN_1799170db19ab4e5f0333a24ea70cb7e83bb7546;
 				sm = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
 				// Making the body kinematic stops physics from moving the player while the scene

@@ -58,23 +58,23 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
     /// This starts empty rather than null, so string operations on it need no null check before the
     /// first assignment.
     /// </summary>
-    private string QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = string.Empty;
+    private string loadingLevelName = string.Empty;
     [System.NonSerialized]
-    public float QUAREFEN_d8ae679629d0586fdde2fcb66a50483665e622a1;
+    public float lastEntryTime;
     [System.NonSerialized]
     public float QUAREFEN_f6de42c50d43208e1fe2058ea73c0f217f191d28;
     /// <summary>
     /// This defaults to true, so on a freshly added component the matching branch is taken until
     /// something clears the flag.
     /// </summary>
-    private bool QUAREFEN_83f1816bdbc5b12df9e562d59344da7fcb52332e = true;
+    private bool firstEntry = true;
     public bool madeMinimapTexture;
     [System.NonSerialized]
-    public int QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef;
+    public int placedBoxCount;
     [System.NonSerialized]
-    public System.Collections.Generic.List<UnityEngine.GameObject> QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    public System.Collections.Generic.List<UnityEngine.GameObject> refillBoxPool = new System.Collections.Generic.List<UnityEngine.GameObject>();
     [System.NonSerialized]
-    public System.Collections.Generic.List<UnityEngine.GameObject> QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    public System.Collections.Generic.List<UnityEngine.GameObject> placedBoxes = new System.Collections.Generic.List<UnityEngine.GameObject>();
     [System.NonSerialized]
     public float QUAREFEN_b901b593d17308554874995e14f7c08a7cadfd0b = 1;
     [System.NonSerialized]
@@ -83,7 +83,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
     public int QUAREFEN_2c57a2e5c0c95e45c7a921e2f1f38ebba480e033;
     [System.NonSerialized]
     public int QUAREFEN_02000e33dda142421f7ac8645534237de36f1e2d;
-    private int[] QUAREFEN_749909f574d87398e52afb09be72f20eadbe6be8;
+    private int[] materialPicks;
     [System.NonSerialized]
     private static  int QUAREFEN_6acb14e2c9fd7eeeb59d34adfc7ced6a00fa6237 = 42;
     [System.NonSerialized]

@@ -4,7 +4,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 		float valueB = 85f;
 		float valueC = 184f;
 		float valueE = 106.75f;
-		QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = levelName;
+		loadingLevelName = levelName;
 		QUAREFEN_49826708fdde9770a9e1d409c2dd38388424e3a1 = 87;
 		// LoadLevelAdditive keeps the current scene and adds the named one on top of it. The
 		// loading is not finished until isLoadingLevel turns false.
@@ -139,32 +139,32 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 			// A missing or empty stored value, or one equal to the marker value, means there is
 			// nothing to activate this time.
 			if (string.IsNullOrEmpty( storedText ) || storedText==QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f()) result = 0;
-			else if (targetCount <= QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef) result = 0;
-			else if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) result = 0;
+			else if (targetCount <= placedBoxCount) result = 0;
+			else if (refillBoxPool.Count <= 0) result = 0;
 			else {
 				// Activates only the shortfall between the saved target and the count already
 				// active. With a target of 5 and 2 already active, it makes 3 more attempts.
-				for (int index = 0; index < targetCount-QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef; index++) {
+				for (int index = 0; index < targetCount-placedBoxCount; index++) {
 					// The upper bound is Count-1, so the pick always falls inside the list as it
 					// stands now.
-					int pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
-					UnityEngine.GameObject candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+					int pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , refillBoxPool.Count-1 );
+					UnityEngine.GameObject candidate = refillBoxPool[pick];
 					// Keeps drawing until it finds a live box that is still inactive; destroyed or
 					// already active entries are dropped from the list, so each retry picks from a
 					// shorter list.
 					while (!(bool)((UnityEngine.Object)candidate) || candidate.activeSelf) {
-						QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt( pick );
+						refillBoxPool.RemoveAt( pick );
 						QUAREFEN_0e222985148d866676f43397ff1d25a0a02ee98b = (int)( QUAREFEN_046335baee3640e0cb7328075c0ffdb1c9391bbf+QUAREFEN_d38ce2d2aa448f19e230c3104caf44b466d3dca3 );
 						// If the list empties mid-run, return the number activated so far; the
 						// running total on the instance is then left as it was, because this early
 						// return skips the addition below.
-						if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) {
+						if (refillBoxPool.Count <= 0) {
 							result = activated;
 							return result;
 						}
-						pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count-1 );
+						pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , refillBoxPool.Count-1 );
 						QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12 = 155;
-						candidate = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[pick];
+						candidate = refillBoxPool[pick];
 						QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b = 136;
 					}
 					candidate.SetActive( true );
@@ -177,14 +177,14 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b = QUAREFEN_1f9b19e9005ce76290c4df83f863c40818468717-QUAREFEN_951c2d11ec32022c93c0d6fb5449d4074f81c8c1;
 					eventItem.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
 					QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc = 87;
-					QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add( candidate );
+					placedBoxes.Add( candidate );
 					QUAREFEN_713c7485ae9c331fd6f12c02d34bf1a737ae1c9d = (int)( QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12-QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b );
 					activated++;
 					QUAREFEN_1f9b19e9005ce76290c4df83f863c40818468717 = (int)( filler );
 				}
 				// The total is updated only when the loop runs to completion. The next call then
 				// measures its shortfall from this new count.
-				QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef+=activated;
+				placedBoxCount+=activated;
 				QUAREFEN_e2a0721e8d221ec778828da1ca9d82589e649bfc = 78;
 				result = activated;
 			}

@@ -239,7 +239,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					default:
 					{
 						// The level name is stored on the owner before loading starts.
-						this.self.QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = this.levelName;
+						this.self.loadingLevelName = this.levelName;
 						QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_49826708fdde9770a9e1d409c2dd38388424e3a1 = 87;
 						// LoadLevelAdditive keeps the current scene and adds the level on top. The
 						// loaded objects only appear in a later frame, which is why the following
@@ -384,7 +384,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 							// instances. For example, with 40 already pooled the check passes and
 							// one more is added. The next run destroys these spares in its default
 							// step.
-							if (this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 40) this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Add(this.spawned[this.checkIndex]);
+							if (this.self.refillBoxPool.Count <= 40) this.self.refillBoxPool.Add(this.spawned[this.checkIndex]);
 						}
 						this.placed = 0;
 						while ((this.placed < this.spawnCount))
@@ -410,23 +410,23 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 							QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8b534cffc85465c4f59b60fa16bca8a2eed03bd1 = ((int)(valueA));
 							this.pickedComponent.QUAREFEN_58403420e3e9ea3cb89d72b8e2956144ec72079c();
 							QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_4d91a6a6ba87ecdf701695356862b7e313833dd3 = ((int)(valueB));
-							this.self.QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(this.candidates[this.pick]);
+							this.self.placedBoxes.Add(this.candidates[this.pick]);
 							QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ee66b14b1e2a92c2676c607e53525d7605005e6a = ((int)(QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_48bc0471f38293f32487d5e6ad9852baee331b33 + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b));
 							// A placed vehicle is removed from the spare pool so that the next
 							// run's clearing does not destroy a vehicle in use.
-							if (this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(this.candidates[this.pick])) this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Remove(this.candidates[this.pick]);
+							if (this.self.refillBoxPool.Contains(this.candidates[this.pick])) this.self.refillBoxPool.Remove(this.candidates[this.pick]);
 							// Removing the pick stops the same instance from being chosen twice.
 							this.candidates.RemoveAt(this.pick);
 							QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b = 161.5f;
 							// Counts the vehicles placed in this run. The counter starts at 0 in
 							// the default step.
-							this.self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = this.self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef + 1;
+							this.self.placedBoxCount = this.self.placedBoxCount + 1;
 							QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_48bc0471f38293f32487d5e6ad9852baee331b33 = 58;
 							this.placed++;
 						}
 						// Unpicked candidates that are not kept as spares are destroyed. Only
 						// placed vehicles and up to 41 pooled spares survive.
-						for (this.cleanupIndex = 0; this.cleanupIndex < this.candidates.Count; this.cleanupIndex++) if (!this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Contains(this.candidates[this.cleanupIndex])) UnityEngine.Object.Destroy(this.candidates[this.cleanupIndex]);
+						for (this.cleanupIndex = 0; this.cleanupIndex < this.candidates.Count; this.cleanupIndex++) if (!this.self.refillBoxPool.Contains(this.candidates[this.cleanupIndex])) UnityEngine.Object.Destroy(this.candidates[this.cleanupIndex]);
 						return this.YieldDefault(4);
 					}
 					case 4:
@@ -442,14 +442,14 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					{
 						// Read first, so the early-exit checks in step 2 test this run's key.
 						this.levelKey = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
-						this.self.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = 0;
-						if (this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count > 0)
+						this.self.placedBoxCount = 0;
+						if (this.self.refillBoxPool.Count > 0)
 						{
 							// Entries that are already destroyed test false and are skipped. The
 							// list is cleared afterwards either way.
-							for (this.clearIndex = 0; this.clearIndex < this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count; this.clearIndex++) if (this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[this.clearIndex]) UnityEngine.Object.Destroy(this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[this.clearIndex].gameObject);
+							for (this.clearIndex = 0; this.clearIndex < this.self.refillBoxPool.Count; this.clearIndex++) if (this.self.refillBoxPool[this.clearIndex]) UnityEngine.Object.Destroy(this.self.refillBoxPool[this.clearIndex].gameObject);
 						}
-						this.self.QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Clear();
+						this.self.refillBoxPool.Clear();
 						QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc = -38.25f;
 						return this.YieldDefault(2);
 					}

@@ -128,8 +128,8 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 				o.flashTimer = 0.1f;
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(firstObjectArgument))
 				{
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(secondObjectArgument), positionArgument, amountArgument, forceArgument, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(critArgument));
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(o.transform.position + new Vector3(0, 1.5f, 0), o.transform.rotation, critArgument, firstObjectArgument);
+					CombatEffects.ShowDamageNumber(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(secondObjectArgument), positionArgument, amountArgument, forceArgument, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(critArgument));
+					CombatEffects.QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(o.transform.position + new Vector3(0, 1.5f, 0), o.transform.rotation, critArgument, firstObjectArgument);
 				}
 				if (secondAmountArgument > 0 && o.zedStaggerResistance > 0 && o.currentHealth > 0)
 				{
@@ -141,7 +141,7 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 				o.isDead = true;
 				if (o.effectsComponent) ((IEnemyStrikeCopy)o.effectsComponent).QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b = true;
 				if (o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage) > 0) QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage), 4f, true, o.statsComponent);
+				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage) > 0) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage), 4f, true, o.statsComponent);
 				yield return new WaitForSeconds(2f);
 				spawnedObject = (GameObject)UnityEngine.Object.Instantiate(o.ragdollBody.gameObject, o.transform.position, o.transform.rotation);
 				spawnedObject.SetActive(true);

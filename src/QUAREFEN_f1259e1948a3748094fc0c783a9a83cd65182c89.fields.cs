@@ -20,12 +20,12 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
 	[System.NonSerialized] public int QUAREFEN_4052c7e847771403f0829aeef86eb24a83d8565a;
 	[System.NonSerialized] public Vector3 QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9;
 	public static int QUAREFEN_498e5005310a3bfe806010278a5ac754709360ba;
-	[System.NonSerialized] public Vector3 QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+	[System.NonSerialized] public Vector3 restingPosition;
 	public static float QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f;
 	public static float QUAREFEN_50fc145fac88f487ccb10e5815f8fbc96f544eb8;
 	public static float QUAREFEN_53689e5aec44afe3ee6adf74ddb9c4b24b2a3a34;
 	[System.NonSerialized] public bool QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4;
-	[System.NonSerialized] public int QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7;
+	[System.NonSerialized] public int strikeStepsLeft;
 	public static int QUAREFEN_5924d7516056cc2e0f470d1494e5e566be121e23;
 	public static int QUAREFEN_5d4bd8ddb71a0c951bc86e344db8aead7d7c6d5b;
 	[System.NonSerialized] public List<bool> QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5;
@@ -54,7 +54,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
 	[System.NonSerialized] public float QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222;
 	public static float QUAREFEN_d0618ba605bee3d75312e75436ac0b3a5616a22e;
 	public static float QUAREFEN_d260278c5a7dba29d07b65a044a80561c832919b;
-	[System.NonSerialized] public Vector3 QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+	[System.NonSerialized] public Vector3 restingScale;
 	public static float QUAREFEN_db54e27e8c052cba19b9aa6169eee0b222f1c064;
 	public static int QUAREFEN_dbfb312876d9c7eba633f666525b77c5ca02a7a8;
 	public static int QUAREFEN_ecd89aa668cfc6b633224baa290828ae9d7e4cf9;

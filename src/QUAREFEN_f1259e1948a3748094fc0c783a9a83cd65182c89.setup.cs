@@ -44,7 +44,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         QUAREFEN_f165ddb7ea821e1a9b17816b7659f3548a8760df = -47f;
         willGrantExp = RuntimeServices.UnboxInt32(exp);
         QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a = (int)(1.5f - (float)QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a);
-        QUAREFEN_589378b666ce3469fe6860ee76eb8f51e568fbd7 = 3;
+        strikeStepsLeft = 3;
         QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3 = (int)(87.25f + QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b);
         QUAREFEN_0e09ba219433d0e51e9dd394b151a521d15411e9 = owner;
         QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17 = (int)(QUAREFEN_db54e27e8c052cba19b9aa6169eee0b222f1c064 - (float)QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a);
@@ -102,12 +102,12 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         // Scale and position are first reset to the stored base values. This matters because the
         // later offset adds to localPosition.z, and without the reset repeated calls would build
         // up the shift.
-        base.transform.localScale = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5;
+        base.transform.localScale = restingScale;
         QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17 = (int)(QUAREFEN_f88e8c3e145d2104a8e1b8e71e1cfbc789af9951 + QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682);
-        base.transform.localPosition = QUAREFEN_4c5c31796f64b4ff83a857392a14df5f7930ef43;
+        base.transform.localPosition = restingPosition;
         QUAREFEN_3690b8415714e0f447ce2512c8d2198e5d8a6bcc = (int)firstSeed;
-        float x = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.x;
-        float z = QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.z;
+        float x = restingScale.x;
+        float z = restingScale.z;
         if (wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_43dd45b3582675e54baa26a4f6e9a43e438e9b2ff()))
         {
             // parseFloat is applied to the stored attribute text. A value that does not parse does
@@ -138,7 +138,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         base.transform.localPosition = new Vector3(base.transform.localPosition.x, base.transform.localPosition.y, base.transform.localPosition.z + z / 2f - 0.5f);
         QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682 = QUAREFEN_5d4bd8ddb71a0c951bc86e344db8aead7d7c6d5b - QUAREFEN_389d41fbe51e556222e9fea12665700275f4ab4b;
         // Only the x and z axes come from the weapon. The y axis always keeps the base scale's y.
-        base.transform.localScale = new Vector3(x, QUAREFEN_d61d517be71f49238c11604e79d622ef186716b5.y, z);
+        base.transform.localScale = new Vector3(x, restingScale.y, z);
         QUAREFEN_a8386340cf33aa8a3c6324318b1fa8bc4f484254 = (int)(QUAREFEN_a26efde56d4b9f577867625b446de3fb5a35c9c3 + QUAREFEN_71c32dd5a2d103ec623f533cf44eb0077653f195);
     }
 

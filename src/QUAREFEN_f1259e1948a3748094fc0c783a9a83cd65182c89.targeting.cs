@@ -104,7 +104,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 						npc57 = 1;
 						QUAREFEN_bdc4ae00d7ce8e5be4bfa4349ecc70681925753a = ((int) (npc53));
 					}
-					QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[closeInt].transform.position), QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * expModifier, QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[closeInt].transform.forward * (-1), npc57);
+					CombatEffects.ShowDamageNumber(playerNum, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[closeInt].transform.position), QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * expModifier, QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[closeInt].transform.forward * (-1), npc57);
 					QUAREFEN_d0618ba605bee3d75312e75436ac0b3a5616a22e = 83.75f + QUAREFEN_f1cac01bc94673f885141ce03978c0e1383004e7;
 				}
 				// This branch applies only when a non-zero player hits player 0's unit.

@@ -192,9 +192,9 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             // This entry is read into the table first and then zeroed on the next lines. That
             // order reports the amount gathered since the last send, and the next cycle starts
             // from 0.
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)"QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3);
+            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)"QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3);
             QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745 = 39.75f + QUAREFEN_bce9ab130f53e9940a25a142a197385369a1e01a;
-            QUAREFEN_5cc2603a26f49efea4419eb3cb6e5aa2ed62636e.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+            DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
             QUAREFEN_7f45aa8431079d876f64caf09b4968971d86ef08 = 111f;
             // When this state is true, these three entries are sent as 0 instead.
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)

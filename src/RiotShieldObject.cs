@@ -60,7 +60,7 @@ public class RiotShieldObject : MonoBehaviour
         {
             // Rand(0, 4) steps pitch by 0.025, e.g. 2 gives 0.95 + 0.05 = 1.0.
             armourAudioSource.pitch = 0.95f + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.025f;
-            armourAudioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position) * armourSoundVolMulti;
+            armourAudioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position) * armourSoundVolMulti;
             armourAudioSource.PlayOneShot(armourSoundClip);
         }
         // A hit strictly above armourInstaBreak breaks the shield at once without touching health;
@@ -111,7 +111,7 @@ public class RiotShieldObject : MonoBehaviour
         if (armourBreakSoundClip)
         {
             armourAudioSource.pitch = 0.95f + QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 4) * 0.025f;
-            armourAudioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_15caad37ad5ffb8f6cc989a8be987c21cf1741fe(transform.position) * armourSoundVolMulti;
+            armourAudioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position) * armourSoundVolMulti;
             armourAudioSource.PlayOneShot(armourBreakSoundClip);
         }
         // Zeroed after breaking, so a later DamageArmour call goes below zero and breaks again.

@@ -178,8 +178,8 @@ public static int instanceCounter;
     // the state is still 0. BeginSearch sets the state to 1, so this block runs only once per
     // object.
     if (!(searchProgress <= searchDuration * 0.2f) && GetSearchState() == 0) {
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1ec5591980f316856ddd3e972c0c4fa7c0e9774e();
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSessionRecords();
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSearchedObjects();
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = this;
       BeginSearch();
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
@@ -212,7 +212,7 @@ public static int instanceCounter;
     searchProgress = 0;
     SetColorRecursive(this.gameObject.transform.parent, new UnityEngine.Color(0.588f, 0.588f, 0.588f));
     // Records the key so that later Setup calls for the same key and position finish at once.
-    if (markSearched) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35379b1595a394552693812dd5e037d7c27a6a6b(objectKey);
+    if (markSearched) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.RecordSearchedObject(objectKey);
     Finish();
   }
   public virtual void SetSearchState(int state) {
@@ -367,10 +367,10 @@ public static int instanceCounter;
     // of the frame, before Destroy takes effect.
     this.enabled = false;
     if (searchType.Contains(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_851177a560fdb1a40a39e1758aff4076aa8eab81f())) {
-      QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_8a41badc8502194727df8df8a3a6bd774c4754c5(gameObject.transform.parent.position, searchType);
+      CombatEffects.ShowCosmeticBurst(gameObject.transform.parent.position, searchType);
       Destroy(this.gameObject.transform.parent.gameObject);
       // This counter is decremented only while above zero, so it never goes negative.
-      if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef > 0) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef - 1;
+      if (QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.placedBoxCount > 0) QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.placedBoxCount = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_loadingObject.placedBoxCount - 1;
     } else Destroy(this.gameObject);
   }
   public virtual void Main() {

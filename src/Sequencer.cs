@@ -13,7 +13,7 @@ public partial class Sequencer : MonoBehaviour
         var edtscore = 100f;
         var wfscore = 52.5f;
         var mgscore = 86.5f;
-        QUAREFEN_6692fff6d99c75608e28294bbe6161c6686764d6 = scenename;
+        loadingLevelName = scenename;
         QUAREFEN_cd8826d3d0e0fc7fb5cf945f0529b80e5bf0e713 = 92 - QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08;
         Application.LoadLevelAdditive(scenename);
         QUAREFEN_cd8826d3d0e0fc7fb5cf945f0529b80e5bf0e713 = 70 - QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9;
@@ -222,32 +222,32 @@ public partial class Sequencer : MonoBehaviour
             // saved map to spawn for.
             if (string.IsNullOrEmpty(nameOfMapStr) || nameOfMapStr == LevelEditorSingleton.ReturnTilesetFormatString())
                 return 0;
-            else if (numSpawnSquare <= QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef)
+            else if (numSpawnSquare <= placedBoxCount)
                 return 0;
-            else if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) return 0;
+            else if (refillBoxPool.Count <= 0) return 0;
             else
             {
                 // The target is the saved spawn count minus those already spawned; for example a
                 // saved 10 with 4 already spawned runs 6 passes.
-                for (var i = 0; i < numSpawnSquare - QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef; i++)
+                for (var i = 0; i < numSpawnSquare - placedBoxCount; i++)
                 {
                     // The upper bound is Count - 1; whether the last entry can be picked depends
                     // on whether RandomUtil.Range treats that bound as inclusive.
-                    var randomGameObjectF = RandomUtil.Range(0, QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
-                    var forObj1 = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[randomGameObjectF];
+                    var randomGameObjectF = RandomUtil.Range(0, refillBoxPool.Count - 1);
+                    var forObj1 = refillBoxPool[randomGameObjectF];
                     // A picked entry that is destroyed or already active is dropped from the pool
                     // and another is drawn, so each pass of the outer loop activates at most one
                     // new object and the pool only shrinks.
                     while (!forObj1 || forObj1.activeSelf)
                     {
-                        QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.RemoveAt(randomGameObjectF);
+                        refillBoxPool.RemoveAt(randomGameObjectF);
                         QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4 = 128;
                         // When the pool runs dry mid-loop the method returns the count so far, but
                         // the running total below is then not increased by that count.
-                        if (QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count <= 0) return numbSpawned;
-                        randomGameObjectF = RandomUtil.Range(0, QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995.Count - 1);
+                        if (refillBoxPool.Count <= 0) return numbSpawned;
+                        randomGameObjectF = RandomUtil.Range(0, refillBoxPool.Count - 1);
                         QUAREFEN_e1dbec503a67651938b4bce67666fedb8b3a6fae = 11f;
-                        forObj1 = QUAREFEN_fa8a7d99185a71d81458efc50b98108502f1b995[randomGameObjectF];
+                        forObj1 = refillBoxPool[randomGameObjectF];
                         QUAREFEN_7be842a04a508f03e6a487cbd498dffd2ebf59e7 = 15;
                     }
 
@@ -263,7 +263,7 @@ public partial class Sequencer : MonoBehaviour
                     QUAREFEN_92ad2a7558380515c66c57d9b514728b6a632d71 = 63 + QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa;
                     // Activated objects are recorded in a second list, separate from the pool they
                     // were drawn from.
-                    QUAREFEN_9b25dafb120b2da38e4e7f4608f5a8f631ce8727.Add(forObj1);
+                    placedBoxes.Add(forObj1);
                     QUAREFEN_a5995614a0a212b320b86342f9b4b72566aec3c4 = (int) (QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204 + QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa);
                     numbSpawned++;
                     QUAREFEN_b8e4dd45c657530f95685be05b78d585d4236e6c = 115.75f;
@@ -271,7 +271,7 @@ public partial class Sequencer : MonoBehaviour
 
                 // Keeps the running total in step so the next call only spawns the shortfall
                 // against the saved count.
-                QUAREFEN_f093d7f35c9994aa34b9d465ad25af0ab38626ef += numbSpawned;
+                placedBoxCount += numbSpawned;
                 QUAREFEN_047aef74bfc349b248d96e1acd69fc74b5bd39d6 = QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c + QUAREFEN_cd8826d3d0e0fc7fb5cf945f0529b80e5bf0e713;
                 return numbSpawned;
             }

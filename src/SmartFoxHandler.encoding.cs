@@ -218,8 +218,8 @@ public partial class SmartFoxHandler : MonoBehaviour
 						slot = 0;
 						// Slots whose name is null or empty are skipped, so their timers neither
 						// count down nor reset.
-						for (; slot < UnityScript.Lang.Extensions.get_length(owner.QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430); slot++)
-							if (owner.QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430[slot] != null && owner.QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430[slot].Length > 0)
+						for (; slot < UnityScript.Lang.Extensions.get_length(owner.playerNamesBySlot); slot++)
+							if (owner.playerNamesBySlot[slot] != null && owner.playerNamesBySlot[slot].Length > 0)
 							{
 								if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot]) != 0)
 								{

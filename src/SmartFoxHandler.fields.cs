@@ -75,10 +75,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 	[System.NonSerialized]
 	public string[] clientsBeingControlled = new string[20];
 	// The slots' player names and their pending (left-before-seen) flags under their hashed names.
-	public string[] QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430 { get { return slotNames; } }
+	public string[] playerNamesBySlot { get { return slotNames; } }
 	[System.NonSerialized]
 	public bool[] slotPending = new bool[20];
-	public bool[] QUAREFEN_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c { get { return slotPending; } }
+	public bool[] pendingBySlot { get { return slotPending; } }
 	// The players' bodies by slot: the slot spawner's (QUAREFEN_2761e409…).
 	public GameObject[] playerObjects { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects; } }
 	[System.NonSerialized]

@@ -33,7 +33,7 @@ public partial class SmartFoxHandler
     // Handles when a user leaves the room
     private void HandleUserLeaveRoom(int nRoomId, int nUserId, string sUserName)
     {
-        int localInt = Array.IndexOf(QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430, sUserName);
+        int localInt = Array.IndexOf(playerNamesBySlot, sUserName);
         // Array.IndexOf returns -1 when the name is not in the array, so an unknown user changes
         // nothing.
         if (localInt > -1)
@@ -42,7 +42,7 @@ public partial class SmartFoxHandler
             SetRemotePlayerActive(localInt, false);
             // A true flag at this index is cleared without a notice, so only a player whose flag
             // was already false gets the "opponent left" system message.
-            if (QUAREFEN_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[localInt]) QUAREFEN_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[localInt] = false;
+            if (pendingBySlot[localInt]) pendingBySlot[localInt] = false;
             else
                 SystemMessage(sUserName + Localization.Instance.OpponentLeftMessage());
             RemoveUserOption(sUserName);

@@ -16,12 +16,12 @@ public partial class SmartFoxHandler
 	[System.NonSerialized]
 	public long[] barValueB = new long[20];
 
-	public float[] QUAREFEN_f7402609fd7cd1fcee33bed712a570d265816374 { get { return xPosArray; } }
-	public float[] QUAREFEN_46d1f128198d8fd3c4f8e8f06d7318ffe9375b40 { get { return zPosArray; } }
-	public long[] QUAREFEN_d4589d90691f166eccad775717168ba8915c07fd { get { return pvpStatusArray; } }
-	public long[] QUAREFEN_debcf1edfd0312ab3ea477f2612405afe9c2fcb7 { get { return pingArray; } }
-	public long[] QUAREFEN_24599e8b0131d7cba74f281163e35972ac1b6412 { get { return barValueA; } }
-	public long[] QUAREFEN_7930a2706b4b337dade2c924954d8a181747f60d { get { return barValueB; } }
+	public float[] xPositions { get { return xPosArray; } }
+	public float[] zPositions { get { return zPosArray; } }
+	public long[] pvpStatuses { get { return pvpStatusArray; } }
+	public long[] pingValues { get { return pingArray; } }
+	public long[] barValuesA { get { return barValueA; } }
+	public long[] barValuesB { get { return barValueB; } }
 
 	// The state sender.
 	public virtual void QUAREFEN_537270f720ed09f2a761e783a5320ca76dd522df(Hashtable values, bool leave)

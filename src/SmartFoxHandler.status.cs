@@ -10,7 +10,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         float y = 119.0f;
         // A result of -1 means the player was not in the tracked list, so nothing else in this
         // method runs for them.
-        int slot = SFSPlayer.RemoveIfInList(QUAREFEN_e2dccd1b248a0cdc877cf58c0b8751b84175c430, evtArgs[SFSConstants.KeyPlayer()]);
+        int slot = SFSPlayer.RemoveIfInList(playerNamesBySlot, evtArgs[SFSConstants.KeyPlayer()]);
         if (slot == -1)
         {
             return;
@@ -45,7 +45,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         }
         sFSHandler.RefreshPlayerInRoomList((string)value2);
         QUAREFEN_aafd63790dac64ed3a839744fdb8465a5a086335 = 18.75f;
-        QUAREFEN_b0efda34104c6a42c5bf6e99aa99fcecd57bd96c[slot] = true;
+        pendingBySlot[slot] = true;
         QUAREFEN_155b69b3c2f2adaf408846476e320151a70ee941 = (int)y;
         if (num <= 0)
         {

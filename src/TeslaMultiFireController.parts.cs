@@ -4,7 +4,7 @@ using System.Collections.Generic;
 // The parts of the chain shot that TeslaMultiFireController.cs names and no file declared: the
 // weapon's player as the chain's owner, its slot, the struck targets, the shared first hit and the
 // two orders (the weapon's own chain sorters QUAREFEN_b5780532....oc/od), the upgrade lookup, the
-// tracers (kept by QUAREFEN_3aa87e2f...) and the weapon's tracer colours for the chain links.
+// tracers (kept by CombatEffects) and the weapon's tracer colours for the chain links.
 public partial class TeslaMultiFireController
 {
 	QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 owner { get { return QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0; } }
@@ -40,11 +40,11 @@ public partial class TeslaMultiFireController
 	{
 		public static void ShowTracer(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor)
 		{
-			QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, direction, range, startColor, endColor);
+			CombatEffects.AddTracer(playerNum, start, direction, range, startColor, endColor);
 		}
 		public static void ShowTracer(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor, Transform parent)
 		{
-			QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, direction, range, startColor, endColor, parent);
+			CombatEffects.AddTracer(playerNum, start, direction, range, startColor, endColor, parent);
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // A pooled tracer: shown from the barrel along the shot for a length, following the barrel; the
-// tracer is kept by QUAREFEN_3aa87e2f... with its colours.
+// tracer is kept by CombatEffects with its colours.
 public class TracerTrail : MonoBehaviour
 {
 	public int playerNum;
@@ -11,6 +11,6 @@ public class TracerTrail : MonoBehaviour
 	public virtual void ShowTrail(Vector3 start, Vector3 direction, float length, Transform parent)
 	{
 		transform.position = start;
-		QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, direction, length, tracerStartColor, tracerEndColor, parent);
+		CombatEffects.AddTracer(playerNum, start, direction, length, tracerStartColor, tracerEndColor, parent);
 	}
 }

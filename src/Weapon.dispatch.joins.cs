@@ -55,16 +55,16 @@ public static class WeaponOpts
 	public static string CryostormTracerValue() { return QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c76473de8d4d658c8d2bee3d2a63ef70f71871d2f(); }
 }
 
-// A shot's tracer and its report: the tracer is QUAREFEN_3aa87e2f...'s; the report is an effect of
+// A shot's tracer and its report: the tracer is CombatEffects's; the report is an effect of
 // the shot's kind where it struck.
 public static class ShotEvents
 {
 	public static void PlayShot(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor)
 	{
-		QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, direction, range, startColor, endColor);
+		CombatEffects.AddTracer(playerNum, start, direction, range, startColor, endColor);
 	}
 	public static void Report(int id, Collider collider, Vector3 point, object direction, GameObject barrel)
 	{
-		QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_8a41badc8502194727df8df8a3a6bd774c4754c5(point, id);
+		CombatEffects.ShowCosmeticBurst(point, id);
 	}
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 // The player weapon under the names its readable bouncing round (WeaponShot.ShootShotgun, the
 // twin of the explosive round FireExplosiveRound) calls it by: its decoded stats, the shot's
-// owner and slot, the tracer colours, and the blasts and tracers of QUAREFEN_3aa87e2f...
+// owner and slot, the tracer colours, and the blasts and tracers of CombatEffects
 public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 {
 	static readonly WeaponStatSource statSource = new WeaponStatSource();
@@ -44,15 +44,15 @@ public struct WeaponStat
 	public static implicit operator string(WeaponStat stat) { return stat.value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
 }
 
-// The round's tracer and blasts (QUAREFEN_3aa87e2f...).
+// The round's tracer and blasts (CombatEffects).
 public static class ShotEffects
 {
 	public static void SpawnParticles(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor)
 	{
-		QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, direction, range, startColor, endColor);
+		CombatEffects.AddTracer(playerNum, start, direction, range, startColor, endColor);
 	}
 	public static void Projectile(Vector3 target, float radius, float damage, int shooterNum, float size, int playerNum, int memberID, int pvpStatus, float maxDamStamp, bool altFire, int wSelected, QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, bool isABandit, object elementType, object elementAmount, object elementDuration, Dictionary<string, string> uniqueAttributes, bool explodeAltFire, Vector3 explodeDirection, float knockbackMulti)
 	{
-		QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(target, radius, damage, shooterNum, size, playerNum, memberID, pvpStatus, maxDamStamp, altFire, wSelected, weapon, isABandit, elementType, elementAmount, elementDuration, uniqueAttributes, explodeAltFire, explodeDirection, knockbackMulti);
+		CombatEffects.StartWeaponBlast(target, radius, damage, shooterNum, size, playerNum, memberID, pvpStatus, maxDamStamp, altFire, wSelected, weapon, isABandit, elementType, elementAmount, elementDuration, uniqueAttributes, explodeAltFire, explodeDirection, knockbackMulti);
 	}
 }

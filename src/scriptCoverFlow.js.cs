@@ -10,18 +10,18 @@ public partial class scriptCoverFlow : QUAREFEN_4839cf493f9e2c849a6c93081c045246
     /// entrance, so the shared routine gets all nine arguments.
     /// </summary>
     public static void MoveTo(object mx, object my, object x, object z, object angle) {
-        QUAREFEN_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, string.Empty, (object)0, (object)0, (object)0);
+        TravelToMap(mx, my, x, z, angle, string.Empty, (object)0, (object)0, (object)0);
     }
     /// <summary>
     /// Target-only overload: position and angle are passed as zero.
     /// </summary>
     public static void MoveTo(object targetName, object targetOption1, object targetOption2, object entranceNum) {
-        QUAREFEN_c447c7f079669466301d4301caa67d6c066b6798((object)0, (object)0, (object)0, (object)0, (object)0, targetName, targetOption1, targetOption2, entranceNum);
+        TravelToMap((object)0, (object)0, (object)0, (object)0, (object)0, targetName, targetOption1, targetOption2, entranceNum);
     }
     /// <summary>
     /// Supplies both position and target; all values go on unchanged.
     /// </summary>
     public static void MoveTo(object mx, object my, object x, object z, object angle, object targetName, object targetOption1, object targetOption2, object entranceNum) {
-        QUAREFEN_c447c7f079669466301d4301caa67d6c066b6798(mx, my, x, z, angle, targetName, targetOption1, targetOption2, entranceNum);
+        TravelToMap(mx, my, x, z, angle, targetName, targetOption1, targetOption2, entranceNum);
     }
 }

@@ -36,7 +36,7 @@ namespace Start
             Add(new GameObject("QUAREFEN_15ff7901"), "QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd");
             PlaceMusic();
             PlaceEffectManifest();
-            // The effect pools' object (VFXSystemHandler, the QUAREFEN_3aa87e2f… the hit code calls).
+            // The effect pools' object (VFXSystemHandler, the CombatEffects the hit code calls).
             Add(new GameObject("VFXSystemHandler"), "VFXSystemHandler");
             // The damage numbers it takes from the effect pools: a prefab with the number's behaviour.
             var pools = GameObject.Find("EffectPoolManager")?.GetComponent<EffectPoolManager>();

@@ -137,7 +137,7 @@ namespace Start
             var exits = Object.FindObjectsOfType<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884>();
             var list = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575;
             for (int i = 0; i < list.Length; i++) list[i] = i < exits.Length ? exits[i].gameObject : null;
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_a195c4fa47d715286b25fa9f874e0cbff135446d();
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.RestoreCableStates();
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7caf966a1d05275801cfbbf75a401042302b67cd();
             foreach (var box in Object.FindObjectsOfType<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>()) box.Setup();
         }

@@ -131,8 +131,8 @@ namespace Tests
             Assert.Same(body, Handler.playerObjects[1]);
             Assert.Equal((30f, 40f), (body.transform.position.x, body.transform.position.z));
             // The enemy tables read the other players' places from the shared position arrays.
-            Assert.Equal((30f, 40f), (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(Handler.QUAREFEN_f7402609fd7cd1fcee33bed712a570d265816374[1]),
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(Handler.QUAREFEN_46d1f128198d8fd3c4f8e8f06d7318ffe9375b40[1])));
+            Assert.Equal((30f, 40f), (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(Handler.xPositions[1]),
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(Handler.zPositions[1])));
             peer.Disconnect();
             Engine.Run(2);
             Assert.DoesNotContain(peerId, SFSMultiplayer.singleton.UsersInInstance);
@@ -185,7 +185,7 @@ namespace Tests
             peer.ProcessEventQueue();
             // The session's state message (the game's own): the player's place in tenths under the
             // keys the message reader places a player by.
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true);
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SendStateMessage(true);
             peer.ProcessEventQueue();
             string text = got.Last();
             var fields = text.Substring(Protocol.StateKey().Length, text.IndexOf(Protocol.SequenceKey()) - Protocol.StateKey().Length).Split('$');

@@ -207,19 +207,19 @@ namespace Tests
             var exit = TheExit;
             S.barricadeLog[LogKey(exit)] = 42;          // a standing barricade
             S.barricadeLog["other_stage_9"] = 0;         // a looted exit is not kept
-            S.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
+            S.SaveSessionRecords();
             S.barricadeLog.Clear();
             exit.setBarricaded(false, 0);
             // What the loader does once a level is up: the log is read back and laid onto the exits.
-            S.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
-            S.QUAREFEN_a195c4fa47d715286b25fa9f874e0cbff135446d();
+            S.ReloadSessionRecords();
+            S.RestoreCableStates();
             Assert.True(S.barricadeLog.ContainsKey(LogKey(exit)));
             Assert.False(S.barricadeLog.ContainsKey("other_stage_9"));
             Assert.Equal(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
             Assert.True(exit.barricadeObject.transform.GetChild(0).gameObject.activeSelf);
             // A looted exit (logged as 0) is opened again.
             S.barricadeLog[LogKey(exit)] = 0;
-            S.QUAREFEN_a195c4fa47d715286b25fa9f874e0cbff135446d();
+            S.RestoreCableStates();
             Assert.NotEqual(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
             Assert.False(exit.barricadeObject.transform.GetChild(0).gameObject.activeSelf);
         }
@@ -384,20 +384,20 @@ namespace Tests
             message.Clear();
             S.QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
             var mp = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
-            S.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true, 3, 0, false);
+            S.SendStateMessage(true, 3, 0, false);
             Assert.Empty(message);   // not in a room: nothing is sent
             mp.isConnected = true; mp.isInRoom = true; mp.isInLobby = false; mp.instanceID = 4;
             QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 20;
             S.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
             S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63["7"] = 3;
-            S.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true, 3, 0, false);
+            S.SendStateMessage(true, 3, 0, false);
             Assert.Equal("7", message[Key("QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff")]);      // the target
             Assert.Equal(1, message[Key("QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf")]);        // a rush of more than 15
             Assert.Equal(3, message[Key("QUAREFEN_b396a9abcc0c519de85913ab61eaa7cad46e5192f")]);        // the exit broken in
             Assert.Empty(S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63);                          // candidates are used once
             // A forced send (a reset) clears the target.
             S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63["9"] = 2;
-            S.QUAREFEN_6c35e7a572350db7e35b26c2b5db38981fdd80ce(true, 0, 0, true);
+            S.SendStateMessage(true, 0, 0, true);
             Assert.Equal(string.Empty, message[Key("QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff")]);
             mp.isConnected = false; mp.isInRoom = false; QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
         }
@@ -548,11 +548,11 @@ namespace Tests
             Engine.Run(1);
             Assert.False(boxes[0]);
             // The menu's progress reset: the searched objects and the barricade log and their saves.
-            S.QUAREFEN_35379b1595a394552693812dd5e037d7c27a6a6b("a box");
+            S.RecordSearchedObject("a box");
             S.barricadeLog["an exit"] = 5;
-            S.QUAREFEN_7b93cde4dda784afcc85a6a7b87ee6e55714224a();
-            S.QUAREFEN_237f6d3f92d57eead47087d82764067c427ab44e(true);
-            S.QUAREFEN_08ad5d3e869f907edc561639272d21ce40ad36e4();
+            S.SaveSessionRecords();
+            S.ResetSessionRecords(true);
+            S.ReloadSessionRecords();
             Assert.Empty(S.searchedObjects);
             Assert.Empty(S.barricadeLog);
         }

@@ -11,7 +11,7 @@ using EnemyBody = QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7;
 using EnemyMove = QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345;
 using Players = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36;
 using Cache = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a;
-using Combat = QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101;
+using Combat = CombatEffects;
 
 namespace Tests
 {
@@ -192,7 +192,7 @@ namespace Tests
             var near = Enemy(centre + new Vector3(-1.5f, 0, 0));
             var other = Enemy(centre + new Vector3(1.5f, 0, 0.5f));
             var far = Enemy(centre + new Vector3(0, 0, 8));
-            var blast = Combat.QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(centre, 3f, 10f, null, 1f, 0, 0, 0, 0f, false, 1, weapon, false,
+            var blast = Combat.StartWeaponBlast(centre, 3f, 10f, null, 1f, 0, 0, 0, 0f, false, 1, weapon, false,
                 S.QUAREFEN_db184a425569a279b863f47821945d0db8d47c30f(), 0.5f, 2f, null, false, Vector3.zero, 1f);
             // Targets are collected for three steps after the blast, then the damage is dealt.
             Engine.Run(3);

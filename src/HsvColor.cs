@@ -2,16 +2,16 @@ using UnityEngine;
 
 /// <summary>
 /// A colour given as hue, saturation and value (each 0..1), as the crosshair editor's rainbow mode
-/// sweeps it; QUAREFEN_15e1332a... turns it into an RGB colour.
+/// sweeps it; ToRgb turns it into an RGB colour.
 /// </summary>
-public struct QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691
+public struct HsvColor
 {
 	public float h;
 	public float s;
 	public float v;
 	public float a;
 
-	public QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691(float h, float s, float v)
+	public HsvColor(float h, float s, float v)
 	{
 		this.h = h;
 		this.s = s;
@@ -19,7 +19,7 @@ public struct QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691
 		this.a = 1f;
 	}
 
-	public static Color QUAREFEN_15e1332a28fb745f575fbcdda444db99d7f7c47a(QUAREFEN_f931388cd077f4b0a0b20949d0474b7861811691 hsv)
+	public static Color ToRgb(HsvColor hsv)
 	{
 		float h = Mathf.Repeat(hsv.h, 1f) * 6f;
 		int sector = (int)Mathf.Floor(h) % 6;

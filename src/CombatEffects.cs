@@ -8,7 +8,7 @@ using Boo.Lang.Runtime;
 /// pools' own (VFXSystemHandler: one class under two names). The engine stand-in draws nothing,
 /// so tracers are kept as records that the HUD or a test can read; the newest 64 are kept.
 /// </summary>
-public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
+public static class CombatEffects
 {
     public struct Tracer { public int playerNum; public Vector3 start; public Vector3 end; public Color startColor; public Color endColor; public Transform parent; public float time; }
 
@@ -18,18 +18,18 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
     static void Keep<T>(List<T> list, T item) { list.Add(item); if (list.Count > Kept) list.RemoveAt(0); }
 
     // A damage number at a screen point, drifting along the hit direction.
-    public static void QUAREFEN_1751e2acebe602cc9662f59d0b9a91a16c6a009d(int playerNum, Vector3 screenPos, float damage, Vector3 direction, int kind)
+    public static void ShowDamageNumber(int playerNum, Vector3 screenPos, float damage, Vector3 direction, int kind)
     {
         VFXSystemHandler.SpawnDamageNumber(playerNum, screenPos, damage, direction, kind);
     }
 
     // A tracer from the muzzle along the shot for its range, in the weapon's two colours.
-    public static void QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor)
+    public static void AddTracer(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor)
     {
-        QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(playerNum, start, direction, range, startColor, endColor, null);
+        AddTracer(playerNum, start, direction, range, startColor, endColor, null);
     }
 
-    public static void QUAREFEN_e4dc95f091b089ae6ca04acf0e9dd80e8619888c(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor, Transform parent)
+    public static void AddTracer(int playerNum, Vector3 start, Vector3 direction, float range, Color startColor, Color endColor, Transform parent)
     {
         Keep(tracers, new Tracer { playerNum = playerNum, start = start, end = start + direction.normalized * range, startColor = startColor, endColor = endColor, parent = parent, time = Time.time });
     }
@@ -41,7 +41,7 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
     }
 
     // A search box's cosmetic burst, themed by its search type.
-    public static void QUAREFEN_8a41badc8502194727df8df8a3a6bd774c4754c5(Vector3 position, object kind)
+    public static void ShowCosmeticBurst(Vector3 position, object kind)
     {
         VFXSystemHandler.SpawnCosmeticExplosion(position, kind.ToString());
     }
@@ -51,7 +51,7 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
     /// target and started; it collects what it touches and splits the damage (Explosion.targets/.damage).
     /// The shooter's number comes fourth, where the weapon passes it with its hits.
     /// </summary>
-    public static Explosion QUAREFEN_af1a3c6a8bf4f5a66d93709e148e951cd3e4400e(object target, float radius, object damage, object shooterNum, float size, int playerNum, int memberID, int pvpStatus, float maxDamStamp, bool altFire, int wSelected, QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, bool isABandit, object elementType, object elementAmount, object elementDuration, Dictionary<string, string> uniqueAttributes, bool explodeAltFire, Vector3 explodeDirection, float knockbackMulti)
+    public static Explosion StartWeaponBlast(object target, float radius, object damage, object shooterNum, float size, int playerNum, int memberID, int pvpStatus, float maxDamStamp, bool altFire, int wSelected, QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, bool isABandit, object elementType, object elementAmount, object elementDuration, Dictionary<string, string> uniqueAttributes, bool explodeAltFire, Vector3 explodeDirection, float knockbackMulti)
     {
         var position = target is Vector3 ? (Vector3)target : target is Component ? ((Component)target).transform.position : target is GameObject ? ((GameObject)target).transform.position : Vector3.zero;
         var go = new GameObject("Explosion");
@@ -87,7 +87,7 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
     /// An enemy's blast (a bursting or self-destructing creature): every player within the
     /// radius of the point takes the damage once.
     /// </summary>
-    public static void QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(object position, object kind, object damage, object radius, object showEffect, object owner)
+    public static void EnemyAreaBlast(object position, object kind, object damage, object radius, object showEffect, object owner)
     {
         var centre = (Vector3)position;
         var hurt = new List<GameObject>();
@@ -105,6 +105,6 @@ public static class QUAREFEN_3aa87e2fdb7f817d665ee78176e569dfaa909101
 
     public static void QUAREFEN_9b1cba2808aafaef3c59600ddd853cdca566287f(object position, object kind, object damage, object radius, object showEffect, object owner)
     {
-        QUAREFEN_e03d6502c05c54b1ce4ccbbceea0d49248e4bd37(position, kind, damage, radius, showEffect, owner);
+        EnemyAreaBlast(position, kind, damage, radius, showEffect, owner);
     }
 }

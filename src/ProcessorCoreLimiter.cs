@@ -4,7 +4,7 @@ using System.Diagnostics;
 /// <summary>
 /// Limits the game to the first N processor cores (the settings' cpuAffinity).
 /// </summary>
-public class QUAREFEN_c28749c33fa036a8914bac92e7cde755b75902e5
+public class ProcessorCoreLimiter
 {
 	public static int coresThatAreSet;
 
