@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Fader = AudioFader;
 [Serializable]
 public class MusicAI : global::UnityEngine.MonoBehaviour
 {
@@ -470,17 +469,17 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
         lowFaderObject = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(faderPrefab, gameObject.transform.position, UnityEngine.Quaternion.identity);
         lowFaderObject.transform.parent = gameObject.transform;
         lowFaderObject.GetComponent<UnityEngine.AudioSource>().clip = lowClip;
-        lowFader = lowFaderObject.GetComponent<Fader>();
+        lowFader = lowFaderObject.GetComponent<AudioFader>();
         lowFader.init = true;
         midFaderObject = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(faderPrefab, gameObject.transform.position, UnityEngine.Quaternion.identity);
         midFaderObject.transform.parent = gameObject.transform;
         midFaderObject.GetComponent<UnityEngine.AudioSource>().clip = midClip;
-        midFader = midFaderObject.GetComponent<Fader>();
+        midFader = midFaderObject.GetComponent<AudioFader>();
         midFader.init = true;
         highFaderObject = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(faderPrefab, gameObject.transform.position, UnityEngine.Quaternion.identity);
         highFaderObject.transform.parent = gameObject.transform;
         highFaderObject.GetComponent<UnityEngine.AudioSource>().clip = highClip;
-        highFader = highFaderObject.GetComponent<Fader>();
+        highFader = highFaderObject.GetComponent<AudioFader>();
         highFader.init = true;
         nextTrackReady = false;
         // The track timer restarts when the track actually plays, not when it was loaded.
@@ -524,9 +523,9 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
     private global::UnityEngine.GameObject lowFaderObject;
     private global::UnityEngine.GameObject midFaderObject;
     private global::UnityEngine.GameObject highFaderObject;
-    private Fader lowFader;
-    private Fader midFader;
-    private Fader highFader;
+    private AudioFader lowFader;
+    private AudioFader midFader;
+    private AudioFader highFader;
     private float trackTimeLeft = 180f;
     private int currentSituation;
     private int currentTrack = -1;
