@@ -39,9 +39,9 @@ public partial class Barricade : MonoBehaviour
 
 	// The building entrance the player stands in (written by QUAREFEN_b2e42236…): its type, id,
 	// angle and entrance number.
-	static string symbol { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f; } }
+	static string symbol { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType; } }
 	static int symbolSoundLength { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0; } }
-	static int symbolSoundCooldownLength { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa; } }
+	static int symbolSoundCooldownLength { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingAngle; } }
 	static int hasSymbolSound { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9d96b880823c782951ec0ae964195bb38436c4b; } }
 
 	// The two session counters that, like for the loot boxes, must be zero for a prompt.

@@ -4,6 +4,6 @@
 /// </summary>
 public static class DesArRan
 {
-	public static int[,] Map37 { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41; } }
+	public static int[,] Map37 { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cellRotations; } }
 	public static string[,,,] Overlays37 { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks; } }
 }

@@ -11,10 +11,10 @@ public partial class GameState
     [NonSerialized] public static int levelLoaded;
     [NonSerialized] public static int playerActive;
     // The session's flags under readable names: in the game (QUAREFEN_deb3d346…), alive until a
-    // lethal hit sets QUAREFEN_3f1c6e4e… (the flag the damage intake refuses further hits on), and
+    // lethal hit sets playerIsDead (the flag the damage intake refuses further hits on), and
     // play begun (state, QUAREFEN_1422b537…, which a debug weapon waits for).
     public static int gameActive { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f; } set { QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = value; } }
-    public static int playerAlive { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 ? 0 : 1; } set { QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = value == 1 ? 0 : 1; } }
+    public static int playerAlive { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.playerIsDead == 1 ? 0 : 1; } set { QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.playerIsDead = value == 1 ? 0 : 1; } }
     public static int state { get { return QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1422b537319e44c7d98d1132153c40473973e620; } set { QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_1422b537319e44c7d98d1132153c40473973e620 = value; } }
     [NonSerialized] public static int currentStair;
     [NonSerialized] public static int ready;

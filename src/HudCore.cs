@@ -20,16 +20,16 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	public static float[] alertTimers { get { return alertSeconds; } }
 	public static string[] alertTexts { get { return alertMessages; } }
 	public static Dictionary<string, Texture2D> itemImages { get { return QUAREFEN_642350620767041968df0c55cb6c10c2f7972925; } }
-	public static Camera miniMapCamera { get { return QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52; } }
+	public static Camera miniMapCamera { get { return minimapFollowCamera; } }
 	// The eight-button menu is the pause screen; the overview map and the HUD switch have their own states.
 	public static bool isPaused { get { return hudMenuState == 1; } }
-	public static int isOnMap { get { return QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317; } }
+	public static int isOnMap { get { return worldMapShown; } }
 	public static int isHudOff { get { return hideHud ? 1 : 0; } }
 
 	/// <summary>Builds the map quad, marker and minimap camera once the prefabs are in, then the world map.</summary>
 	public static void Setup()
 	{
-		QUAREFEN_11ded1c36d9e2099dd48fe33377a4f310f0aefec();
+		CreateMinimapObjects();
 		Act3MapGen.GenerateMap();
 	}
 
@@ -70,7 +70,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 
 	// Question marks over objects and names over players. Without the uGUI HUD the names pass
 	// draws the marks with the names; with it, the marks are drawn here.
-	public static void DrawWorldMarkers() { if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance && Event.current.type == EventType.Repaint) QUAREFEN_e57767b42311567b98a8dd1d1c95213ff5028ef4(); }
+	public static void DrawWorldMarkers() { if (QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance && Event.current.type == EventType.Repaint) DrawSearchedMarks(); }
 	public static void DrawOverheadNames() { QUAREFEN_77d74e243e931bcfc7df65907f2d1eb13be46ced(); }
 
 	// The overview map's pointers, named beside the map snippet (the world-map screen names them itself).
@@ -91,8 +91,8 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b minimap = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance;
 		if (!pointer || hideHud || !minimap || !minimap.mapSnippetToggled || minimap.enlargedMinimap || isOnMap == 1) return;
 		float size = minimap.previousMinimapSize;
-		QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(Screen.width - (size + 20), Screen.height - (size + 20), size, size);
-		Vector3 point = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint(pointer.transform.position);
+		worldMapCamera.pixelRect = new Rect(Screen.width - (size + 20), Screen.height - (size + 20), size, size);
+		Vector3 point = worldMapCamera.WorldToScreenPoint(pointer.transform.position);
 		GUI.color = colour;
 		GuiUtil.OutlinedLabel(new Rect(point.x - 100, Screen.height - point.y - 70, 200, 100), text, Color.black, Color.white, 2f);
 		GUI.color = Colour_white100;
@@ -103,7 +103,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	{
 		if (hideHud || Event.current.type != EventType.Repaint) return;
 		Camera camera = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera;
-		foreach (QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box in QUAREFEN_5d0a414e66dae0bf60acb9e7e0b0ca3c3946b49e)
+		foreach (QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a box in searchedBoxes)
 		{
 			if (!box || !box.gameObject.activeSelf || Mathf.Abs(box.transform.position.x - camera.transform.position.x) >= 12 || Mathf.Abs(box.transform.position.z - camera.transform.position.z) >= 12) continue;
 			Vector3 point = camera.WorldToScreenPoint(box.transform.position + new Vector3(0, 2.5f, 0));
@@ -133,12 +133,12 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 
 	public static void DrawDayTime()
 	{
-		if (!hideHud && QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2) GUI.DrawTexture(new Rect(Screen.width - 74, 10, 32, 32), QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2);
+		if (!hideHud && timeOfDayIcon) GUI.DrawTexture(new Rect(Screen.width - 74, 10, 32, 32), timeOfDayIcon);
 	}
 
 	public static void DrawWeather()
 	{
-		if (!hideHud && QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480) GUI.DrawTexture(new Rect(Screen.width - 42, 10, 32, 32), QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480);
+		if (!hideHud && weatherIcon) GUI.DrawTexture(new Rect(Screen.width - 42, 10, 32, 32), weatherIcon);
 	}
 
 	public static void DrawInventory()
@@ -166,7 +166,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 		MenuPanel.DrawOptions();
 		MainMenus.DrawSettingsMenu();
 		MainGui.DrawCharacterWindow();
-		if (hudMenuState == 0 && QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0
+		if (hudMenuState == 0 && QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0 && worldMapShown == 0
 			&& MenuPanel.menuState == 0 && MainMenus.settingsMenuState == 0 && MainGui.activeWindow == 0
 			&& !QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d3133d52a1586cc290f8e8632e4efa8098a336ad && Input.GetKeyDown(KeyCode.Escape))
 		{

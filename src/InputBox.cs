@@ -17,7 +17,7 @@ public partial class InputBox : MonoBehaviour
         QUAREFEN_b166e8f39c91bbd291794bc3c6dd1329f925ac0b = 22 + QUAREFEN_6bc9a1555e5085e809c5becae2e79581acdffeb5;
         // The saved list array keeps its length; only its entries are blanked, so its size is
         // unchanged by a clear.
-        for (int i = 0; i < QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96.Length; i++) QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[i] = string.Empty;
+        for (int i = 0; i < searchedObjectNames.Length; i++) searchedObjectNames[i] = string.Empty;
         // Writes an empty list under the same key that loading reads, so the next load finds
         // nothing to mark.
         SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), string.Empty, true);
@@ -42,11 +42,11 @@ public partial class InputBox : MonoBehaviour
         // untouched.
         if (savedList != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f() && savedList.Length > 0)
         {
-            QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96 = savedList.Split(new char[] { ","[0] });
+            searchedObjectNames = savedList.Split(new char[] { ","[0] });
             QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2 = QUAREFEN_6d6befd2ae3fd4d66c6e29a698a20ac8e4184926 + QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e;
             // Empty pieces from doubled or trailing commas are skipped, and a repeated name only
             // sets the same entry again.
-            for (int i = 0; i < QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96.Length; i++) if (QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[i] != null && QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[i].Length > 0) searchedObjects[QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[i]] = true;
+            for (int i = 0; i < searchedObjectNames.Length; i++) if (searchedObjectNames[i] != null && searchedObjectNames[i].Length > 0) searchedObjects[searchedObjectNames[i]] = true;
         }
     }
     public static void Refresh()

@@ -4,5 +4,5 @@
 /// </summary>
 public static class LevelInfo
 {
-	public static string currentLevel { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b; } }
+	public static string currentLevel { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName; } }
 }

@@ -7,8 +7,8 @@ using System.Collections.Generic;
 /// </summary>
 public static class MapData
 {
-	public static int[,] grid { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb; } }
-	public static int[,] tileRotations { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41; } }
+	public static int[,] grid { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cityGrid; } }
+	public static int[,] tileRotations { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cellRotations; } }
 	public static string[,] tileStates { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotTypes; } }
 	public static string[,,,] outpostNames { get { return QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.lotBlocks; } }
 

@@ -53,9 +53,9 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
     // entrance number and building of the area left.
     class WorldMap : QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7
     {
-        public static int[,] grid { get { return QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb; } }
-        public static int entranceIndex { get { return QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2; } set { QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = value; } }
-        public static int exitIndex { get { return QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e; } set { QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e = value; } }
+        public static int[,] grid { get { return cityGrid; } }
+        public static int entranceIndex { get { return entranceTakenNum; } set { entranceTakenNum = value; } }
+        public static int exitIndex { get { return exitTakenNum; } set { exitTakenNum = value; } }
         public static int previousAreaId { get { return QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139; } set { QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139 = value; } }
     }
 

@@ -246,7 +246,7 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
             nextTrack = trackCandidates[(int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, count - 1)];
         }
         string eventText = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_144bce33c0454983ba59c9354c46fa9f1b2014f2f());
-        if (eventText.Contains(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89e288220e688b65a7cfdc9a9ce9ff55f68ea3a8f()) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_25aff1d965a7c4b12d9f3d7d8190a2e597f31c5af())
+        if (eventText.Contains(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_89e288220e688b65a7cfdc9a9ce9ff55f68ea3a8f()) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_25aff1d965a7c4b12d9f3d7d8190a2e597f31c5af())
         {
             // Only one candidate is given, so this block always returns track 8, even when track 8
             // is already current.

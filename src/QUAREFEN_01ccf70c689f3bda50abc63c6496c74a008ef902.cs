@@ -83,7 +83,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// stored at the end of the last full pass. The stored weather and time start at "-1", so
 		// the first call always runs unless it is given "-1" itself. The weather is compared after
 		// remapping, so two different inputs that remap to the same value count as no change.
-		if (RuntimeServices.EqualityOperator(weather, currentWeather) && RuntimeServices.EqualityOperator(QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, timeOfDay) && RuntimeServices.EqualityOperator(indoors, wasIndoors) && lastMapName == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b)
+		if (RuntimeServices.EqualityOperator(weather, currentWeather) && RuntimeServices.EqualityOperator(QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, timeOfDay) && RuntimeServices.EqualityOperator(indoors, wasIndoors) && lastMapName == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName)
 		{
 			return;
 		}
@@ -202,7 +202,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// lighting state has already been changed.
 		wasIndoors = RuntimeServices.UnboxBoolean(indoors);
 		QUAREFEN_386f52cf2bb3482f4c53b14af6b5a194837f517e = currentWeather;
-		lastMapName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+		lastMapName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName;
 		// Invoked by name through late binding. The target object must have a method with exactly
 		// this name and no parameters.
 		UnityRuntimeServices.Invoke(musicAIObject, "QUAREFEN_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(UnityEngine.MonoBehaviour));
@@ -236,7 +236,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// matches.
 		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_45f8006a0a4be789a545282a20c77543aad660ef)
 		{
-			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cfae1a33570ee37cfd72c1a4b222c8fd1ad78fb7f())
+			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cfae1a33570ee37cfd72c1a4b222c8fd1ad78fb7f())
 			{
 				if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf() || weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f() || weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f())
 				{
@@ -247,7 +247,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 					result = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0a0e39c5bec0699c60ee81f86c5c1f08d1f8a37cf();
 				}
 			}
-			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
+			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
 			{
 				if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0a0e39c5bec0699c60ee81f86c5c1f08d1f8a37cf() || weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f() || weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ddf999008371eff9e44f5feadac8326f2c8cc21af())
 				{
@@ -725,7 +725,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 	/// </summary>
 	public static void ApplyMapTargets()
 	{
-		string mapName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+		string mapName = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName;
 		if (mapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f())
 		{
 		}
@@ -903,7 +903,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 				{
 					description = "Dust Storm:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of dust.";
 				}
-				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
+				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
 				{
 					description = "Smoke:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of smoke.";
 				}
@@ -911,7 +911,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			else if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf())
 			{
 				description = "Rain:\nDecreases Infected hearing range by -25%";
-				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
+				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
 				{
 					description = "Toxic Rain:\nDecreases Infected hearing range by -25%";
 				}
@@ -927,7 +927,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			else if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f())
 			{
 				description = "Thunderstorm:\nDecreases Infected hearing range by -30%";
-				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
+				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
 				{
 					description = "Toxicstorm:\nDecreases Infected hearing range by -30%";
 				}
@@ -964,7 +964,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 			{
 				description = "Dust Storm:\nNo effect while inside a building.";
 			}
-			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
+			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
 			{
 				description = "Smoke:\nNo effect while inside a building.";
 			}
@@ -972,7 +972,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		else if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf())
 		{
 			description = "Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
-			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
+			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
 			{
 				description = "Toxic Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
 			}
@@ -988,7 +988,7 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		else if (weatherName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f())
 		{
 			description = "Thunderstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
-			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
+			if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c94f18ecd87f87bfad1f5ab3ba3a754a573cfd4af())
 			{
 				description = "Toxicstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
 			}

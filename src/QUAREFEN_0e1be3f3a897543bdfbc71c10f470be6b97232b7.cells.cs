@@ -95,7 +95,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 
             if (x < 59)
             {
-                if (QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x + 1, y] > 0)
+                if (cityGrid[x + 1, y] > 0)
                 {
                     east = 1;
                 }
@@ -106,7 +106,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
             // for it.
             if (x > 1)
             {
-                if (QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x - 1, y] > 0)
+                if (cityGrid[x - 1, y] > 0)
                 {
                     west = 1;
                 }
@@ -115,7 +115,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
 
             if (y < 55)
             {
-                if (QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y + 1] > 0)
+                if (cityGrid[x, y + 1] > 0)
                 {
                     north = 1;
                 }
@@ -125,7 +125,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
             // Row 1 never reads a southern neighbour. As with columns, the lowest row used is 1.
             if (y > 1)
             {
-                if (QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y - 1] > 0)
+                if (cityGrid[x, y - 1] > 0)
                 {
                     south = 1;
                 }

@@ -205,13 +205,13 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     /// range here.
     /// </summary>
     [NonSerialized]
-    public static int[,] QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41 = new int[60, 57];
+    public static int[,] cellRotations = new int[60, 57];
 
     /// <summary>
     /// Same 61 by 57 shape as lotTypes, so the two can be indexed with one pair of coordinates.
     /// </summary>
     [NonSerialized]
-    public static int[,] QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb = new int[61, 57];
+    public static int[,] cityGrid = new int[61, 57];
 
     [NonSerialized]
     public static string[,] lotTypes = new string[61, 57];
@@ -230,13 +230,13 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     public static int QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46 = 20;
 
     [NonSerialized]
-    public static string QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = string.Empty;
+    public static string currentMapName = string.Empty;
 
     [NonSerialized]
     public static Dictionary<string, int> QUAREFEN_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4 = new Dictionary<string, int>();
 
     [NonSerialized]
-    public static int QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e;
+    public static int exitTakenNum;
 
     [NonSerialized]
     public static int QUAREFEN_c6a870bc46dbf7433de860e3e97e7af47c55c6a8;
@@ -251,7 +251,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     public static int QUAREFEN_ea605d7ac3cc0906c72c45b6eea548914afb2429;
 
     [NonSerialized]
-    public static int QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2;
+    public static int entranceTakenNum;
 
     [NonSerialized]
     public static string sharedText02 = string.Empty;

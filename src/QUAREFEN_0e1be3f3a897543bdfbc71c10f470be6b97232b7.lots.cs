@@ -29,7 +29,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
         for (int px = 1; px <= 59; px++)
         {
             for (int py = 1; py <= 55; py++)
-            if (QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[px, py] == 1 && lotTypes[px, py] == " ")
+            if (cityGrid[px, py] == 1 && lotTypes[px, py] == " ")
             {
                 // The distance from column 20 is a whole percentage of 19 cells, truncated. For
                 // example, px=33 gives 13/19*100 = 68.42, which becomes 68.
@@ -691,7 +691,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : UnityEn
                 }
                 // The stored rotation is 270 only when the largest block is size 2 with
                 // orientation 1. Every other lot is stored as 0.
-                QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41[px, py] = rotation;
+                cellRotations[px, py] = rotation;
                 QUAREFEN_3d87e2022c5ae544ba0c4b4589b397b98c90d2bc = 126;
             }
         }

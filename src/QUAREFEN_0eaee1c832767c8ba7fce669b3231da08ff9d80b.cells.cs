@@ -359,7 +359,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         {
             // After all blocks are in place, the anchor is turned about the cell pivot by the
             // stored per-cell angle from the [x, y] table.
-            GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new Vector3(100.6f, (float)0, 100.1f), Vector3.up, (float)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41[x, y]);
+            GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new Vector3(100.6f, (float)0, 100.1f), Vector3.up, (float)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cellRotations[x, y]);
             QUAREFEN_3742b5a5dc13fe702e5ed54e72be279f454f25db = 50 - QUAREFEN_f2cdf71f28e21ea0690f05cc9c1973a4f78105ec;
         }
 
@@ -377,9 +377,9 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         QUAREFEN_88fd1f1a6510218820510fb06b51e0363d4f3482 = (int)combineValue;
         temp.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6370221fa67ff49e093585b8837cba837ab49cbff();
         QUAREFEN_d2e4bc40c88e681dc598ce4eae3d5b280409a7bc = 76;
-        QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+        QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
         QUAREFEN_a981fc0ec48e07200df56e8adc191e2ddcb06a82 = QUAREFEN_b28ab8500c069378c715d378cabe1a59268f2e11 + QUAREFEN_57a3b57c7fb35e871f530710a75fb8d2ae58a538;
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ClearSearchedBoxObjects();
         QUAREFEN_0e3760279a67ad750e15fc776c30e6cbaf4bffd5 = (int)(QUAREFEN_c241741d39ddba12074eb5cda41edb07f9f94f68 - QUAREFEN_2a1920eeaaeb93c1e66f7829e9ee287877907aa6);
         // Cleared so the minimap texture is built again for the newly loaded cell.
         madeMinimapTexture = false;

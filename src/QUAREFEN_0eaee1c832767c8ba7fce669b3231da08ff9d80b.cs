@@ -81,7 +81,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         }
         // This block runs only when the object is present and the call with (1, 7) returns 1.
         // Otherwise both calls inside are skipped.
-        if(QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
+        if(QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt(1, 7) == 1)
         {
             QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.QUAREFEN_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
             QUAREFEN_9172ea18d4b7f9f5a257b659da28cfedb6464b26 = (System.Int32) (QUAREFEN_4f8350649e13826e06ca34c45fd47f238dd4c6a4 + QUAREFEN_805ae788bb8af6dd9050916e5c471023e763beca);
@@ -125,13 +125,13 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
             tz = RuntimeServices.UnboxSingle(z);
             QUAREFEN_98f0af004e4023169a6ce6b498cb3c286981a429 = 126f;
         }
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
         QUAREFEN_9172ea18d4b7f9f5a257b659da28cfedb6464b26 = (System.Int32) (86f + QUAREFEN_b28ab8500c069378c715d378cabe1a59268f2e11);
         // The flag is set when either coordinate is exactly 0, not only when both are. For
         // example, (0, 12.5) sets it.
         if(tx == 0 || tz == 0)
         {
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = true;
             QUAREFEN_2a1920eeaaeb93c1e66f7829e9ee287877907aa6 = (System.Int32) edgeSeed;
         }
         QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;

@@ -128,7 +128,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                     placeTime = 0f;
                     // A matching exit number takes priority over a building entrance. The entrance
                     // branch is only checked when no exit number is set above zero.
-                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0)
+                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum > 0)
                     {
                         exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
                         exitIterator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
@@ -145,7 +145,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                                 obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884));
                             }
                             exit = (QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)obj;
-                            if (exit.exitNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
+                            if (exit.exitNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum)
                             {
                                 placeTime = 1f;
                                 owner.QUAREFEN_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, placeTime);
@@ -156,7 +156,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                             }
                         }
                     }
-                    else if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0)
+                    else if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum > 0)
                     {
                         // Entrances are found in the whole scene at runtime. Both the entrance
                         // number and the building id must match for the car to be placed there.
@@ -166,7 +166,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                         entranceCount = entranceArray.Length;
                         while (entranceIndex < entranceCount)
                         {
-                            if (entranceArray[entranceIndex].entranceNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceArray[entranceIndex].buildingID == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139)
+                            if (entranceArray[entranceIndex].entranceNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum && entranceArray[entranceIndex].buildingID == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139)
                             {
                                 placeTime = 1f;
                                 owner.QUAREFEN_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceArray[entranceIndex], player, placeTime);
@@ -180,7 +180,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                     // Random spawning happens when the static flag equals true or forceRandom
                     // converts to true. It still only runs if no exit or entrance already placed
                     // the car.
-                    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 == expected || Boo.Lang.Runtime.RuntimeServices.ToBool(forceRandom))
+                    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested == expected || Boo.Lang.Runtime.RuntimeServices.ToBool(forceRandom))
                     {
                         if (!placed)
                         {
@@ -225,7 +225,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                     // position. Otherwise the car returns to its clamped previous spot.
                     if (!placed)
                     {
-                        if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 == expected)
+                        if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested == expected)
                         {
                             // The z coordinate is jittered around 28: (Rand(1,1000) - 500) * 0.006
                             // spans about -3.0 to +3.0, so z lands roughly between 25 and 31.
@@ -237,7 +237,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                             QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_8b536dfb9ebf1e7557ef97fcade05daa11a203f8 = -64.5f;
                             // Clears the static flag after a default placement, so the next load
                             // does not force this branch again unless the flag is set anew.
-                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
                             QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_83f2882f563f8fe091dbdf8115d9b09758ce790b = 39.25f + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_ae5d2772aa9e4ece119dc6fdaa5fecaaaee69319;
                         }
                         else

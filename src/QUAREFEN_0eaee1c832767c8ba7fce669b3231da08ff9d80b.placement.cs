@@ -19,7 +19,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 		player.transform.position = position;
 		QUAREFEN_83f2882f563f8fe091dbdf8115d9b09758ce790b = 131f;
 		
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
 		 // The heading is cast to int, so fractional degrees are truncated toward zero. For
 		 // example, 89.9 becomes 89 and -0.5 becomes 0.
 		 player.GetComponent< QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 >( ).QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea (  (int )angle );

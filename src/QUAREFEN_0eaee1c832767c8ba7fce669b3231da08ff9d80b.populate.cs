@@ -535,7 +535,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
 						case 6:
 						{
 							QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_d2e4bc40c88e681dc598ce4eae3d5b280409a7bc = QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_f2cdf71f28e21ea0690f05cc9c1973a4f78105ec + QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b.QUAREFEN_8d7bcbbd1b8d220b0579275d31d82719f42590c6;
-							axd = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+							axd = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName;
 							// The forest variant decides which rock and hazard lists are used and
 							// which chain of states follows. An unmatched variant falls back to
 							// the plain forest rocks and continues at state 17.

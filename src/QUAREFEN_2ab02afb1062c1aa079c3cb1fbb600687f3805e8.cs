@@ -143,7 +143,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [System.NonSerializedAttribute()]
     public static int QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964;
     [System.NonSerializedAttribute()]
-    public static int QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e;
+    public static int playerIsDead;
     [System.NonSerializedAttribute()]
     public static int QUAREFEN_5b733fd93bfebcbd288dcde33b89ff24472b4347;
     [System.NonSerializedAttribute()]
@@ -183,9 +183,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [System.NonSerializedAttribute()]
     public static GameObject QUAREFEN_82923685eb06f4ae34e916725cf229911eb5f045;
     [System.NonSerializedAttribute()]
-    public static QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965;
+    public static QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a targetSearchBox;
     [System.NonSerializedAttribute()]
-    public static QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
+    public static QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a lastSearchedBox;
     [System.NonSerializedAttribute()]
     public static int QUAREFEN_28d62594652de062633bbb6f40e1811c408498fe;
     [System.NonSerializedAttribute()]
@@ -203,7 +203,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [System.NonSerializedAttribute()]
     public static bool QUAREFEN_7795953e75c1b1bc27260f5c99d30062a9fa2f34;
     [System.NonSerializedAttribute()]
-    public static int QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa;
+    public static int enteredBuildingAngle;
     [System.NonSerializedAttribute()]
     public static int QUAREFEN_b9d96b880823c782951ec0ae964195bb38436c4b;
     [System.NonSerializedAttribute()]
@@ -225,7 +225,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [System.NonSerializedAttribute()]
     public static SFSMultiplayer SFSObject;
     [System.NonSerializedAttribute()]
-    public static SmartFoxHandler QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd;
+    public static SmartFoxHandler stateSfsHandler;
     [System.NonSerializedAttribute()]
     public static bool QUAREFEN_cf925b18e96ec3b212eec4ed36cfa4c30d41ca2a;
     [System.NonSerializedAttribute()]
@@ -258,7 +258,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// This array holds three slots, so valid indices are 0 to 2.
     /// </summary>
     [System.NonSerializedAttribute()]
-    public static GameObject[] QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new GameObject[3];
+    public static GameObject[] cableButtonSpots = new GameObject[3];
     [System.NonSerializedAttribute()]
     public static int QUAREFEN_0af1e99abe77eb52332be8eef30d7a641ba0ae71;
     [System.NonSerializedAttribute()]
@@ -304,18 +304,18 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// through the indexer replaces the old entry.
     /// </summary>
     [System.NonSerializedAttribute()]
-    public static System.Collections.Generic.Dictionary<string, QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1 = new System.Collections.Generic.Dictionary<string, QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    public static System.Collections.Generic.Dictionary<string, QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> overlappedBoxesByName = new System.Collections.Generic.Dictionary<string, QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
     [System.NonSerializedAttribute()]
-    public static System.Collections.Generic.List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2 = new System.Collections.Generic.List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+    public static System.Collections.Generic.List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> overlappedBoxes = new System.Collections.Generic.List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
     [System.NonSerializedAttribute()]
     public static float QUAREFEN_e31f9d25b00b1d3a746a8a2e067b939c2f6c12eb = 0.3f;
     [System.NonSerializedAttribute()]
     public static string QUAREFEN_595d98031eebcf32880c1ab8ec9d3cf41fe13509 = "0";
     [System.NonSerializedAttribute()]
-    public static string QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
+    public static string enteredBuildingType = string.Empty;
     public static System.Collections.Hashtable barricadeLog = new System.Collections.Hashtable();
     [System.NonSerializedAttribute()]
-    public static bool QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30;
+    public static bool randomSpawnRequested;
     /// <summary>
     /// This is assigned once, when the class is first initialised, from a call to another type. It
     /// is not refreshed after that unless code reassigns it.
@@ -325,7 +325,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [System.NonSerializedAttribute()]
     public static string QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = string.Empty;
     [System.NonSerializedAttribute()]
-    public static System.Collections.Hashtable QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6 = new System.Collections.Hashtable();
+    public static System.Collections.Hashtable playerCounts = new System.Collections.Hashtable();
     [System.NonSerializedAttribute()]
     public static bool QUAREFEN_a8e850258e7e8654cf5aff6339a23888adf739ff;
     [System.NonSerializedAttribute()]
@@ -333,7 +333,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [System.NonSerializedAttribute()]
     private static string QUAREFEN_73112d07f51ef68ac1def081e61a063161a0687e = "layStats_ls";
     [System.NonSerializedAttribute()]
-    public static System.Collections.Hashtable QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63 = new System.Collections.Hashtable();
+    public static System.Collections.Hashtable keyCounts = new System.Collections.Hashtable();
     [System.NonSerializedAttribute()]
     public static int QUAREFEN_702fa2093328cef389f4d0d430892cfbc6661b2f;
     /// <summary>
@@ -341,7 +341,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// overwrites.
     /// </summary>
     [System.NonSerializedAttribute()]
-    public static System.Collections.Generic.Dictionary<int, long> QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3 = new System.Collections.Generic.Dictionary<int, long>();
+    public static System.Collections.Generic.Dictionary<int, long> attackerDamageTotals = new System.Collections.Generic.Dictionary<int, long>();
     [System.NonSerializedAttribute()]
     private static string QUAREFEN_0f196b9822f4567bbb1e345de93d7f76a9b3e902 = "layStats_wls";
     [System.NonSerializedAttribute()]
@@ -353,7 +353,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// handle null strings.
     /// </summary>
     [System.NonSerializedAttribute()]
-    public static string[] QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96 = new string[100];
+    public static string[] searchedObjectNames = new string[100];
     [System.NonSerializedAttribute()]
     public static bool QUAREFEN_4841e625e41b53bf7b8590d984c6712c5fe40277;
     [System.NonSerializedAttribute()]
@@ -380,10 +380,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [System.NonSerializedAttribute()]
-    private static System.Collections.Hashtable QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981 = new System.Collections.Hashtable();
+    private static System.Collections.Hashtable stateMessage = new System.Collections.Hashtable();
 
     [System.NonSerializedAttribute()]
-    private static UnityScript.Lang.Array QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875 = new UnityScript.Lang.Array();
+    private static UnityScript.Lang.Array keysToRemove = new UnityScript.Lang.Array();
 
 
     /// <summary>

@@ -30,7 +30,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		QUAREFEN_c2b6fa042ec66e0f0c229e12ebb045c50f128c59 = 80;
 		// When either of these flags is in the matching state, player 0 takes no damage at all.
 		// The method returns before any counter, multiplier or record is touched.
-		if (QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
+		if (playerIsDead == 1 || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0)
 		{
 			if (playerNum == 0)
 			{
@@ -259,13 +259,13 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		// run cannot overflow them.
 		if (attackerId > 0)
 		{
-			if (!QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.ContainsKey(attackerId))
+			if (!attackerDamageTotals.ContainsKey(attackerId))
 			{
-				QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.Add(attackerId, (long)(healthDamage + shieldDamage));
+				attackerDamageTotals.Add(attackerId, (long)(healthDamage + shieldDamage));
 			}
 			else
 			{
-				QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerId] = QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerId] + (healthDamage + shieldDamage);
+				attackerDamageTotals[attackerId] = attackerDamageTotals[attackerId] + (healthDamage + shieldDamage);
 			}
 		}
 		// The death path clamps health to 0, records the killing attacker and then the attacker
@@ -281,23 +281,23 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			long topDamage = -1L;
 			// Highest total wins. On a tie, each later equal key replaces the current leader with
 			// a 1-in-2 roll, so the result depends on key order. An empty table leaves -1.
-			IEnumerator attackerKeys = UnityRuntimeServices.GetEnumerator(QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.Keys);
+			IEnumerator attackerKeys = UnityRuntimeServices.GetEnumerator(attackerDamageTotals.Keys);
 			while (attackerKeys.MoveNext())
 			{
 				int attackerKey = RuntimeServices.UnboxInt32(attackerKeys.Current);
-				if (QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerKey] > topDamage)
+				if (attackerDamageTotals[attackerKey] > topDamage)
 				{
 					topAttackerId = attackerKey;
 					UnityRuntimeServices.Update(attackerKeys, attackerKey);
-					topDamage = QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerKey];
+					topDamage = attackerDamageTotals[attackerKey];
 					UnityRuntimeServices.Update(attackerKeys, attackerKey);
 					QUAREFEN_e9e60c9930fe36b94dfb09c9ee893b31d3305d9e = QUAREFEN_de89cda8f368859e9fc88c540f323ae86da03c1a - QUAREFEN_30e2ebf15eb786624a8ce79c8b9008b7c57de029;
 				}
-				else if (QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerKey] == topDamage && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1)
+				else if (attackerDamageTotals[attackerKey] == topDamage && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1)
 				{
 					topAttackerId = attackerKey;
 					UnityRuntimeServices.Update(attackerKeys, attackerKey);
-					topDamage = QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerKey];
+					topDamage = attackerDamageTotals[attackerKey];
 					UnityRuntimeServices.Update(attackerKeys, attackerKey);
 					QUAREFEN_14299564ad1c47e9e5dd400fed170140771837ce = (int)col;
 				}
@@ -326,7 +326,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa = (int)(QUAREFEN_0a32cc0a78911c522946e303896e6a7065d135e4 - QUAREFEN_a8085fa212152b5156e0ff6e2722276809e67dcc);
 			QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 			QUAREFEN_14299564ad1c47e9e5dd400fed170140771837ce = (int)cww;
-			QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 1;
+			playerIsDead = 1;
 			QUAREFEN_43a215ed044f50a42763b3c03aa5bfece5bd9085 = (int)cwx;
 			QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 			QUAREFEN_813c25a13a37f76dbd940891dfe2d1c14a65718f = 5.25f - QUAREFEN_b9090acc92e652d934ea53bac4e427400524bbf6;

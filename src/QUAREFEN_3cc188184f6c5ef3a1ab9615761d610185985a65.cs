@@ -270,7 +270,7 @@ public partial class QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBeh
     /// whatever the flag says.
     /// </summary>
     public static void QUAREFEN_683f37283db4b92d98dd2965179a42c0f2adb9e6(){
-        if(QUAREFEN_8385227ca2b0f8a79d2a129f92dce827fc4bf879) QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+        if(QUAREFEN_8385227ca2b0f8a79d2a129f92dce827fc4bf879) RebuildEntryIndex();
         QUAREFEN_0d18636b262eb2ffbfdcd46d2480968aa92c00df(true);
         QUAREFEN_bce9ac29784d8ed45514d20aaeb2754a9a517cdf = 2-QUAREFEN_df7e0f221aac91962877374bb1184e2455b9fa94;
     }

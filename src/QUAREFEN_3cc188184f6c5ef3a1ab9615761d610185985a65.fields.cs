@@ -5,7 +5,7 @@ using System.Collections.Generic;
 // pending ids, and the shared counter a character sets before it may flee.
 public partial class QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65
 {
-    public static void QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c()
+    public static void RebuildEntryIndex()
     {
         QUAREFEN_e8e5efcc9712363e161aefe6c968f64ab72d8cbc.Clear();
         foreach (QUAREFEN_f3bada74ff186b3eaaab7f3b3578daf0bf593df1 entry in QUAREFEN_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce) QUAREFEN_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[entry.evid] = entry;
@@ -18,7 +18,7 @@ public partial class QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65
 
     static void QUAREFEN_63e83cfbf6aa73d1613e8e5ecce75612ad4c3f88()
     {
-        QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+        RebuildEntryIndex();
     }
 
     public static void QUAREFEN_e9ef847a11981ed08311a26106fc1e15e16d7ca1(int id, int state)

@@ -219,14 +219,14 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         
         // Destroyed or missing entries test false as Unity objects and are neither counted nor
         // checked.
-        for (int index = 0; index < UnityScript.Lang.Extensions.get_length(((System.Array)(QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575))); index++)
+        for (int index = 0; index < UnityScript.Lang.Extensions.get_length(((System.Array)(cableButtonSpots))); index++)
         {
-            if (((bool)((UnityEngine.Object)(QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575[index]))))
+            if (((bool)((UnityEngine.Object)(cableButtonSpots[index]))))
             {
                 activeCount += 1;
                 // Each live entry must carry the barricade component; a missing component fails
                 // the cast or lookup, and isBarricaded must map to exactly 1.
-                if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)(QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575[index].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))))).isBarricaded) == 1))
+                if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)(cableButtonSpots[index].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))))).isBarricaded) == 1))
                 {
                     QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;
                     QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03 = (QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 + QUAREFEN_fd1a0f865ea9469ac6a47e3a0a2faa0866af2a12);
@@ -281,7 +281,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         {
             if (!QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_3aebcc9e0ae6a2cfa9545a32c46a400c413ddb2f)
             {
-                System.Collections.Generic.List<UnityEngine.GameObject> hiddenObjects = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_145d41d0930f9fe42204a360d46fedd408a892e2;
+                System.Collections.Generic.List<UnityEngine.GameObject> hiddenObjects = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.searchedBoxObjects;
                 
                 IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)hiddenObjects);
                 
@@ -311,7 +311,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                     // The marker must exist, differ from the stored reference, and have a live
                     // object with a parent; the parent is reactivated with all its children before
                     // the marker is given that parent and a grey colour.
-                    if (((bool)(marker)) && (((UnityEngine.Object)(marker)) != ((UnityEngine.Object)(QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6))) && ((bool)(((UnityEngine.Component)(marker)).gameObject)) && ((bool)(((UnityEngine.Component)(marker)).gameObject.transform.parent)))
+                    if (((bool)(marker)) && (((UnityEngine.Object)(marker)) != ((UnityEngine.Object)(lastSearchedBox))) && ((bool)(((UnityEngine.Component)(marker)).gameObject)) && ((bool)(((UnityEngine.Component)(marker)).gameObject.transform.parent)))
                     {
                         ((UnityEngine.Component)(((UnityEngine.Component)(marker)).gameObject.transform.parent)).gameObject.SetActiveRecursively(true);
                         marker.QUAREFEN_bed942004461652569239b88643f86e4f4388bb9(((UnityEngine.Component)(marker)).gameObject.transform.parent, new UnityEngine.Color(0.588f, 0.588f, 0.588f));

@@ -30,8 +30,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         // references are re-fetched from the shared instance only when needed.
         if (!(bool)SFSObject)
             SFSObject = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
-        if (!(bool)QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd)
-            QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+        if (!(bool)stateSfsHandler)
+            stateSfsHandler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
         // When this flag is false the method returns before any reset, though both references have
         // already been refreshed.
         if (!QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78)
@@ -55,9 +55,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     {
         // A falsy entry, such as 0, restarts the count at 1 rather than adding to it, so a count
         // never reads 0 after a call.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[playerNum]))
-            QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[playerNum] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[playerNum], 1);
-        else QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[playerNum] = 1;
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(playerCounts[playerNum]))
+            playerCounts[playerNum] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", playerCounts[playerNum], 1);
+        else playerCounts[playerNum] = 1;
     }
 
     public static void QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(object key)
@@ -70,9 +70,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     {
         // Same rule as the player counter: a falsy entry restarts at 1, otherwise the value goes
         // up by 1 through Boo's runtime addition.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[key]))
-            QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[key] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[key], 1);
-        else QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[key] = 1;
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(keyCounts[key]))
+            keyCounts[key] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", keyCounts[key], 1);
+        else keyCounts[key] = 1;
     }
 
     public static void QUAREFEN_d992ad47260ca892e043445cda83a725efbd12bf()

@@ -58,14 +58,14 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 	private static void ChooseCurrent() {
 		// Unity's bool test treats a destroyed object as false, so only a live current object is
 		// cleared here.
-		if ((bool) QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965) QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = null;
+		if ((bool) targetSearchBox) targetSearchBox = null;
 		// With an empty registry the current object stays null.
-		if (QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Count == 0) return;
+		if (overlappedBoxesByName.Count == 0) return;
 		// The first entry is the default, replaced below when the preferred object is alive and
 		// its name is a key in the registry.
-		QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2[0];
+		targetSearchBox = overlappedBoxes[0];
 		QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb = 188;
-		if ((bool) QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 && QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(((UnityEngine.Component) QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6).gameObject.name)) QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
+		if ((bool) lastSearchedBox && overlappedBoxesByName.ContainsKey(((UnityEngine.Component) lastSearchedBox).gameObject.name)) targetSearchBox = lastSearchedBox;
 	}
 	public static void FlushTrackedObjects() {
 		float marker = 111.75f;

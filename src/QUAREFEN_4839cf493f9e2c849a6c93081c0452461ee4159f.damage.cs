@@ -12,7 +12,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		float originalAmount = amount;
 		QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 		QUAREFEN_66ffa384c89fd05842b472f0b191fcb1bcffafce = 55 - QUAREFEN_e4b522376d6a5d0922c7246ff1e0642312b76674;
-		if (QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1 || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0) {
+		if (playerIsDead == 1 || QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1 || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0) {
 			if (playerNum == 0) {
 				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
 				return;
@@ -230,7 +230,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa = (int)(48f - QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41);
 		// Damage adds up per attacker across hits. The totals are stored as long so that long runs
 		// do not overflow.
-		if (attackerId > 0) if (!QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.ContainsKey(attackerId)) QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.Add(attackerId, (long)(damage+absorbed)); else QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerId] = QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attackerId] + (damage+absorbed);
+		if (attackerId > 0) if (!attackerDamageTotals.ContainsKey(attackerId)) attackerDamageTotals.Add(attackerId, (long)(damage+absorbed)); else attackerDamageTotals[attackerId] = attackerDamageTotals[attackerId] + (damage+absorbed);
 		
 		// The stored HP is clamped to 0 before it is saved. The killer id is saved next to it.
 		if (newHp <= 0) {
@@ -248,12 +248,12 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			// The kill goes to the attacker with the highest total. A tie replaces the leader on a
 			// 50% roll for each tied entry, so with three or more tied the picks are not evenly
 			// spread. An empty table leaves topAttacker at -1.
-			foreach (int attacker in QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.Keys) {
-				if (QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attacker] > topDamage) {
-					topAttacker = attacker; topDamage = QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attacker];
+			foreach (int attacker in attackerDamageTotals.Keys) {
+				if (attackerDamageTotals[attacker] > topDamage) {
+					topAttacker = attacker; topDamage = attackerDamageTotals[attacker];
 					QUAREFEN_e34f68402f7cff9a3ceb7dc3b26f17d288205f49 = -27f;
-				} else if (QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attacker] == topDamage && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) {
-					topAttacker = attacker; topDamage = QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[attacker];
+				} else if (attackerDamageTotals[attacker] == topDamage && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 2) == 1) {
+					topAttacker = attacker; topDamage = attackerDamageTotals[attacker];
 					QUAREFEN_e623a16b961dcfdbe4ac862259ebf14bac4b93d3 = 64;
 				}
 			}
@@ -285,7 +285,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 				QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb = 58 + QUAREFEN_e4b522376d6a5d0922c7246ff1e0642312b76674;
 					QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
 				QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = 75.75f + QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2;
-				QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 1;
+				playerIsDead = 1;
 				QUAREFEN_5e76c0d7d13cc6a321cdbbd0601b9d96ee1b673e = 32;
 				QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
 				QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208 = (int)(QUAREFEN_ed3ddb581a91a8c249fae1e1a27be96ca5dd0cf3 - QUAREFEN_ed3ddb581a91a8c249fae1e1a27be96ca5dd0cf3);

@@ -251,12 +251,12 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         int count = 0;
         foreach (object key in searchedObjects.Keys)
         {
-            if (count >= QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96.Length) break;
-            QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[count] = key.ToString();
+            if (count >= searchedObjectNames.Length) break;
+            searchedObjectNames[count] = key.ToString();
             count++;
         }
-        for (int i = count; i < QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96.Length; i++) QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96[i] = System.String.Empty;
-        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), System.String.Join(",", QUAREFEN_b0926775806812b7d135838af3e57b40ec82fd96, 0, count), true);
+        for (int i = count; i < searchedObjectNames.Length; i++) searchedObjectNames[i] = System.String.Empty;
+        SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7aa73bbba6234f6299d7f7cddb7c85feac4a6b5bf(), System.String.Join(",", searchedObjectNames, 0, count), true);
         SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), count, true);
     }
 

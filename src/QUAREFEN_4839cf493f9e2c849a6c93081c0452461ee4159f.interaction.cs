@@ -175,9 +175,9 @@ private static void QUAREFEN_f6857e57b68474385eb858c1be1295e1ce414e5c (object ar
 private static void QUAREFEN_06238b434eea9d5e7091ca82b6fe7ad94477e918 () {
 	// Runs over every slot of the array, including null ones; a slot that is empty or whose object
 	// has no spot component is skipped and its cable state is left as it was.
-	for (int _52_i = 0; _52_i < UnityScript.Lang.Extensions.get_length((System.Array)QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575); _52_i++) {
-		if (!(QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575[_52_i])) continue; 
-		QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 _53_cable_button_spot_script = (QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)((UnityEngine.Object) QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575[_52_i].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)));
+	for (int _52_i = 0; _52_i < UnityScript.Lang.Extensions.get_length((System.Array)cableButtonSpots); _52_i++) {
+		if (!(cableButtonSpots[_52_i])) continue; 
+		QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 _53_cable_button_spot_script = (QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)((UnityEngine.Object) cableButtonSpots[_52_i].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)));
 		if (!(_53_cable_button_spot_script)) continue; 
 		// The log key for a cable joins three stage values and the spot's exitNum with
 		// underscores, so a cable only picks up entries written for the same stage and exit

@@ -66,16 +66,16 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     {
         // The current selection is always dropped first, so an empty registry leaves nothing
         // selected rather than a stale object.
-        if ((bool) QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965)
-            QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = null;
+        if ((bool) targetSearchBox)
+            targetSearchBox = null;
         // An empty registry returns here, before the first list entry is read.
-        if (QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Count == 0)
+        if (overlappedBoxesByName.Count == 0)
             return;
-        QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2[0];
+        targetSearchBox = overlappedBoxes[0];
         // A remembered selection overrides the first entry only if it is still alive and its
         // object name is a registry key, so a stale or renamed one falls back to the first entry.
-        if ((bool) QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 && QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6.gameObject.name))
-            QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6;
+        if ((bool) lastSearchedBox && overlappedBoxesByName.ContainsKey(lastSearchedBox.gameObject.name))
+            targetSearchBox = lastSearchedBox;
     }
 
     public static void QUAREFEN_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0()

@@ -31,7 +31,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         float seedL = -(float)(14 * 7) + 94.5f;
         // While either condition holds, a call whose active argument equals false does nothing at
         // all, and that includes the cleanup at the end. Calls with active true pass through.
-        if (QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == (3 - 2) || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c ))
+        if (playerIsDead == (3 - 2) || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c ))
         {
             {
                 // The Boo equality operator compares the boxed argument with false, so a null or
@@ -48,9 +48,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         {
             SFSObject = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
         }
-        if(!( QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd ))
+        if(!( stateSfsHandler ))
         {
-            QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+            stateSfsHandler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
         }
         // When this flag is off the method returns before any sending or cleanup.
         if(!QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78)
@@ -93,7 +93,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         // met keeps it.
                         int best = 20 - 20;
 
-                        IEnumerator scoreIterator = UnityRuntimeServices.GetEnumerator(QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6.Keys);
+                        IEnumerator scoreIterator = UnityRuntimeServices.GetEnumerator(playerCounts.Keys);
                         System.Object scoreKey;
                         while(scoreIterator.MoveNext())
                         {
@@ -102,9 +102,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                                 // Values are compared through the Boo runtime operator because the
                                 // map holds boxed objects. A non-numeric value would fail at that
                                 // point.
-                                if(global::Boo.Lang.Runtime.RuntimeServices.ToBool(global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan",QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[scoreKey],best)))
+                                if(global::Boo.Lang.Runtime.RuntimeServices.ToBool(global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan",playerCounts[scoreKey],best)))
                                 {
-                                    best = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[scoreKey]);
+                                    best = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(playerCounts[scoreKey]);
 
                                     UnityRuntimeServices.Update(scoreIterator, scoreKey);
 
@@ -133,15 +133,15 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     if(!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == (2 - 1))
                     {
                         {
-                            IEnumerator bonusIterator = UnityRuntimeServices.GetEnumerator(QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63.Keys);
+                            IEnumerator bonusIterator = UnityRuntimeServices.GetEnumerator(keyCounts.Keys);
                             System.Object bonusKey;
                             while(bonusIterator.MoveNext())
                             {
                                 bonusKey = bonusIterator.Current;
                                 {
-                                    if(global::Boo.Lang.Runtime.RuntimeServices.ToBool(global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan",QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[bonusKey],best)))
+                                    if(global::Boo.Lang.Runtime.RuntimeServices.ToBool(global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan",keyCounts[bonusKey],best)))
                                     {
-                                        best = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[bonusKey]);
+                                        best = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(keyCounts[bonusKey]);
 
                                         UnityRuntimeServices.Update(bonusIterator, bonusKey);
 
@@ -198,33 +198,33 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // The target is remembered so the next fallback can reuse it.
                     QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(target);
                     QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = (int)seedL;
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e61358d6397c3390fde03fa1d57bb0285c9b7bff()] = QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_d81ddeea0bc0c4154849c3d7b4b8558d5927bda1;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e61358d6397c3390fde03fa1d57bb0285c9b7bff()] = QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_d81ddeea0bc0c4154849c3d7b4b8558d5927bda1;
                     QUAREFEN_d807915977a394f7c56d8e6619b268dbffc8c2d8 = (int)seedB;
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_69f48092922133ca2370246039efe74dd26de072 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_69f48092922133ca2370246039efe74dd26de072 );
                     QUAREFEN_e34f68402f7cff9a3ceb7dc3b26f17d288205f49 = QUAREFEN_cb5175e01b0b91d63f7a5b4d76e8eca6c348227e - QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84;
                     // The multiplier works out to 7*17-109 = 10 and the result is rounded to an
                     // int. For example, 0.37 becomes 3.7 and then 4. A half value such as 0.25
                     // gives 2.5, which Mathf.RoundToInt rounds to the even number 2.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 )*(7 * 17f - 109f));
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 )*(7 * 17f - 109f));
                     QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208 = (int)(QUAREFEN_a8dc3b7b28c6c33c2166e9bc5b7f5ae788aa7525 - QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41);
                     // This multiplier also works out to 2*2+6 = 10, with the same rounding.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 )*(2 * 2f + 6f));
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 )*(2 * 2f + 6f));
                     QUAREFEN_cb5175e01b0b91d63f7a5b4d76e8eca6c348227e = (int)seedC;
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f5458f0196fa3e76957af2af9534904d9100c3cf()] = valueText;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f5458f0196fa3e76957af2af9534904d9100c3cf()] = valueText;
                     QUAREFEN_8d48539d4c65eb3ed379b81868064ec3bf2e1895 =       65 - QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce;
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = target;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = target;
                     QUAREFEN_ed3ddb581a91a8c249fae1e1a27be96ca5dd0cf3 = (int)(19 + QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da);
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b );
                     QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d = (int)(QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 - QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41);
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7 );
                     QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = (int)(13 + 166f);
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = flagValue;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = flagValue;
                     QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432 = (int)seedD;
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b );
                     QUAREFEN_ed3ddb581a91a8c249fae1e1a27be96ca5dd0cf3        =    54 - QUAREFEN_77316b793de98ece393a846cab09fd56fc40c19a;
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 );
                     QUAREFEN_dea35510dde15deea41b2bb4faa1c535c8986476 = (int)(QUAREFEN_ccf20c01dd224531bfb6a08305b281c166cc7b28 - QUAREFEN_3e7aa3964c4804d2792cefa84d1bc3e60767a2f5);
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466 );
                     QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 = (int)seedE;
 
                     // The active argument is converted to 1 or 0 for the message. Only the active
@@ -232,25 +232,25 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // it.
                     if(global::Boo.Lang.Runtime.RuntimeServices.ToBool(active))
                     {
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = 1;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = 1;
 
                         QUAREFEN_77316b793de98ece393a846cab09fd56fc40c19a = (int)(50.5f + QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf);
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 );
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 );
                         QUAREFEN_480f91ed944d8e5578231b193ea3730ea1cfcd15 = 36 - QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208;
                     }
                     else
                     {
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = 4 - 4;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = 4 - 4;
 
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = 24 - 24;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = 24 - 24;
                         QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = -33f;
                     }
 
                     // firstValue and secondValue are placed in the message as passed, without any
                     // conversion.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b396a9abcc0c519de85913ab61eaa7cad46e5192f()] = firstValue;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b396a9abcc0c519de85913ab61eaa7cad46e5192f()] = firstValue;
                     QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432 = (int)seedF;
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()] = secondValue;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()] = secondValue;
 
                     QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41 = 29.75f - QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898;
 
@@ -262,16 +262,16 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         setting = (3 - 3).ToString();
                         QUAREFEN_6b9f64f313401e1d6fc06cd526127da31fdee540 = (int)seedG;
                     }
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_acc18fa9415b3df51e294387d596935b309d7256f()] = setting;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_acc18fa9415b3df51e294387d596935b309d7256f()] = setting;
 
                     QUAREFEN_bfcb310fb4cb802cabc7c15b6b458fb1e6225995 = (int)seedH;
                     // The current ping is read directly from the cached connection at the moment
                     // of sending.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5f0d89dfb28fb39aaf22000cae83fcd409cc422df()] = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.ping;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5f0d89dfb28fb39aaf22000cae83fcd409cc422df()] = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.ping;
                     
                     QUAREFEN_e623a16b961dcfdbe4ac862259ebf14bac4b93d3 = (int)(35 - QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84);
                     // This entry uses a literal string key, unlike the computed keys around it.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981["QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 );
+                    stateMessage["QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 );
                     QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa = (int)(QUAREFEN_46c63fd822316e07786ed20bc913e2f1f1763324 - QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21);
                     // The value is reset to 0 right after it is copied into the message, so each
                     // accumulated amount is sent only once.
@@ -282,8 +282,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // sent as zeros.
                     if(!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                     {
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df;
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b56a11918f7599fae820d82a8f37d40bae0637e1;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b56a11918f7599fae820d82a8f37d40bae0637e1;
                         QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce = (int)seedI;
                         int rushFlag = 9 - 9;
 
@@ -293,19 +293,19 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                             rushFlag = 2 - 1;
                             QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = 41 + 55;
                         }
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = rushFlag;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = rushFlag;
                         QUAREFEN_cf60716efb6abfdfffe0359073bf4df83219399f = (float)(78.75f + seedJ);
                     }
                     else
                     {
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = 11 - 11;
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = 21 - 21;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = 11 - 11;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = 21 - 21;
                         QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa = (int)(QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84 + QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9);
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = 28 - 28;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = 28 - 28;
                         QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = 29.75f - 16.25f;
                     }
                     // This field is always 4.
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1eed6684262e53016fbe072b1210a1efb54615a0f()] = 14 - 10;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1eed6684262e53016fbe072b1210a1efb54615a0f()] = 14 - 10;
                     QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = (float)(3 * 22);
                     string joined = string.Empty;
                     string suffixes = string.Empty;
@@ -339,7 +339,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 
                     }
 
-                    QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_39972e602389723b0c4d3835be013b9761ebedc8f()] = joined;
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_39972e602389723b0c4d3835be013b9761ebedc8f()] = joined;
                     QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = -(31 + 7.75f);
 
                     // A forced send overwrites fields already written above: the flag becomes 1,
@@ -347,22 +347,22 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // after the earlier assignments for the override to take effect.
                     if(global::Boo.Lang.Runtime.RuntimeServices.ToBool(forced))
                     {
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = 1;
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = string.Empty;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = 1;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = string.Empty;
                         QUAREFEN_dea35510dde15deea41b2bb4faa1c535c8986476 = (int)(QUAREFEN_66ffa384c89fd05842b472f0b191fcb1bcffafce - QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa);
-                        QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = 12 - 12;
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = 12 - 12;
                         QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce = (int)seedK;
                     }
                     // forced is unboxed as a boolean, so it must be a boxed bool here. The same
                     // message table is reused on every call, and any keys not written this time
                     // keep their previous values.
-                    QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd.QUAREFEN_537270f720ed09f2a761e783a5320ca76dd522df(QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981, global::Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(forced));
+                    stateSfsHandler.QUAREFEN_537270f720ed09f2a761e783a5320ca76dd522df(stateMessage, global::Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(forced));
                     QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84 =       34.75f - QUAREFEN_d807915977a394f7c56d8e6619b268dbffc8c2d8;
                 }
             }
         }
         // The removal list is cleared first so keys from an earlier call are not removed again.
-        QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Clear();
+        keysToRemove.Clear();
         QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9 = 97 - 5;
 
         {
@@ -379,7 +379,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // A key is queued when its value at this index is zero or below.
                     if(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(key,QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf())<=(7 - 7))
                     {
-                        QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Push(key);
+                        keysToRemove.Push(key);
 
                         UnityRuntimeServices.Update(entryIterator, key);
                     }
@@ -399,7 +399,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     }
                     if(!visible && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(key,QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f())<(6 - 6))
                     {
-                        QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Push(key);
+                        keysToRemove.Push(key);
 
                         UnityRuntimeServices.Update(entryIterator, key);
                     }
@@ -413,7 +413,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 
             // Removal is deferred to this second loop so the dictionary is not changed while its
             // keys are being enumerated.
-            IEnumerator removeIterator = UnityRuntimeServices.GetEnumerator(QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875);
+            IEnumerator removeIterator = UnityRuntimeServices.GetEnumerator(keysToRemove);
             System.Object removeCurrent;
             while(removeIterator.MoveNext())
             {
@@ -430,9 +430,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
         // Both candidate maps are emptied after each call. The next target choice therefore uses
         // only entries added after this point.
-        QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63.Clear();
+        keyCounts.Clear();
         QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf = (float)(29 - 13f - QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208);
-        QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6.Clear();
+        playerCounts.Clear();
         QUAREFEN_e34f68402f7cff9a3ceb7dc3b26f17d288205f49 = (float)(54 + 4.75f - QUAREFEN_f3fdbe2a2bdc01345b054f6edbe74690d88dd3a2);
         QUAREFEN_af1d8349e7821d6760958d195f5c26d90e960add = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(16 - 16));
         QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da - QUAREFEN_ad7595e0381a3e23cc68330df1c9d8e913a13b5f;

@@ -104,7 +104,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 				}
 				if (num9 != 3 && num9 != 4)
 				{
-					if (QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)
+					if (QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt(1, 7) == 1)
 					{
 						QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.QUAREFEN_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
 						QUAREFEN_8c1e1fd7d6d4dc76800e76aabc99b0b692357ca2 = (int)num2;
@@ -156,13 +156,13 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 						this.bdx = RuntimeServices.UnboxSingle(this.beb);
 						QUAREFEN_9fcfc6d200a40e0dabc5250ca85e0438514520f1 = 42 - QUAREFEN_ae19d3eb94e0c12d72938d03a781de3f07a266c6;
 					}
-					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
 					QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_3f02e54217246441587b3dab615ac51f9eb1199d + QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b;
 					// A zero on either axis counts as no position and raises the flag, even though
 					// 0 could be a real coordinate.
 					if (this.bdw == 0f || this.bdx == 0f)
 					{
-						QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
+						QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = true;
 						QUAREFEN_855f736404a60858ee4e9e03fdde18b19186d60b = 9.5f + QUAREFEN_ae19d3eb94e0c12d72938d03a781de3f07a266c6;
 					}
 					QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;

@@ -369,7 +369,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 // by the tile's angle from the [bez, bfa] table. Any child objects turn with it.
                 if ((bool)(UnityEngine.Object)UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()))
                 {
-                    UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, (float)0, 100.1f), UnityEngine.Vector3.up, (float)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41[bez, bfa]);
+                    UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, (float)0, 100.1f), UnityEngine.Vector3.up, (float)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cellRotations[bez, bfa]);
                     QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9860fdec1c3e4335d632802951e055adf8e96458 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9860fdec1c3e4335d632802951e055adf8e96458;
                 }
                 // This new object becomes the parent of the found objects. CombineChildren is then
@@ -388,9 +388,9 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : UnityEn
                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = 70 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe;
                 ((UnityEngine.Object)bey).name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6370221fa67ff49e093585b8837cba837ab49cbff();
                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_531a344da0dde56289b743fd499b03e970b6461b = (float)-43.75f;
-                QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+                QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = (float)(QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 + QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e);
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ClearSearchedBoxObjects();
                 QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 = (float)16.5f;
                 // Clears the minimap flag before the refresh call, so the minimap texture is made
                 // again for the new tile layout.

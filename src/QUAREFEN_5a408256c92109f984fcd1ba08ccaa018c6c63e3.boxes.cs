@@ -25,7 +25,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
         for (int n  =  0; n <targetCount -placedBoxCount; n++) {
           // The upper bound is Count - 1, so the pick stays a valid index as long as the pool is
           // non-empty.
-          int index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38 (0,refillBoxPool.Count -1);
+          int index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt (0,refillBoxPool.Count -1);
           GameObject box  =  refillBoxPool [index];
           // A slot is discarded when its object was destroyed or is already active, so only
           // inactive, live boxes are revealed; an emptied pool ends the call early with the count
@@ -36,7 +36,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
             if (refillBoxPool.Count <= 0) {
               return spawned;
             }
-            index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38 (0,refillBoxPool.Count -1);
+            index  =  (int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt (0,refillBoxPool.Count -1);
             QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87  =  (int)(QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 +QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8);
             box  =  refillBoxPool [index];
             QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06  =  14 +QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;

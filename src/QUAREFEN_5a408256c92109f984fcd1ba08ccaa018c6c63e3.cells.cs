@@ -343,7 +343,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
         // This happens after the blocks are placed, so they do not take on this extra turn.
         if ((bool) GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()))
         {
-            GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new Vector3(100.6f, 0.0f, 100.1f), Vector3.up, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41[x, y]);
+            GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new Vector3(100.6f, 0.0f, 100.1f), Vector3.up, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cellRotations[x, y]);
             QUAREFEN_9860fdec1c3e4335d632802951e055adf8e96458 = QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 - QUAREFEN_9860fdec1c3e4335d632802951e055adf8e96458;
         }
         // A fresh empty object becomes the parent of the tile parts found by name. Parenting has
@@ -361,9 +361,9 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
         QUAREFEN_9f18bcc6f697ad9f665f9ea157113dc2413b5926 = 70 + QUAREFEN_fd96ac7c31c5ac23fc255e0726e70e70195ad5fe;
         temp.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6370221fa67ff49e093585b8837cba837ab49cbff();
         QUAREFEN_531a344da0dde56289b743fd499b03e970b6461b = -43.75f;
-        QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+        QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
         QUAREFEN_f8f8983df12a4e044c0a9c40d8401f2b15f08b06 = QUAREFEN_ba5d04e0cffcb781cbb45d6cb81131712b405238 + QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e;
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ClearSearchedBoxObjects();
         QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 = 16.5f;
         // Cleared so the minimap texture is built again for the new tile.
         madeMinimapTexture = false;

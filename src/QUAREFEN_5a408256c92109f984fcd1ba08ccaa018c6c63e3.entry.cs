@@ -132,7 +132,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                 // A positive exit number takes priority, and entrances are checked only when it is
                 // zero or less. Random spawn and the default spot are used only if neither step
                 // places the player.
-                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 >
+                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum >
                     0) {
                     exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
                     exitEnumerator = UnityRuntimeServices.GetEnumerator((object) exits);
@@ -146,7 +146,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                         // Exits are matched on exitNum alone. A spread of 1 keeps the player close
                         // to the chosen exit.
                         if (exit.exitNum ==
-                            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2) {
+                            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum) {
                             spread = 1f;
                             self.QUAREFEN_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, spread);
                             UnityRuntimeServices.Update(exitEnumerator, (object) exit);
@@ -160,7 +160,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                         }
                     }
                 } else
-                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e >
+                    if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum >
                         0) {
                         entrances =
                             (QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527[])
@@ -172,7 +172,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                         // alone could place the player at the wrong building.
                         for (entranceCount = entranceArray.Length; entranceIndex < entranceCount; ++entranceIndex)
                             if (entranceArray[entranceIndex].entranceNum ==
-                                QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e &&
+                                QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum &&
                                 entranceArray[entranceIndex].buildingID ==
                                 QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139) {
                                 spread = 1f;
@@ -188,7 +188,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                 // A random spawn point is tried when the flag equals true or randomSpawn converts
                 // to true. Even then it is used only if no exit or entrance already placed the
                 // player.
-                if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 ==
+                if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested ==
                     i ||
                     RuntimeServices.ToBool(randomSpawn))
                     if (!placed) {
@@ -229,7 +229,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                 // This is the fallback. If the flag is set, the player goes to the default spot.
                 // Otherwise he returns to the position saved before the lift.
                 if (!placed)
-                    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 ==
+                    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested ==
                         i) {
                         // x and y are fixed, and z is spread around 28 by (Rand - 500) * 0.006. A
                         // Rand of 1 gives z = 28 - 2.994 = 25.006, and a Rand of 1000 gives z = 28
@@ -246,7 +246,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                         // The flag is cleared after one use. Later arrivals that find no exit,
                         // entrance or spawn point go back to their saved position instead of the
                         // default spot.
-                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 =
+                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested =
                             false;
                         QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b =
                             55;

@@ -161,12 +161,12 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					}
 					if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
 					{
-						QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+						QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
 					}
 					// This clears the minimap flag so the minimap texture is rebuilt for the newly
 					// loaded map.
 					self.madeMinimapTexture = false;
-					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ClearSearchedBoxObjects();
 					QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_8ea58567fbf942c55a9907ac828745aaabd1309b = -1.25f;
 					// Control resumes in state 4 only after the started coroutine has finished.
 					return Yield(4, self.StartCoroutine_Auto(self.QUAREFEN_f8a18f5412d585ef34b7a54c1e02c62df59b8a05(true)));

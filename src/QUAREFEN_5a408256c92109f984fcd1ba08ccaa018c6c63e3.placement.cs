@@ -24,7 +24,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
     {
         QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CheckPositionDrift(0);
         player.transform.position = position;
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
         // parseInt drops the fraction of the heading, so 89.7 degrees becomes 89. Both components
         // get the same whole-degree value.
         player.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>().QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea(UnityBuiltins.parseInt(angle));

@@ -356,7 +356,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                 // table moves it with the blocks already set around it.
                 if ((((bool)GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()))))
                 {
-                    GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new Vector3(100.6F, (float)0, 100.1F), Vector3.up, (float)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41[bro, brp]);
+                    GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new Vector3(100.6F, (float)0, 100.1F), Vector3.up, (float)QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cellRotations[bro, brp]);
                     QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_07f4f713f263219ed01a9b16f2149cec7826aa71 = ((int)(QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_07f4f713f263219ed01a9b16f2149cec7826aa71 - QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_047aef74bfc349b248d96e1acd69fc74b5bd39d6));
                 }
                 // New empty parent for the loaded scenery so the CombineChildren component added
@@ -373,9 +373,9 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                 QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_8aeb18f39f90be7b1345cefc4be475b9701d3ad4 = ((int)s);
                 brn.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6370221fa67ff49e093585b8837cba837ab49cbff();
                 QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c = ((int)t);
-                QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+                QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
                 QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa = 65F;
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ClearSearchedBoxObjects();
                 QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_8aeb18f39f90be7b1345cefc4be475b9701d3ad4 = ((int)v);
                 // Clearing this flag makes the minimap texture be rebuilt for the new layout.
                 brs.madeMinimapTexture = false;

@@ -304,7 +304,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
         player.transform.position = position;
         QUAREFEN_b8e4dd45c657530f95685be05b78d585d4236e6c = 94.5f + QUAREFEN_92a8677daba51937910a9ef7f5206c340db27a7a;
         UnityEngine.Vector3 startPosition = player.transform.position;
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
         // The float angle goes through parseInt, so any fraction is lost before it is passed on.
         player.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>().QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea(UnityBuiltins.parseInt(angle));
         QUAREFEN_30048bd234e60495e017e88b9b9818250bdea758 = -39.25f;

@@ -123,7 +123,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                 // The comparison value always works out to 0, so the exit branch runs only for a
                 // positive exit number. The entrance branch is checked only when there is no
                 // positive exit number.
-                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > (!(2 - 2 != 10 || true && 1 - 1 == 0) ? 0 : 0))
+                if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum > (!(2 - 2 != 10 || true && 1 - 1 == 0) ? 0 : 0))
                 {
                     exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
                     exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((System.Object)(exits));
@@ -139,7 +139,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                         }
                         // The loop does not stop after a match. If several exits share the number,
                         // each one calls the placement helper in turn.
-                        if (exit.exitNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2)
+                        if (exit.exitNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum)
                         {
                             delay = 1;
                             owner.QUAREFEN_6bdc792c4b72c2a6f34dc34d166f0be22368a585(exit, player, delay);
@@ -150,7 +150,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                         }
                     }
                 }
-                else if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e > (!(0.99f - 0.33f != 0) || true && 3 - 3 == 0 || !(4 - 4 >= 0) ? 0 : 0))
+                else if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum > (!(0.99f - 0.33f != 0) || true && 3 - 3 == 0 || !(4 - 4 >= 0) ? 0 : 0))
                 {
                     entrances = (QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527[])(System.Object)UnityEngine.Object.FindObjectsOfType(typeof(QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527));
                     entranceIndex = 0;
@@ -161,7 +161,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                         // An entrance must match both the entrance number and the building ID.
                         // Like the exit loop, this loop continues after a match, so every matching
                         // entrance calls the placement helper.
-                        if (entranceList[entranceIndex].entranceNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entranceList[entranceIndex].buildingID == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139)
+                        if (entranceList[entranceIndex].entranceNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum && entranceList[entranceIndex].buildingID == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139)
                         {
                             delay = 1f;
                             owner.QUAREFEN_6bdc792c4b72c2a6f34dc34d166f0be22368a585(entranceList[entranceIndex], player, delay);
@@ -174,7 +174,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                 }
                 // forceRandom is converted with Boo's ToBool, so any object that converts to true
                 // enables the random spawn, not just a bool.
-                if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 == flag || Boo.Lang.Runtime.RuntimeServices.ToBool(forceRandom))
+                if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested == flag || Boo.Lang.Runtime.RuntimeServices.ToBool(forceRandom))
                 {
                     // The random spawn is tried only when neither an exit nor an entrance matched.
                     // Setting forceRandom does not override a match that has already been found.
@@ -223,14 +223,14 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                     // runs from (1 - 500) * 0.006 = -2.994 to (1000 - 500) * 0.006 = 3.0. The flag
                     // is then cleared, so later runs without a match fall back to lastPosition
                     // instead.
-                    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 == flag)
+                    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested == flag)
                     {
                         player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 1000) - 500) * 0.006f);
                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_8aeb18f39f90be7b1345cefc4be475b9701d3ad4 = (100 + 15 + 15);
                         // Refreshes lastPosition so it matches the default spot just assigned.
                         lastPosition = player.transform.position;
                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa = (System.Int32)(QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9 + QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204);
-                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
                         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c = 129;
                     }
                     else

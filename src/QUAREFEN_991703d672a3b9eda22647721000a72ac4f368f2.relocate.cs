@@ -76,7 +76,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
         }
         // These calls run only when the object exists and the call with arguments (1, 7) returns
         // 1.
-        if (((QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null) && (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1)))
+        if (((QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null) && (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt(1, 7) == 1)))
         {
             QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.QUAREFEN_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
             QUAREFEN_82c604cc4ce3746af0c2f91a888699d69c9b4fcf = 68.5f;
@@ -121,12 +121,12 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             tz = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z);
             QUAREFEN_30048bd234e60495e017e88b9b9818250bdea758 = 174.5f;
         }
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
         QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa = ((int)(seedE));
         // The flag is set when either coordinate is exactly 0, not only when both are.
         if (((tx == 0) || (tz == 0)))
         {
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = true;
             QUAREFEN_e3480324c3264512c4b1fb97bdd9ac8cb00087e0 = ((int)(QUAREFEN_7be842a04a508f03e6a487cbd498dffd2ebf59e7 - QUAREFEN_cc16c7532daab6a1f93742c3ac823fd7bd2546fa));
         }
         QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;

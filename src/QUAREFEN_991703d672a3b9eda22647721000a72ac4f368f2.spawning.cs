@@ -336,7 +336,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
                 }
                 if (resume == 6) {
                     QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_53eba4d662c7d06d294323346cb03cc050149963 = (int)biomeOffset;
-                    bxn = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+                    bxn = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName;
                     // The biome is chosen by comparing against four values: forest, frozen,
                     // burning and toxic. Each starts its own chain of states with one heavy batch
                     // per frame. Anything unmatched falls through to the forest-style chain (17 to

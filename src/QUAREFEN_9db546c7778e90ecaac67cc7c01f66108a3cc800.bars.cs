@@ -12,7 +12,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		float storedValue = (float) 181.75;
 		// The Unity object test comes first so the amount is never read from a destroyed or
 		// missing object. The instance is null-checked before progressBarsOn is read.
-		if ( (UnityEngine.Object) (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965) && (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965.QUAREFEN_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 > 0) && (UnityEngine.Object) (QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance) != (UnityEngine.Object) (null) && QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.progressBarsOn )
+		if ( (UnityEngine.Object) (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox) && (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox.QUAREFEN_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 > 0) && (UnityEngine.Object) (QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance) != (UnityEngine.Object) (null) && QUAREFEN_405007f18bd79bbe3e111f19ee286e4ae0d7f98a.instance.progressBarsOn )
 		{
 			QUAREFEN_ed1ab51aa41f1824d3497b284342e586fee85d21 (  ) ;
 			QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = (float) (70 + QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e);
@@ -35,11 +35,11 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			// Above about 3 units the width would pass the backdrop. For example, 3 × 65.96 − 2 =
 			// 195.88. At that point the fill is capped to 197 px, one pixel narrower than the
 			// backdrop on each side after the 1 px inset.
-			if ( ! ( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965.QUAREFEN_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2 >= 195.88f ) )
+			if ( ! ( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox.QUAREFEN_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2 >= 195.88f ) )
 			{
 				// The 2 px subtracted keeps the fill inside the backdrop's border. For example, 1
 				// unit gives 63.96 px.
-				GUI.DrawTexture ( new Rect ( Screen.width / 2 - 99, (float) (Screen.height - 36), QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965.QUAREFEN_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2, (float) 2 ), barTexture ) ;
+				GUI.DrawTexture ( new Rect ( Screen.width / 2 - 99, (float) (Screen.height - 36), QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox.QUAREFEN_8d946b6c1aa319f5c5a7b4e752a2b2f0d306d475 * 65.96f - 2, (float) 2 ), barTexture ) ;
 				QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = (float) 0.25 + QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd;
 			}
 			else

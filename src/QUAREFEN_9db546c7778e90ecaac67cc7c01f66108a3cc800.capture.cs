@@ -14,7 +14,7 @@ float firstSeed=-65.5f; float secondSeed=54.75f; QUAREFEN_693513d110aeb445e3a15b
     /// copies the result into a readable texture, and hands it to the minimap UI and the map
     /// object, restoring any lights and quality settings it changed.
     /// </summary>
-    public static IEnumerator QUAREFEN_527a6ae59c324dc46e9eb30c2c3a48542fb34131() {
+    public static IEnumerator CaptureMinimap() {
 
 float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourthSeed=59.75f; float fifthSeed=31.25f; float sixthSeed=49.5f; float seventhSeed=57f;
         GameObject playerLightObject = null;
@@ -31,18 +31,18 @@ float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourth
             playerLightObject.SetActive(false);
         }
         // 4=1024, 3=1024, 2=512, 1=512, 0=256, default 512
-        if(!QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331) switch(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier)
+        if(!minimapCapture) switch(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.qualityTier)
         {
-            case 4: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(1024, 1024, 24); QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5=-4; break;
-            case 3: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(1024, 1024, 24); QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe=QUAREFEN_8ae725dcfbe2d22b041588599bfbe5039d1942d1+ QUAREFEN_f81ba0440db61040ec949526c2917394f699180b; break;
-            case 2: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(512, 512, 24); QUAREFEN_e7b996b5f4380a3cfcb5266a7f5bede11313ffea=(int)(QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b- QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e); break;
-            case 1: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(512, 512, 24); QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688=79.75f+ QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419; break;
-            case 0: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(256, 256, 24); QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa=-28.5f; break;
-            default: QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 = new RenderTexture(512, 512, 24); QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04= QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e+ QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa; break;
+            case 4: minimapCapture = new RenderTexture(1024, 1024, 24); QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5=-4; break;
+            case 3: minimapCapture = new RenderTexture(1024, 1024, 24); QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe=QUAREFEN_8ae725dcfbe2d22b041588599bfbe5039d1942d1+ QUAREFEN_f81ba0440db61040ec949526c2917394f699180b; break;
+            case 2: minimapCapture = new RenderTexture(512, 512, 24); QUAREFEN_e7b996b5f4380a3cfcb5266a7f5bede11313ffea=(int)(QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b- QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e); break;
+            case 1: minimapCapture = new RenderTexture(512, 512, 24); QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688=79.75f+ QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419; break;
+            case 0: minimapCapture = new RenderTexture(256, 256, 24); QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa=-28.5f; break;
+            default: minimapCapture = new RenderTexture(512, 512, 24); QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04= QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e+ QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa; break;
         }
         // All the sizes chosen above are powers of two (256, 512 or 1024), so this flag matches
         // every branch.
-        QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.isPowerOfTwo=true;
+        minimapCapture.isPowerOfTwo=true;
         QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4-= QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688;
         GameObject tempcamera = new GameObject();
         tempcamera.AddComponent<Camera>(); Camera tempcameraCameraComponent = tempcamera.GetComponent<Camera>();
@@ -63,7 +63,7 @@ float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourth
         QUAREFEN_ff7a627e20393c1487a6b1c76c7fb4a254f9b7d5= QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517- QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25;
         tempcameraCameraComponent.orthographicSize = 100;
         QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce= 117;
-        tempcameraCameraComponent.targetTexture = QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+        tempcameraCameraComponent.targetTexture = minimapCapture;
         QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int)firstSeed;
         // Clearing to solid black means areas with no geometry stay black on the map.
         tempcameraCameraComponent.backgroundColor = Colour_black;
@@ -131,20 +131,20 @@ float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourth
         QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd= QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14- QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da;
         // The readable copy is only created once; later calls reuse it, and it keeps the size of
         // the first render texture even if the quality switch would now pick another size.
-        if(!QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8) QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8 = new Texture2D(QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.height, TextureFormat.ARGB32, false);
+        if(!minimapCaptureCopy) minimapCaptureCopy = new Texture2D(minimapCapture.width, minimapCapture.height, TextureFormat.ARGB32, false);
         // ReadPixels reads from whatever RenderTexture.active is, so the previous value is kept
         // and put back afterwards; other rendering would otherwise read from the minimap texture.
         RenderTexture previousActiveTexture = RenderTexture.active;
         QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c = (int)sixthSeed;
-        RenderTexture.active = QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+        RenderTexture.active = minimapCapture;
         QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)seventhSeed;
         // The Texture2D was created with the render texture's own width and height, so this rect
         // covers the whole image: a 512x512 render gives a 512x512 read starting at the origin.
-        QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8.ReadPixels(new Rect(0, 0, QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.height), 0, 0);
+        minimapCaptureCopy.ReadPixels(new Rect(0, 0, minimapCapture.width, minimapCapture.height), 0, 0);
         QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 =130;
         // Apply uploads the read pixels to the GPU; without it the material below would show the
         // texture's old contents.
-        QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8.Apply();
+        minimapCaptureCopy.Apply();
         QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 = -86;
         RenderTexture.active = previousActiveTexture;
         QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264 = 69.5f;
@@ -152,18 +152,18 @@ float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourth
         {
             // Casting the Texture2D to RenderTexture with "as" gives null, so this field is
             // cleared; the render texture itself is passed on in the next call.
-            QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.minimapRenderTexture = (object)QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8 as RenderTexture;
+            QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.minimapRenderTexture = (object)minimapCaptureCopy as RenderTexture;
             QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464= 101;
-            QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.QUAREFEN_584f8b72231754d41b0f783abb96e536236b42b1( QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331 );
+            QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance.playerMinimapUI.QUAREFEN_584f8b72231754d41b0f783abb96e536236b42b1( minimapCapture );
             QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c = 14;
         }
         // If a map object exists, its material is set to opaque white so that the copied texture
         // shows without a tint.
-        if(QUAREFEN_95d355383a182f2c28069dc82b0cc91351f7a4d5) {
-            Material mapMaterial= ((Renderer)QUAREFEN_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(Renderer))).material;
+        if(minimapQuad) {
+            Material mapMaterial= ((Renderer)minimapQuad.GetComponent(typeof(Renderer))).material;
             mapMaterial.color = new Color(1f,1f,1f,1f);
             QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e = -79;
-            mapMaterial.mainTexture = QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8;
+            mapMaterial.mainTexture = minimapCaptureCopy;
             QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = 76.75f;
         }
         // The player's light goes back to the state it had before the capture, except that setting
@@ -200,57 +200,57 @@ float firstSeed=1f; float secondSeed=81.75f; float thirdSeed=35.5f; float fourth
     /// This creates the map quad, the marker and the follow camera far from the level (around 10000
     /// on each axis), so the camera only ever sees the map objects and not the level itself.
     /// </summary>
-    public static void QUAREFEN_11ded1c36d9e2099dd48fe33377a4f310f0aefec()
+    public static void CreateMinimapObjects()
     {
         float firstSeed=4.5f; float secondSeed=76.75f;
         // Each prefab is optional; if it is missing, that part is skipped and the follow camera's
         // target may be left null.
-        if(mapPrefab){ QUAREFEN_95d355383a182f2c28069dc82b0cc91351f7a4d5 = (GameObject) (Instantiate(mapPrefab, new Vector3(9900, 10000, 9900), Quaternion.identity));
+        if(mapPrefab){ minimapQuad = (GameObject) (Instantiate(mapPrefab, new Vector3(9900, 10000, 9900), Quaternion.identity));
             QUAREFEN_ee384657c8ff82faaa8e1bfa2a3714870611a15c = 161.25f;
-            QUAREFEN_1bc08f955d4293c429a47d586f14f5e0c44abb4a = QUAREFEN_95d355383a182f2c28069dc82b0cc91351f7a4d5;
+            QUAREFEN_1bc08f955d4293c429a47d586f14f5e0c44abb4a = minimapQuad;
             QUAREFEN_f81ba0440db61040ec949526c2917394f699180b=91.75f+ QUAREFEN_fb76fcd502081b5670489488c090420a1f59e802;
-            QUAREFEN_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent<Renderer>().material.mainTexture=QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331;
+            minimapQuad.GetComponent<Renderer>().material.mainTexture=minimapCapture;
             QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = -18.5f;
-            QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65 =((Renderer)QUAREFEN_95d355383a182f2c28069dc82b0cc91351f7a4d5.GetComponent(typeof(Renderer))).material;
+            minimapQuadMaterial =((Renderer)minimapQuad.GetComponent(typeof(Renderer))).material;
             QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4= 70f- QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464; 
         }
 
         if(mapMarkerPrefab){
             // The marker sits 0.201 units above the map plane (y 10000), so it draws on top of the
             // map surface.
-            QUAREFEN_a89c3217a5032240536cd8fe97317a0e0353581e = (GameObject)(Instantiate(mapMarkerPrefab, new Vector3(9999, 10000.201f, 9999), Quaternion.identity));
-            QUAREFEN_a89c3217a5032240536cd8fe97317a0e0353581e.AddComponent<QUAREFEN_837c5902a56820735c17ce7863cf908135455fcd>();
+            minimapPlayerMarker = (GameObject)(Instantiate(mapMarkerPrefab, new Vector3(9999, 10000.201f, 9999), Quaternion.identity));
+            minimapPlayerMarker.AddComponent<QUAREFEN_837c5902a56820735c17ce7863cf908135455fcd>();
             QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe = 83.5f+ QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d;
         }
         // top down camera for mapping render texture
-        QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81 = new GameObject();
+        minimapCameraObject = new GameObject();
         QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da=(int) firstSeed;
-        QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_722c22f60da8818973d1f0c8cc67cc6a1afa044cf();
+        minimapCameraObject.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_722c22f60da8818973d1f0c8cc67cc6a1afa044cf();
         QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419= 97- QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc;
-        QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81.AddComponent<Camera>();
+        minimapCameraObject.AddComponent<Camera>();
         QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa =115.75f;
-        QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52=QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81.GetComponent<Camera>();
+        minimapFollowCamera=minimapCameraObject.GetComponent<Camera>();
         QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264=33;
-        QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81.AddComponent<QUAREFEN_779f8355bddec3a26ecfaf8d92d643fcedddad79>();
+        minimapCameraObject.AddComponent<QUAREFEN_779f8355bddec3a26ecfaf8d92d643fcedddad79>();
         QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517= 56.5f- QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce;
-        QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81.GetComponent<QUAREFEN_779f8355bddec3a26ecfaf8d92d643fcedddad79>().target= QUAREFEN_a89c3217a5032240536cd8fe97317a0e0353581e;
+        minimapCameraObject.GetComponent<QUAREFEN_779f8355bddec3a26ecfaf8d92d643fcedddad79>().target= minimapPlayerMarker;
         QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da=117;
         // The camera is 5 units above the map and its far clip plane is 10, so it sees the marker
         // and the map but nothing below them.
-        QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81.transform.position = new Vector3(10000, 10005, 10000);
+        minimapCameraObject.transform.position = new Vector3(10000, 10005, 10000);
         QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c=(int)secondSeed;
-        QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81.transform.rotation = Quaternion.Euler(90f, .00f, .00f);
+        minimapCameraObject.transform.rotation = Quaternion.Euler(90f, .00f, .00f);
         QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e= QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc- QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25;
-        QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.orthographic = true;
+        minimapFollowCamera.orthographic = true;
         QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5=QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e+ QUAREFEN_ee384657c8ff82faaa8e1bfa2a3714870611a15c ;
         // An orthographic size of 30 shows a 60-unit-tall area around the followed marker.
-        QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.orthographicSize = 30;
+        minimapFollowCamera.orthographicSize = 30;
         QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32=82;
-        QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.backgroundColor = Colour_black;
+        minimapFollowCamera.backgroundColor = Colour_black;
         QUAREFEN_f81ba0440db61040ec949526c2917394f699180b=-28.75f;
-        QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.clearFlags= CameraClearFlags.SolidColor;
+        minimapFollowCamera.clearFlags= CameraClearFlags.SolidColor;
         QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c= QUAREFEN_ff7a627e20393c1487a6b1c76c7fb4a254f9b7d5 - QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c;
-        QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.farClipPlane = 10;
+        minimapFollowCamera.farClipPlane = 10;
         QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8=(int)(QUAREFEN_c5419a27e84988e82803f731ac0b6472d90ee419 + QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25);
     }
 

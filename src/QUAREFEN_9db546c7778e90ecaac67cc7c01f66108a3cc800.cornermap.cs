@@ -17,7 +17,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 				// The instance is tested before its members are read, and && short-circuits left
 				// to right, so a missing instance stops evaluation before mapSnippetToggled or
 				// enlargedMinimap is touched.
-				if (QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance && QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled && !hideHud && QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 0 && QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0 && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
+				if (QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance && QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.mapSnippetToggled && !hideHud && QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e == 0 && worldMapShown == 0 && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe == 1 && !QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargedMinimap && !QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) {
 						GUI.color = Colour_white100;
 						QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 = 6;
             
@@ -33,7 +33,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						// screen and size 200, the rect starts at (1700, 860) and is 200 by 200.
 						// It is set before any WorldToScreenPoint call below, so every projection
 						// in this call uses the current size.
-						QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect (Screen.width - (QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize + 20), Screen.height - (QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize + 20), QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize);
+						worldMapCamera.pixelRect = new Rect (Screen.width - (QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize + 20), Screen.height - (QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize + 20), QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.previousMinimapSize);
 						QUAREFEN_4ff079998096fd4a2a290179eb8063e6b4536e44 = QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 - QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce;
             
 						var right = left + 600;
@@ -49,13 +49,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						// around the anchor object's world position. That makes the box 12.616 by
 						// 9.296 world units. The anchor is read fresh for each bound, so it must
 						// not move during this call.
-						var maxX = QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.x + 6.308f;
+						var maxX = worldMapRig.transform.position.x + 6.308f;
 						QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)(70 + QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4);
-						var minX = QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.x - 6.308f;
+						var minX = worldMapRig.transform.position.x - 6.308f;
 						QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = 34;
-						var maxZ = QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.z + 4.648f;
+						var maxZ = worldMapRig.transform.position.z + 4.648f;
 						QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int)(QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 - QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc);
-						var minZ = QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position.z - 4.648f;
+						var minZ = worldMapRig.transform.position.z - 4.648f;
 						QUAREFEN_693513d110aeb445e3a15b055a779c9802cad517 = -32f;
 						Font previousFont;
 						Font previousLabelFont;
@@ -64,47 +64,47 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						// This marker is optional and is skipped when its object is absent or
 						// destroyed. The five markers after this block are used without a check,
 						// so each of them must exist whenever the outer condition holds.
-						if (QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35) {
-								coordinate = QUAREFEN_84fde25a54f8962ea7eba009b639772239b807a7;
-								position = QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position;
+						if (mapMissionPointer) {
+								coordinate = mapMissionPointerX;
+								position = mapMissionPointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position = position;
+								mapMissionPointer.transform.position = position;
 								QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c = (int)valueA;
 								// Each marker is placed at its tracked x, then its tracked z plus
 								// 0.25. Only x and z are written, so the marker keeps its current
 								// height.
-								coordinate = QUAREFEN_316db7142886ef0d88d0509a0e76265e3a07d7b1 + 0.25f;
-								position = QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position;
+								coordinate = mapMissionPointerZ + 0.25f;
+								position = mapMissionPointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position = position;
+								mapMissionPointer.transform.position = position;
 								QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce = QUAREFEN_d3474c1772f029d92c1105249d8ba9218bf2cc4e - QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d;
 								// The clamping runs after placement, so an object outside the box
 								// is pinned to its nearest edge. With the anchor at x = 10, a
 								// marker at x = 20 ends at 16.308. The x and z axes are clamped on
 								// their own, so a corner case pins both axes.
-								if (QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position.x > maxX) {
+								if (mapMissionPointer.transform.position.x > maxX) {
 										coordinate = maxX;
-										position = QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position;
+										position = mapMissionPointer.transform.position;
 										position.x = coordinate;
-										QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position = position;
+										mapMissionPointer.transform.position = position;
 								}
-								if (QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position.x < minX) {
+								if (mapMissionPointer.transform.position.x < minX) {
 										coordinate = minX;
-										position = QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position;
+										position = mapMissionPointer.transform.position;
 										position.x = coordinate;
-										QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position = position;
+										mapMissionPointer.transform.position = position;
 								}
-								if (QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position.z > maxZ) {
+								if (mapMissionPointer.transform.position.z > maxZ) {
 										coordinate = maxZ;
-										position = QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position;
+										position = mapMissionPointer.transform.position;
 										position.z = coordinate;
-										QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position = position;
+										mapMissionPointer.transform.position = position;
 								}
-								if (QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position.z < minZ) {
+								if (mapMissionPointer.transform.position.z < minZ) {
 										coordinate = minZ;
-										position = QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position;
+										position = mapMissionPointer.transform.position;
 										position.z = coordinate;
-										QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position = position;
+										mapMissionPointer.transform.position = position;
 								}
 								// The skin fonts are saved before miniFont is set and put back
 								// later in this block. That keeps the rest of the HUD's GUI
@@ -126,7 +126,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 								// the screen, while GUI measures from the top. The y value is
 								// flipped and then raised 20 pixels. At 1080 high, a camera y of
 								// 900 becomes 1080 - 900 - 20 = 160.
-								screenPoint = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint (QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35.transform.position);
+								screenPoint = worldMapCamera.WorldToScreenPoint (mapMissionPointer.transform.position);
 								QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e = QUAREFEN_e7b996b5f4380a3cfcb5266a7f5bede11313ffea + QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc;
 								screenPoint.y = Screen.height - screenPoint.y - 20;
 								QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c - QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c;
@@ -154,209 +154,209 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						// The five required markers below follow the same place-then-clamp steps
 						// as the optional one. They use the same bounds, so all of them stay in
 						// one box around the anchor.
-						coordinate = QUAREFEN_3b4e54164ea1e0229cad6ad4e3d780f76c2622f1;
-						position = QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position;
+						coordinate = mapGaragePointerX;
+						position = mapGaragePointer.transform.position;
 						position.x = coordinate;
-						QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position = position;
+						mapGaragePointer.transform.position = position;
 						QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 = -13;
-						coordinate = QUAREFEN_c9687db888d145a4c38805ca88d9eaa6da6f3356 + 0.25f;
-						position = QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position;
+						coordinate = mapGaragePointerZ + 0.25f;
+						position = mapGaragePointer.transform.position;
 						position.z = coordinate;
-						QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position = position;
+						mapGaragePointer.transform.position = position;
 						QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e = 16 - QUAREFEN_8ae725dcfbe2d22b041588599bfbe5039d1942d1;
-						if (QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position.x > maxX) {
+						if (mapGaragePointer.transform.position.x > maxX) {
 								coordinate = maxX;
-								position = QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position;
+								position = mapGaragePointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position = position;
+								mapGaragePointer.transform.position = position;
 						}
-						if (QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position.x < minX) {
+						if (mapGaragePointer.transform.position.x < minX) {
 								coordinate = minX;
-								position = QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position;
+								position = mapGaragePointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position = position;
+								mapGaragePointer.transform.position = position;
 						}
-						if (QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position.z > maxZ) {
+						if (mapGaragePointer.transform.position.z > maxZ) {
 								coordinate = maxZ;
-								position = QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position;
+								position = mapGaragePointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position = position;
+								mapGaragePointer.transform.position = position;
 						}
-						if (QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position.z < minZ) {
+						if (mapGaragePointer.transform.position.z < minZ) {
 								coordinate = minZ;
-								position = QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position;
+								position = mapGaragePointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position = position;
+								mapGaragePointer.transform.position = position;
 						}
-						coordinate = QUAREFEN_71b0e0f50209b9037c3c89e505d3c480e6f5a909;
-						position = QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position;
+						coordinate = mapFortPastorPointerX;
+						position = mapFortPastorPointer.transform.position;
 						position.x = coordinate;
-						QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position = position;
+						mapFortPastorPointer.transform.position = position;
 						QUAREFEN_830585ab8f8b079351243fab91e448aebfd7f756 = 112.5f;
-						coordinate = QUAREFEN_ce5607a28aee932c9fd13d2ac2cde462ebc3af27 + 0.25f;
-						position = QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position;
+						coordinate = mapFortPastorPointerZ + 0.25f;
+						position = mapFortPastorPointer.transform.position;
 						position.z = coordinate;
-						QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position = position;
+						mapFortPastorPointer.transform.position = position;
 						QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4 = -15.25f;
-						if (QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position.x > maxX) {
+						if (mapFortPastorPointer.transform.position.x > maxX) {
 								coordinate = maxX;
-								position = QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position;
+								position = mapFortPastorPointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position = position;
+								mapFortPastorPointer.transform.position = position;
 						}
-						if (QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position.x < minX) {
+						if (mapFortPastorPointer.transform.position.x < minX) {
 								coordinate = minX;
-								position = QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position;
+								position = mapFortPastorPointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position = position;
+								mapFortPastorPointer.transform.position = position;
 						}
-						if (QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position.z > maxZ) {
+						if (mapFortPastorPointer.transform.position.z > maxZ) {
 								coordinate = maxZ;
-								position = QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position;
+								position = mapFortPastorPointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position = position;
+								mapFortPastorPointer.transform.position = position;
 						}
-						if (QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position.z < minZ) {
+						if (mapFortPastorPointer.transform.position.z < minZ) {
 								coordinate = minZ;
-								position = QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position;
+								position = mapFortPastorPointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position = position;
+								mapFortPastorPointer.transform.position = position;
 						}
-						coordinate = QUAREFEN_95b4d7962a0a4b4547899b3b36b00f0f2d9f4d23;
-						position = QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position;
+						coordinate = mapPrecinct13PointerX;
+						position = mapPrecinct13Pointer.transform.position;
 						position.x = coordinate;
-						QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position = position;
+						mapPrecinct13Pointer.transform.position = position;
 						QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 = QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 - QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25;
-						coordinate = QUAREFEN_a2ea8aa55d404aa903a0b36b14220102e7692863 + 0.25f;
-						position = QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position;
+						coordinate = mapPrecinct13PointerZ + 0.25f;
+						position = mapPrecinct13Pointer.transform.position;
 						position.z = coordinate;
-						QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position = position;
+						mapPrecinct13Pointer.transform.position = position;
 						QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = -51.25f;
-						if (QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position.x > maxX) {
+						if (mapPrecinct13Pointer.transform.position.x > maxX) {
 								coordinate = maxX;
-								position = QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position;
+								position = mapPrecinct13Pointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position = position;
+								mapPrecinct13Pointer.transform.position = position;
 						}
-						if (QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position.x < minX) {
+						if (mapPrecinct13Pointer.transform.position.x < minX) {
 								coordinate = minX;
-								position = QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position;
+								position = mapPrecinct13Pointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position = position;
+								mapPrecinct13Pointer.transform.position = position;
 						}
-						if (QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position.z > maxZ) {
+						if (mapPrecinct13Pointer.transform.position.z > maxZ) {
 								coordinate = maxZ;
-								position = QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position;
+								position = mapPrecinct13Pointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position = position;
+								mapPrecinct13Pointer.transform.position = position;
 						}
-						if (QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position.z < minZ) {
+						if (mapPrecinct13Pointer.transform.position.z < minZ) {
 								coordinate = minZ;
-								position = QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position;
+								position = mapPrecinct13Pointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position = position;
+								mapPrecinct13Pointer.transform.position = position;
 						}
-						coordinate = QUAREFEN_cd9b5b91edb6e9f1b447dc73d95bcdeb96fdb907;
-						position = QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position;
+						coordinate = mapDoggsStockadePointerX;
+						position = mapDoggsStockadePointer.transform.position;
 						position.x = coordinate;
-						QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position = position;
+						mapDoggsStockadePointer.transform.position = position;
 						QUAREFEN_fb76fcd502081b5670489488c090420a1f59e802 = 56 + QUAREFEN_d3474c1772f029d92c1105249d8ba9218bf2cc4e;
-						coordinate = QUAREFEN_06575ea5d95a3053700b04fd24b4ceca56fc8528 + 0.25f;
-						position = QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position;
+						coordinate = mapDoggsStockadePointerZ + 0.25f;
+						position = mapDoggsStockadePointer.transform.position;
 						position.z = coordinate;
-						QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position = position;
+						mapDoggsStockadePointer.transform.position = position;
 						QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 = QUAREFEN_fb76fcd502081b5670489488c090420a1f59e802 - QUAREFEN_cac7293446e8075134ea370f56272542db9dd558;
-						if (QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position.x > maxX) {
+						if (mapDoggsStockadePointer.transform.position.x > maxX) {
 								coordinate = maxX;
-								position = QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position;
+								position = mapDoggsStockadePointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position = position;
+								mapDoggsStockadePointer.transform.position = position;
 						}
-						if (QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position.x < minX) {
+						if (mapDoggsStockadePointer.transform.position.x < minX) {
 								coordinate = minX;
-								position = QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position;
+								position = mapDoggsStockadePointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position = position;
+								mapDoggsStockadePointer.transform.position = position;
 						}
-						if (QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position.z > maxZ) {
+						if (mapDoggsStockadePointer.transform.position.z > maxZ) {
 								coordinate = maxZ;
-								position = QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position;
+								position = mapDoggsStockadePointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position = position;
+								mapDoggsStockadePointer.transform.position = position;
 						}
-						if (QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position.z < minZ) {
+						if (mapDoggsStockadePointer.transform.position.z < minZ) {
 								coordinate = minZ;
-								position = QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position;
+								position = mapDoggsStockadePointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position = position;
+								mapDoggsStockadePointer.transform.position = position;
 						}
-						coordinate = QUAREFEN_c25ac54526cdedbd5b5a1a012b56daa81400420b;
-						position = QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position;
+						coordinate = mapSecronomPointerX;
+						position = mapSecronomPointer.transform.position;
 						position.x = coordinate;
-						QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position = position;
+						mapSecronomPointer.transform.position = position;
 						QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da = (int)valueD;
-						coordinate = QUAREFEN_b928dbc5535beddaf9a104cad2ef75a36c0f8511 + 0.25f;
-						position = QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position;
+						coordinate = mapSecronomPointerZ + 0.25f;
+						position = mapSecronomPointer.transform.position;
 						position.z = coordinate;
-						QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position = position;
+						mapSecronomPointer.transform.position = position;
 						QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)(QUAREFEN_937f347042257e813a398b25eb4515854f199b1b - QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa);
-						if (QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position.x > maxX) {
+						if (mapSecronomPointer.transform.position.x > maxX) {
 								coordinate = maxX;
-								position = QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position;
+								position = mapSecronomPointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position = position;
+								mapSecronomPointer.transform.position = position;
 						}
-						if (QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position.x < minX) {
+						if (mapSecronomPointer.transform.position.x < minX) {
 								coordinate = minX;
-								position = QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position;
+								position = mapSecronomPointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position = position;
+								mapSecronomPointer.transform.position = position;
 						}
-						if (QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position.z > maxZ) {
+						if (mapSecronomPointer.transform.position.z > maxZ) {
 								coordinate = maxZ;
-								position = QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position;
+								position = mapSecronomPointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position = position;
+								mapSecronomPointer.transform.position = position;
 						}
-						if (QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position.z < minZ) {
+						if (mapSecronomPointer.transform.position.z < minZ) {
 								coordinate = minZ;
-								position = QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position;
+								position = mapSecronomPointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position = position;
+								mapSecronomPointer.transform.position = position;
 						}
-						coordinate = QUAREFEN_0ddc34351b009fe09df6f7487a22ef259d9a5c7b;
-						position = QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position;
+						coordinate = mapAshwoodsPointerX;
+						position = mapAshwoodsPointer.transform.position;
 						position.x = coordinate;
-						QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position = position;
+						mapAshwoodsPointer.transform.position = position;
 						QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = -3;
-						coordinate = QUAREFEN_b7492ce1de68cc7752e0f26cc63672875c5fff68 + 0.25f;
-						position = QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position;
+						coordinate = mapAshwoodsPointerZ + 0.25f;
+						position = mapAshwoodsPointer.transform.position;
 						position.z = coordinate;
-						QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position = position;
+						mapAshwoodsPointer.transform.position = position;
 						QUAREFEN_830585ab8f8b079351243fab91e448aebfd7f756 = 68.75f;
-						if (QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position.x > maxX) {
+						if (mapAshwoodsPointer.transform.position.x > maxX) {
 								coordinate = maxX;
-								position = QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position;
+								position = mapAshwoodsPointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position = position;
+								mapAshwoodsPointer.transform.position = position;
 						}
-						if (QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position.x < minX) {
+						if (mapAshwoodsPointer.transform.position.x < minX) {
 								coordinate = minX;
-								position = QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position;
+								position = mapAshwoodsPointer.transform.position;
 								position.x = coordinate;
-								QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position = position;
+								mapAshwoodsPointer.transform.position = position;
 						}
-						if (QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position.z > maxZ) {
+						if (mapAshwoodsPointer.transform.position.z > maxZ) {
 								coordinate = maxZ;
-								position = QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position;
+								position = mapAshwoodsPointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position = position;
+								mapAshwoodsPointer.transform.position = position;
 						}
-						if (QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position.z < minZ) {
+						if (mapAshwoodsPointer.transform.position.z < minZ) {
 								coordinate = minZ;
-								position = QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position;
+								position = mapAshwoodsPointer.transform.position;
 								position.z = coordinate;
-								QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f.transform.position = position;
+								mapAshwoodsPointer.transform.position = position;
 						}
 						// This second font swap covers the five required markers. It uses the same
 						// locals as the optional block, which is fine because that block has
@@ -379,7 +379,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						// Each projection is flipped and clamped in the same way as the optional
 						// marker. screenPoint is reused for each one, so a value has to be used
 						// before the next WorldToScreenPoint call replaces it.
-						screenPoint = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint (QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4.transform.position);
+						screenPoint = worldMapCamera.WorldToScreenPoint (mapGaragePointer.transform.position);
 						QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = 71;
 						screenPoint.y = Screen.height - screenPoint.y - 20;
 						QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4 = 114.75f;
@@ -387,7 +387,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						if (screenPoint.x < leftBound + 70) screenPoint.x = leftBound + 70;
 						if (screenPoint.y > bottom - 35) screenPoint.y = bottom - 35;
 						if (screenPoint.y < topBound + 35) screenPoint.y = topBound + 35;
-						screenPoint = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint (QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2.transform.position);
+						screenPoint = worldMapCamera.WorldToScreenPoint (mapFortPastorPointer.transform.position);
 						QUAREFEN_937f347042257e813a398b25eb4515854f199b1b -= QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce;
 						screenPoint.y = Screen.height - screenPoint.y - 20;
 						QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 59;
@@ -395,7 +395,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						if (screenPoint.x < leftBound + 70) screenPoint.x = leftBound + 70;
 						if (screenPoint.y > bottom - 35) screenPoint.y = bottom - 35;
 						if (screenPoint.y < topBound + 35) screenPoint.y = topBound + 35;
-						screenPoint = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint (QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564.transform.position);
+						screenPoint = worldMapCamera.WorldToScreenPoint (mapDoggsStockadePointer.transform.position);
 						QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe = 57.25f - QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25;
 						screenPoint.y = Screen.height - screenPoint.y - 20;
 						QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = -31;
@@ -403,7 +403,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						if (screenPoint.x < leftBound + 70) screenPoint.x = leftBound + 70;
 						if (screenPoint.y > bottom - 35) screenPoint.y = bottom - 35;
 						if (screenPoint.y < topBound + 35) screenPoint.y = topBound + 35;
-						screenPoint = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint (QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3.transform.position);
+						screenPoint = worldMapCamera.WorldToScreenPoint (mapSecronomPointer.transform.position);
 						QUAREFEN_bf2ba5dec7081812fe3ef5d34a3ba0a34a7622b5 = -35.25f;
 						screenPoint.y = Screen.height - screenPoint.y - 20;
 						QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc = 52;
@@ -411,7 +411,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 						if (screenPoint.x < leftBound + 70) screenPoint.x = leftBound + 70;
 						if (screenPoint.y > bottom - 35) screenPoint.y = bottom - 35;
 						if (screenPoint.y < topBound + 35) screenPoint.y = topBound + 35;
-						screenPoint = QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.WorldToScreenPoint (QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7.transform.position);
+						screenPoint = worldMapCamera.WorldToScreenPoint (mapPrecinct13Pointer.transform.position);
 						QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = -79.5f;
 						screenPoint.y = Screen.height - screenPoint.y - 20;
 						QUAREFEN_26593b9773132b0bc9ca6762779d94cf8489ddce = 106;

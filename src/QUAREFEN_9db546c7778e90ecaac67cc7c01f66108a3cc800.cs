@@ -98,7 +98,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// A null key throws on both read and write.
 	/// </summary>
 	[System.NonSerialized]
-	public static Dictionary<string, GUIStyle> QUAREFEN_afba4e95b18ce65c3f03a23376c7a3e426865e30 = new Dictionary<string, GUIStyle>();
+	public static Dictionary<string, GUIStyle> styleCache = new Dictionary<string, GUIStyle>();
 	[System.NonSerialized]
 	public static float QUAREFEN_53ab8d68e70cd1e0b6ab0c1f7f314250c4161638 = 100f;
 	/// <summary>
@@ -335,7 +335,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	[System.NonSerialized]
 	public static string QUAREFEN_051b7246d95f2d4154073e1a2ffc10b981284afc = string.Empty;
 	[System.NonSerialized]
-	public static bool QUAREFEN_03f280bf3137893dd897d8f7746405230ad194c7 = true;
+	public static bool barsShown = true;
 	/// <summary>
 	/// These integer values start at 100, and the float counterparts further down start at 100f.
 	/// </summary>
@@ -432,9 +432,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// whose object has been destroyed stays in the list, where it compares equal to null in Unity.
 	/// </summary>
 	[System.NonSerialized]
-	public static List<GameObject> QUAREFEN_145d41d0930f9fe42204a360d46fedd408a892e2 = new List<GameObject>();
+	public static List<GameObject> searchedBoxObjects = new List<GameObject>();
 	[System.NonSerialized]
-	public static List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> QUAREFEN_5d0a414e66dae0bf60acb9e7e0b0ca3c3946b49e = new List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
+	public static List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a> searchedBoxes = new List<QUAREFEN_c2ddd7e9a41a6c20d88535e74a2cdbd6029af26a>();
 	[System.NonSerialized]
 	public static string QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9 = string.Empty;
 	[System.NonSerialized]

@@ -34,7 +34,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static int hudMenuState;
 	public static int QUAREFEN_a4ed550f9058879c7cfbd39a6d16f858af057428;
 	public static int QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c;
-	public static int QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317;
+	public static int worldMapShown;
 	public static int QUAREFEN_191bf74942f4433fdcd5bb104af87813d05ae0a1;
 	public static int QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e;
 	public static int QUAREFEN_8e8622bc8e93510dea166c7b5cd8ce94f499b068;
@@ -60,8 +60,8 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static bool QUAREFEN_d8a005fe937d492501c3c1b179a0b33a137e1295 = true;
 
 	// Icons picked for the time of day and the weather, and the dialog's item icon.
-	public static Texture2D QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2;
-	public static Texture2D QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480;
+	public static Texture2D timeOfDayIcon;
+	public static Texture2D weatherIcon;
 	public static Texture2D QUAREFEN_03237ec8de09e23fa8f0367d61668499035b67e5;
 	public static Texture2D QUAREFEN_758622f34ee6504815954e289f1db79f368bb8c0 = new Texture2D(1, 1);
 	// Crosshair textures.
@@ -76,41 +76,41 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static AudioListener QUAREFEN_0c2764a9c73796ae3dbcea867b7cb0fb08f83d27;
 
 	// Map objects: frame, marker, cameras, capture textures.
-	public static GameObject QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2;
-	public static GameObject QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741;
-	public static GameObject QUAREFEN_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548;
-	public static Camera QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85;
-	public static Camera QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52;
-	public static GameObject QUAREFEN_4a43113c9f44bcaabbf6356eefba009973c5ae81;
-	public static GameObject QUAREFEN_95d355383a182f2c28069dc82b0cc91351f7a4d5;
+	public static GameObject worldMapMarker;
+	public static GameObject worldMapRig;
+	public static GameObject worldMapOrigin;
+	public static Camera worldMapCamera;
+	public static Camera minimapFollowCamera;
+	public static GameObject minimapCameraObject;
+	public static GameObject minimapQuad;
 	public static GameObject QUAREFEN_1bc08f955d4293c429a47d586f14f5e0c44abb4a;
-	public static GameObject QUAREFEN_a89c3217a5032240536cd8fe97317a0e0353581e;
-	public static Material QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65;
-	public static RenderTexture QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331;
-	public static Texture2D QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8;
+	public static GameObject minimapPlayerMarker;
+	public static Material minimapQuadMaterial;
+	public static RenderTexture minimapCapture;
+	public static Texture2D minimapCaptureCopy;
 
 	// Corner map markers and their tracked coordinates.
-	public static GameObject QUAREFEN_2cd15ac18eb9a16b0a6780a2ff03919a2b6c2e35;
-	public static GameObject QUAREFEN_02768ef18c0c70cb3fb76153607458413c6d96c2;
-	public static GameObject QUAREFEN_411f433018e277ca5f6a7caaa647729df036563f;
-	public static GameObject QUAREFEN_85963457c65ab5bc567188e9ef67fc18bec12564;
-	public static GameObject QUAREFEN_cf8212916fb5c6b7ceb1e88539fa8776615162b4;
-	public static GameObject QUAREFEN_e71ad5c15b7e87f01d54c8c1907905c55ccdf5f3;
-	public static GameObject QUAREFEN_f9f5abb8efb3999be4503afb6e6ba26593c175f7;
-	public static float QUAREFEN_06575ea5d95a3053700b04fd24b4ceca56fc8528;
-	public static float QUAREFEN_0ddc34351b009fe09df6f7487a22ef259d9a5c7b;
-	public static float QUAREFEN_316db7142886ef0d88d0509a0e76265e3a07d7b1;
-	public static float QUAREFEN_3b4e54164ea1e0229cad6ad4e3d780f76c2622f1;
-	public static float QUAREFEN_71b0e0f50209b9037c3c89e505d3c480e6f5a909;
-	public static float QUAREFEN_84fde25a54f8962ea7eba009b639772239b807a7;
-	public static float QUAREFEN_95b4d7962a0a4b4547899b3b36b00f0f2d9f4d23;
-	public static float QUAREFEN_a2ea8aa55d404aa903a0b36b14220102e7692863;
-	public static float QUAREFEN_b7492ce1de68cc7752e0f26cc63672875c5fff68;
-	public static float QUAREFEN_b928dbc5535beddaf9a104cad2ef75a36c0f8511;
-	public static float QUAREFEN_c25ac54526cdedbd5b5a1a012b56daa81400420b;
-	public static float QUAREFEN_c9687db888d145a4c38805ca88d9eaa6da6f3356;
-	public static float QUAREFEN_cd9b5b91edb6e9f1b447dc73d95bcdeb96fdb907;
-	public static float QUAREFEN_ce5607a28aee932c9fd13d2ac2cde462ebc3af27;
+	public static GameObject mapMissionPointer;
+	public static GameObject mapFortPastorPointer;
+	public static GameObject mapAshwoodsPointer;
+	public static GameObject mapDoggsStockadePointer;
+	public static GameObject mapGaragePointer;
+	public static GameObject mapSecronomPointer;
+	public static GameObject mapPrecinct13Pointer;
+	public static float mapDoggsStockadePointerZ;
+	public static float mapAshwoodsPointerX;
+	public static float mapMissionPointerZ;
+	public static float mapGaragePointerX;
+	public static float mapFortPastorPointerX;
+	public static float mapMissionPointerX;
+	public static float mapPrecinct13PointerX;
+	public static float mapPrecinct13PointerZ;
+	public static float mapAshwoodsPointerZ;
+	public static float mapSecronomPointerZ;
+	public static float mapSecronomPointerX;
+	public static float mapGaragePointerZ;
+	public static float mapDoggsStockadePointerX;
+	public static float mapFortPastorPointerZ;
 
 	/// <summary>
 	/// Closes the eight-button menu and gives the player back: normal mass, cursor hidden.
@@ -184,7 +184,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	/// <summary>Hides or shows the progress/status bars (off while a screen is up).</summary>
 	public static void ShowBars(bool on)
 	{
-		QUAREFEN_03f280bf3137893dd897d8f7746405230ad194c7 = on;
+		barsShown = on;
 	}
 
 	/// <summary>Marks a player slot's name and status for redraw.</summary>
@@ -203,7 +203,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 	public static void QUAREFEN_728c1419c9b4b6f8b3101d06d8e22fe004b0e8a9() { QUAREFEN_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c = 1; }
 	public static void QUAREFEN_775514236ff5fc9d1fc4b88fd03651b40bce92f3() { QUAREFEN_7cd8a77e4c5fdfc2a21667ad5bfb8e980d47bc4a = true; }
 	public static void QUAREFEN_e52f100927eb2aeb8145933df357a561039b7c4d() { QUAREFEN_7cd8a77e4c5fdfc2a21667ad5bfb8e980d47bc4a = false; }
-	public static void QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41() { QUAREFEN_145d41d0930f9fe42204a360d46fedd408a892e2.Clear(); }
+	public static void ClearSearchedBoxObjects() { searchedBoxObjects.Clear(); }
 	public static void QUAREFEN_bc8e86cb86bc7fa945c46b520d711de41a5d5419() { QUAREFEN_db8f58f81877d8c462b9cd06b14ab8b087968636 = 0; QUAREFEN_8e8622bc8e93510dea166c7b5cd8ce94f499b068 = 1; }
 	public static void QUAREFEN_fdfafd785582ff65973e4cc57cc6ef3ba8314cac() { QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0; screenHoldsPlayer = false; ReleasePlayer(); }
 	public static void QUAREFEN_3d46d67161188321fab5cbc390db06e724590449() { QUAREFEN_d1d3f16a7cbc5736b579866bd7152daf8f5c5d7c = 1; }
@@ -221,12 +221,12 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	{
 		internal sealed partial class CaptureEnumerator
 		{
-			// The capture is the static routine QUAREFEN_527a6ae5...; this generator steps it.
+			// The capture is the static routine CaptureMinimap; this generator steps it.
 			private System.Collections.IEnumerator routine;
 
 			public override bool MoveNext()
 			{
-				if (routine == null) routine = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_527a6ae59c324dc46e9eb30c2c3a48542fb34131();
+				if (routine == null) routine = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.CaptureMinimap();
 				if (!routine.MoveNext()) return false;
 				_current = routine.Current as WaitForEndOfFrame;
 				return true;
@@ -238,13 +238,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 {
 	/// <summary>A named style from the style cache, made from the label style on first use.</summary>
-	public static GUIStyle QUAREFEN_f4dc53a7a0685c310d6acd3c365f266cd361978f(string name)
+	public static GUIStyle GetCachedStyle(string name)
 	{
 		GUIStyle style;
-		if (!QUAREFEN_afba4e95b18ce65c3f03a23376c7a3e426865e30.TryGetValue(name, out style))
+		if (!styleCache.TryGetValue(name, out style))
 		{
 			style = new GUIStyle(GUI.skin.label);
-			QUAREFEN_afba4e95b18ce65c3f03a23376c7a3e426865e30[name] = style;
+			styleCache[name] = style;
 		}
 		return style;
 	}

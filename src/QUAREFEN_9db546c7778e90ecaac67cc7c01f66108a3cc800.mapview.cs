@@ -12,8 +12,8 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		// A HUD that is off, or either of the two flags in this condition, hides the map by
 		// shrinking the camera's pixelRect to zero size instead of disabling the camera. Every
 		// other branch must set pixelRect again, or the map stays invisible.
-		if (hideHud || !QUAREFEN_03f280bf3137893dd897d8f7746405230ad194c7 || QUAREFEN_05440928a082e0821c1b952759f63125d7f14dee) {
-			QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.pixelRect = new Rect((float) 0, (float) 0, (float) 0, (float) 0);
+		if (hideHud || !barsShown || QUAREFEN_05440928a082e0821c1b952759f63125d7f14dee) {
+			minimapFollowCamera.pixelRect = new Rect((float) 0, (float) 0, (float) 0, (float) 0);
 			QUAREFEN_ff7a627e20393c1487a6b1c76c7fb4a254f9b7d5 = 40.25f;
 		} else {
 			GUI.color = Colour_white100alpha70;
@@ -54,9 +54,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 // The camera viewport uses minimapSize exactly, centred on screen. Unity's
                 // pixelRect has its origin at the bottom-left while GUI uses the top-left, which
                 // is why both centre on Screen.height / 2 and stay aligned.
-                QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.pixelRect = new Rect(Screen.width / 2f - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize / 2f, Screen.height / 2f - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize / 2f, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
+                minimapFollowCamera.pixelRect = new Rect(Screen.width / 2f - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize / 2f, Screen.height / 2f - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize / 2f, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
 				QUAREFEN_58b417ba21b37fbfeab7b34fd1b673df4548c264 = 0x56;
-                QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.orthographicSize = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
+                minimapFollowCamera.orthographicSize = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
 				QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 = -18.5f;
 				if (QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.enlargeMinimapAFKVersion) {
 					// Escape or F1 closes the AFK view only while the tested counter is zero. The
@@ -122,9 +122,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 // The viewport is offset 21 pixels from the right and from the bottom of the
                 // screen. Because pixelRect counts from the bottom, this places the map at the
                 // top-right, inside the GUI box drawn above.
-                QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.pixelRect = new Rect(Screen.width - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize - 21f, Screen.height - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize - 21f, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
+                minimapFollowCamera.pixelRect = new Rect(Screen.width - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize - 21f, Screen.height - QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize - 21f, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize, QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapSize);
                 QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b = 52.25f;
-                QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.orthographicSize = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
+                minimapFollowCamera.orthographicSize = QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b.instance.minimapOrthagraphicSize;
 				QUAREFEN_8a018e9b41374f6c2f855ab0489d480aced02cc8 = (int) (QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c - QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe);
 				GUI.skin.label.alignment = TextAnchor.UpperLeft;
 				QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 = 70.5f;
@@ -137,7 +137,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 			QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 107;
             // The camera depth is set to a very large value on every visible frame, so the minimap
             // camera renders after any camera with a normal depth and is drawn over the scene.
-            QUAREFEN_e4bf7225f28eb7947ecc28daad6b24bed83d4e52.depth = 99999999999999L;
+            minimapFollowCamera.depth = 99999999999999L;
 			QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25 = 169.25f;
 		}
 	}
@@ -164,9 +164,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		fourthValue = 90.5f;
 		// Both icon fields are cleared first, so each call starts without a stale icon from the
 		// previous state, even in branches that then assign null again.
-		QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = null;
+		timeOfDayIcon = null;
 		QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int) (QUAREFEN_fc00e4c4ca4ed8a53a72f8d42fbae40650ef3b97 - QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e);
-		QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = null;
+		weatherIcon = null;
 		QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c = (int) (firstValue);
 		QUAREFEN_03237ec8de09e23fa8f0367d61668499035b67e5 = null;
 		QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da = QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e + QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e;
@@ -177,47 +177,47 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
 		if (dayTime == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f()) {
 			// Icons are read from cached_hud on the shared instance. That instance and its cached
 			// HUD must exist before this runs, or the lookup throws.
-			QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.morningDayTimeIcon;
+			timeOfDayIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.morningDayTimeIcon;
 			QUAREFEN_f81ba0440db61040ec949526c2917394f699180b = 25.75f + QUAREFEN_202643c681638e1a1f2c7b705c25a748a8dcce25;
 		} else if (dayTime == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f()) {
-			QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.afternoonDayTimeIcon;
+			timeOfDayIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.afternoonDayTimeIcon;
 			QUAREFEN_5ef6086120f96f7ebc843cce31bfb366cbb84688 = QUAREFEN_50f9092452ec6175a63ddbf502dad69a93767bfa - QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c;
 		} else if (dayTime == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c7316c64d62b587200d3914af36a742c214acda5f()) {
-			QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.eveningDayTimeIcon;
+			timeOfDayIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.eveningDayTimeIcon;
 			QUAREFEN_50ed98a3650ac4bea8fc9a0aef0e87c76611ec4e = 107.75f;
 		} else if (dayTime == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d5b1fadd91d866e78a4bbf2d3d6bfa6c0840f010f()) {
-			QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.nightDayTimeIcon;
+			timeOfDayIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.nightDayTimeIcon;
 			QUAREFEN_fb76fcd502081b5670489488c090420a1f59e802 = 92.75f;
 		} else {
-			QUAREFEN_29c8f4b542b4942fc493b72e8223f3c13eaae3f2 = null;
+			timeOfDayIcon = null;
 			QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int) (QUAREFEN_e417242c455ceecb42e6c3adc810abf04d07631c - QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe);
 		}
         var weather = QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather;
 		// Only one weather icon is chosen. The checks run in order, so if two of the compared
 		// strings were equal, the earlier branch would win.
 		if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f()) {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.fogWeatherIcon;
+			weatherIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.fogWeatherIcon;
 			QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04 = 129.5f;
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c995efbbcf6b4747e8a032038352e53ed8b9cb1bf()) {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.rainWeatherIcon;
+			weatherIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.rainWeatherIcon;
 			QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5 = (int) (3.25f + QUAREFEN_a2e88edcd69ba4e2cefc1bcfcbee7aa06be7cb1d);
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0a0e39c5bec0699c60ee81f86c5c1f08d1f8a37cf()) {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.windyWeatherIcon;
+			weatherIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.windyWeatherIcon;
 			QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = secondValue;
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7d16350e47518a7d12bc1bff29b75007bda51061f()) {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.heatwaveWeatherIcon;
+			weatherIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.heatwaveWeatherIcon;
 			QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc = -8f;
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f84869aba3594f229f5426dec449ba3f85b2ad80f()) {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.thunderstormWeatherIcon;
+			weatherIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.thunderstormWeatherIcon;
 			QUAREFEN_62f24c9d24bd97f8c48ec0325c6feccea092cffd = (float) 43 - QUAREFEN_fd827f8fac61eab727819589fc6e417b5d99edbc;
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ddf999008371eff9e44f5feadac8326f2c8cc21af()) {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.snowWeatherIcon;
+			weatherIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.snowWeatherIcon;
 			QUAREFEN_ecf764a79f164e9227c064fce259eabdc92561e2 = 82.25f - 270 / 38;
 		} else if (weather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b16da728820bf7fc453bd8254e2068193ba02a3ef()) {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.frenzyWeatherIcon;
+			weatherIcon = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.frenzyWeatherIcon;
 			QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da = (int) thirdValue;
 		} else {
-			QUAREFEN_ed69521f71ec28e18e667016b73cfc8e8074e480 = null;
+			weatherIcon = null;
 			QUAREFEN_07464fc86562870c1d25aeb7ea7bf27ab9137f7c = (int) fourthValue;
 		}
 	}

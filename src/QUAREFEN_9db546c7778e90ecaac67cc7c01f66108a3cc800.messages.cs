@@ -31,8 +31,8 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 	public static void QUAREFEN_77d74e243e931bcfc7df65907f2d1eb13be46ced() {
 		// Order sets stacking: later calls draw over earlier ones, so player names cover the
 		// question marks.
-		if (QUAREFEN_03f280bf3137893dd897d8f7746405230ad194c7 && Event.current.type == EventType.Repaint && !QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance) {
-			QUAREFEN_e57767b42311567b98a8dd1d1c95213ff5028ef4();
+		if (barsShown && Event.current.type == EventType.Repaint && !QUAREFEN_948d94adaca85ab8c9b1f293f0f6762e5b578e52.instance) {
+			DrawSearchedMarks();
 			QUAREFEN_8d2f74cfccdd8a644fcbb0172bb8832738b2046c();
 			QUAREFEN_7eb521f25de838b84a7a429e51af40b94c88f9e4();
 			QUAREFEN_386a3f044fbf2b72fd5e3c772aa20ba76e618990();
@@ -44,13 +44,13 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 	/// camera on both x and z; y is ignored. GUI.color is restored afterwards so later GUI code is
 	/// not tinted.
 	/// </summary>
-	public static void QUAREFEN_e57767b42311567b98a8dd1d1c95213ff5028ef4() {
-		GUIStyle style = QUAREFEN_f4dc53a7a0685c310d6acd3c365f266cd361978f(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32cba82e930e1628e5d61c59b0a5413a5f4c8554f());
+	public static void DrawSearchedMarks() {
+		GUIStyle style = GetCachedStyle(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_32cba82e930e1628e5d61c59b0a5413a5f4c8554f());
 		Color previousColor = GUI.color;
 		GameObject target;
 		float heightOffset;
 		Vector3 screenPos;
-		System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)QUAREFEN_145d41d0930f9fe42204a360d46fedd408a892e2);
+		System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)searchedBoxObjects);
 		while (enumerator.MoveNext()) {
 			object current = enumerator.Current;
 			// Entries that are not GameObjects are coerced, so the collection may hold loosely
@@ -80,7 +80,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 	/// non-empty name and an active object.
 	/// </summary>
 	public static void QUAREFEN_8d2f74cfccdd8a644fcbb0172bb8832738b2046c() {
-		GUIStyle style = QUAREFEN_f4dc53a7a0685c310d6acd3c365f266cd361978f(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1a133e47a85628568d2ca4bea34cefd2f47d86f5f());
+		GUIStyle style = GetCachedStyle(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1a133e47a85628568d2ca4bea34cefd2f47d86f5f());
 		Color previousColor = GUI.color;
 		for (int i = 1; i <= 29; i++) if ((bool)QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i] && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689.Length > 0 && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[i].activeSelf) {
 			Vector3 screenPos;

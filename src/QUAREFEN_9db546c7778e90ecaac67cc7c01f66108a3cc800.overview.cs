@@ -57,16 +57,16 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReportTampering(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f(), 1);
 
             screenHoldsPlayer = true;
-            QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 1;
+            worldMapShown = 1;
             QUAREFEN_dd76e6116e8f7e8454afd84bc7876bce19fbbde4 = QUAREFEN_4f0b706aa4b88461eeed7a7e9c6efca0fff65a6b - QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32;
-            QUAREFEN_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(true);
+            worldMapOrigin.SetActive(true);
             QUAREFEN_ee88b7855cce428cd6ddf55cc0ef35c4155040da = (int)(44.25f - QUAREFEN_b16c2b7652f36fb93d90675343050336ddb26d04);
-            QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = true;
+            worldMapCamera.enabled = true;
             QUAREFEN_654d10df5c909aae522f3654001b4f909bd09464 = (int)(27.25f - QUAREFEN_d3474c1772f029d92c1105249d8ba9218bf2cc4e);
             // The map frame is placed near 20000 on x and z, and y sits at 20000.1. The two area
             // indices shift it one unit per step; the second is negated, so a higher value moves
             // the frame toward smaller z.
-            QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3(19980.5f + (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
+            worldMapMarker.transform.position = new Vector3(19980.5f + (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
             QUAREFEN_2c4c0fa3d2371d181a48ad80128a542deb54008e = (int)(1 + QUAREFEN_ee384657c8ff82faaa8e1bfa2a3714870611a15c);
 
             if (player)
@@ -97,18 +97,18 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
                 // World coordinates become map offsets at 0.36 map units per 78 world units,
                 // measured from (101, 100). For example, x = 179 gives (179 - 101) / 78 * 0.36 =
                 // 0.36.
-                QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3(((x - 101) / 78.0f) * 0.36f, 0.0f, ((z - 100) / 78.0f) * 0.36f);
+                worldMapMarker.transform.position = worldMapMarker.transform.position + new Vector3(((x - 101) / 78.0f) * 0.36f, 0.0f, ((z - 100) / 78.0f) * 0.36f);
                 QUAREFEN_35f8833fe30e6feea43392d3735bf4e1e16dad14 = (int)settleValue;
             }
 
             // The marker is lifted 10 units above the frame position and nudged 0.025 on x and z.
             // That nudge cancels the -0.025 applied when the frame was placed. This must run after
             // the offset above, so the marker follows the saved or player position.
-            QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3(0.025f, 10.0f, 0.025f);
+            worldMapRig.transform.position = worldMapMarker.transform.position + new Vector3(0.025f, 10.0f, 0.025f);
             QUAREFEN_59a9640a9582257e0a036ed371b1092d4947b0fe = QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e + QUAREFEN_da827945d6927878b97c875bfd2a0a96f115771e;
             // The orthographic size is set on every opening, so the map always starts at the same
             // zoom.
-            QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5.0f;
+            worldMapCamera.orthographicSize = 5.0f;
             QUAREFEN_cac7293446e8075134ea370f56272542db9dd558 = 22.5f + QUAREFEN_320d9ac267d5c39851f745f1de320dfdc1e91a7c;
         }
     }

@@ -187,7 +187,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
   /// </summary>
   public static void DrawWeaponMessages()
   {
-    GUIStyle guiStyle = QUAREFEN_f4dc53a7a0685c310d6acd3c365f266cd361978f(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_68fb895ca41f64337e90d4d9517e8acaa3bcb100f());
+    GUIStyle guiStyle = GetCachedStyle(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_68fb895ca41f64337e90d4d9517e8acaa3bcb100f());
     for (int index = 0; index < QUAREFEN_302a73643f26c2efb780a1beaf2dce21ae55b95e.Length; ++index)
     {
       // The null test comes after the != "" comparison, which is still safe since string equality

@@ -89,7 +89,7 @@ public class QUAREFEN_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
                 continue;
             }
             // The current box is skipped only while the cached player handler exists.
-            if(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler != null && box == QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6) {
+            if(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0Handler != null && box == QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox) {
                 continue;
             }
             box.QUAREFEN_e0eb6ee5c8e2e23faa83ea5a48932982475e44aa(false, false);

@@ -49,7 +49,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
         QUAREFEN_4f7c63ea632f225463593d654e6a042114f9cb8b = 84.25f;
         // A null or empty spawn-point array ends the call here, after the budget has already been
         // decremented.
-        if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 == null || ((System.Array)QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575).Length == 0)
+        if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.cableButtonSpots == null || ((System.Array)QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.cableButtonSpots).Length == 0)
         {
             return;
         }
@@ -60,7 +60,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
         {
             // The bounds passed to Rand are 0 and length - 1. The index stays inside the array as
             // long as Rand returns a value within those bounds.
-            UnityEngine.GameObject spawnPoint = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575[(int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, UnityScript.Lang.Extensions.get_length((System.Array)QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575) - 1)];
+            UnityEngine.GameObject spawnPoint = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.cableButtonSpots[(int)QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, UnityScript.Lang.Extensions.get_length((System.Array)QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.cableButtonSpots) - 1)];
             // The bool cast uses Unity's object test, so destroyed spawn points are skipped. The
             // barricade flag is converted and compared against 1, and only points whose converted
             // value is not 1 are used.

@@ -70,7 +70,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
     {
         // The material receives 1 minus the stored transparency, not the stored value itself. See
         // InvertTransparency.
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), this.InvertTransparency(this.minimapTransparencyValue));
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.minimapQuadMaterial.SetFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), this.InvertTransparency(this.minimapTransparencyValue));
         this.minimapOrthagraphicSize = 32f;
         this.minimapSize = 200f;
         // The size tiers are width 1281 and up giving 200, 850 to 1280 giving 180, and below 850
@@ -92,7 +92,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
     private void Update()
     {
         bool afkModeActive = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer;
-        if (Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eb5806c542022066f6624cd5d97cbea4aaa481a0f()) && !afkModeActive && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0))
+        if (Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eb5806c542022066f6624cd5d97cbea4aaa481a0f()) && !afkModeActive && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapShown == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0))
         {
             // While the idle-mode enlarged view is open, the map button does nothing here. That
             // view is closed only through the Escape/button handling at the end of Update.
@@ -138,7 +138,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
         }
         // The snippet toggles only when the map is small and not in the idle-mode view.
         // ToggleMapSnippet repeats part of this guard.
-        if (Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4ff225960b597d20c73625efe17eb0ea1d989163f()) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0) && !this.enlargeMinimapAFKVersion && !this.enlargedMinimap)
+        if (Input.GetButtonDown(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4ff225960b597d20c73625efe17eb0ea1d989163f()) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_fd6ff67b74b02f157f4471663b38981ead355d0c == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapShown == 0) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_191bf74942f4433fdcd5bb104af87813d05ae0a1 == 0) && !this.enlargeMinimapAFKVersion && !this.enlargedMinimap)
         {
             this.ToggleMapSnippet();
         }
@@ -169,12 +169,12 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
         }
         // The snippet camera follows the player only while the snippet is on, the idle-mode view
         // is off and the second referenced counter is zero.
-        if ((this.mapSnippetToggled && !this.enlargeMinimapAFKVersion) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 0))
+        if ((this.mapSnippetToggled && !this.enlargeMinimapAFKVersion) && (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapShown == 0))
         {
             // The snippet camera's base position is rebuilt from scratch each frame rather than
             // offset from its last position, so the per-player offset below never accumulates. The
             // same formula appears in ApplyMapSnippet and both copies must change together.
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3(19980.5f + (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position = new Vector3(19980.5f + (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
             GameObject cached_player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if (cached_player != null)
             {
@@ -193,12 +193,12 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                 // Each map unit moves the snippet camera by 0.36 / 78 world units, measured from x
                 // = 101 and z = 100. For example, x = 179 gives (179 - 101) / 78 * 0.36 = 0.36,
                 // while z = 100 gives 0.
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), 0f, (float) (((z - 100f) / 78f) * 0.36f));
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), 0f, (float) (((z - 100f) / 78f) * 0.36f));
             }
             // The second object sits 15 units above the snippet camera here, but ApplyMapSnippet
             // places it 10 units above. The height the player sees therefore changes after the
             // first frame.
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3(0.025f, 15f, 0.025f);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapRig.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position + new Vector3(0.025f, 15f, 0.025f);
         }
         // Escape or the map button always clears the idle-mode view flag and signals
         // AfkMapCountdown to stop. This runs whether or not a countdown is running, and only when
@@ -240,7 +240,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
     /// </summary>
     public virtual void ToggleEnlargedMinimap()
     {
-        if (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 != 1)
+        if (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapShown != 1)
         {
             this.enlargedMinimap = !this.enlargedMinimap;
             if (this.enlargedMinimap)
@@ -345,7 +345,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
     /// </summary>
     public virtual void ToggleMapSnippet()
     {
-        if (this.enlargedMinimap || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 || (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 == 1))
+        if (this.enlargedMinimap || QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 || (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapShown == 1))
         {
             return;
         }
@@ -365,9 +365,9 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             // overwrite the saved size with zero.
             this.previousMinimapSize = this.minimapSize;
             this.minimapSize = 0f;
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(true);
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = true;
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = new Vector3(19980.5f + (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapOrigin.SetActive(true);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapCamera.enabled = true;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position = new Vector3(19980.5f + (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_5bb7a1cc36b360525856792a3ddf4eb4955dc6b6 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_0bb3420afa2e47e18e759cd594debeaaf4691c46 - 0.025f + 0.5f);
             GameObject cached_player = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0;
             if (cached_player != null)
             {
@@ -379,24 +379,24 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                     x = Mathf.Floor(UnityBuiltins.parseFloat(num10) / 1000f);
                     z = UnityBuiltins.parseFloat(num10) % 1000f;
                 }
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), 0f, (float) (((z - 100f) / 78f) * 0.36f));
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position + new Vector3((float) (((x - 101f) / 78f) * 0.36f), 0f, (float) (((z - 100f) / 78f) * 0.36f));
             }
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_06589be34e603b82998bbd51e8a5131f0a2abad2.transform.position + new Vector3(0.025f, 10f, 0.025f);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapRig.transform.position = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapMarker.transform.position + new Vector3(0.025f, 10f, 0.025f);
             // The snippet camera zooms to orthographic size 2.5 while shown and returns to 5 when
             // hidden.
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 2.5f;
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapCamera.orthographicSize = 2.5f;
         }
         else if (!this.mapSnippetToggled)
         {
             this.minimapSize = this.previousMinimapSize;
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_6ec3d5afc0ffe83dfa310741b803b9ce1f82c548.SetActive(false);
-            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.enabled = false;
-            if (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_53f09922c854b3ab9ed7ee3f9dba0f62f7ed4741 != null)
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapOrigin.SetActive(false);
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapCamera.enabled = false;
+            if (QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapRig != null)
             {
                 // The hidden camera's pixel rectangle is collapsed to zero. This is done only when
                 // the second referenced object exists.
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.pixelRect = new Rect(0f, 0f, 0f, 0f);
-                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_30554e36c113a88d563ca5fd97b6cef2ccb17c85.orthographicSize = 5f;
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapCamera.pixelRect = new Rect(0f, 0f, 0f, 0f);
+                QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.worldMapCamera.orthographicSize = 5f;
             }
         }
     }
@@ -421,7 +421,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
     /// </summary>
     public void SetMinimapTransparency(float value)
     {
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65.SetFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), this.InvertTransparency(value));
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.minimapQuadMaterial.SetFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_33dc52fe7adac9c5ddd7defb376fedbd9ec45a05f(), this.InvertTransparency(value));
         PlayerPrefs.SetFloat(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6aecd09939e61ca0e79ca5fe1aaef0d57f035598f(), value);
     }
 

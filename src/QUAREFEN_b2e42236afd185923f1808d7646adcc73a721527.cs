@@ -35,9 +35,9 @@ public class QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527 : MonoBehaviour
     private void OnDisable()
     {
 		playerInside= 0; 
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f= string.Empty; 
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType= string.Empty; 
 		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0= 0;
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa= 0;
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingAngle= 0;
 		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9d96b880823c782951ec0ae964195bb38436c4b= 0;
 		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7795953e75c1b1bc27260f5c99d30062a9fa2f34= false;
     }
@@ -49,19 +49,19 @@ public class QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527 : MonoBehaviour
 			// The state is written only while the shared type is empty, so the first entrance
 			// entered keeps ownership until it is cleared; overlapping entrances never overwrite
 			// each other.
-			if (other.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()) && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f == string.Empty && other.gameObject.name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af() && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 0)
+			if (other.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()) && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType == string.Empty && other.gameObject.name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af() && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 0)
 			{
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f= this.buildingType; 
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType= this.buildingType; 
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0= this.buildingID;
 				if (forceBuildingAngle)
 				{
 					// The enforced angle is truncated toward zero by the int cast, so 89.9 becomes
 					// 89 and -10.5 becomes -10.
-					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa = (int)this.enforcedBuildingAngle;
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingAngle = (int)this.enforcedBuildingAngle;
 				}
 				else
 				{
-					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa = this.buildingAngle;
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingAngle = this.buildingAngle;
 				}
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9d96b880823c782951ec0ae964195bb38436c4b= this.entranceNum;
 				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7795953e75c1b1bc27260f5c99d30062a9fa2f34 = isBarricaded;
@@ -74,17 +74,17 @@ public class QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527 : MonoBehaviour
     {
 		// Re-running the entry logic each stay frame lets this entrance claim the state once
 		// another entrance has cleared it while the player is still inside this zone.
-		if (other.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()) && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f == string.Empty && other.gameObject.name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af() && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 0)
+		if (other.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()) && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType == string.Empty && other.gameObject.name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af() && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bcb6e118c58a39aa2f2b532e6775fead698e0ffe != 0)
 		{
-			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = this.buildingType;
+			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType = this.buildingType;
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0 = this.buildingID;
 			if (forceBuildingAngle)
 			{
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa= (int)this.enforcedBuildingAngle;
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingAngle= (int)this.enforcedBuildingAngle;
 			}
 			else
 			{
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa = this.buildingAngle;
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingAngle = this.buildingAngle;
 			}
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9d96b880823c782951ec0ae964195bb38436c4b= this.entranceNum;
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7795953e75c1b1bc27260f5c99d30062a9fa2f34 = isBarricaded;
@@ -99,9 +99,9 @@ public class QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527 : MonoBehaviour
 		if (other.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()) && playerInside == 1 && other.gameObject.name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ff2568e47965dc381e14a841ac86b4192a213c3af())
 		{
 			playerInside = 0; 
-			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f= string.Empty;
+			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType= string.Empty;
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0= 0;
-			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa= 0;
+			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingAngle= 0;
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b9d96b880823c782951ec0ae964195bb38436c4b = 0; 
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7795953e75c1b1bc27260f5c99d30062a9fa2f34 = false;
 		}

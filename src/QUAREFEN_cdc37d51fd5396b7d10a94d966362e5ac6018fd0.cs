@@ -98,7 +98,7 @@ public class QUAREFEN_cdc37d51fd5396b7d10a94d966362e5ac6018fd0 : MonoBehaviour
     {
         // Stays 0 when the key is missing, which falls through to the default biome textures.
         int biome = 0;
-        QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4.TryGetValue(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b, out biome);
+        QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d4b494d6a3eb2f515ce8f511550ec78d9b6532e4.TryGetValue(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName, out biome);
         // Each biome texture array must be at least as long as biomeMaterials.
         for (int i = 0; i < biomeMaterials.Length; i++)
         {

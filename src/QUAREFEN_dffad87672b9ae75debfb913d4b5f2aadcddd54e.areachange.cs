@@ -93,7 +93,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 			private bool PrepareSpawn() {
 				// The optional reset runs only when the object exists and the random roll over (1,
 				// 7) returns 1.
-				if (QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38(1, 7) == 1) {
+				if (QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42 != null && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt(1, 7) == 1) {
 					QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.QUAREFEN_c1a188a5b446a7fe7725f965287160ee6b9c1d9f();
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_49826708fdde9770a9e1d409c2dd38388424e3a1 = 55;
 					QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd.QUAREFEN_2314671666ebd1b63e7fb0ecdbe15aea7987fe42.QUAREFEN_228b3dfb8a0f57143e9037196f572c7a19633bc7();
@@ -138,12 +138,12 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 					so = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ss);
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ca32091da4ea5cb5d89f75432dd527b4793e9137 = 150.75f;
 				}
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b = QUAREFEN_267165bdfee2c9c42c04dfa51edf513b19f1e34b + QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa;
 				// Either coordinate being exactly 0 counts as having no spawn point, and the flag
 				// below is set. A real position on the x=0 or z=0 line is treated the same way.
 				if (sn == 0 || so == 0) {
-					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = true;
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = true;
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa = -60.25f;
 				}
 				QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_7dcdc775471cd0dbfa341d55000069c68b8b8e3b = 0;

@@ -268,7 +268,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
         // The street scene is rotated about the shared centre by the cell's own angle only after
         // the blocks are placed, since the blocks took their offsets from its unrotated position.
         if ((UnityEngine.Object)(UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()))) {
-            UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_b82a113d91baefba9bda43d69a39142b3a797f41[x, y]);
+            UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c05fe26254d95afb35f6ee76bc04aa79f1c0704cf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cellRotations[x, y]);
             QUAREFEN_ed237725e0db7996f2ca0378e2d9a90dc344a4dc = (int)(QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc - QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12);
         }
         // A fresh parent collects the found pieces so that CombineChildren can merge their meshes
@@ -288,9 +288,9 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
         QUAREFEN_4ce062aa9eaef861743885cb533dee3a8ecf6591 = 72.5f;
         temp.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6370221fa67ff49e093585b8837cba837ab49cbff();
         QUAREFEN_e2a0721e8d221ec778828da1ca9d82589e649bfc = -5.25f;
-        QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+        QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
         QUAREFEN_d38ce2d2aa448f19e230c3104caf44b466d3dca3 = (int)s;
-        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+        QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ClearSearchedBoxObjects();
         QUAREFEN_77f1f8ed3ebd4d0721fe25fa5fc1a36efc1ba844 = -53.75f;
         // The minimap texture is flagged for rebuilding, because the cell's geometry has changed.
         madeMinimapTexture = false;

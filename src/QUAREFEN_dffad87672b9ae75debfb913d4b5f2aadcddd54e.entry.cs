@@ -110,7 +110,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					delay = 0;
 					// A positive exit number takes priority over an entrance number; entrances are
 					// only searched when the exit number is zero or less.
-					if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 > 0 )
+					if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum > 0 )
 					{
 						exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
 						for ( exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator( exits ); exitEnumerator.MoveNext(); )
@@ -124,7 +124,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 							// Every exit whose number matches is applied, and the loop does not
 							// stop at the first match, so with duplicates the last matching exit
 							// in the list decides where the player ends up.
-							if ( exit.exitNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 )
+							if ( exit.exitNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum )
 							{
 								delay = 1f;
 								owner.QUAREFEN_6bdc792c4b72c2a6f34dc34d166f0be22368a585( exit, player, delay );
@@ -137,7 +137,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					}
 					else
 					{
-						if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e > 0 )
+						if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum > 0 )
 						{
 							entrances = ( QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527[] )UnityEngine.Object.FindObjectsOfType( typeof( QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527 ) );
 							for ( entranceList = entrances, entranceCount = entranceList.Length, entranceIndex = 0; entranceIndex < entranceCount; entranceIndex++ )
@@ -145,7 +145,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 								entrance = entranceList[ entranceIndex ];
 								// An entrance has to match both the entrance number and the
 								// building ID; a matching number in another building is ignored.
-								if ( entrance.entranceNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e && entrance.buildingID == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139 )
+								if ( entrance.entranceNum == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.exitTakenNum && entrance.buildingID == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_f2eb834180502a7b4e2c2c6aa1252b9549700139 )
 								{
 									delay = 1f;
 									owner.QUAREFEN_6bdc792c4b72c2a6f34dc34d166f0be22368a585( entrance, player, delay );
@@ -158,7 +158,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					}
 					// Random spawning happens only when the flag is set or forceRandom is truthy,
 					// and then only if no exit or entrance already placed the player.
-					if ( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 == e || Boo.Lang.Runtime.RuntimeServices.ToBool( forceRandom ) )
+					if ( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested == e || Boo.Lang.Runtime.RuntimeServices.ToBool( forceRandom ) )
 					{
 						if ( !placed )
 						{
@@ -200,7 +200,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					// savedPosition.
 					if ( !placed )
 					{
-						if ( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 == e )
+						if ( QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested == e )
 						{
 							// The z coordinate is jittered so players do not stack on one spot.
 							// Rand(1, 1000) - 500 lies between -499 and 500, and times 0.006 that
@@ -212,7 +212,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 							// The flag is cleared after the street fallback is used, so the street
 							// spot is not picked again on a later entry unless the flag is set
 							// once more.
-							QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+							QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
 							QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_4d91a6a6ba87ecdf701695356862b7e313833dd3 = ( int )( h );
 						}
 						else

@@ -78,11 +78,11 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 		// a fixed pivot, and this uses levelRoot without a null check, so the root must have been
 		// found.
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator( rotationAngle , (object)0 )) levelRoot.transform.RotateAround( new UnityEngine.Vector3( 100.6f , (float)0 , 100.1f ) , UnityEngine.Vector3.up , Boo.Lang.Runtime.RuntimeServices.UnboxSingle( rotationAngle ) );
-		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();
+		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
 		// Clears this flag before the minimap call so that the texture is built again for the
 		// newly loaded level.
 		madeMinimapTexture=( false );
-		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_00a2046b7f1b361aef7c29d4d2ec8006bbba2c41();
+		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ClearSearchedBoxObjects();
 		QUAREFEN_763053f4dcc1afda13db49c8dfdb8b9296ab971c = QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b+QUAREFEN_d9e8af455e917bde36ad8fe55b63458c742d8a54;
 		// Waits for this coroutine to finish before the next step begins.
 		yield return StartCoroutine_Auto( QUAREFEN_f8a18f5412d585ef34b7a54c1e02c62df59b8a05( (object)(true) ) );
@@ -147,7 +147,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 				for (int index = 0; index < targetCount-placedBoxCount; index++) {
 					// The upper bound is Count-1, so the pick always falls inside the list as it
 					// stands now.
-					int pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , refillBoxPool.Count-1 );
+					int pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt( 0 , refillBoxPool.Count-1 );
 					UnityEngine.GameObject candidate = refillBoxPool[pick];
 					// Keeps drawing until it finds a live box that is still inactive; destroyed or
 					// already active entries are dropped from the list, so each retry picks from a
@@ -162,7 +162,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 							result = activated;
 							return result;
 						}
-						pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38( 0 , refillBoxPool.Count-1 );
+						pick = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.RandInt( 0 , refillBoxPool.Count-1 );
 						QUAREFEN_af24004e4b802b33d028768f486dba0331f99f12 = 155;
 						candidate = refillBoxPool[pick];
 						QUAREFEN_7167f3807966472a46f38c5a144b6eac6fdc7d6b = 136;

@@ -12,7 +12,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
         QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa = 92.0f;
         player.transform.position = position;
         QUAREFEN_267165bdfee2c9c42c04dfa51edf513b19f1e34b = 57;
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35d843ece34a14859606f7c2e5f6033e64486e30 = false;
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.randomSpawnRequested = false;
         // angle is truncated to an int before being handed on, so fractional degrees of the
         // heading are dropped; the same value goes to both components below.
         player.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6> ().QUAREFEN_35fac38427e77372d3ced0b6221e1ee9855072ea(UnityScript.Lang.UnityBuiltins.parseInt(angle));

@@ -288,7 +288,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
                         QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = 38f + QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_85a32d12b08b3e43fe7ab9e0b06c934d8595d8a2;
                         // bky selects the variant: forest, frozen, burning or toxic. Any other
                         // value falls through to the forest set at line 268.
-                        bky = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+                        bky = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName;
                         if (bky == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_dd2fce631f2d2507e32452c89eda0adb21264134f()) {
                             for (bkj = 1; bkj <= bku; bkj++) QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.SpawnAtRandomSpot(bjp.ashwoodsForestBigRocks[QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.QUAREFEN_fbcff246af071f94aea3d4594079590193fb1eb5(0, UnityScript.Lang.Extensions.get_length((System.Array) bjp.ashwoodsForestBigRocks) - 1)], (object) 0, (object) false);
                             // The yields between the large groups spread the work over several

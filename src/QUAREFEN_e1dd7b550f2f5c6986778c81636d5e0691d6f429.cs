@@ -14,7 +14,7 @@ public class QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 : QUAREFEN_ce814e
 	}
 
 	// Unseeded draw, whole numbers from min to max inclusive.
-	public static int QUAREFEN_0e36a9a3b02c9273fb307486cf83ea0597c35c38(int min, int max)
+	public static int RandInt(int min, int max)
 	{
 		return (int)Rand(min, max);
 	}

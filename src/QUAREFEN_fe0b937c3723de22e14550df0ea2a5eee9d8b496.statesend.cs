@@ -19,15 +19,15 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
         float fillerH = 53.5f;
         // When the first state equals 1 or the looked-up value is nonzero, a call with a false
         // sendFlag returns at once. A call with a true sendFlag still goes on.
-        if (QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e == 1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c))
+        if (playerIsDead == 1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c))
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(sendFlag, (object)false))
                 return;
         // The cast to UnityEngine.Object makes this a Unity null check, so a destroyed component
         // also counts as missing and is fetched again from the shared instance.
         if (!(bool)(UnityEngine.Object)SFSObject)
             SFSObject = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer;
-        if (!(bool)(UnityEngine.Object)QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd)
-            QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
+        if (!(bool)(UnityEngine.Object)stateSfsHandler)
+            stateSfsHandler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
         // This return happens before the cleanup at the end of the method, so tracked entries and
         // tallies are kept until a later call gets past this check.
         if (!QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78) return;
@@ -60,16 +60,16 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             statText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_25d8fd3ea040852ea919b740bcc539857be5cc23).ToString();
             targetName = string.Empty;
             highestScore = 0;
-            playerEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6.Keys);
+            playerEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)playerCounts.Keys);
             // This picks the key with the highest tally. The comparison is strict, so on a tie the
             // key seen first wins. For {3:5, 7:5} the winner depends on enumeration order. Since
             // highestScore starts at 0, a tally of 0 or below never becomes the target.
             while (playerEnumerator.MoveNext())
             {
                 playerKey = playerEnumerator.Current;
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[playerKey], (object)highestScore)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", playerCounts[playerKey], (object)highestScore)))
                 {
-                    highestScore = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6[playerKey]);
+                    highestScore = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(playerCounts[playerKey]);
                     UnityScript.Lang.UnityRuntimeServices.Update(playerEnumerator, playerKey);
                     playerTag = string.Empty;
                     // The tag is built only when the slot at the parsed key holds a live object.
@@ -88,13 +88,13 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             // first table, an entry here needs 6 or more to replace the target.
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 == 1)
             {
-                otherEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63.Keys);
+                otherEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)keyCounts.Keys);
                 while (otherEnumerator.MoveNext())
                 {
                     otherKey = otherEnumerator.Current;
-                    if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[otherKey], (object)highestScore)))
+                    if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", keyCounts[otherKey], (object)highestScore)))
                     {
-                        highestScore = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63[otherKey]);
+                        highestScore = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(keyCounts[otherKey]);
                         UnityScript.Lang.UnityRuntimeServices.Update(otherEnumerator, otherKey);
                         targetName = otherKey.ToString();
                         UnityScript.Lang.UnityRuntimeServices.Update(otherEnumerator, otherKey);
@@ -130,53 +130,53 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 = 72.25f;
             QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetName);
             QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 = QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e - QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e61358d6397c3390fde03fa1d57bb0285c9b7bff()] = (object)QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_d81ddeea0bc0c4154849c3d7b4b8558d5927bda1;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e61358d6397c3390fde03fa1d57bb0285c9b7bff()] = (object)QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_d81ddeea0bc0c4154849c3d7b4b8558d5927bda1;
             QUAREFEN_1e9666de37abd9eab5c13e10cd4035984e7fe764 = (int)fillerB;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_69f48092922133ca2370246039efe74dd26de072);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_69f48092922133ca2370246039efe74dd26de072);
             QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 = -11;
             // The value is scaled by 10 and rounded to an int. For example, 3.46 becomes 35. The
             // same applies to the next entry.
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) * 10f);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) * 10f);
             QUAREFEN_2469a94b93a808da7dc3b6c6bfbc57b66b9ca7d0 = (int)fillerC;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) * 10f);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) * 10f);
             QUAREFEN_d21057c3b9eb8b0a04bd026a786ad643adc77899 = (int)(76.5f + QUAREFEN_0abeb2b13f7cff393327268a1aa08c80aab5c4fc);
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f5458f0196fa3e76957af2af9534904d9100c3cf()] = (object)statText;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f5458f0196fa3e76957af2af9534904d9100c3cf()] = (object)statText;
             QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = 114.75f;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = (object)targetName;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = (object)targetName;
             QUAREFEN_6a448397ea52fc94e7ed2cd1fd3fee6a85eed0ad = 15f;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b);
             QUAREFEN_7c187abab582a34b5db0ad24037343b13b62c267 = 107f;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7);
             QUAREFEN_139807ba68cb02efca63f378d0e4ddc16d84ca4d = 87.25f;
             // The entry under this key can be overwritten with 1 further down when isReset is
             // true.
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = (object)flagValue;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = (object)flagValue;
             QUAREFEN_0abeb2b13f7cff393327268a1aa08c80aab5c4fc = (int)(QUAREFEN_28d55feefbc3062a74fc7345fa0b5643d337d35e + QUAREFEN_2469a94b93a808da7dc3b6c6bfbc57b66b9ca7d0);
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b);
             QUAREFEN_e0b010ee4345f554abd162ffd3a2f3f4d6cb6a2a = (int)fillerD;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2);
             QUAREFEN_13222d3efa17bca444bf9fa5dff9f98a6564f8c8 = 47.25f;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466);
             QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e = 53 - QUAREFEN_ffdd9b6a5d19feb86d4bfcf16f33880c17deafea;
             // When sendFlag is false, both of these entries are sent as 0 rather than left over
             // from an earlier call.
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(sendFlag))
             {
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = (object)1;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = (object)1;
                 QUAREFEN_60db1c735f0c8a514afc5f278070057b866da8f4 = (int)fillerE;
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0);
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0);
                 QUAREFEN_13222d3efa17bca444bf9fa5dff9f98a6564f8c8 = QUAREFEN_e63a1f0859c881cd363a19c9e29bbd1c7190794d - QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745;
             }
             else
             {
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = (object)0;
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (object)0;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = (object)0;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (object)0;
                 QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2 = 63 - QUAREFEN_bee51f36c99131898753b531727f27fd0be22050;
             }
             // firstValue and secondValue are stored as given, with no type check.
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b396a9abcc0c519de85913ab61eaa7cad46e5192f()] = firstValue;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b396a9abcc0c519de85913ab61eaa7cad46e5192f()] = firstValue;
             QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745 = 31;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()] = secondValue;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9e88b61bb9ebd8bbfe65ac545e0a22593a563373f()] = secondValue;
             QUAREFEN_6a448397ea52fc94e7ed2cd1fd3fee6a85eed0ad = 19.5f - QUAREFEN_91a94768eaeff90a1fabbeb01364b8bb95cd0976;
             optionValue = QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b530639dc20ca66952446f0d576a56eedcec89ecf());
             // Any value other than "1", including null, is sent as "0".
@@ -185,22 +185,22 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
                 optionValue = "0";
                 QUAREFEN_7f45aa8431079d876f64caf09b4968971d86ef08 = 73;
             }
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_acc18fa9415b3df51e294387d596935b309d7256f()] = (object)optionValue;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_acc18fa9415b3df51e294387d596935b309d7256f()] = (object)optionValue;
             QUAREFEN_10e878979f152be68dc3fc78ab337d7cfe094623 = 68;
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5f0d89dfb28fb39aaf22000cae83fcd409cc422df()] = (object)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.ping;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5f0d89dfb28fb39aaf22000cae83fcd409cc422df()] = (object)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.ping;
             QUAREFEN_10e878979f152be68dc3fc78ab337d7cfe094623 = 145.75f;
             // This entry is read into the table first and then zeroed on the next lines. That
             // order reports the amount gathered since the last send, and the next cycle starts
             // from 0.
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)"QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3);
+            stateMessage[(object)"QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3);
             QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745 = 39.75f + QUAREFEN_bce9ab130f53e9940a25a142a197385369a1e01a;
             DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
             QUAREFEN_7f45aa8431079d876f64caf09b4968971d86ef08 = 111f;
             // When this state is true, these three entries are sent as 0 instead.
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             {
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = (object)QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df;
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = (object)QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b56a11918f7599fae820d82a8f37d40bae0637e1;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = (object)QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_03b0d283ebfb638af3adc9947bb53650b3a907df;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = (object)QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_b56a11918f7599fae820d82a8f37d40bae0637e1;
                 QUAREFEN_adc82d7d272ded44f46196ab7589502b106f45ee = (int)(34.5f - QUAREFEN_7c187abab582a34b5db0ad24037343b13b62c267);
                 rushFlag = 0;
                 // The threshold is strict: a rushSize of 15 sends 0, and 16 sends 1.
@@ -209,18 +209,18 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
                     rushFlag = 1;
                     QUAREFEN_6a448397ea52fc94e7ed2cd1fd3fee6a85eed0ad = 78.75f;
                 }
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = (object)rushFlag;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = (object)rushFlag;
                 QUAREFEN_2b82781e2c122edc928f02ab0223396b5d08fdaf = (int)fillerF;
             }
             else
             {
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = (object)0;
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = (object)0;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_fdca65f28f76496a38ea6ad8745deb64d323a0d6f()] = (object)0;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_eea536d319f1e0ebb489b81a5145f1743d9ac513f()] = (object)0;
                 QUAREFEN_6d49c9feea025478ccf688ddae7d97e1e297fefc = 135;
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = (object)0;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf()] = (object)0;
                 QUAREFEN_9e62f54b28145c9c3b4b617c9f1550f3318eb9f7 = QUAREFEN_6a448397ea52fc94e7ed2cd1fd3fee6a85eed0ad - QUAREFEN_488953e4defe3322390a1e684fbda8f158e43ba0;
             }
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1eed6684262e53016fbe072b1210a1efb54615a0f()] = (object)4;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1eed6684262e53016fbe072b1210a1efb54615a0f()] = (object)4;
             QUAREFEN_cbd173a2c456852555660afa55e83a7d318b6d5b = QUAREFEN_47739287582e2314a68199f95a2487512fafed32 - QUAREFEN_60db1c735f0c8a514afc5f278070057b866da8f4;
             valueList = string.Empty;
             nameList = string.Empty;
@@ -242,24 +242,24 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
                     QUAREFEN_139807ba68cb02efca63f378d0e4ddc16d84ca4d = 52.75f;
                 }
             }
-            QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_39972e602389723b0c4d3835be013b9761ebedc8f()] = (object)valueList;
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_39972e602389723b0c4d3835be013b9761ebedc8f()] = (object)valueList;
             QUAREFEN_bee51f36c99131898753b531727f27fd0be22050 = 16.75f;
             // A reset overrides three entries written earlier: the flag becomes 1, the target
             // becomes empty and the next entry becomes 0.
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(isReset))
             {
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = (object)1;
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = (object)string.Empty;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = (object)1;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = (object)string.Empty;
                 QUAREFEN_37db969a1f07794509374d46365d05741be406fd = 39;
-                QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = (object)0;
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = (object)0;
                 QUAREFEN_2b82781e2c122edc928f02ab0223396b5d08fdaf = (int)(QUAREFEN_b1b882fe006d34a4b7fba636d187428e6b2a2601 + QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e);
             }
             // isReset is unboxed as a bool here, so a caller must pass a boxed bool. Any other
             // type throws.
-            QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd.QUAREFEN_537270f720ed09f2a761e783a5320ca76dd522df(QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981, Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isReset));
+            stateSfsHandler.QUAREFEN_537270f720ed09f2a761e783a5320ca76dd522df(stateMessage, Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isReset));
             QUAREFEN_6a448397ea52fc94e7ed2cd1fd3fee6a85eed0ad = 101.25f;
         }
-        ((CollectionBase)QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875).Clear();
+        ((CollectionBase)keysToRemove).Clear();
         QUAREFEN_a8a87251b5d52554becffe4cebd2c93371c76364 = 27.5f + QUAREFEN_adc82d7d272ded44f46196ab7589502b106f45ee;
         int entryId;
         bool isActive;
@@ -271,7 +271,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             // pushed again by the inactive check below, and then removal runs on it twice.
             if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_591133724fb4b854a03027fdb8790ae4a3ff2bfdf()) <= 0)
             {
-                QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Push((object)entryId);
+                keysToRemove.Push((object)entryId);
                 UnityScript.Lang.UnityRuntimeServices.Update(entryEnumerator, (object)entryId);
             }
             isActive = true;
@@ -283,21 +283,21 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
                 isActive = false;
             if (!isActive && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_e3eff5be36af9d73771084a27903b3733f40ecf5(entryId, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f()) < 0)
             {
-                QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875.Push((object)entryId);
+                keysToRemove.Push((object)entryId);
                 UnityScript.Lang.UnityRuntimeServices.Update(entryEnumerator, (object)entryId);
             }
         }
         object removedId;
-        System.Collections.IEnumerator removeEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)QUAREFEN_9481ca5d7baee8a48008398401c8976759a92875);
+        System.Collections.IEnumerator removeEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)keysToRemove);
         // Removal is deferred to this second loop, so the keys collection is not changed while it
         // is being enumerated.
         for (; removeEnumerator.MoveNext(); QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_f53c1f737e76eb273937ea8dc95d047270f3e200(removedId), UnityScript.Lang.UnityRuntimeServices.Update(removeEnumerator, removedId), QUAREFEN_a8a87251b5d52554becffe4cebd2c93371c76364 = 58.5f)
             removedId = removeEnumerator.Current;
         // Both tally tables are emptied after each cycle, so the next target choice uses only new
         // counts.
-        QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63.Clear();
+        keyCounts.Clear();
         QUAREFEN_91a94768eaeff90a1fabbeb01364b8bb95cd0976 = (int)fillerH;
-        QUAREFEN_f90201cf79ec043e7cba2de54244d08163f5abb6.Clear();
+        playerCounts.Clear();
         QUAREFEN_1e9666de37abd9eab5c13e10cd4035984e7fe764 = (int)(QUAREFEN_7f45aa8431079d876f64caf09b4968971d86ef08 + QUAREFEN_7c187abab582a34b5db0ad24037343b13b62c267);
         QUAREFEN_af1d8349e7821d6760958d195f5c26d90e960add = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0));
         QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e = 13;

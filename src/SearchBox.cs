@@ -90,7 +90,7 @@ public static int instanceCounter;
       canSearch = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer == false;
     }
     if (canSearch) {
-      canSearch = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f == string.Empty;
+      canSearch = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.enteredBuildingType == string.Empty;
     }
     if (canSearch) {
       canSearch = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_0c21661946a88b387e9cbd4c03cb35446df0b262 == 0;
@@ -108,7 +108,7 @@ public static int instanceCounter;
   public virtual bool IsActiveTarget() {
     bool isActive = isCollidingWithPlayer;
     if (isActive) {
-      isActive = (MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 == (MonoBehaviour) this;
+      isActive = (MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox == (MonoBehaviour) this;
     }
     return isActive;
   }
@@ -180,7 +180,7 @@ public static int instanceCounter;
     if (!(searchProgress <= searchDuration * 0.2f) && GetSearchState() == 0) {
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSessionRecords();
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSearchedObjects();
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = this;
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox = this;
       BeginSearch();
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
       WebService.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(this);
@@ -252,8 +252,8 @@ public static int instanceCounter;
         if (registerPrimary) QUAREFEN_a317bdf0740e57a1491690aa0ffceb0594868a1a.QUAREFEN_200084fde49a8ea17dc3567966ab3cb338491a27(this);
         if (registerSecondary) QUAREFEN_a317bdf0740e57a1491690aa0ffceb0594868a1a.QUAREFEN_7be9d236f93eba2724f1cc4fea716f8ce80a1a9b(this);
       }
-      QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_145d41d0930f9fe42204a360d46fedd408a892e2.Add(this.gameObject);
-      QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_5d0a414e66dae0bf60acb9e7e0b0ca3c3946b49e.Add(this);
+      QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.searchedBoxObjects.Add(this.gameObject);
+      QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.searchedBoxes.Add(this);
     }
   }
   public virtual void FollowTarget() {
@@ -265,10 +265,10 @@ public static int instanceCounter;
   public virtual void OnTriggerStay(Collider other) {
     // Registration is keyed by the unique name from Awake. A box already present is not added
     // again, so the list gets no duplicates while the player stays inside.
-    if (!(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(this.gameObject.name))) {
+    if (!(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.ContainsKey(this.gameObject.name))) {
       if (other.gameObject.name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee5e75c14624b780887a2c6b983977885b33b739f()) {
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1[this.gameObject.name] = this;
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Add(this);
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName[this.gameObject.name] = this;
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxes.Add(this);
         this.isCollidingWithPlayer = true;
       }
     }
@@ -284,10 +284,10 @@ public static int instanceCounter;
   /// unchanged.
   /// </summary>
   public virtual void OnTriggerExit(Collider other) {
-    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(this.gameObject.name)) {
+    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.ContainsKey(this.gameObject.name)) {
       if (other.gameObject.name == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ee5e75c14624b780887a2c6b983977885b33b739f()) {
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Remove(this.gameObject.name);
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Remove(this);
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.Remove(this.gameObject.name);
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxes.Remove(this);
         this.isCollidingWithPlayer = false;
       }
     }
@@ -317,7 +317,7 @@ public static int instanceCounter;
     // ragdollSearched is set right after, so the body component's method runs at most once per box
     // until ResetState.
     if (searchType.Length > 0 && ragdollBody && ragdollSearched == false && ragdollBodyRagdollComp) ragdollBodyRagdollComp.QUAREFEN_1d025fb60f3f38f2bc1b2fe98110e36734badff1();
-    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = this;
+    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox = this;
     ragdollSearched = true;
     SetSearchState(1);
   }
@@ -326,25 +326,25 @@ public static int instanceCounter;
   /// and the player's overlap list stays accurate.
   /// </summary>
   public virtual void OnDisable() {
-    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = null;
-    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(this.gameObject.name)) {
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Remove(this.gameObject.name);
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Remove(this);
+    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox = null;
+    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.ContainsKey(this.gameObject.name)) {
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.Remove(this.gameObject.name);
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxes.Remove(this);
       this.isCollidingWithPlayer = false;
     }
-    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = null;
+    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox = null;
   }
   /// <summary>
   /// The same cleanup as OnDisable, and the parent hierarchy is also greyed.
   /// </summary>
   public virtual void OnDestroy() {
-    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = null;
-    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(this.gameObject.name)) {
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Remove(this.gameObject.name);
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Remove(this);
+    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox = null;
+    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.ContainsKey(this.gameObject.name)) {
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.Remove(this.gameObject.name);
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxes.Remove(this);
       this.isCollidingWithPlayer = false;
     }
-    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = null;
+    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox = null;
     SetColorRecursive(this.transform.parent, new UnityEngine.Color(0.588f, 0.588f, 0.588f));
     QUAREFEN_a317bdf0740e57a1491690aa0ffceb0594868a1a.QUAREFEN_8c9db9caf248eaad466b6b44b707d251c44942ce(this);
   }
@@ -356,13 +356,13 @@ public static int instanceCounter;
     if (hidesTouchingObject && hiddenObject != null) {
       hiddenObject.SetActive(true);
     }
-    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965 = null;
-    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.ContainsKey(this.gameObject.name)) {
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Remove(this.gameObject.name);
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Remove(this);
+    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.targetSearchBox = null;
+    if (QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.ContainsKey(this.gameObject.name)) {
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxesByName.Remove(this.gameObject.name);
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.overlappedBoxes.Remove(this);
       this.isCollidingWithPlayer = false;
     }
-    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6 = null;
+    if ((MonoBehaviour) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox == (MonoBehaviour) this) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox = null;
     // Disabling here stops Update and the trigger checks from acting on this box during the rest
     // of the frame, before Destroy takes effect.
     this.enabled = false;

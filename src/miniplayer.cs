@@ -140,7 +140,7 @@ public class miniplayer : MonoBehaviour
 					clr = new Color(0.8f, 0.8f, 0.8f, 0.4f);
 				if (QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902.currentWeather == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ca56fdc949e1a8a5c8e7f6b46698d907e8740859f() && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1bb5239bdc52597b5125e335646931d7322d9435)
 					clr = new Color(0.4f, 0.25f, 0.05f, 0.4f);
-				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
+				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_057cb54a4a50b50a7752012ecc7480f0cbe263def())
 					clr = new Color(0.3f, 0.3f, 0.3f, 0.4f);
 				if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
 					clr = new Color(0f, 0f, 0f, 0.95f);

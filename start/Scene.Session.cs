@@ -135,7 +135,7 @@ namespace Start
             NewProfile("QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf", HiddenName("QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f"));
             NewProfile("QUAREFEN_c19422adde837ec7020d0e90ae908160d7eef407f", -1);
             var exits = Object.FindObjectsOfType<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884>();
-            var list = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575;
+            var list = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.cableButtonSpots;
             for (int i = 0; i < list.Length; i++) list[i] = i < exits.Length ? exits[i].gameObject : null;
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.RestoreCableStates();
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_7caf966a1d05275801cfbbf75a401042302b67cd();

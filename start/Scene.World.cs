@@ -122,7 +122,7 @@ namespace Start
                 for (int x = 1; x <= 59; x++)
                     for (int y = 1; y <= 55; y++)
                     {
-                        Generator.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[x, y] = 1;
+                        Generator.cityGrid[x, y] = 1;
                         Generator.lotTypes[x, y] = " ";
                     }
                 // The loader fills the lot grid from the seed and registers the quests.

@@ -16,7 +16,7 @@ namespace Tests
         /// <summary>The level, session and effect switches the tests change go back to a new run's values.</summary>
         public void Dispose()
         {
-            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = string.Empty;
+            Map.currentMapName = string.Empty;
             Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
             Round.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 = 0;
             Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
@@ -35,7 +35,7 @@ namespace Tests
         /// <summary>The game scene after its first frame, with the level, weather and effect switches as a new run has them.</summary>
         static string Game(int frames = 1)
         {
-            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = string.Empty;
+            Map.currentMapName = string.Empty;
             Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
             Environment.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = "-1";
             Environment.currentWeather = "-1";
@@ -172,7 +172,7 @@ namespace Tests
             // The start's own pass settles first (with the session counter at 0 it snaps).
             Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 0;
             Engine.Run(1);
-            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
+            Map.currentMapName = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
             Round.QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
             RenderSettings.fogDensity = 0.5f;
             // Before a tier is applied nothing moves.
@@ -197,7 +197,7 @@ namespace Tests
             var lamp = new GameObject("lamp").AddComponent<Light>();
             var flash = Camera.enviromentSound.GetComponent<Light>();
             flash.enabled = true;
-            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
+            Map.currentMapName = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
             QualityManager.SetQualityLevel(0, false);
             Assert.False(lamp.enabled);
             Assert.True(Cache.instance.cached_sunLight.enabled);
@@ -228,7 +228,7 @@ namespace Tests
             lights.windowLight = light;
             Map.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
             Environment.QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = DayNightCycle.NOON;
-            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
+            Map.currentMapName = S.QUAREFEN_4d40bee9538a0127598654e3c629b29af1b30d71f();
             QualityManager.SetQualityLevel(2, false);
             Assert.Equal(DayNightCycle.NOON, DayNightCycle.cycleHour);
             Assert.True(lights.lerpingWindowSettings);
@@ -323,7 +323,7 @@ namespace Tests
             camera.thunderTime = camera.nextThunder;
             Engine.Run(1);
             Assert.False(flash.enabled);
-            Map.QUAREFEN_712f65b075f80b5cb44b640cdcc504fde5f7f53b = GameStrings.StormLevelA();
+            Map.currentMapName = GameStrings.StormLevelA();
             Engine.Run(2);
             Assert.True(flash.enabled);
             Assert.True(sound.isPlaying);

@@ -266,7 +266,7 @@ namespace Tests
             // The search begins and posts its request; the web host's reply marks the box searchable and
             // leaves it empty, so the full bar runs the empty-box branch: the HUD's panel opens.
             Assert.Equal(1, box.GetSearchState());
-            Assert.Same(box, QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6);
+            Assert.Same(box, QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox);
             Assert.True(box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f);
             Assert.False(box.QUAREFEN_e104e889ea872781bc8fdeb0b45f4dc1b6a92dd1);
             Assert.Equal(1, QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_8e8622bc8e93510dea166c7b5cd8ce94f499b068);

@@ -29,7 +29,7 @@ namespace Tests
             Hud.hudMenuState = 0;
             Hud.screenHoldsPlayer = false;
             Hud.QUAREFEN_0e6cf6e6521599318e35e589db4c7b89df0d7f8e = 0;
-            Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317 = 0;
+            Hud.worldMapShown = 0;
             MenuPanel.menuState = 0;
             MenuPanel.hideBackpack = false;
             MainMenus.settingsMenuState = 0;
@@ -133,7 +133,7 @@ namespace Tests
         public void WorldMapOpensFromTheMenuWithZoomAndPanSliders()
         {
             // A first run in this process: the lot grid is empty until the start's map loader fills it.
-            System.Array.Clear(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb);
+            System.Array.Clear(QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cityGrid);
             var output = MenuRun(17, "16", MenuButton(6));
             var screen = Screen(output, 16);
             Assert.DoesNotContain("NullReferenceException", output);
@@ -154,7 +154,7 @@ namespace Tests
             Assert.Contains("HorizontalSlider (197,579,600,20)", screen);   // pan x
             Assert.Contains("VerticalSlider (807,119,20,450)", screen);     // pan z
             Assert.Contains("Button (462,609,100,40)", screen);             // close
-            Assert.Equal(1, Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+            Assert.Equal(1, Hud.worldMapShown);
             // The act-3 overview map it shows was built when the HUD set up: its root and camera.
             Assert.True(Act3MapGen.MapOrigin);
             Assert.True(Act3MapGen.mapCamera.orthographic);
@@ -277,7 +277,7 @@ namespace Tests
             // The map's close button is at (462,609,100,40).
             var output = MenuRun(22, "20", MenuButton(6), "18 click 512 629");
             Assert.DoesNotContain("Box (187,94,650,565)", Screen(output, 20));
-            Assert.Equal(0, Hud.QUAREFEN_e46c7bb6aeece5ad044ef91478474ff32e6c2317);
+            Assert.Equal(0, Hud.worldMapShown);
             Assert.Equal(32f, MinimapCtl.instance.minimapOrthagraphicSize);
         }
 
@@ -373,15 +373,15 @@ namespace Tests
             CloseScreens();
             StartRun.Run("--scene", "game", "--frames", "2");
             var hud = Object.FindObjectOfType<HUD>();
-            hud.StartCoroutine(Hud.QUAREFEN_527a6ae59c324dc46e9eb30c2c3a48542fb34131());
+            hud.StartCoroutine(Hud.CaptureMinimap());
             Engine.Run(2);
             // The panel's camera takes the minimap's zoom and draws over every other camera.
             var panel = HUDManager.instance.playerMinimapUI;
             Assert.Equal(MinimapCtl.instance.minimapOrthagraphicSize, panel.minimapCamera.orthographicSize);
             Assert.True(panel.minimapCamera.depth > 1e12f);
-            var copy = Hud.QUAREFEN_eafbef9632503d7db647e56fc3088aaf8fe918f8;
-            Assert.Equal(Hud.QUAREFEN_8bcfc3850fca0acb6f9fb8b28012982388c80331.width, copy.width);
-            Assert.Same(copy, Hud.QUAREFEN_dbe570972023aa8aa3a4ed44789179fd2702ca65.mainTexture);
+            var copy = Hud.minimapCaptureCopy;
+            Assert.Equal(Hud.minimapCapture.width, copy.width);
+            Assert.Same(copy, Hud.minimapQuadMaterial.mainTexture);
             // The capture's temporary camera and light are gone again.
             Assert.Null(GameObject.Find(S.QUAREFEN_fa790ae4a765e1b023a5963f5e459ad53cd5913ef()));
         }

@@ -20,7 +20,7 @@ namespace Tests
         {
             // Nor is the session left dead, ended, frozen or mid-rush for the next test.
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-            S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+            S.playerIsDead = 0;
             S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
             S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = false;
@@ -44,17 +44,17 @@ namespace Tests
         {
             ClearHud();
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-            S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+            S.playerIsDead = 0;
             S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
-            S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
+            S.enteredBuildingType = string.Empty;
             S.QUAREFEN_d0ccc89895798c8670b92fe2453649929c75f739 = null;
             PlayerState.currentStair = 0; GameState.currentStair = 0;
             S.barricadeLog.Clear(); S.searchedObjects.Clear();
-            S.QUAREFEN_10a318af80921b9bbacb321cf5032ee53e67c9c1.Clear(); S.QUAREFEN_f0b82848af645ba0405dee1ae0c4ac5c4db589b2.Clear();
+            S.overlappedBoxesByName.Clear(); S.overlappedBoxes.Clear();
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance = null;
             QUAREFEN_5c8555a960cd79ec0f823b203051a79b58591ada.instance = null;
             QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.screenHoldsPlayer = false;
-            S.SFSObject = null; S.QUAREFEN_75fe7186d0574b4024061ba642e8031b5bd5c0dd = null;
+            S.SFSObject = null; S.stateSfsHandler = null;
             Barricade.isFrozen = false; Barricade.barricadeCheck = 0; Barricade.barricadeHP = 0; Barricade.pilotLightingTheFireInHere = false;
             var args = new System.Collections.Generic.List<string> { "--scene", "game", "--frames", frames.ToString() };
             if (input.Length > 0) { args.Add("--input"); args.Add(StartRun.InputFile(input)); }
@@ -112,13 +112,13 @@ namespace Tests
             Game();
             MoveTo(Start.Scenes.EntrancePos);
             Engine.Run(2);
-            Assert.Equal("Apartment", S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f);
+            Assert.Equal("Apartment", S.enteredBuildingType);
             Assert.Equal(7, S.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0);
-            Assert.Equal(90, S.QUAREFEN_47cd5556c855d21783c007826790affa8662f7fa);
+            Assert.Equal(90, S.enteredBuildingAngle);
             Assert.True(HudShows(MistUtils.GetSymbolPrompt()));
             MoveTo(Away);
             Engine.Run(2);
-            Assert.Equal(string.Empty, S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f);
+            Assert.Equal(string.Empty, S.enteredBuildingType);
             Assert.Equal(0, S.QUAREFEN_5cbaabf8767403ca33a916f30e54a4315fec0ee0);
         }
 
@@ -256,11 +256,11 @@ namespace Tests
             OpenProfile();
             MoveTo(Start.Scenes.SearchBoxPos);
             Engine.Run(2);
-            Assert.Same(box, S.QUAREFEN_aac2f7ecf771d1a1eee27b0b732a797f55238965);   // the box the player stands at
+            Assert.Same(box, S.targetSearchBox);   // the box the player stands at
             Assert.True(box.isCollidingWithPlayer);
             Engine.Run(40);   // past a fifth of the bar: the search begins
             Assert.Equal(1, box.GetSearchState());
-            Assert.Same(box, S.QUAREFEN_5ce5bf052a2e1bc36eea47b526abe35469d2c2b6);
+            Assert.Same(box, S.lastSearchedBox);
             Assert.InRange(box.searchProgress, 0.6f, 0.9f);
             // The server's answer: the box may be searched and holds something.
             box.QUAREFEN_5edb2c322359c952e95ea4db899571d26763e71f = true;
@@ -285,10 +285,10 @@ namespace Tests
             Engine.Run(20);
             Assert.Equal(0f, box.searchProgress);
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-            S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = "Apartment";
+            S.enteredBuildingType = "Apartment";
             Engine.Run(20);
             Assert.Equal(0f, box.searchProgress);
-            S.QUAREFEN_11bbb63954eca1473e2c328971b7b50ca4c0ed1f = string.Empty;
+            S.enteredBuildingType = string.Empty;
             Engine.Run(10);
             Assert.True(box.searchProgress > 0);
         }
@@ -306,7 +306,7 @@ namespace Tests
             SetStored(Hp, hp); SetStored(MaxHp, hp); SetStored(Shield, shield); SetStored(Absorb, absorbPercent); SetStored(Multiplier, 1);
             SetStored("QUAREFEN_6bba348a171bf75e8aa928a970bc3172d8f811daf", Key("QUAREFEN_eefd4b5247ef73f790168dcce7f73d3d9edf68c6f"));
             QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps = 20;
-            S.QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3.Clear();
+            S.attackerDamageTotals.Clear();
             S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
         }
 
@@ -317,13 +317,13 @@ namespace Tests
             FreshPlayer(100, 0, 0);
             S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(10, false, 5, 0, "");
             Assert.Equal("90", Read(Hp));
-            Assert.Equal(10L, S.QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[5]);
+            Assert.Equal(10L, S.attackerDamageTotals[5]);
             // Half of a hit goes to the shield while it lasts.
             SetStored(Shield, 20); SetStored(Absorb, 50);
             S.QUAREFEN_99c3d1cc415496d6611c881b8ea6854661d5828c(10, false, 5, 0, "");
             Assert.Equal("85", Read(Hp));
             Assert.Equal("15", Read(Shield));
-            Assert.Equal(20L, S.QUAREFEN_3db4c0dd98ac23e95b472249ec4f64014f6f9cb3[5]);
+            Assert.Equal(20L, S.attackerDamageTotals[5]);
             // A hit that bypasses the shield leaves it alone; a hit on another player changes nothing here.
             S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(5, true, 6, 0, "");
             Assert.Equal("80", Read(Hp));
@@ -352,7 +352,7 @@ namespace Tests
             Assert.Equal("0", Read(Hp));
             Assert.Equal("8", Read(Killer));   // 20 beats 15
             Assert.Equal(1, S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964);
-            Assert.Equal(1, S.QUAREFEN_3f1c6e4eefc03f4c8889770a145609ff500f858e);
+            Assert.Equal(1, S.playerIsDead);
             Assert.Equal(1, S.QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f);
             // A dead player takes no further hits.
             SetStored(Hp, 30);
@@ -379,7 +379,7 @@ namespace Tests
         {
             Game();
             // The message table the state message is built in (the session keeps it to itself).
-            var message = (System.Collections.Hashtable)typeof(S).GetField("QUAREFEN_551d5bca48f628585275db652e431afb8f3fd981",
+            var message = (System.Collections.Hashtable)typeof(S).GetField("stateMessage",
                 System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
             message.Clear();
             S.QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
@@ -389,14 +389,14 @@ namespace Tests
             mp.isConnected = true; mp.isInRoom = true; mp.isInLobby = false; mp.instanceID = 4;
             QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 20;
             S.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
-            S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63["7"] = 3;
+            S.keyCounts["7"] = 3;
             S.SendStateMessage(true, 3, 0, false);
             Assert.Equal("7", message[Key("QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff")]);      // the target
             Assert.Equal(1, message[Key("QUAREFEN_c951d50bbd91783c1210a739866e13212af7842cf")]);        // a rush of more than 15
             Assert.Equal(3, message[Key("QUAREFEN_b396a9abcc0c519de85913ab61eaa7cad46e5192f")]);        // the exit broken in
-            Assert.Empty(S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63);                          // candidates are used once
+            Assert.Empty(S.keyCounts);                          // candidates are used once
             // A forced send (a reset) clears the target.
-            S.QUAREFEN_867d1d5cc7d44e829e2a907b072c23e9cd3dff63["9"] = 2;
+            S.keyCounts["9"] = 2;
             S.SendStateMessage(true, 0, 0, true);
             Assert.Equal(string.Empty, message[Key("QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff")]);
             mp.isConnected = false; mp.isInRoom = false; QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
@@ -407,7 +407,7 @@ namespace Tests
         {
             Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapX(), mapX);
             Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(SaveKeys.MapY(), mapY);
-            var grid = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb;
+            var grid = QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cityGrid;
             System.Array.Clear(grid);
             for (int dx = -1; dx <= 1; dx++) for (int dy = -1; dy <= 1; dy++) grid[mapX - 1000 + 1 + dx, mapY - 1000 + 20 + dy] = 1;
             MapTransfer.transferReady = 1;
@@ -423,7 +423,7 @@ namespace Tests
             Assert.Equal("Apartment", Stored.ReadStoredText(SaveKeys.AreaName()));
             Assert.Equal("7", Stored.ReadStoredText(SaveKeys.AreaId()));
             Assert.Equal("1005", Stored.ReadStoredText(SaveKeys.MapX()));
-            Assert.Equal(1, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2);   // through entrance 1
+            Assert.Equal(1, QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum);   // through entrance 1
         }
 
         /// <summary>From the start: run south to the session's row of objects (z 50), then west to the building entrance.</summary>
@@ -469,7 +469,7 @@ namespace Tests
             Assert.Equal("", Stored.ReadStoredText(SaveKeys.AreaName()));
             // A closed cell refuses the step and keeps the travel armed.
             OnTheMapAt(1005, 990);
-            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_813fb8752a4dd01873ecd867e91b4754157df2eb[1005 - 1000 + 1, 990 - 1000 + 20 + 1] = 0;
+            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.cityGrid[1005 - 1000 + 1, 990 - 1000 + 20 + 1] = 0;
             MapTransfer.ChangeMap(0, 1, 20f, 100f, 0f, "", 0, 0, 0);
             Assert.Equal("990", Stored.ReadStoredText(SaveKeys.MapY()));
             Assert.Equal(1, MapTransfer.transferReady);

@@ -27,7 +27,7 @@ namespace Tests
             GameState.hardcoreMode = false; GameState.isRemoteClient = false; GameState.noSpawns = false;
             WaveSettings.waveCount = 0;
             World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
-            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new GameObject[3];
+            Sess.cableButtonSpots = new GameObject[3];
             Sess.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 0;
             Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 0;
             Tables.rushSize = 0; ZombieRushManager.pendingRush = 0;
@@ -50,7 +50,7 @@ namespace Tests
             Array.Clear(Tables.liveOwnerIds);
             World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
             World.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
-            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new GameObject[3];
+            Sess.cableButtonSpots = new GameObject[3];
             GameState.hardcoreMode = false; GameState.noSpawns = false; GameState.peacefulMode = false;
             GameState.isRemoteClient = false; GameState.isDead = false; GameState.inMenu = false;
             WaveSettings.waveCount = 0;
@@ -94,7 +94,7 @@ namespace Tests
             var point = new GameObject("exit");
             point.AddComponent<Exit>();
             point.transform.position = new Vector3(60, 0, 140);
-            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new[] { point };
+            Sess.cableButtonSpots = new[] { point };
             Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 2;
             World.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 = true;
             Engine.Run(1);
@@ -116,7 +116,7 @@ namespace Tests
             var point = new GameObject("exit");
             var exit = point.AddComponent<Exit>();
             exit.isBarricaded = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
-            Sess.QUAREFEN_c7bf7d35a716cff03a20f2c423c319011e616575 = new[] { point };
+            Sess.cableButtonSpots = new[] { point };
             Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 1;
             Engine.Run(2);
             // Spawning off: the budget is kept.

@@ -35,8 +35,8 @@ namespace Tests
             WebService.pendingRequests.Clear();
             // No exit or entrance is being arrived at (travel sets these), and the saved map cell
             // is this profile's.
-            Generator.QUAREFEN_ecf1163b8f86fc89cbdafed57d22560f56633cb2 = 0;
-            Generator.QUAREFEN_ae17a8d24d24fc2b684012c1b109f008e1041e0e = 0;
+            Generator.entranceTakenNum = 0;
+            Generator.exitTakenNum = 0;
             var cell = savedCell?.Split('_');
             Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Name("QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f"), cell?[0]);
             Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Name("QUAREFEN_e952f772f96bac2faed368b7d3ee7c836b2ecd86f"), cell?[1]);
