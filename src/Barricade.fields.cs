@@ -101,7 +101,7 @@ public partial class Barricade : MonoBehaviour
 	class CharacterInventory : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	{
 		// A stored whole number (the exit's barricaded state) is decoded as one; other values as numbers.
-		public static int ToInt(object stored) { return stored is int whole ? QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(whole) : (int)QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(System.Convert.ToSingle(stored)); }
+		public static int ToInt(object stored) { return stored is int whole ? DecodeStored(whole) : (int)DecodeStored(System.Convert.ToSingle(stored)); }
 		public static string GetValue(string key) { return ReadStoredText(key); }
 		public static void SetValue(string key, object value) { QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value); }
 	}

@@ -23,16 +23,16 @@ public partial class QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 : MonoBeh
 	/// </summary>
 	public virtual void setBarricaded(object asParam, object moo) {
 		if (Boo.Lang.Runtime.RuntimeServices.ToBool(asParam)) {
-			isBarricaded = healthMod.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+			isBarricaded = healthMod.EncodeStored(1);
 		} else {
-			isBarricaded = (int)healthMod.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UFORandom.Rand(100,1000));
+			isBarricaded = (int)healthMod.EncodeStored(UFORandom.Rand(100,1000));
 		}
 		
 		updateBarricadeState();
 	}
 
 	public virtual void applyDamage (object hp, object moo) {
-		this.hp = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(healthMod), "QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new object[] { hp }, typeof(MonoBehaviour)));
+		this.hp = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(healthMod), "EncodeStored", new object[] { hp }, typeof(MonoBehaviour)));
 		
 		if (healthMod.compareHP(this.hp) <= 0) {
 			// Damage only ever opens the barricade through the false branch; it never closes it
@@ -76,11 +76,11 @@ public partial class QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 : MonoBeh
 	public virtual void Awake() {
 		gameObject.tag = UFOStrings.getGenExitExit();
 
-		isBarricaded = (int)healthMod.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UFORandom.Rand(100,1000));
+		isBarricaded = (int)healthMod.EncodeStored(UFORandom.Rand(100,1000));
 		updateBarricadeState();
 
 		
-		hp = healthMod.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((float)0);
+		hp = healthMod.EncodeStored((float)0);
 		
 		//register in exit list
 		exitListScript.registerExit(this);

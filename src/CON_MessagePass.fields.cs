@@ -2,7 +2,7 @@ using UnityEngine;
 
 // The rest of CON_MessagePass, the per-slot key store of the enemy tables under readable names.
 // It is joined with QUAREFEN_aa3b042b...: GetRetention is the slot lookup of that class's server
-// records (ids mapped to slots in QUAREFEN_4bd11b96...), and the 25 arrays below are that
+// records (ids mapped to slots in recordSlotsById), and the 25 arrays below are that
 // class's 25 server-record tables (200 slots each), read here under readable names. The "ret"
 // arrays hold encoded values (read through CON_ValueConvert.ReadValue), the "rst" arrays raw ones.
 public partial class CON_MessagePass : MonoBehaviour
@@ -46,13 +46,13 @@ public partial class CON_MessagePass : MonoBehaviour
     {
         int slot = -1;
         if (retentionId == mpnum && retentionSlot > -1) slot = retentionSlot;
-        else if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2.ContainsKey(mpnum)) slot = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2[mpnum];
-        else if (allocate && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2.Count < retvertJumpSpeed.Length - 10)
+        else if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.recordSlotsById.ContainsKey(mpnum)) slot = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.recordSlotsById[mpnum];
+        else if (allocate && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.recordSlotsById.Count < retvertJumpSpeed.Length - 10)
         {
             for (int index = 0; index < retvertJumpSpeed.Length; index++)
-                if (CON_ValueConvert.ReadValue(retvertJumpSpeed[index]) < 1 && !QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2.ContainsValue(index))
+                if (CON_ValueConvert.ReadValue(retvertJumpSpeed[index]) < 1 && !QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.recordSlotsById.ContainsValue(index))
                 {
-                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2[mpnum] = index;
+                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.recordSlotsById[mpnum] = index;
                     slot = index;
                     break;
                 }

@@ -23,8 +23,8 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
     /// <summary>Set when a slot changed, so the combined texture is rebuilt.</summary>
     bool needsRebuild
     {
-        get { return QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1; }
-        set { QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1 = value; }
+        get { return rebuildPending; }
+        set { rebuildPending = value; }
     }
 
     /// <summary>The body-part holder on this object.</summary>

@@ -4,5 +4,5 @@ public static class CombatGlobals
 {
 	public static int hitStopCooldownTimer;
 
-	public static float Encode(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+	public static float Encode(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(value); }
 }

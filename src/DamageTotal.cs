@@ -5,10 +5,10 @@ using System;
 /// </summary>
 public static class DamageTotal
 {
-    public static float QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+    public static float QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0f);
 
     public static void AddToTotal(float damage)
     {
-        QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3) + damage);
+        QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3) + damage);
     }
 }

@@ -4,6 +4,6 @@ public static class DamageUtil
 {
 	public static float Resolve(float value)
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(value);
 	}
 }

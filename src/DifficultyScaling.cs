@@ -1,5 +1,5 @@
 // A stored damage read back (the decode of QUAREFEN_52bb3c81...), as SirenMonster names it.
 public static class DifficultyScaling
 {
-	public static float Scale(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+	public static float Scale(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(value); }
 }

@@ -67,7 +67,7 @@ public partial class Enemy
 	private sealed class EnemyValueCodes
 	{
 		public int scaleFactor { get { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_97c301fd5aff6a6f180b600e4877d2cdeefc8040; } }
-		public string entityCode(string name) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(name); }
+		public string entityCode(string name) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(name); }
 	}
 
 	// The players Detect weighs: the local player in slot 0, with the slot tables the enemies read.

@@ -116,8 +116,8 @@ public static class EnemyAttackSteps
 	// QUAREFEN_854f8b0e....jb all run this one strike.
 	internal static IEnumerator<WaitForSeconds> CopyStrike(IEnemyStrikeCopy o)
 	{
-		if (o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) yield break;
-		if (!(bool)(Object)o.targetPlayer || o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(o.targetPlayer.name)) yield break;
+		if (o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0)) yield break;
+		if (!(bool)(Object)o.targetPlayer || o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(o.targetPlayer.name)) yield break;
 		o.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = true;
 		o.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
 		if ((bool)(Object)o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
@@ -131,7 +131,7 @@ public static class EnemyAttackSteps
 			duration = o.animationMesh[anim].length / 2 / o.animationMesh[anim].speed + 0.025f;
 		}
 		yield return new WaitForSeconds(duration);
-		if ((bool)(Object)o.targetPlayer && (bool)(Object)o.lookNozzle && !o.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && o.gameObject.activeSelf && o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(o.targetPlayer.name))
+		if ((bool)(Object)o.targetPlayer && (bool)(Object)o.lookNozzle && !o.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && o.gameObject.activeSelf && o.QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(o.targetPlayer.name))
 		{
 			float obstacleDistance = 9999f;
 			float targetDistance = Mathf.Abs(o.targetPlayer.transform.position.x - o.lookNozzle.transform.position.x) + Mathf.Abs(o.targetPlayer.transform.position.z - o.lookNozzle.transform.position.z);
@@ -141,7 +141,7 @@ public static class EnemyAttackSteps
 				obstacleDistance = Mathf.Abs(hit.point.x - o.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - o.lookNozzle.transform.position.z);
 			QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)o.targetPlayer.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
 			if (!(obstacleDistance <= targetDistance) && !(targetDistance >= o.QUAREFEN_27b495c44487f4a55be2acaad44f19a4b7a039d2 * 2.5f) && (bool)(Object)player)
-				player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+				player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 		}
 		yield return new WaitForSeconds(duration + 0.1f);
 		if ((bool)(Object)o.movementComp && !o.QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
@@ -209,12 +209,12 @@ public static class EnemyAttackSteps
 				// One blast fires here and four more in the loop, so five in all, each of
 				// radius 4 at the enemy's position. No blast fires while the damage value is 0
 				// or less.
-				if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+				if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 				// The wait follows each blast, so the last blast is also followed by a full
 				// pulseDelay before the rush starts.
 				for (int pulse = 0; pulse < 4; pulse++)
 				{
-					if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+					if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 					yield return new WaitForSeconds(pulseDelay);
 				}
 			}
@@ -229,11 +229,11 @@ public static class EnemyAttackSteps
 
 			// Adds 3 only while rushSize is below 15, so the total can end at up to 17 (from
 			// 14). No rush is added while the static flag is set.
-			if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+			if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(3);
 			// This is called twice with the same player, radius 30 and argument, so two groups
 			// are sent towards the player.
-			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(o.targetPlayer, 30f, o.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
-			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(o.targetPlayer, 30f, o.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(o.targetPlayer, 30f, o.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(o.targetPlayer, 30f, o.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
 			if (o.isFrostbiteSiren)
 			{
 				o.snowScreamStart.SetActive(false);

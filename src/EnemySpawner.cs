@@ -1,9 +1,9 @@
 // Spawning an enemy under a readable name: the enemy tables' own spawn (QUAREFEN_aa3b042b....
-// QUAREFEN_bffecca2..., with hp 0).
+// SpawnEnemyAt, with hp 0).
 public static class EnemySpawner
 {
     public static void SpawnEnemy(int id, object position, object rotation, object state, object ownerId, object serverHeld)
     {
-        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(id, position, rotation, state, ownerId, serverHeld);
+        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.SpawnEnemyAt(id, position, rotation, state, ownerId, serverHeld);
     }
 }

@@ -5,5 +5,5 @@ using UnityEngine;
 public static class GamePrefs
 {
 	public static int GetInt(string key) { return PlayerPrefs.GetInt(key); }
-	public static string GetString(string name) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(name); }
+	public static string GetString(string name) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(name); }
 }

@@ -109,7 +109,7 @@ public partial class GlobalPlayerManifest
 
         public static string Encode(string key, string text)
         {
-            return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(key + text);
+            return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(key + text);
         }
     }
 }

@@ -16,12 +16,12 @@ public static class HordeDirector
 	public static string shootPresent { get { return vomitAnimation; } }
 	public static string altattack { get { return vomitAnimation; } }
 
-	public static void IncreaseRush(int count) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(count); }
+	public static void IncreaseRush(int count) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(count); }
 	public static void SpawnRush(int count) { IncreaseRush(count); }
 	public static void AddHunters(int count) { IncreaseRush(count); }
 	public static void spawnDistantProjectile(int count) { IncreaseRush(count); }
 
-	public static void AlertHorde(GameObject target, float range, int index) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(target, range, index); }
+	public static void AlertHorde(GameObject target, float range, int index) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(target, range, index); }
 	public static void AlertMonsters(GameObject target, float range, int index) { AlertHorde(target, range, index); }
 	public static void RunTowards(GameObject target, float range, int index) { AlertHorde(target, range, index); }
 	public static void SetAITarget(GameObject target, float range, int index) { AlertHorde(target, range, index); }

@@ -199,7 +199,7 @@ public class HudCore : QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800
 	public static void DrawSkulls()
 	{
 		SmartFoxHandler handler = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler;
-		if (!hideHud && hudSkull && handler && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(handler.pvpStatuses[0]) == 1) GUI.DrawTexture(new Rect(172, Screen.height - 64, 20, 29), hudSkull);
+		if (!hideHud && hudSkull && handler && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(handler.pvpStatuses[0]) == 1) GUI.DrawTexture(new Rect(172, Screen.height - 64, 20, 29), hudSkull);
 	}
 
 	public static void DrawHealthAndFoodBars(Texture2D barTexture)

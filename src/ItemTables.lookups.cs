@@ -3,7 +3,7 @@ public partial class ItemTables {
 	public static int QUAREFEN_805fafb47a8ffb2ddc75cdb414ace5ff5f8de003(string key) {
 		// Returns -1 for an unknown key, so -1 cannot be told apart from a stored value of -1;
 		// callers must treat it as "not found".
-		return QUAREFEN_7fb0345e19820a2e73dae682f3c515cd38615367.ContainsKey(key) ? QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7fb0345e19820a2e73dae682f3c515cd38615367[key]) : -1;
+		return QUAREFEN_7fb0345e19820a2e73dae682f3c515cd38615367.ContainsKey(key) ? QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7fb0345e19820a2e73dae682f3c515cd38615367[key]) : -1;
 	}
 
 	/// <summary>
@@ -11,7 +11,7 @@ public partial class ItemTables {
 	/// an unknown key gives -1f.
 	/// </summary>
 	public static float QUAREFEN_15f858c17131c0172c8978c50a196446753741a0(string key) {
-		return QUAREFEN_b88b90b3c4169c360ccb1e9c144448bc7ba095b8.ContainsKey(key) ? QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_b88b90b3c4169c360ccb1e9c144448bc7ba095b8[key]) : -1;
+		return QUAREFEN_b88b90b3c4169c360ccb1e9c144448bc7ba095b8.ContainsKey(key) ? QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_b88b90b3c4169c360ccb1e9c144448bc7ba095b8[key]) : -1;
 	}
 
 	public static int QUAREFEN_b93f771d7f00e8419a48990392639dba3007d152(string name) {

@@ -56,9 +56,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		public static float postTurretTraverseSpeed;
 		public static string GetString(string key) { return ReadStoredText(key); }
 		public static void SetValue(string key, float value) { QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(key, value); }
-		public static float Normalize(float value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
-		public static float Factor(float value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
-		public static void ResetStats() { QUAREFEN_dae4b3449728c46dfabe64858b4e7572ccebc4ab(); }
+		public static float Normalize(float value) { return EncodeStored(value); }
+		public static float Factor(float value) { return DecodeStored(value); }
+		public static void ResetStats() { VerifyStoredValues(); }
 		public static void BallMGAimStats() { CommitStoredValues(); }
 	}
 

@@ -62,7 +62,7 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
     static class Rush
     {
         public static int rushSize { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; } set { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = value; } }
-        public static void Reset(object value) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(value); }
+        public static void Reset(object value) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(value); }
     }
 
     // Travel is refused while the player is busy (the session's flag); the reset is the player's own.

@@ -11,7 +11,7 @@ public static partial class PlayerState
 // QUAREFEN_2761e409….
 public static partial class PlayerState
 {
-    public static bool[] isDead { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe; } }
+    public static bool[] isDead { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead; } }
     public static bool[] isDowned { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
     public static bool[] isDown { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }
     public static bool[] isHidden { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10; } }

@@ -107,7 +107,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
             // the range test applies.
             if (!(hitDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.500000e+000f))
             {
-              self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+              self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
             }
           }
           self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;

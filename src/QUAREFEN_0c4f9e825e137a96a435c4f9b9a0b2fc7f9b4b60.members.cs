@@ -36,7 +36,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
         else if (other.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()) && target.transform != transform.root)
         {
             QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 player = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)target.GetComponent(typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
-            if (player && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(player, pvpStatus, playerNum))
+            if (player && QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CanAttackInPvp(player, pvpStatus, playerNum))
             {
                 QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38.Add(target);
                 QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Add(true);

@@ -103,13 +103,13 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 				// This runs only when the target belongs to player 0, the attacker does not, and
 				// the stored time is already before now, so it fires at most once per cooldown
 				// window.
-				if((target.playerNum == 0 && (playerNum != 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))))
+				if((target.playerNum == 0 && (playerNum != 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))))
 				{
 					// The time and the running total are stored through the wrap and unwrap
 					// helpers, so each read passes through 14a1… and each write through 22db….
-					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
 					QUAREFEN_65b43774485d0032d652090a49961d72ade898ae = QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0 - QUAREFEN_6595df6c3cfc472363a30323885328a7b296f3ff;
-					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f));
+					QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * 0.5f));
 					QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = QUAREFEN_d36be3d9651da3656e9cd9e4965272cdb01a9c5e - QUAREFEN_8d64c32d378f822e0f0ca913d3a89e59010cca5c;
 				}
 				target.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageScale), QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, playerNum, false);
@@ -176,7 +176,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 						{
 							if(QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 == 1 && playerNum == 0)
 							{
-								QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+								QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount) + 1);
 								QUAREFEN_3b43398cd63b8ea7cef9487df28900f7c9c3439f = zero;
 							}
 							((QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7) nearbyTargets[targetIndex].GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7))).QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageFactor, QUAREFEN_435a0a179d56e59ec3fad5333f4caf4aa93c38a9, (float)willGrantExp, QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, 1, QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908, true, true, string.Empty, (float)(0), (float)(0), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(nearbyTargets[targetIndex].transform.position), QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222);

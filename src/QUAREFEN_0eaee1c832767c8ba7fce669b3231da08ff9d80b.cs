@@ -20,7 +20,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         System.Single fadeSeed = 128.75f;
         System.Single stepSeed = -18.25f;
         System.Single edgeSeed = 99.5f;
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
         QUAREFEN_a981fc0ec48e07200df56e8adc191e2ddcb06a82 = 3.25f;
         QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
         QUAREFEN_2178b9bfe6ebe4f8144d1ae0733db6c50149571c = (System.Int32) startSeed;
@@ -46,7 +46,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                 QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
                 QUAREFEN_83f2882f563f8fe091dbdf8115d9b09758ce790b = 22.25f;
             }
-            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(true);
             QUAREFEN_088343c144131fcdfe810cc530033dda7205f0e5 = (System.Int32) resetSeed;
         }
         // This flag suppresses the adjustment for exactly one call. Clearing it here means the
@@ -163,7 +163,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
             QUAREFEN_e250797a7d589686c40210c70a0099ac38282ee8 = 34 - QUAREFEN_93d5485e6fa962cf746f503917288ae34ef3c055;
         }
         else
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, tx, tz, angle);
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RequestSpawn(0, tx, tz, angle);
         // x is reused to hold the parsed stored value. It is now a boxed int, not the passed
         // coordinate.
         x = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));

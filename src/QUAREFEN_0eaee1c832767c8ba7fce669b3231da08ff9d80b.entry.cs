@@ -130,7 +130,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
                     // branch is only checked when no exit number is set above zero.
                     if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum > 0)
                     {
-                        exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+                        exits = SpotRegistry.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
                         exitIterator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
                         // The loop does not stop at the first match. If several exits share the
                         // number, each one places the car in turn and the last match wins.

@@ -96,7 +96,7 @@ public int timesRanBeforeNextMPUpdate;
 	{
 		// This wrapped zero is computed first so it is available before anything else in Awake
 		// runs.
-		secureZero = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( 0f );
+		secureZero = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( 0f );
 		// Each secure copy is taken from the plain field before that field is passed through the
 		// wrapper below. Moving these lines after the wrapper calls would build the copies from
 		// already-wrapped values.
@@ -106,12 +106,12 @@ public int timesRanBeforeNextMPUpdate;
 		secureWalkSpeedBeforeGrab = QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67( walkSpeedBeforeGrab );
 		// The plain fields are wrapped only after their secure copies exist. Any code that reads
 		// them from here on gets the wrapped form, not the raw number.
-		hidden_walkSpeed = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( hidden_walkSpeed );
-		hidden_runSpeed = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( hidden_runSpeed );
-		currentWalkSpeed = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( currentWalkSpeed );
-		walkSpeedBeforeGrab = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( walkSpeedBeforeGrab );
-		walkSpeedBeforeStun = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( walkSpeedBeforeStun );
-		walkSpeedBeforeEnemyStun = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( walkSpeedBeforeEnemyStun );
+		hidden_walkSpeed = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( hidden_walkSpeed );
+		hidden_runSpeed = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( hidden_runSpeed );
+		currentWalkSpeed = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( currentWalkSpeed );
+		walkSpeedBeforeGrab = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( walkSpeedBeforeGrab );
+		walkSpeedBeforeStun = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( walkSpeedBeforeStun );
+		walkSpeedBeforeEnemyStun = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( walkSpeedBeforeEnemyStun );
 		storedPosition = new Vector3( 0, 0, 0 );
 		QUAREFEN_24a0917e02e2523346c521bd6187e7f6cabf58aa();
 		animationComponent =((QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b) GetComponent( typeof( QUAREFEN_a421a182cf39a9827fb8522ac9412e9d478b0c4b ) ));

@@ -17,13 +17,13 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
         {
             // Counts the first effect timer down by frame time; once it reaches zero and the speed
             // differs from the default, the speed is restored and a refresh is flagged.
-            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2) <= 0)) QUAREFEN_969650cadfdf6fc1c56ef278e89ce19cfd2f34a5(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2) - Time.deltaTime, 0); else if (QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0))
+            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2) <= 0)) QUAREFEN_969650cadfdf6fc1c56ef278e89ce19cfd2f34a5(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2) - Time.deltaTime, 0); else if (QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0))
             {
                 QUAREFEN_6c00fa2c3da0e779dacf14d45517f7203f43a5e7(0, 0);
                 QUAREFEN_a14a2751069945a73f7fd18c0bfaf5ecc0b4f966 = true;
             }
 
-            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_85f9bbe341b5d4123d418ce51d6805eadf135ba7) <= 0)) QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_85f9bbe341b5d4123d418ce51d6805eadf135ba7) - Time.deltaTime, 0); else if (QUAREFEN_9e4d4d43089c662fdef54c6bc71eb01df4b9c047 != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0))
+            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_85f9bbe341b5d4123d418ce51d6805eadf135ba7) <= 0)) QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_85f9bbe341b5d4123d418ce51d6805eadf135ba7) - Time.deltaTime, 0); else if (QUAREFEN_9e4d4d43089c662fdef54c6bc71eb01df4b9c047 != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0))
             {
                 QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(0, 0);
                 QUAREFEN_a14a2751069945a73f7fd18c0bfaf5ecc0b4f966 = true;

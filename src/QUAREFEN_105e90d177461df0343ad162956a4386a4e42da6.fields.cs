@@ -106,35 +106,35 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
     /// <summary>Awake step after the speeds are encoded: every speed effect and its timer start at an encoded 0 (no effect).</summary>
     void QUAREFEN_24a0917e02e2523346c521bd6187e7f6cabf58aa()
     {
-        QUAREFEN_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
-        QUAREFEN_85f9bbe341b5d4123d418ce51d6805eadf135ba7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
-        QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
-        QUAREFEN_9e4d4d43089c662fdef54c6bc71eb01df4b9c047 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+        QUAREFEN_fe3b122e837e6b967e061cb6c4b1a91cd8f56de2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0f);
+        QUAREFEN_85f9bbe341b5d4123d418ce51d6805eadf135ba7 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0f);
+        QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0f);
+        QUAREFEN_9e4d4d43089c662fdef54c6bc71eb01df4b9c047 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0f);
     }
 
     /// <summary>Speed boost (0 = none), as the slow's setter QUAREFEN_7a853158… does for the slow.</summary>
     public virtual void QUAREFEN_6c00fa2c3da0e779dacf14d45517f7203f43a5e7(float value, float temp)
     {
         boostPlain = QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(value);
-        QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(value);
     }
 
     /// <summary>Walk speed with the current boost and slow applied; the animation is given this.</summary>
     public virtual float QUAREFEN_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()
     {
-        return EffectSpeed(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_walkSpeed));
+        return EffectSpeed(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(hidden_walkSpeed));
     }
 
     /// <summary>Run speed with the current boost and slow applied.</summary>
     public virtual float QUAREFEN_906d4c9ce643e2c14a10d6e73a3f443cf53cde49()
     {
-        return EffectSpeed(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(hidden_runSpeed));
+        return EffectSpeed(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(hidden_runSpeed));
     }
 
     float EffectSpeed(float speed)
     {
-        speed *= 1f - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_9e4d4d43089c662fdef54c6bc71eb01df4b9c047);
-        speed *= 1f + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc);
+        speed *= 1f - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_9e4d4d43089c662fdef54c6bc71eb01df4b9c047);
+        speed *= 1f + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc);
         return speed < 0 ? 0 : speed;
     }
 
@@ -206,7 +206,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
     [System.NonSerialized] public float jumpMultiplier = 1f;
     public void SetInheritedVelocity(Vector3 velocity, float temp) { playerRigidBody.velocity = velocity; }
     public void SetSpeedMultiplier(float multiplier, float temp) { QUAREFEN_6c00fa2c3da0e779dacf14d45517f7203f43a5e7(multiplier - 1f, temp); }
-    public float GetSpeedMultiplier() { return 1f + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc); }
+    public float GetSpeedMultiplier() { return 1f + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_f7c1375f9fa11f91ce29d1dcdac5802d0ce8f0bc); }
     public void SetJumpMultiplier(float multiplier, float temp) { jumpMultiplier = multiplier; }
     public float GetJumpMultiplier() { return jumpMultiplier; }
 }

@@ -29,7 +29,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
         // speed of 5 with a step of 0.02 gives 0.1, which moves the heading 10% of the remaining
         // way.
         turnStep = torsoRotationSpeed * time;
-        turnMultiplier = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedMulti);
+        turnMultiplier = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedMulti);
         // A modifier value of exactly -1 is treated as "no modifier", and the base turnStep is
         // used unscaled.
         if (turnMultiplier != -1f)
@@ -48,7 +48,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
         // The penalty modifier multiplies the Slerp fraction as it is, with no floor.
         // Quaternion.Slerp clamps t to the range 0 to 1, so a product of 1 or more snaps straight
         // to the target, and 0 or less leaves the heading where it is.
-        playerDirectionObject.rotation = UnityEngine.Quaternion.Slerp(playerDirectionObject.rotation, playerMathObject.rotation, turnStep * QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedPenalty));
+        playerDirectionObject.rotation = UnityEngine.Quaternion.Slerp(playerDirectionObject.rotation, playerMathObject.rotation, turnStep * QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_6ab102e9567d32de353b2ea45a3507ae17c90939.wTurnSpeedPenalty));
         QUAREFEN_09c96fb7f38a59b22677b90c35b0161aeb52a8b2 = 46;
         // Angle and yaw are compared as plain numbers with no 360-degree wraparound. Euler yaw is
         // in [0,360), so a target of 350 from a yaw of 10 reports 1. A target equal to the current
@@ -80,7 +80,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
                 if (playerNum == 0)
                 {
                     QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0));
-                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
                 }
                 return;
             }
@@ -96,7 +96,7 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
                 if (playerNum == 0)
                 {
                     QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0));
-                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
                 }
                 return;
             }
@@ -111,13 +111,13 @@ public partial class QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 : QUAREFE
             if (runOn)
         {
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(1));
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1);
         }
         if (playerNum == 0)
             if (!runOn)
         {
             QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d1aeef99b5865d9e728fa9135810f8b42e3b5122 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0));
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
         }
     }
     public override void QUAREFEN_6b7930a012e86f9763acd9b71cbeba1130aaad4e(float maxEnergy, float temp)

@@ -23,8 +23,8 @@ public class QUAREFEN_11b5b8833e52e59bc70bb1135ba9239b779b955d : MonoBehaviour
 	public void QUAREFEN_796a77a633fd91e076f7bbfdbc737cbd46068e08(int playerNum, object damage, object crit, object direction, object layerMask, object force, object forceAmount, float shots, object source, QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 weapon, Vector3 point, Dictionary<string, string> attributes)
 	{
 		if (Body()) body.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), Vector3.zero, 0, crit, false, (int)shots, source, false, false,
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weapon.wElementalType),
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weapon.wElementalDuration),
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weapon.wElementalAmount), attributes, point, 0f);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(weapon.wElementalType),
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(weapon.wElementalDuration),
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(weapon.wElementalAmount), attributes, point, 0f);
 	}
 }

@@ -95,7 +95,7 @@ public partial class QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266 : MonoBeh
                 // A bandit's blast skips any player that carries the checked component, and
                 // otherwise hits players without the pvp check.
                 if (isABandit && ((QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34) target.gameObject.GetComponent(typeof(QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34)))) return;
-                if (isABandit || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target,pvpStatus,playerNum))
+                if (isABandit || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CanAttackInPvp(target,pvpStatus,playerNum))
                     if (!(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject))) {
                         QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
                         QUAREFEN_d7b4cc7da75cb81da6ecbfa660f579b1a80af6dc = (int) marker;

@@ -70,9 +70,9 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
                 QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3fbf7b9011b753e1245543b1a76596cdc52b097ef(),
                 body.position.z,
                 " QUAREFEN_3f2830c7a5d63f005e5bcd6b1a50d78bb475c042=",
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]),
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(driftOriginX[playerNum]),
                 " QUAREFEN_5af05cda92416043d83f78a12b940915d2b74011=",
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[playerNum])
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(driftOriginZ[playerNum])
             }));
         QUAREFEN_f35b7a63863fa5214d691ca67e7a32f2252b69ea = (int)resetY;
         QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.QUAREFEN_0ac0a2d4ac7e01be511babc9dafd4579a1e70b19(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_035345c7996203831ee99041c1c8e48ce9ba4f62f());
@@ -91,10 +91,10 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
         if (!QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[playerNum]) return false;
 
         Rigidbody body = playerSlotObjects[playerNum].GetComponent<Rigidbody>();
-        return body.position.x > QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + range
-               || body.position.x < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) - range
-               || body.position.z > QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) + range
-               || !(body.position.z >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) - range);
+        return body.position.x > QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(driftOriginX[playerNum]) + range
+               || body.position.x < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(driftOriginX[playerNum]) - range
+               || body.position.z > QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(driftOriginZ[playerNum]) + range
+               || !(body.position.z >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(driftOriginZ[playerNum]) - range);
     }
 
     public static void QUAREFEN_ae65d325b14d3f1ba10b8476147c547c1ee2b85f()
@@ -142,8 +142,8 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
         // Read, add, then write back, so the total grows by this distance on every call where the
         // player is idle and at rest.
         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca =
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca) + distance);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca) + distance);
         QUAREFEN_f35b7a63863fa5214d691ca67e7a32f2252b69ea = 116;
     }
 }

@@ -34,7 +34,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
             {
                 // playerNumber indexes playerWeaponUIData and playerModeUIData as well as
                 // crosshairs, so it must be in range for all three.
-                SetPlayerWeaponAlerts(playerNumber, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(MPScript.playerWeaponUIData[playerNumber]), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(MPScript.playerModeUIData[playerNumber]), 0);
+                SetPlayerWeaponAlerts(playerNumber, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(MPScript.playerWeaponUIData[playerNumber]), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(MPScript.playerModeUIData[playerNumber]), 0);
                 actualPlayersInGameIncludingSelf = actualPlayersInGameOnlySelf + remotePlayersInGameOnlyRemotes;
                 return;
             }

@@ -211,10 +211,10 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     public static bool[] QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10 = new bool[99];
 
     [NonSerialized]
-    public static bool[] QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe = new bool[99];
+    public static bool[] slotDead = new bool[99];
 
     [NonSerialized]
-    public static float[] QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13 = new float[99];
+    public static float[] playerNoise = new float[99];
 
     [NonSerialized]
     public static long[] QUAREFEN_ab95010a8a55c7eb1e7be9202713695aa41f398f = new long[99];
@@ -226,7 +226,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     public static long[] QUAREFEN_40edb6be2941721e2e65eaaae877ec51c1d0bdd8 = new long[99];
 
     [NonSerialized]
-    public static float[] QUAREFEN_5ff1d58957ed517795416073e9fea48cd875edd6 = new float[99];
+    public static float[] guardedPlayerNoise = new float[99];
 
     /// <summary>
     /// Timed entries that are counted down by one on each countdown call and removed once they
@@ -236,10 +236,10 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     public static Hashtable QUAREFEN_2a626b3c2a2ce00bf2ae829ae607052db091de5f = new Hashtable();
 
     [NonSerialized]
-    public static float[] QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22 = new float[99];
+    public static float[] driftOriginX = new float[99];
 
     [NonSerialized]
-    public static float[] QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a = new float[99];
+    public static float[] driftOriginZ = new float[99];
 
     [NonSerialized]
     public static GameObject[] playerSlotObjects = new GameObject[99];
@@ -248,7 +248,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     public static QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6[] QUAREFEN_89ec23b0262c0ced7662129339df6581d38b0f85 = new QUAREFEN_53614eac8653e436c10c1534ec1c90b5162097b6[99];
 
     [NonSerialized]
-    public static QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2[] QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd = new QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2[99];
+    public static QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2[] playerSlotCharacters = new QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2[99];
 
     [NonSerialized]
     public static Vector3[] QUAREFEN_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414 = new Vector3[99];
@@ -289,7 +289,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     /// pvpStatus of at least 2, and when the per-player flag for the target's slot is false. The
     /// attacker number does not change the result.
     /// </summary>
-    public static bool QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 target, int attackerPvpStatus, int attackerNum)
+    public static bool CanAttackInPvp(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 target, int attackerPvpStatus, int attackerNum)
     {
         // target.playerNum indexes a 99-slot table, so it must lie in 0..98 or this throws. A null
         // target throws before any check runs.
@@ -437,11 +437,11 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     /// Short spawn request with position and angle only. The NPC-specific arguments default to
     /// empty strings, 0 and null before the full overload is called.
     /// </summary>
-    public static void QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(int index, object x, object z, object angle)
+    public static void RequestSpawn(int index, object x, object z, object angle)
     {
         // The empty and zero values here are the defaults that mark a plain spawn. The full
         // overload receives them unchanged.
-        QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(index, x, z, angle, string.Empty, 0, string.Empty, string.Empty, null, 0);
+        RequestSpawn(index, x, z, angle, string.Empty, 0, string.Empty, string.Empty, null, 0);
         QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = -31;
     }
 
@@ -461,7 +461,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
     /// Full spawn request. All arguments are passed on unchanged to the handler that reaches the
     /// rest of the game, and index selects the slot being spawned.
     /// </summary>
-    public static void QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] extraFields, object extraValue)
+    public static void RequestSpawn(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] extraFields, object extraValue)
     {
         QUAREFEN_05cd80b74b909e88c316f83dcca9bb0bb2245b88(index, x, z, angle, NPCType, NPCID, NPCNewName, NPCNewData, extraFields, extraValue);
         QUAREFEN_d7be84cb73d44ec6d88a5962295470a47001646b = 92.25f;

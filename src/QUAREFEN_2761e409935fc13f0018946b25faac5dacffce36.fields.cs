@@ -90,8 +90,8 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : MonoBeh
         if (RuntimeServices.ToBool(wDbg)) return;
         if (!QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[playerNum]) return;
         Rigidbody body = playerSlotObjects[playerNum].GetComponent<Rigidbody>();
-        QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position.x);
-        QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[playerNum] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(body.position.z);
+        driftOriginX[playerNum] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(body.position.x);
+        driftOriginZ[playerNum] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(body.position.z);
     }
 
     /// <summary>Shows the crosshair of a slot once all its components know their slot; only the local player gains XP.</summary>

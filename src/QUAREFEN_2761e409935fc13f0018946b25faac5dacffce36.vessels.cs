@@ -75,13 +75,13 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 		QUAREFEN_af4327bcfdec725e4b1b3f074504a85a5ea69458 = 81 + QUAREFEN_bbf042498822859c26d0f065e651d75185e6452e;
 		QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerIndex] = (long)(0);
 		QUAREFEN_9b20d3e18f920dbd14d05dc62c7865d7c40251f6 = 43 - QUAREFEN_a2676a3743f959e1cf7df74edb7f8e00671627d4;
-		QUAREFEN_5ff1d58957ed517795416073e9fea48cd875edd6[playerIndex] = (float)(RuntimeServices.UnboxSingle(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0f)));
+		guardedPlayerNoise[playerIndex] = (float)(RuntimeServices.UnboxSingle(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0f)));
 		QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = -5;
 		QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerIndex] = false;
 		QUAREFEN_c4dfcd0cc0bd8a805de5b9503d984b8341311c81 = QUAREFEN_c749db24b7bc4b40f6effeb4c44a997b1a99c701 - QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18;
-		QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerIndex] = false;
+		slotDead[playerIndex] = false;
 		QUAREFEN_a535a689e09cb115f410f623a92882aa6f3d3ab8 = (int)(75.25f + QUAREFEN_b6ad4b3e88fc4fb8df69225a49a0e371e66962aa);
-		QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[playerIndex] = 0;
+		playerNoise[playerIndex] = 0;
 		QUAREFEN_4f0a337cc9413d1dea2d4e7e2d37ae8320e31401 = 23 - QUAREFEN_a2676a3743f959e1cf7df74edb7f8e00671627d4;
 		bool changeName = false;
 		string myNAd = string.Empty;
@@ -274,7 +274,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				}
 				NPC.QUAREFEN_a2d548f58d92de81d19501cef3ae5e91a6b6306c(playerIndex, 0);
 				QUAREFEN_8f17d00d56ee8ca35aea77688d45c67dce767a18 = 104;
-				QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[playerIndex] = ((QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2)(object)clone.GetComponent(typeof(QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2)));
+				playerSlotCharacters[playerIndex] = ((QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2)(object)clone.GetComponent(typeof(QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2)));
 				QUAREFEN_5405e6038c64e87f25bd2a3dbd097781938d7623 = 4.5f;
 			}
 			else
@@ -314,7 +314,7 @@ public partial class QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36 : UnityEn
 				// The name stored for this player is compared with the name the network handler
 				// reports for the slot. A mismatch queues a name update, which is sent only after
 				// the vessel is fully set up.
-				if(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())) != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SFSHandler.QUAREFEN_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[playerIndex]))
+				if(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(myNAd, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_848381c99cf1740660ef95002adefe8c6006b3d8f())) != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(SFSHandler.QUAREFEN_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[playerIndex]))
 				{
 					changeName = true;
 					QUAREFEN_11e1c7b50c61c00c8de6110086fb7c1ed2ca14a7 = 2 - QUAREFEN_af4327bcfdec725e4b1b3f074504a85a5ea69458;

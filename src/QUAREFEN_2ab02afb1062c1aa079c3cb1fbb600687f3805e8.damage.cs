@@ -34,7 +34,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		{
 			if (playerNum == 0)
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
 				return;
 			}
 		}
@@ -198,8 +198,8 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		int health = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3c1757a8aa070d17def30d905cfac079b5699e62f()));
 		int maxHealth = UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f51609c05390c243c5601ebaf2642e6cb1cdff0bf()));
 		int healthDamage = UnityBuiltins.parseInt(scaledDamage);
-		string resistChanceKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1726b7147a07e0df3ad1061aa961442a77bd2462f());
-		string resistKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c2e01904f51b4f605125cff107aa656e2658f7aff());
+		string resistChanceKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1726b7147a07e0df3ad1061aa961442a77bd2462f());
+		string resistKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c2e01904f51b4f605125cff107aa656e2658f7aff());
 		if (playerHandler != null)
 		{
 			float resistChance;
@@ -207,17 +207,17 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			// chance entry, the chance defaults to 1, which means it always applies.
 			if (shieldBroken && playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(resistKey))
 			{
-				resistChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
+				resistChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1f);
 				if (playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(resistChanceKey))
 				{
-					resistChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[resistChanceKey])));
+					resistChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[resistChanceKey])));
 				}
 				// The roll is 0 to 99 against chance times 100. For example, a chance of 0.25
 				// succeeds on rolls 0 to 24. On success, health damage is cut by the resist
 				// fraction, so a resist of 0.4 turns 10 into 6.
-				if (!(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(resistChance) * 100f))
+				if (!(QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(resistChance) * 100f))
 				{
-					healthDamage = (int)((float)healthDamage * (1f - UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[resistKey]))));
+					healthDamage = (int)((float)healthDamage * (1f - UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[resistKey]))));
 					QUAREFEN_031b794e5dc605c6e37810771e02bd97cb6cbc85 = 129.75f;
 				}
 			}
@@ -236,16 +236,16 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		float healthRatioAfter = UnityBuiltins.parseFloat(newHealth) / UnityBuiltins.parseFloat(maxHealth);
 		QUAREFEN_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b = RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(attackerId));
 		QUAREFEN_abaedc35faf03c17b431f05201f46aae4fe49729 = (int)(QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa - QUAREFEN_c2b6fa042ec66e0f0c229e12ebb045c50f128c59);
-		QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(attackerId);
+		QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(attackerId);
 		QUAREFEN_2094a4d4b2ebde9fe4bf41be997bd560a099fdbf = 118;
 		int extraValue = 0;
-		string surviveKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+		string surviveKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
 		// The survive perk is rolled only on a killing hit. On success, health is set to exactly 1
 		// instead of 0, and the hit still counts toward attacker totals.
 		if (newHealth <= 0 && playerHandler != null && playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(surviveKey))
 		{
-			float surviveChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
-			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(surviveChance) * 100f)
+			float surviveChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(playerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[surviveKey])));
+			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(surviveChance) * 100f)
 			{
 				newHealth = 1;
 				QUAREFEN_2094a4d4b2ebde9fe4bf41be997bd560a099fdbf = (int)(4f - QUAREFEN_27e54964ee81a8ba115a78fab898423ac83c457c);
@@ -312,7 +312,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			QUAREFEN_0562c3672a2de3cd52e1c25136b94ea4d219e93f = 68.75f - QUAREFEN_0562c3672a2de3cd52e1c25136b94ea4d219e93f;
 			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
 			QUAREFEN_5b5659b930e9033d1487c46c866b44fcf557db99 = 136f;
-			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(true);
 			QUAREFEN_5f42b20e520d12bfafaa681cb1301dba41cac8f2 = -7.5f;
 			ForgetSearchedObjects();
 			QUAREFEN_251252a0a02574c6632ea2c40e9ab1525d9bd020 = (int)(QUAREFEN_813c25a13a37f76dbd940891dfe2d1c14a65718f - QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa);
@@ -347,7 +347,7 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowBars(false);
 			QUAREFEN_abaedc35faf03c17b431f05201f46aae4fe49729 = (int)(QUAREFEN_b907695ccf38e7c13e7f1514164f2365a575b169 - QUAREFEN_a8085fa212152b5156e0ff6e2722276809e67dcc);
 			// This stores the same 999999 value set by the early-out guard at the top.
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
 			QUAREFEN_3618c5d4798535961c6bc56ff30d47f4ab5edafa = (int)cwz;
 			QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
 			QUAREFEN_0a32cc0a78911c522946e303896e6a7065d135e4 = (int)cxa;
@@ -398,9 +398,9 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 			float shieldLost = UnityBuiltins.parseFloat(previousShield - UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a26c0acd4c688829bc43a7885940dd0fb05df495f())));
 			// Accumulates only while the guarded value is non-zero. Each hit adds health lost,
 			// shield lost and a flat 3; extraValue is always 0 here.
-			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) != 0f)
+			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) != 0f)
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLost + shieldLost + (float)extraValue + 3f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664) + healthLost + shieldLost + (float)extraValue + 3f);
 				QUAREFEN_14299564ad1c47e9e5dd400fed170140771837ce = (int)cxb;
 			}
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_8785fc6ddcdb15e8e37e490979c101bc84823f2a();

@@ -76,10 +76,10 @@ public partial class QUAREFEN_30ccdddf559adc5f28888afc234a7b10eb80e84c : MonoBeh
         QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 status = (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8) (this.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[i] as GameObject).GetComponent(typeof (QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8));
         // Only player number 0 is damaged, and only when the stored time is earlier than now;
         // storing the current time below blocks further hits until it passes.
-        if (status.playerNum == 0 && (double) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) < (double) Time.realtimeSinceStartup)
+        if (status.playerNum == 0 && (double) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) < (double) Time.realtimeSinceStartup)
         {
-          QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
-          QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + UnityBuiltins.parseFloat(this.explosionDamage / damageDivisor));
+          QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
+          QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + UnityBuiltins.parseFloat(this.explosionDamage / damageDivisor));
         }
       }
     }

@@ -329,7 +329,7 @@ public partial class QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65 : MonoBeh
             var bonus = Mathf.RoundToInt((QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_7a55858596c6322c9496b6e012161e0dd95d949c+10)*(UnityBuiltins.parseFloat(QUAREFEN_b0e12499895cccd1d088a7b0dc5560997debf5a0)*1f/6f));
             // Points are handed over before rushSize is cleared. Reversing the order would award
             // on an already-zeroed rush.
-            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(bonus);
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(bonus);
             QUAREFEN_2845b0ca7a85a48bec4df98af2b4725bebf49ea6+= QUAREFEN_650fe63bfe5c5f09df4ee6613b9d1f8df0599732;
             // Clearing here stops the same rush from being paid again on the next call.
             QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;

@@ -226,7 +226,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 activeCount += 1;
                 // Each live entry must carry the barricade component; a missing component fails
                 // the cast or lookup, and isBarricaded must map to exactly 1.
-                if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)(cableButtonSpots[index].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))))).isBarricaded) == 1))
+                if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored((((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)(cableButtonSpots[index].GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))))).isBarricaded) == 1))
                 {
                     QUAREFEN_359a1c068e714cdbe71e52326c9e17a7944d5fd6 = false;
                     QUAREFEN_24957d1a5d8298e914eeb5dab1ef3a36c2c54b03 = (QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 + QUAREFEN_fd1a0f865ea9469ac6a47e3a0a2faa0866af2a12);
@@ -341,7 +341,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
                 QUAREFEN_eb34a45c526cd645badbc4197cf9849ba2614567 = (int)finishValue;
                 QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
                 QUAREFEN_bcba6d928f073262539b310b6fa0b3c81be67b3c = 8;
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(((System.Object)(true)));
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(((System.Object)(true)));
                 QUAREFEN_ffdd9b6a5d19feb86d4bfcf16f33880c17deafea = (QUAREFEN_91a94768eaeff90a1fabbeb01364b8bb95cd0976 + QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319);
                 ForgetSearchedObjects();
                 QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = (8 + QUAREFEN_7dc0d380e991fd6b0ac1b5d996ad4fa96fab7c10);

@@ -14,7 +14,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		QUAREFEN_66ffa384c89fd05842b472f0b191fcb1bcffafce = 55 - QUAREFEN_e4b522376d6a5d0922c7246ff1e0642312b76674;
 		if (playerIsDead == 1 || QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 == 1 || QUAREFEN_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 0) {
 			if (playerNum == 0) {
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
 				return;
 			}
 		}
@@ -113,13 +113,13 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		
 		if (!(amount >= 1f)) amount = 1f;
 		
-		string augmentKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7a2ae0f733f880af0564d96e95de20800f3ada37f());
+		string augmentKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7a2ae0f733f880af0564d96e95de20800f3ada37f());
 		//augment handling
 		if (powerHandler && powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(augmentKey) && startShield > 0) {
 			// This augment needs a nonzero shield to trigger. The stored chance is a fraction, so
 			// 0.25 means Rand(0,99) < 25, about a 25% chance. On success the whole hit drops to 1.
-			float augmentChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[augmentKey])));
-			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(augmentChance) * 100) amount = 1f;
+			float augmentChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[augmentKey])));
+			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(augmentChance) * 100) amount = 1f;
 		}
 		
 		QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_2bef095da17a423882661802270e232cfff5118c();
@@ -176,18 +176,18 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		
 		int damage = UnityScript.Lang.UnityBuiltins.parseInt(scaledDamage);
 		
-		string reductionChanceKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1726b7147a07e0df3ad1061aa961442a77bd2462f());
-		string reductionKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c2e01904f51b4f605125cff107aa656e2658f7aff());
+		string reductionChanceKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_1726b7147a07e0df3ad1061aa961442a77bd2462f());
+		string reductionKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c2e01904f51b4f605125cff107aa656e2658f7aff());
 		
 		if (powerHandler) {
 			// The reduction augment only rolls on the hit that broke the shield. Without the
 			// separate chance entry, the chance is 1, so it always applies. A reduction value of
 			// 0.3 cuts damage to 70%, truncated.
 			if (shieldBroken && powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reductionKey)) { 
-				float reductionChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
-				if (powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reductionChanceKey)) reductionChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionChanceKey])));
-				if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reductionChance) * 100) {
-					damage = (int)(damage * (1-UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))) );
+				float reductionChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1f);
+				if (powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reductionChanceKey)) reductionChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionChanceKey])));
+				if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(reductionChance) * 100) {
+					damage = (int)(damage * (1-UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reductionKey]))) );
 					QUAREFEN_1f1d317f41db573e405ea2021e1f0814900dfd82 = QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 - QUAREFEN_6b9f64f313401e1d6fc06cd526127da31fdee540;
 				}
 			}
@@ -206,16 +206,16 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		float hpRatioAfter = (UnityScript.Lang.UnityBuiltins.parseFloat(newHp)/UnityScript.Lang.UnityBuiltins.parseFloat(maxHp));
 			QUAREFEN_1b6bfa2eff5e380412dd97747a95ef46b20b5b2b = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(attackerId));
 			QUAREFEN_66ffa384c89fd05842b472f0b191fcb1bcffafce = -28f;
-				QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(attackerId);
+				QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(attackerId);
 			QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = -4.5f;
 			
 		int extra = 0;
-		string reviveKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
+		string reviveKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
 		// The revive can trigger only while its flag is unset. A successful revive sets the flag
 		// and leaves the player at 1 HP, so it works once until something clears the flag.
 		if (newHp <= 0 && powerHandler && powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reviveKey) && !QUAREFEN_1b93463e3c89cc2589d83cb336863304d509e712) {
-			float reviveChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reviveKey])));
-			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reviveChance) * 100) {
+			float reviveChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reviveKey])));
+			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(reviveChance) * 100) {
 				QUAREFEN_1b93463e3c89cc2589d83cb336863304d509e712 = true;
 				QUAREFEN_53d39c67b727cb2e945515c1cf6c04cf7e87adbe = 144;
 				newHp = 1;
@@ -271,7 +271,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 				// calls keep their current order.
 				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
 				QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 = 98-QUAREFEN_3e7aa3964c4804d2792cefa84d1bc3e60767a2f5;
-				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(true);
 				QUAREFEN_46c63fd822316e07786ed20bc913e2f1f1763324 = 54;
 				ForgetSearchedObjects();
 				QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 = 59;
@@ -302,7 +302,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 				}
 		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowBars(false);
 	QUAREFEN_480f91ed944d8e5578231b193ea3730ea1cfcd15 = 2f;
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
 			QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d = (int)(18.75f+QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb);
 			QUAREFEN_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
 			
@@ -345,8 +345,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 			// The accumulated total grows only while the other field on the same object is
 			// nonzero. Each hit adds the HP lost, the shield lost, the extra amount (always 0
 			// here) and a flat 3.
-			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) != 0) {
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664)+hpLost+shieldLost+extra+3f);
+			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) != 0) {
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664)+hpLost+shieldLost+extra+3f);
 			    QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 = 74;
 			}
 			QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_8785fc6ddcdb15e8e37e490979c101bc84823f2a();

@@ -345,7 +345,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// </summary>
     public static float QUAREFEN_717b3bfabaaab14f7fbeb31c97a91ee9ee263ae6()
     {
-        return UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9));
+        return UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9));
     }
 }
 

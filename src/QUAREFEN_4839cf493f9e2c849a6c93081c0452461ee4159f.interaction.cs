@@ -27,7 +27,7 @@ public static void QUAREFEN_b1df6f599ffffdad92b220c81c150c92548423c7 () {
 	// the timer is not reset.
 	if (!((UnityEngine.Object) QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0])) return ;; 
 	Vector3 _8_player_position = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0].transform.position; 
-	List<QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> _9_elevator_spots = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_9c3e0ffdefc9d908fa18714e66e1857a96207605(); 
+	List<QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> _9_elevator_spots = SpotRegistry.QUAREFEN_9c3e0ffdefc9d908fa18714e66e1857a96207605(); 
 	QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 _10_e_button_spot_script ;
 	Vector3 _11_temp_pos ;
 	float _12_temp_distance ;
@@ -57,7 +57,7 @@ public static void QUAREFEN_b1df6f599ffffdad92b220c81c150c92548423c7 () {
 		_7_smallestDistance = _12_temp_distance ;
 		QUAREFEN_ce3cf729ceb01f1dfe31c1e953d21d581a5acdbb = 25.25f;
 	}
-	List<QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> _16_cable_spots = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_263fd7efd7a947915247d4d1472a8fcf11d10c26(); 
+	List<QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2> _16_cable_spots = SpotRegistry.QUAREFEN_263fd7efd7a947915247d4d1472a8fcf11d10c26(); 
 	QUAREFEN_a95d51a7fa5687f74bb4ae9f245882b3cb3698f2 _17_cable_button_spot_script ;
 	IEnumerator _18_cable_enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(_16_cable_spots);
 	while (_18_cable_enumerator.MoveNext()) {
@@ -79,7 +79,7 @@ public static void QUAREFEN_b1df6f599ffffdad92b220c81c150c92548423c7 () {
 		_7_smallestDistance = _12_temp_distance ;
 		QUAREFEN_ccf20c01dd224531bfb6a08305b281c166cc7b28 = -6;
 	}
-	List<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884> _21_barricade_spots = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a(); 
+	List<QUAREFEN_935cd2840b857320c2a573d726f20432c322b884> _21_barricade_spots = SpotRegistry.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a(); 
 	QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 _22_barricade_button_spot_script ;
 	IEnumerator _23_barricade_enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(_21_barricade_spots);
 	while (_23_barricade_enumerator.MoveNext()) {
@@ -89,7 +89,7 @@ public static void QUAREFEN_b1df6f599ffffdad92b220c81c150c92548423c7 () {
 		_22_barricade_button_spot_script = (QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)_24_current_barricade;
 		// Only spots whose isBarricaded value converts to something other than 1 can be chosen, so
 		// spots that are already barricaded are never offered.
-		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(_22_barricade_button_spot_script.isBarricaded) != 1) {
+		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(_22_barricade_button_spot_script.isBarricaded) != 1) {
 			_11_temp_pos = _22_barricade_button_spot_script.transform.position;
 			UnityScript.Lang.UnityRuntimeServices.Update(_23_barricade_enumerator, (object)_22_barricade_button_spot_script);
 			_12_temp_distance = (Mathf.Abs(_11_temp_pos.x - _8_player_position.x)) + (Mathf.Abs(_11_temp_pos.z - _8_player_position.z));

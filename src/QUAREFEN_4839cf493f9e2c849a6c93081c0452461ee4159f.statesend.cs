@@ -31,7 +31,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         float seedL = -(float)(14 * 7) + 94.5f;
         // While either condition holds, a call whose active argument equals false does nothing at
         // all, and that includes the cleanup at the end. Calls with active true pass through.
-        if (playerIsDead == (3 - 2) || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c ))
+        if (playerIsDead == (3 - 2) || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c ))
         {
             {
                 // The Boo equality operator compares the boxed argument with false, so a null or
@@ -73,7 +73,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     {
                         QUAREFEN_751cefe433604f47779dc0033f9c12f56787791c = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f())));
 
-                        QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
+                        QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
                     }
                     int flagValue = 0;
 
@@ -84,7 +84,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         flagValue = 3 - 2;
                     }
 
-                    string valueText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_25d8fd3ea040852ea919b740bcc539857be5cc23 ).ToString();
+                    string valueText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_25d8fd3ea040852ea919b740bcc539857be5cc23 ).ToString();
                     string target = string.Empty;
 
                     {
@@ -162,7 +162,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     // The fallback applies only when neither map produced a target.
                     if(target.Length == (3 - 3) && QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 <= (5 - 5))
                     {
-                        target = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 );
+                        target = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 );
 
                         // Both random bounds are loaded from stored data once. A negative value
                         // marks a bound as not yet loaded.
@@ -185,7 +185,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         }
                         // With this aim setting equal to 1 and the state flag on, the countdown is
                         // forced to 0. The fallback is then reused on every send.
-                        if(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wArenaAimLock) == (2 - 1) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                        if(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wArenaAimLock) == (2 - 1) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                         {
                             QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 = 12 - 12;
                         }
@@ -196,35 +196,35 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 
                     QUAREFEN_33d31b9394349c657f8d1f198473fa7e3ce1d801 = 53.75f - QUAREFEN_d807915977a394f7c56d8e6619b268dbffc8c2d8;
                     // The target is remembered so the next fallback can reuse it.
-                    QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(target);
+                    QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(target);
                     QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = (int)seedL;
                     stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e61358d6397c3390fde03fa1d57bb0285c9b7bff()] = QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_d81ddeea0bc0c4154849c3d7b4b8558d5927bda1;
                     QUAREFEN_d807915977a394f7c56d8e6619b268dbffc8c2d8 = (int)seedB;
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_69f48092922133ca2370246039efe74dd26de072 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_69f48092922133ca2370246039efe74dd26de072 );
                     QUAREFEN_e34f68402f7cff9a3ceb7dc3b26f17d288205f49 = QUAREFEN_cb5175e01b0b91d63f7a5b4d76e8eca6c348227e - QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84;
                     // The multiplier works out to 7*17-109 = 10 and the result is rounded to an
                     // int. For example, 0.37 becomes 3.7 and then 4. A half value such as 0.25
                     // gives 2.5, which Mathf.RoundToInt rounds to the even number 2.
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 )*(7 * 17f - 109f));
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 )*(7 * 17f - 109f));
                     QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208 = (int)(QUAREFEN_a8dc3b7b28c6c33c2166e9bc5b7f5ae788aa7525 - QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41);
                     // This multiplier also works out to 2*2+6 = 10, with the same rounding.
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 )*(2 * 2f + 6f));
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 )*(2 * 2f + 6f));
                     QUAREFEN_cb5175e01b0b91d63f7a5b4d76e8eca6c348227e = (int)seedC;
                     stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f5458f0196fa3e76957af2af9534904d9100c3cf()] = valueText;
                     QUAREFEN_8d48539d4c65eb3ed379b81868064ec3bf2e1895 =       65 - QUAREFEN_c084cc60ecfcb1a55526faf2ecdcfa52b293fcce;
                     stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = target;
                     QUAREFEN_ed3ddb581a91a8c249fae1e1a27be96ca5dd0cf3 = (int)(19 + QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da);
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b );
                     QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d = (int)(QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21 - QUAREFEN_7a3e21631d8a4326888212ac065a385238fbae41);
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7 );
                     QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = (int)(13 + 166f);
                     stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = flagValue;
                     QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432 = (int)seedD;
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b );
                     QUAREFEN_ed3ddb581a91a8c249fae1e1a27be96ca5dd0cf3        =    54 - QUAREFEN_77316b793de98ece393a846cab09fd56fc40c19a;
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2 );
                     QUAREFEN_dea35510dde15deea41b2bb4faa1c535c8986476 = (int)(QUAREFEN_ccf20c01dd224531bfb6a08305b281c166cc7b28 - QUAREFEN_3e7aa3964c4804d2792cefa84d1bc3e60767a2f5);
-                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466 );
+                    stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466 );
                     QUAREFEN_21251fdb915267a1aa522227a3fc20e46e6a8898 = (int)seedE;
 
                     // The active argument is converted to 1 or 0 for the message. Only the active
@@ -235,7 +235,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                         stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = 1;
 
                         QUAREFEN_77316b793de98ece393a846cab09fd56fc40c19a = (int)(50.5f + QUAREFEN_8b0378a82c9880c94b21be430e3f124e4d7a6cdf);
-                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 );
+                        stateMessage[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0 );
                         QUAREFEN_480f91ed944d8e5578231b193ea3730ea1cfcd15 = 36 - QUAREFEN_7754cfa0b6dd9de903545bb36273d5de53aef208;
                     }
                     else
@@ -271,11 +271,11 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
                     
                     QUAREFEN_e623a16b961dcfdbe4ac862259ebf14bac4b93d3 = (int)(35 - QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84);
                     // This entry uses a literal string key, unlike the computed keys around it.
-                    stateMessage["QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 );
+                    stateMessage["QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 );
                     QUAREFEN_8058c4f45992cfa7e66c01e1c61c668d414ff2fa = (int)(QUAREFEN_46c63fd822316e07786ed20bc913e2f1f1763324 - QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21);
                     // The value is reset to 0 right after it is copied into the message, so each
                     // accumulated amount is sent only once.
-                    DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( 0 );
+                    DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( 0 );
                     QUAREFEN_ad7595e0381a3e23cc68330df1c9d8e913a13b5f = (int)(7 * 8 + 2f - QUAREFEN_bfcb310fb4cb802cabc7c15b6b458fb1e6225995);
 
                     // Team fields are filled only when the state flag is off. Otherwise they are
@@ -437,7 +437,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         QUAREFEN_af1d8349e7821d6760958d195f5c26d90e960add = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(16 - 16));
         QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da - QUAREFEN_ad7595e0381a3e23cc68330df1c9d8e913a13b5f;
         // This value is reset to 0 so each send starts from zero.
-        QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(8 - 8);
+        QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(8 - 8);
         QUAREFEN_cf60716efb6abfdfffe0359073bf4df83219399f = -(10 + 0.75f);
     }
 }

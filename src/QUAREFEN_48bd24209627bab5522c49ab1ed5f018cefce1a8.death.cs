@@ -128,8 +128,8 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 
             // Loot is allowed when the kill participation reaches the individual threshold, or
             // when the other value is not below its limit. Either one is enough.
-            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) < QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3))
-                if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, killInfo) && (UnityEngine.Object) corpse)
+            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) < QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3))
+                if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.MayLeaveLoot(999, killInfo) && (UnityEngine.Object) corpse)
                     corpse.QUAREFEN_603d6f163c660ca4528011007880b6fd3483be1e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bae18b8e52cfa4b83688c3746254b83fc71b907af(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d2a0a8b8528ac5bca88c6dcda241ae261a40b09f()));
 
             // The corpse gets its own source, so its death sound plays from the corpse object
@@ -164,7 +164,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 
         // Called while the live body is still active, before it is hidden on the next lines, with
         // both bodies available.
-        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_35031a17f540bfefb4aaeb06846dadfab28a15c2(liveBody, dead);
+        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.CopyPoseToDeadBody(liveBody, dead);
         QUAREFEN_faef42191f394c248d988ddf4b4ec88a8766fd70 = (15 - QUAREFEN_88c841ec548ce0290d643bd3fc6e87ed97b5b920);
         // Hidden rather than destroyed, so the live body object stays in the scene.
         liveBody.gameObject.SetActive(false);
@@ -183,7 +183,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
             // matching gun type, a shot time of at least 50, a non-null array, and an entry at the
             // shooter's current index that differs from the tested value. Null checks come first,
             // so the indexing never sees a null array.
-            if ((UnityEngine.Object) shooter != (UnityEngine.Object)null && (UnityEngine.Object) shooter.gNozz != (UnityEngine.Object)null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
+            if ((UnityEngine.Object) shooter != (UnityEngine.Object)null && (UnityEngine.Object) shooter.gNozz != (UnityEngine.Object)null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(shooter.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
             {
                 // Local forward (0,0,1) of the nozzle, turned into world space, is the direction
                 // the shot travelled.
@@ -220,7 +220,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
         QUAREFEN_3b82d4b195dab8014fc4a5ec37b96c647c313285 = 128f;
         // Marks this player number in the shared table; the index must be within the table's
         // bounds or this throws.
-        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
+        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead[playerNum] = true;
         QUAREFEN_f17d82dd2a8f26cc75664b7f5ec3dfafc73e6f78 = ((int) (QUAREFEN_1b328105a0be7aa69259cb0e510e8242b1de0ec4 + QUAREFEN_3a27cf4d4607062302410e64102545d1ff81b6dd));
 
         // The same parsed value is recorded per player as a 64-bit number next to the flag above.

@@ -71,7 +71,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 				
 				// Keys and values are trimmed before they are stored. A repeated key overwrites
 				// the earlier value, so the last one wins.
-				QUAREFEN_06440ac965a0c09ea32e46729f5605bc186f9c84 [ QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989 ( pair [ 0 ].Trim (  ) ) ] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989 ( pair [ 1 ].Trim (  ) );
+				QUAREFEN_06440ac965a0c09ea32e46729f5605bc186f9c84 [ QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored ( pair [ 0 ].Trim (  ) ) ] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored ( pair [ 1 ].Trim (  ) );
 				QUAREFEN_8eee274c2aa9cbc422337d66d7ea4a41aea75a27 = (int) ( loopValue );
 			}
 			

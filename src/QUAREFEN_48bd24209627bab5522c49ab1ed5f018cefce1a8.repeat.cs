@@ -230,11 +230,11 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 					// Loot is considered when this character's kill participation reaches the
 					// individual threshold, or when the other value is not below its own limit;
 					// either one is enough.
-					if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) < QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3))
+					if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) < QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3))
 					{
 						// The drop also needs the check with 999 to pass and a ragdoll component
 						// present to carry the item.
-						if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, lootInfo) && (UnityEngine.Object)ragdollComponent != (UnityEngine.Object)null)
+						if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.MayLeaveLoot(999, lootInfo) && (UnityEngine.Object)ragdollComponent != (UnityEngine.Object)null)
 						{
 							ragdollComponent.QUAREFEN_603d6f163c660ca4528011007880b6fd3483be1e((object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bae18b8e52cfa4b83688c3746254b83fc71b907af(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d2a0a8b8528ac5bca88c6dcda241ae261a40b09f()));
 						}
@@ -263,7 +263,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 				}
 				// This runs before the original body is hidden, so it still sees the body's active
 				// state when pairing it with the ragdoll.
-				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_35031a17f540bfefb4aaeb06846dadfab28a15c2(mainBody, ragdoll);
+				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.CopyPoseToDeadBody(mainBody, ragdoll);
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_faef42191f394c248d988ddf4b4ec88a8766fd70 = (float)((15 - QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_88c841ec548ce0290d643bd3fc6e87ed97b5b920));
 				((UnityEngine.Component)mainBody).gameObject.SetActive(false);
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_faef42191f394c248d988ddf4b4ec88a8766fd70 = (float)((26 - QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_1e92026e8683b04c52883e139393bfd3d57f363c));
@@ -285,8 +285,8 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 					if ((UnityEngine.Object)shooter != (UnityEngine.Object)null
 						&& (UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null
 						&& QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9
-						&& QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f()
-						&& !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) < 50f)
+						&& QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f()
+						&& !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(shooter.wShotTime) < 50f)
 						&& !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object)null)
 						&& shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
 					{
@@ -327,7 +327,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : UnityEn
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_3b82d4b195dab8014fc4a5ec37b96c647c313285 = (float)((128));
 				// The shared tables are indexed by playerNum, so playerNum must be a valid index
 				// into both.
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead[owner.playerNum] = true;
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_f17d82dd2a8f26cc75664b7f5ec3dfafc73e6f78 = (int)((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_1b328105a0be7aa69259cb0e510e8242b1de0ec4 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_3a27cf4d4607062302410e64102545d1ff81b6dd));
 				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
 				QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_1e92026e8683b04c52883e139393bfd3d57f363c = (93 + QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8.QUAREFEN_bf006b067df5e67993df4a8d8ef60df753d4b9a1);

@@ -137,14 +137,14 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
             // The stored main-player position is only rewritten when either axis differs from the
             // live transform. A player standing still therefore causes no writes to the shared
             // fields or to positionTracker.
-            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) != (double)base.gameObject.transform.position.x || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != (double)base.gameObject.transform.position.z)
+            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) != (double)base.gameObject.transform.position.x || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != (double)base.gameObject.transform.position.z)
             {
                 object boxedX = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(base.gameObject.transform.position.x);
                 QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_68f0060ba8a373c7ac7922e3058029c6deef906c = RuntimeServices.UnboxSingle(boxedX);
                 object boxedZ = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(base.gameObject.transform.position.z);
                 QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 = RuntimeServices.UnboxSingle(boxedZ);
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(base.gameObject.transform.position.x);
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(base.gameObject.transform.position.z);
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(base.gameObject.transform.position.x);
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(base.gameObject.transform.position.z);
                 // Other systems read the main player's position through these dynamically set
                 // properties. Property names are looked up at runtime, so renaming them on
                 // positionTracker's type breaks this silently.

@@ -77,7 +77,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_f20296af55aad208d1cf2bb253a44b7bc105df78 = true;
 			// Converted stored values are compared with the live position so the publishing below
 			// runs only on frames where x or z actually changed.
-			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) != this.gameObject.transform.position.x || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != this.gameObject.transform.position.z)
+			if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) != this.gameObject.transform.position.x || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != this.gameObject.transform.position.z)
 			{
 				// The x and z are passed through a conversion and unboxed to float before being
 				// stored; the stored form is not the raw transform value.
@@ -86,9 +86,9 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 				this.QUAREFEN_303da4749cb9737aa8ada923a54a16bf4eda065c = 26.25f;
 				// The comparison values are refreshed with the same conversion that is read back
 				// above, so the next frame compares like with like.
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.x);
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(this.gameObject.transform.position.x);
 				this.QUAREFEN_3753362430e26ae00a6083bd7f947a2cf4b0e369 = (int)firstValue;
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(this.gameObject.transform.position.z);
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(this.gameObject.transform.position.z);
 				this.QUAREFEN_26cd656edae9cdbfa9049abf3663cb9e7a3795fe = this.QUAREFEN_207b141d7daaa6134afa66383038386375878b9a + this.QUAREFEN_2c5e11ac0b3b0b56cb47626e743708792c8acacf;
 				// Set by name through the Boo runtime, so renaming mainPlayerX or mainPlayerZ on
 				// the target breaks this without a compile error.
@@ -146,7 +146,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 		{
 			if (this.playerNum == 0)
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
 			}
 			this.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
 		}
@@ -264,7 +264,7 @@ public partial class QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8 : QUAREFE
 		{
 			if (this.playerNum == 0)
 			{
-				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+				QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
 			}
 			this.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
 		}

@@ -105,23 +105,23 @@ public partial class QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938 : QUAREFE
                             // Timing and total damage are recorded only once the stored time is no
                             // longer ahead of the real clock. Stored values are read and written
                             // through the paired conversion calls, never assigned raw.
-                            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
+                            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
                             {
-                                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
                                 QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal =
-                                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) +
+                                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) +
                                      QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6);
                             }
                             // Effects are applied only when the weapon's effect value is above
                             // zero.
-                            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.QUAREFEN_a8e782eb920ef911c5a05d18bc27c34760369ce8()) <= 0))
+                            if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.QUAREFEN_a8e782eb920ef911c5a05d18bc27c34760369ce8()) <= 0))
                             {
                                 target.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a()
                                     .QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(
-                                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.QUAREFEN_a8e782eb920ef911c5a05d18bc27c34760369ce8()), 1f);
+                                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.QUAREFEN_a8e782eb920ef911c5a05d18bc27c34760369ce8()), 1f);
                                 target.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a()
                                     .QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(
-                                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.QUAREFEN_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9()), 0);
+                                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_bdf2a7cac94a2ad5fa17ec201b865212c7ad850a.QUAREFEN_657df44bd8db0d7571f4f8cf9cd06e20ac44b6a9()), 0);
                                 target.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951()
                                     .QUAREFEN_f2ca37eeeb916514e6a97c0ce88d661826eeb178(target.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
                                 target.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951()

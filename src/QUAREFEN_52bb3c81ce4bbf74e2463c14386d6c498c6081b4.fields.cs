@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
 // The rest of QUAREFEN_52bb3c81..., the encoded-value store (only its filler methods were in the
-// project). Numbers are kept encoded: QUAREFEN_22db18c6... turns a value into its stored form and
-// QUAREFEN_14a1e647... turns it back, exactly (the bits of the mantissa are flipped with the key,
+// project). Numbers are kept encoded: EncodeStored turns a value into its stored form and
+// DecodeStored turns it back, exactly (the bits of the mantissa are flipped with the key,
 // so sign and magnitude class stay and the round trip loses nothing). Named values are kept in a
 // table with a check digest each; QUAREFEN_0507f08d... (also called by name through the runtime)
 // writes one, CommitStoredValues commits them through PlayerPrefs, ReadStoredText reads one,
@@ -23,7 +23,7 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	// Shared encoded values read and written by the game's parts.
 	public static float encodedLastHitTime;
 	public static float encodedDamageTotal;
-	public static float QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb;
+	public static float encodedCritCount;
 	public static float QUAREFEN_a4dbc5c031c3a442bea72766035c231aa4feb664;
 	public static float QUAREFEN_d1fe2ff6ee19d91e9d0fcc7377d2c6dc1fd6e5ca;
 	public static float QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1;
@@ -53,49 +53,49 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static float QUAREFEN_e37ba1c61fb46c35a1f7deb84161115bfe4de89d;
 	public static float QUAREFEN_96c449976aec9da6b60a8b452dc6dbcd95a698df;
 
-	public static float QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(float value)
+	public static float EncodeStored(float value)
 	{
 		return System.BitConverter.Int32BitsToSingle(System.BitConverter.SingleToInt32Bits(value) ^ MantissaKey);
 	}
 
-	public static float QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(float value)
+	public static float DecodeStored(float value)
 	{
 		return System.BitConverter.Int32BitsToSingle(System.BitConverter.SingleToInt32Bits(value) ^ MantissaKey);
 	}
 
 	// Whole numbers: the bits are flipped with the key, so the round trip is exact.
-	public static int QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(int value)
+	public static int EncodeStored(int value)
 	{
 		return value ^ MantissaKey;
 	}
 
-	public static int QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(int value)
+	public static int DecodeStored(int value)
 	{
 		return value ^ MantissaKey;
 	}
 
-	public static long QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(long value)
+	public static long EncodeStored(long value)
 	{
 		return value ^ MantissaKey;
 	}
 
-	public static long QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(long value)
+	public static long DecodeStored(long value)
 	{
 		return value ^ MantissaKey;
 	}
 
 	// A truth value has no other form to be kept in; it is stored as it is.
-	public static bool QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(bool value)
+	public static bool EncodeStored(bool value)
 	{
 		return value;
 	}
 
-	public static bool QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(bool value)
+	public static bool DecodeStored(bool value)
 	{
 		return value;
 	}
 
-	public static string QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(string value)
+	public static string EncodeStored(string value)
 	{
 		if (value == null) return null;
 		char[] chars = value.ToCharArray();
@@ -103,15 +103,15 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 		return new string(chars);
 	}
 
-	public static string QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(string value)
+	public static string DecodeStored(string value)
 	{
-		return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+		return EncodeStored(value);
 	}
 
 	// Reads an encoded coordinate of the shared position tables.
 	public static float QUAREFEN_f735d529243c248a43eb79c5d9014148842e652c(float value)
 	{
-		return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value);
+		return DecodeStored(value);
 	}
 
 	private static int Digest(object value)
@@ -167,7 +167,7 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	}
 
 	// Checks every named value against its digest; a value changed behind the store is reported.
-	public static void QUAREFEN_dae4b3449728c46dfabe64858b4e7572ccebc4ab()
+	public static void VerifyStoredValues()
 	{
 		foreach (KeyValuePair<string, object> entry in new List<KeyValuePair<string, object>>(storedValues))
 		{
@@ -181,17 +181,17 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 
 	public static void QUAREFEN_923538d26ae34a49b96e458566445494b6aae1ab()
 	{
-		QUAREFEN_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+		VerifyStoredValues();
 	}
 
 	public static void QUAREFEN_2bef095da17a423882661802270e232cfff5118c()
 	{
-		QUAREFEN_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+		VerifyStoredValues();
 	}
 
 	public static void QUAREFEN_0c431cdf6574ce2584d2df554b7d06f9be6ccfab()
 	{
-		QUAREFEN_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+		VerifyStoredValues();
 	}
 
 	// Sets a guard slot: a known value is kept both plain and encoded.
@@ -199,14 +199,14 @@ public partial class QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	{
 		slot = slot % guardSlots.Length;
 		guardPlain[slot] = slot * 7 + 3;
-		guardSlots[slot] = QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(guardPlain[slot]);
+		guardSlots[slot] = EncodeStored(guardPlain[slot]);
 	}
 
 	// Checks a guard slot: its encoded value must still decode to the plain one.
 	public static void QUAREFEN_b03117a7977db9d241988cbe3177fc41b22a3adc(int slot)
 	{
 		slot = slot % guardSlots.Length;
-		if (QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(guardSlots[slot]) != guardPlain[slot])
+		if (DecodeStored(guardSlots[slot]) != guardPlain[slot])
 		{
 			ReportTampering(slot.ToString(), guardSlots[slot]);
 		}

@@ -68,7 +68,7 @@ public class QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
             // Base64 of an empty string, which is also empty.
             if ((entry.Value == 1)) continue;
             if ((builder.Length > 0)) builder.Append("^");
-            builder.Append(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(entry.Key));
+            builder.Append(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(entry.Key));
         }
         return self.EncodeBase64(builder.ToString());
     }
@@ -395,7 +395,7 @@ public class QUAREFEN_532d144673031f91b5aef15edfdc8982eb51abcd : MonoBehaviour {
                 }
                 // New entries start at 0 (not acknowledged). An existing state is never reset
                 // here.
-                if (!assemblyStates.ContainsKey(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(assemblyKey))) assemblyStates[QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(assemblyKey)] = 0;
+                if (!assemblyStates.ContainsKey(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(assemblyKey))) assemblyStates[QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(assemblyKey)] = 0;
             }
         }
     }

@@ -48,9 +48,9 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         // Loads the per-enemy value from the unique attributes dictionary only while the stored
         // value is still zero, so the parse runs once. parseInt turns the string attribute into a
         // number before it is stored.
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (bool)((Object)QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()))
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (bool)((Object)QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()))
         {
-            QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(global::UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()]));
+            QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(global::UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()]));
             QUAREFEN_fc6a97800294562823a1b1fdceb299bb1d74f927 = 24;
         }
 
@@ -60,7 +60,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         // Bails out when an attack is already running or the stored damage is not above zero. The
         // busy flag is tested before it is set just below, which keeps two copies of this
         // coroutine from overlapping.
-        if (QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))
+        if (QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))
         {
             QUAREFEN_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
             yield break;
@@ -81,7 +81,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         // If the stored target key no longer matches the current target's name, the attack is
         // dropped. The busy flag is cleared here because the normal cleanup at the end is never
         // reached on this path.
-        if ((Object)targetPlayer != (Object)null && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name))
+        if ((Object)targetPlayer != (Object)null && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name))
         {
             QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             QUAREFEN_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
@@ -115,9 +115,9 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         // A non-zero attribute value switches to a fixed sequence that ignores the random pick.
         // The counter goes up before the switch, so the first attack uses case 1. Any value above
         // 3 falls through to the same clip as case 1.
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
         {
-            QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
+            QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
             QUAREFEN_75b96496422b507f3cd521e36b9bcae99398d5c2 = QUAREFEN_2e1f106ba082582a5fa07ea72a5886d35c7f4a4a + QUAREFEN_2597c4d70dab20ccb8c820ca0c41eb0fe2612ffa;
             int a = QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2;
             if (a == 1)
@@ -143,13 +143,13 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 
             // Wraps the counter back to zero once it reaches the configured count. For example,
             // with a value of 3 the order runs 1, 2, 3 and then starts again at 1.
-            if (QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13))
+            if (QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13))
             {
                 QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
                 QUAREFEN_364d7249499c2e3f2abb09ea27edb814b7acf268 = (int)(66.75f - QUAREFEN_b843f8c85cf18ea5f54461c9fa207f88eb99e0b4);
             }
 
-            QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2);
+            QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2);
             QUAREFEN_7476a431b3463999e4f448ba0062ed2f5f6d9f7b = -8.25f;
         }
 
@@ -224,7 +224,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
             {
                 yield return (object)new WaitForSeconds(waitTime * 0.15f);
                 QUAREFEN_75463dc962e2ea6f2082faf74a7f7e7c53bc49b3 = (int)(QUAREFEN_364d7249499c2e3f2abb09ea27edb814b7acf268 + QUAREFEN_ffa787763572ce01be041122a4673e88cab8280e);
-                if ((bool)((Object)targetPlayer) && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && this.gameObject.activeSelf && !(alpha < 1f))
+                if ((bool)((Object)targetPlayer) && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && this.gameObject.activeSelf && !(alpha < 1f))
                 {
                     float hitDistance = 9999f;
                     float targetDistance = 9999f;
@@ -300,7 +300,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         {
             // The main hit repeats the target, flag and fade checks after the wait, because the
             // target may have changed or faded out while the animation played.
-            if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && this.gameObject.activeSelf && !(alpha < 1f))
+            if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && this.gameObject.activeSelf && !(alpha < 1f))
             {
                 passCount++;
                 QUAREFEN_fb3a4042df37c2697e1cf624b6bc77329525f616 = (int)cww;
@@ -341,11 +341,11 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                         // For player 0, the running total is updated at most once per stored
                         // timestamp. The stamp is moved to the current real time before the damage
                         // is added, so any repeat within the same instant is skipped.
-                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
+                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
                         {
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
                             QUAREFEN_3c423e12a51045a115b6ef04a53c3fde34141b03 = (int)cwx;
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
                             QUAREFEN_e2cfafa1b9a298868aad041c56039f4241f2d952 = (int)cwy;
                         }
 
@@ -359,10 +359,10 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 
                         // Both status calls and the two follow-up calls run only when the stored
                         // value is above zero.
-                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c) <= 0))
+                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c) <= 0))
                         {
-                            hitPlayer.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c), (float)0);
-                            hitPlayer.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1f);
+                            hitPlayer.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c), (float)0);
+                            hitPlayer.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1f);
                             QUAREFEN_75b96496422b507f3cd521e36b9bcae99398d5c2 = (int)cwz;
                             hitPlayer.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951().QUAREFEN_f2ca37eeeb916514e6a97c0ce88d661826eeb178(hitPlayer.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
                             QUAREFEN_3c423e12a51045a115b6ef04a53c3fde34141b03 = (int)cxa;
@@ -376,7 +376,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                     // The main damage call uses the stored damage value. Just before it, a field
                     // on the player is reset to 0, and the later `< 4` check reads that same
                     // field.
-                    hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+                    hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
                     QUAREFEN_f3252db174e5b1af90d2607719fc14825a655308 = 10 + QUAREFEN_55a23314f2f7b70f8d2614f9cad63dc31c5914f3;
                     // The siren lands three more hits at 30%, 3% and 24% of the wait. Before each
                     // one it checks the target key, the flag, whether the object is active and the
@@ -386,31 +386,31 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                         didMultiHit = true;
                         yield return (object)new WaitForSeconds(waitTime * 0.3f);
                         QUAREFEN_ffa787763572ce01be041122a4673e88cab8280e = 21.25f;
-                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
+                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
                         {
                             hitPlayer.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             QUAREFEN_fc6a97800294562823a1b1fdceb299bb1d74f927 = QUAREFEN_daf2dd2fe17d9683a63c60a9784af733ab1b4900 + QUAREFEN_00b767a9eb7a824bda4a6aeb576ee6ded21353ed;
-                            hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+                            hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
                             QUAREFEN_7476a431b3463999e4f448ba0062ed2f5f6d9f7b = 131.75f;
                         }
 
                         yield return (object)new WaitForSeconds(waitTime * 0.03f);
                         QUAREFEN_958fb61adcaea416e53e58ac2c3d2577ccf692bb = (int)cxc;
-                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
+                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
                         {
                             hitPlayer.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             QUAREFEN_fc6a97800294562823a1b1fdceb299bb1d74f927 = 50;
-                            hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+                            hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
                             QUAREFEN_a01296a19f7e691a9e055eb45e100ee937981149 = 85.75f + QUAREFEN_55a23314f2f7b70f8d2614f9cad63dc31c5914f3;
                         }
 
                         yield return (object)new WaitForSeconds(waitTime * 0.24f);
                         QUAREFEN_e56c094b3a2d04efd9b10edbc0ef58b27679d006 = 29f;
-                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
+                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
                         {
                             hitPlayer.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             QUAREFEN_55a23314f2f7b70f8d2614f9cad63dc31c5914f3 = (int)cxd;
-                            hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+                            hitPlayer.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
                             QUAREFEN_463524169aa28c57214f117143e3842236f5b300 = (int)cxe;
                         }
                     }

@@ -93,7 +93,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 					// stays 9999, so an open line always passes. If either the nozzle or the
 					// player is missing, targetDistance also stays 9999 and fails the reach test.
 					// Example: radius 4 gives a ray length of 6 and a reach of 10.
-					if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71((object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), (object)0);
+					if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71((object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), (object)0);
 				}
 				self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
 				QUAREFEN_578caf446e07f34aa0e6cd19afb3070082a0c8d2 = 24 - QUAREFEN_3c423e12a51045a115b6ef04a53c3fde34141b03;
@@ -190,9 +190,9 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 					yield return new WaitForSeconds(0.15f);
 					// This first pulse plus the four in the loop make five damage pulses. Each
 					// fires only when the computed damage is above zero.
-					if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) CombatEffects.EnemyAreaBlast((object)self.transform.position, (object)0, (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), (object)4f, (object)true, self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+					if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) CombatEffects.EnemyAreaBlast((object)self.transform.position, (object)0, (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), (object)4f, (object)true, self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 					for (int burst = 0; burst < 4; burst++) {
-						if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) CombatEffects.EnemyAreaBlast((object)self.transform.position, (object)0, (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), (object)4f, (object)true, self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+						if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) CombatEffects.EnemyAreaBlast((object)self.transform.position, (object)0, (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), (object)4f, (object)true, self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 						yield return new WaitForSeconds(burstInterval);
 					}
 				}
@@ -203,12 +203,12 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 					QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = 87;
 				}
 				// The rush grows by 3 only while it is below 15, so it can reach at most 17.
-				if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+				if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(3);
 				// This call repeats at 170 with identical arguments, so the summon step happens
 				// twice per scream.
-				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(self.targetPlayer, 30f, self.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(self.targetPlayer, 30f, self.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				QUAREFEN_4a210091c5e47d4a620789c899589583be827151 = 58;
-				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(self.targetPlayer, 30f, self.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(self.targetPlayer, 30f, self.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				QUAREFEN_ffa787763572ce01be041122a4673e88cab8280e = 5 + QUAREFEN_958fb61adcaea416e53e58ac2c3d2577ccf692bb;
 				// Both frost effects are switched off again here, including the start effect that
 				// 151 already disabled.

@@ -20,7 +20,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 		bool isTarget = (other.gameObject).name == targetPlayer.name;
 		if (!other.isTrigger) {
 			if(isTarget && (other).tag == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()) {
-				QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( targetPlayer.name );
+				QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( targetPlayer.name );
 				QUAREFEN_9ef4d15f7f2e21e9075e9e8db79da296ba560150 = (int)value;
 				QUAREFEN_f0dc97778741873356ae8741718e392889ab0ef9 = false;
 				QUAREFEN_4a210091c5e47d4a620789c899589583be827151 = 99;
@@ -29,7 +29,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 	}
 	public virtual void QUAREFEN_addcda893dceff73ae5cb7a96c1f6f972b486411( Collider other ) {
 		// Resets the stored value only when the leaving object matches the one recorded on entry.
-		if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( (other.gameObject).name )) QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_52a345537d1108a464b2bf5e4930a97a700436e5f() );
+		if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( (other.gameObject).name )) QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_52a345537d1108a464b2bf5e4930a97a700436e5f() );
 	}
 	public static void QUAREFEN_d406834e118bc6a2237ed3ebaa8773fcf62828d0() {
 	}

@@ -45,30 +45,30 @@ public class QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7 : MonoBehaviour {
 		if (String.IsNullOrEmpty(name) || name.Length == 0) return;
 		// The name is passed through a second helper before storage, so the report writes that
 		// processed text, not the caller's original string.
-		string key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(ItemTables.QUAREFEN_5e4b416e416ac5dcb3dd2edf7064b08f689c2963(name, true));
+		string key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(ItemTables.QUAREFEN_5e4b416e416ac5dcb3dd2edf7064b08f689c2963(name, true));
 		if (!(nameCounts.ContainsKey(key))) {
-			nameCounts.Add(key, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1));
+			nameCounts.Add(key, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1));
 		}
 		else {
 			// Each increment reads the stored value back, adds one and stores it again. Stored
 			// values are never incremented directly.
-			nameCounts[key] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(nameCounts[key]) + 1));
+			nameCounts[key] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(nameCounts[key]) + 1));
 		}
 	}
 	public virtual void QUAREFEN_beca088da3effe0e5dea8c4095176c2b05c57875(int enemyId) {
-		int key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(enemyId);
+		int key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(enemyId);
 		if (!(killCounts.ContainsKey(key))) {
-			killCounts.Add(key, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1));
+			killCounts.Add(key, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1));
 		}
 		else {
-			killCounts[key] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killCounts[key]) + 1));
+			killCounts[key] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killCounts[key]) + 1));
 		}
 	}
 	public virtual void QUAREFEN_9358b346c2d3a2f2cac13b5d4569654d7dfd8b20(string eventName) {
-		string key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(eventName);
-		if (!(eventCounts.ContainsKey(key))) eventCounts.Add(key, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1));
+		string key = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(eventName);
+		if (!(eventCounts.ContainsKey(key))) eventCounts.Add(key, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1));
 		else {
-			eventCounts[key] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(eventCounts[key]) + 1));
+			eventCounts[key] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(eventCounts[key]) + 1));
 		}
 	}
 	/// <summary>
@@ -79,17 +79,17 @@ public class QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7 : MonoBehaviour {
 	public virtual void QUAREFEN_6f4de3832750b07bae4aca198af989fed5207d0c() {
 		foreach (int killKey in reportedKillCounts.Keys) {
 			if (killCounts.ContainsKey(killKey)) {
-				killCounts[killKey] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killCounts[killKey]) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reportedKillCounts[killKey])));
+				killCounts[killKey] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killCounts[killKey]) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(reportedKillCounts[killKey])));
 			}
 		}
 		foreach (string eventKey in reportedEventCounts.Keys) {
 			if (eventCounts.ContainsKey(eventKey)) {
-				eventCounts[eventKey] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(eventCounts[eventKey]) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reportedEventCounts[eventKey])));
+				eventCounts[eventKey] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(eventCounts[eventKey]) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(reportedEventCounts[eventKey])));
 			}
 		}
 		foreach (string nameKey in reportedNameCounts.Keys) {
 			if (nameCounts.ContainsKey(nameKey)) {
-				nameCounts[nameKey] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(nameCounts[nameKey]) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(reportedNameCounts[nameKey])));
+				nameCounts[nameKey] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(nameCounts[nameKey]) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(reportedNameCounts[nameKey])));
 			}
 		}
 		// Name tallies are dropped entirely rather than reduced, so any name recorded after the
@@ -108,8 +108,8 @@ public class QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7 : MonoBehaviour {
 		reportedKillCounts = new Dictionary<int, int>(killCounts);
 		reportedEventCounts = new Dictionary<string, int>(eventCounts);
 		foreach (int killKey in killCounts.Keys) {
-			int enemyId = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killKey);
-			int count = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killCounts[killKey]);
+			int enemyId = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killKey);
+			int count = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killCounts[killKey]);
 			// Entries reduced to zero or below by an earlier subtraction stay in the table but are
 			// left out of the text.
 			if (count > 0) {
@@ -127,15 +127,15 @@ public class QUAREFEN_561bc2b7c5895102461a8083e018a8e293ab11e7 : MonoBehaviour {
 			}
 		}
 		foreach (string eventKey in eventCounts.Keys) {
-			int eventCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(eventCounts[eventKey]);
+			int eventCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(eventCounts[eventKey]);
 			if (eventCount > 0) {
-				report = (report + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b01f23e83f9c854f54f9ef562a967c6c4098199e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9c25b4a34a07b5a6496c5485da58760396366f25f(), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(eventKey), ":", eventCount.ToString(), "^"));
+				report = (report + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b01f23e83f9c854f54f9ef562a967c6c4098199e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_9c25b4a34a07b5a6496c5485da58760396366f25f(), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(eventKey), ":", eventCount.ToString(), "^"));
 			}
 		}
 		foreach (string nameKey in nameCounts.Keys) {
-			int nameCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(nameCounts[nameKey]);
+			int nameCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(nameCounts[nameKey]);
 			if (nameCount > 0) {
-				report = (report + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b01f23e83f9c854f54f9ef562a967c6c4098199e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6ee694cd4ef17bb6a19baf44eb7cf510f08ecaccf(), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(nameKey), ":", nameCount.ToString(), "^"));
+				report = (report + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b01f23e83f9c854f54f9ef562a967c6c4098199e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6ee694cd4ef17bb6a19baf44eb7cf510f08ecaccf(), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(nameKey), ":", nameCount.ToString(), "^"));
 			}
 		}
 		// Every entry ends with '^', so the final separator is removed. An empty report stays

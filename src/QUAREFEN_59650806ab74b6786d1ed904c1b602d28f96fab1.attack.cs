@@ -36,15 +36,15 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 		// The combo length is copied from the unique attributes only while it is still 0, so it is
 		// parsed at most once per value. parseInt runs on the stored string each time this branch
 		// is taken.
-		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (Object)QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 != (Object)null && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()))
+		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) == 0 && (Object)QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 != (Object)null && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()))
 		{
-			QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()]));
+			QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()]));
 			QUAREFEN_71d1b58995f72bb17a87c136c543816886e2f35f = QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c + QUAREFEN_9d530808519203af68f1555f20e8e45867ce8afe;
 		}
 		int stepCount = 0;
 		QUAREFEN_253d5fb8ae5378b6671826e8e9c17a3ab5021e11++;
 		QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14 = (int)startValue;
-		if (QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))
+		if (QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf) > 0))
 		{
 			QUAREFEN_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
 			yield break;
@@ -61,7 +61,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 		// If the monster switched targets during the wind-up wait, it drops the attack and clears
 		// the guard so a new attack can start. The name comparison uses the same conversion as
 		// every later target check.
-		if ((Object)targetPlayer != (Object)null && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name))
+		if ((Object)targetPlayer != (Object)null && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name))
 		{
 			QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 = false;
 			QUAREFEN_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
@@ -95,9 +95,9 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 		// later step falls back to the first clip. The counter wraps to 0 once it reaches the
 		// configured combo length. For example, with a length of 3 the sequence is 1, 2, 3, then 1
 		// again.
-		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
+		if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13) > 0)
 		{
-			QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
+			QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2) + 1;
 			QUAREFEN_8b538eca16c47f7a9e36dd255251f9b52627b034 = -22.5f;
 			int comboStep = QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2;
 		if (comboStep == 1)
@@ -119,12 +119,12 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 				anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName;
 				QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31 = 171;
 			}
-			if (QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13))
+			if (QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_55fdb6ed664345fe9016902259ac0de93e5a6c13))
 			{
 				QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = 0;
 				QUAREFEN_830890d558d7f2d3944a364778b310e35cc9737b = (int)resetValue;
 			}
-			QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2);
+			QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_afd298b22b117422e41291783120c6cd77fa49b2);
 			QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14 = (int)(85.25f + QUAREFEN_51b25e4cf30073909b625c08f1008fd85343dea7);
 		}
 		float fadeAlpha = 1.0f;
@@ -184,7 +184,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 				// before the strike. The later strike delays add 30%, 3% and 24%.
 				yield return new WaitForSeconds(attackDuration * 0.15f);
 				QUAREFEN_2a8eb41bed8cb63fe1f0977fa4ae1b25212427d2 = (int)frostValue;
-				if ((Object)targetPlayer && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+				if ((Object)targetPlayer && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 				{
 					float obstacleDistance = 9999f;
 					float targetDistance = 9999f;
@@ -247,7 +247,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 		bool multiHit = false;
 		if ((Object)targetPlayer)
 		{
-			if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+			if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && QUAREFEN_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 			{
 				stepCount++;
 				QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)attackValue;
@@ -284,11 +284,11 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						// The timestamp and the running total are updated only once the stored
 						// time is no later than now. This limits the accumulation to once per
 						// timestamp.
-						if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
+						if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
 						{
-							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
 							QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6 = 67;
-							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
+							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf));
 							QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = (int)(57.75f - QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31);
 						}
 						if (QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_00eb007979974ab734812210523d6d45a6534e17f()))
@@ -298,10 +298,10 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						}
 						// The status effect is applied only for a positive stored value. Zero or
 						// negative values skip the effect and both follow-up calls.
-						if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c) <= 0))
+						if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c) <= 0))
 						{
-							player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c), 0f);
-							player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1.0f);
+							player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_960eba4796a59c6c9195867ea84ef78ef326685c), 0f);
+							player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1.0f);
 							QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6 + QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706;
 							player.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951().QUAREFEN_f2ca37eeeb916514e6a97c0ce88d661826eeb178(player.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
 							QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 = 81.25f + QUAREFEN_2989123fa8ba5e7a728f08f940074ca807c5272b;
@@ -314,36 +314,36 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 					// The first strike always lands once the range check passes. The siren's extra
 					// strikes each re-check the target, flag, active state and fade, because the
 					// target can change during the waits.
-					player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+					player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 					QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31 = QUAREFEN_181621f8b5c87e9654052a42d91abf19a0470d7a + QUAREFEN_f4cd35ab9e7d2c6e6c8e4de099595862e817d69e;
 					if (isFrostbiteSiren)
 					{
 						multiHit = true;
 						yield return new WaitForSeconds(attackDuration * 0.3f);
 						QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)(28f + QUAREFEN_abd59542375fd9594e43457d58ec76e3a7cbf362);
-						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 						{
 							player.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e = QUAREFEN_b6903ebcb4905675e0c841be7277d9c801dc6fbf - QUAREFEN_2f5a143ed621c2660b19251bad02361e110622cd;
-							player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+							player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 							QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = (int)(QUAREFEN_66d22fb0f1bb72d5b2516ea21fdf8f7658951d53 - QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e);
 						}
 						yield return new WaitForSeconds(attackDuration * 0.03f);
 						QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 = QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46 + QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46;
-						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 						{
 							player.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_7d222604a668c118cefe2d2800f685970bc16315 = QUAREFEN_24f22d0c11e4e2d8807f24f04fac83549751c265 + QUAREFEN_1182285f9eafa684c238e2784d5e0b771318cc7c;
-							player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+							player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 							QUAREFEN_7763cfdd4a6731db2285161a1a7d6943fcec8638 = (int)(39.75f + QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e);
 						}
 						yield return new WaitForSeconds(attackDuration * 0.24f);
 						QUAREFEN_946a819feb95cd941a3c2137b4e5270fb2b1fb9a = 111.5f;
-						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 						{
 							player.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_24f22d0c11e4e2d8807f24f04fac83549751c265 = (int)thirdStrikeValue;
-							player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
+							player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);
 							QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e = QUAREFEN_5b4e123bfb508cf216fbd86a746f1d91f7148843 - QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14;
 						}
 					}

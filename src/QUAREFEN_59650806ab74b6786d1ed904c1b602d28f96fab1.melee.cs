@@ -38,7 +38,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 					case 2:
 						// If the target changed during the start delay, the attack is dropped and
 						// stopped is cleared so a new attack can start.
-						if ((UnityEngine.Object)@this.targetPlayer != (UnityEngine.Object)null && @this.currentPlayerFollowed != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(@this.targetPlayer.name)) {
+						if ((UnityEngine.Object)@this.targetPlayer != (UnityEngine.Object)null && @this.currentPlayerFollowed != QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(@this.targetPlayer.name)) {
 							@this.stopped = false;
 							@this.midFightPhase_ += 4;
 							return false;
@@ -64,8 +64,8 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						// A combo overrides the random pick. The index goes 1, 2, 3, ... and maps
 						// to a fixed animation. It wraps to 0 once it reaches attackComboState, so
 						// with attackComboState = 3 the sequence is 1, 2, then back to 0.
-						if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackComboState) > 0) {
-							@this.attackComboIndex = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackComboIndex)+1;
+						if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackComboState) > 0) {
+							@this.attackComboIndex = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackComboIndex)+1;
 							QUAREFEN_8b538eca16c47f7a9e36dd255251f9b52627b034 = -22.5F;
 							switch (@this.attackComboIndex) {
 								case 1: {
@@ -89,11 +89,11 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 									break;
 								}
 							}
-							if (@this.attackComboIndex >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackComboState)) {
+							if (@this.attackComboIndex >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackComboState)) {
 								@this.attackComboIndex = 0;
 								QUAREFEN_830890d558d7f2d3944a364778b310e35cc9737b = (int)(and);
 							}
-							@this.attackComboIndex = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(@this.attackComboIndex);
+							@this.attackComboIndex = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(@this.attackComboIndex);
 							QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14 = (int)(85.25F+QUAREFEN_51b25e4cf30073909b625c08f1008fd85343dea7);
 						}
 						fadeCheck = 1F;
@@ -153,7 +153,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						return Yield(3, new WaitForSeconds(length*.15F));
 					case 3:
 						QUAREFEN_2a8eb41bed8cb63fe1f0977fa4ae1b25212427d2 = (int)(col);
-						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(@this.targetPlayer.name) && !@this.aiDisabled && @this.isEnemyActivated == cww && @this.deathState == 0 && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
+						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(@this.targetPlayer.name) && !@this.aiDisabled && @this.isEnemyActivated == cww && @this.deathState == 0 && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
 							float dist = 9999F;
 							float distP = 9999F;
 							if ((bool)(UnityEngine.Object)@this.lookNozzle && (bool)(UnityEngine.Object)@this.targetPlayer) {
@@ -214,7 +214,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						if (!(bool)(UnityEngine.Object)@this.targetPlayer) {
 							attCount += 3;
 							QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c = (int)(cxc);
-						} else if (!(@this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(@this.targetPlayer.name)) || @this.aiDisabled || @this.isEnemyActivated != cww || @this.deathState != 0 || !@this.gameObject.activeSelf || fadeCheck < 1F) {
+						} else if (!(@this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(@this.targetPlayer.name)) || @this.aiDisabled || @this.isEnemyActivated != cww || @this.deathState != 0 || !@this.gameObject.activeSelf || fadeCheck < 1F) {
 							attCount += 3;
 							QUAREFEN_abd59542375fd9594e43457d58ec76e3a7cbf362 = 91.5F;
 						} else {
@@ -251,10 +251,10 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 								if (pScript.playerNum == 0) {
 									// Stored damage for player 0 is added only after the stored
 									// time has passed. The stored time is then set to now.
-									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= UnityEngine.Time.realtimeSinceStartup)) {
-										QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityEngine.Time.realtimeSinceStartup);
+									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= UnityEngine.Time.realtimeSinceStartup)) {
+										QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityEngine.Time.realtimeSinceStartup);
 										QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6 = 67;
-										QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal)+QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackDamage));
+										QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal)+QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackDamage));
 										QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = (int)(57.75F-QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31);
 									}
 									if (@this.childAnimator.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_00eb007979974ab734812210523d6d45a6534e17f())) {
@@ -263,9 +263,9 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 									}
 									// The status effects here only apply when minimumHealth is
 									// above 0.
-									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.minimumHealth) <= 0)) {
-										pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.minimumHealth), 0f);
-										pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.poisonState), 1f);
+									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.minimumHealth) <= 0)) {
+										pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_7a853158d0182567d7a76ae12ec56a98b452377c(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.minimumHealth), 0f);
+										pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_722af02199baf96cf2a7845dd919689a35616f61(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.poisonState), 1f);
 										QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6+QUAREFEN_290406317d5b87b5deb85607db6170bc6e524706;
 										pScript.QUAREFEN_44ae84436a01bd84f282c96da76d7b33ead98951().QUAREFEN_f2ca37eeeb916514e6a97c0ce88d661826eeb178(pScript.QUAREFEN_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().QUAREFEN_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
 										QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 = 81.25F+QUAREFEN_2989123fa8ba5e7a728f08f940074ca807c5272b;
@@ -275,7 +275,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 								}
 								attCount++;
 								QUAREFEN_5b4e123bfb508cf216fbd86a746f1d91f7148843 = (int)(cxa);
-								pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackDamage), 1, true, 0, -1, false);
+								pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackDamage), 1, true, 0, -1, false);
 								QUAREFEN_eedd1276a7334db6dab92b61d8b38f28de705d31 = QUAREFEN_181621f8b5c87e9654052a42d91abf19a0470d7a+QUAREFEN_f4cd35ab9e7d2c6e6c8e4de099595862e817d69e;
 								// A frost hit deals damage three more times, at 30 %, 3 % and 24 %
 								// of length apart. Each repeat checks the target again, but not
@@ -293,28 +293,28 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						break;
 					case 6:
 						QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)(28F+QUAREFEN_abd59542375fd9594e43457d58ec76e3a7cbf362);
-						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(@this.targetPlayer.name) && @this.isEnemyActivated == cww && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
+						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(@this.targetPlayer.name) && @this.isEnemyActivated == cww && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
 							pScript.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e = QUAREFEN_b6903ebcb4905675e0c841be7277d9c801dc6fbf-QUAREFEN_2f5a143ed621c2660b19251bad02361e110622cd;
-							pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackDamage), 1, true, 0, -1, false);
+							pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackDamage), 1, true, 0, -1, false);
 							QUAREFEN_dfde723e17075a8cf283c7d96bb9fccab6afbe2a = (int)(QUAREFEN_66d22fb0f1bb72d5b2516ea21fdf8f7658951d53-QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e);
 						}
 						return Yield(7, new WaitForSeconds(length*.03F));
 					case 7:
 						QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 = QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46+QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46;
-						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(@this.targetPlayer.name) && @this.isEnemyActivated == cww && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
+						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(@this.targetPlayer.name) && @this.isEnemyActivated == cww && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
 							pScript.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_7d222604a668c118cefe2d2800f685970bc16315 = QUAREFEN_24f22d0c11e4e2d8807f24f04fac83549751c265+QUAREFEN_1182285f9eafa684c238e2784d5e0b771318cc7c;
-							pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackDamage), 1, true, 0, -1, false);
+							pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackDamage), 1, true, 0, -1, false);
 							QUAREFEN_7763cfdd4a6731db2285161a1a7d6943fcec8638 = (int)(39.75F+QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e);
 						}
 						return Yield(8, new WaitForSeconds(length*.24F));
 					case 8:
 						QUAREFEN_946a819feb95cd941a3c2137b4e5270fb2b1fb9a = 111.5F;
-						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(@this.targetPlayer.name) && @this.isEnemyActivated == cww && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
+						if ((bool)(UnityEngine.Object)@this.targetPlayer && @this.currentPlayerFollowed == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(@this.targetPlayer.name) && @this.isEnemyActivated == cww && @this.gameObject.activeSelf && !(fadeCheck < 1F)) {
 							pScript.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_24f22d0c11e4e2d8807f24f04fac83549751c265 = (int)(cxb);
-							pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackDamage), 1, true, 0, -1, false);
+							pScript.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackDamage), 1, true, 0, -1, false);
 							QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e = QUAREFEN_5b4e123bfb508cf216fbd86a746f1d91f7148843-QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14;
 						}
 						if (pScript.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 < 4) QUAREFEN_44d3aa64dd947468aa9865498be2e36d6b5df12f.QUAREFEN_bfafd687e7772b839232099a18be085da3147f0d();
@@ -400,8 +400,8 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						// The combo count is read from the unique attributes only while
 						// attackComboState is still 0. Once set to a nonzero value it is not read
 						// again here.
-						if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackComboState) == 0 && (bool)(UnityEngine.Object)@this.childAnimator && @this.childAnimator.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f())) {
-							@this.attackComboState = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityScript.Lang.UnityBuiltins.parseInt(@this.childAnimator.eUniqueAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()]));
+						if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackComboState) == 0 && (bool)(UnityEngine.Object)@this.childAnimator && @this.childAnimator.eUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f())) {
+							@this.attackComboState = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityScript.Lang.UnityBuiltins.parseInt(@this.childAnimator.eUniqueAttributes[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ae578d41970964ab90d1a7f1239d117ae0a6da85f()]));
 							QUAREFEN_71d1b58995f72bb17a87c136c543816886e2f35f = QUAREFEN_335cfcb3e59059b2db05cec42f5dbff0dbc2670c+QUAREFEN_9d530808519203af68f1555f20e8e45867ce8afe;
 						}
 						// attCount is reset for each attack. The restore step compares it with 3
@@ -411,7 +411,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						QUAREFEN_47ab0e420c92f3c59402b223f753057343280d14 = (int)(aim);
 						// The stopped flag keeps two attack runs from overlapping. An attack is
 						// also skipped when attackDamage is not above 0.
-						if (@this.stopped || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(@this.attackDamage) > 0)) {
+						if (@this.stopped || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(@this.attackDamage) > 0)) {
 							@this.midFightPhase_ += 4;
 							return false;
 						}

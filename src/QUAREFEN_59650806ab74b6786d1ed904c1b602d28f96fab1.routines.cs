@@ -118,7 +118,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                     // A ray that hits nothing leaves obstacleDistance at 9999, so it never blocks.
                     // Without lookNozzle or targetPlayer both distances stay 9999, 9999 <= 9999
                     // holds, and no damage is dealt.
-                    if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                    if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
                 }
 
                 owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
@@ -248,12 +248,12 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                     // One blast fires here and four more in the loop, so five in all, each of
                     // radius 4 at the enemy's position. No blast fires while the damage value is 0
                     // or less.
-                    if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(owner.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(owner.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     // The wait follows each blast, so the last blast is also followed by a full
                     // pulseDelay before the rush starts.
                     for (int pulse = 0; pulse < 4; pulse++)
                     {
-                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(owner.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(owner.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                         yield return new WaitForSeconds(pulseDelay);
                     }
                 }
@@ -269,12 +269,12 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 
                 // Adds 3 only while rushSize is below 15, so the total can end at up to 17 (from
                 // 14). No rush is added while the static flag is set.
-                if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15) QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(3);
                 // This is called twice with the same player, radius 30 and argument, so two groups
                 // are sent towards the player.
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(owner.targetPlayer, 30f, owner.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_5db8a3f45bb8918fcc4d610163a5f44aae69fbc6 = (int)spawnStamp;
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(owner.targetPlayer, 30f, owner.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(owner.targetPlayer, 30f, owner.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)(QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 - QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1.QUAREFEN_51b25e4cf30073909b625c08f1008fd85343dea7);
                 if (owner.isFrostbiteSiren)
                 {

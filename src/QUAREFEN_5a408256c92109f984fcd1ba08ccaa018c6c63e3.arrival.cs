@@ -37,7 +37,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 				}
 				if (num9 != 2 && num9 != 3 && num9 != 4)
 				{
-					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
 					QUAREFEN_ae773c47b2997735e1f276eb45c021aa54e70043 = QUAREFEN_9e7588f039a3682d069e8cb643c68b4342d018cf + QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0;
 					QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
 					QUAREFEN_ee66e39a9ac309fa84efb23583ddb27339a8f496 = (int)num;
@@ -65,7 +65,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 							QUAREFEN_019fd1b2488fbe476693496c7c2af652ed8ea076 = (int)(90 - QUAREFEN_ae19d3eb94e0c12d72938d03a781de3f07a266c6);
 						}
 						// Runs on every elapsed return, even when the meter was not reduced.
-						QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+						QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(true);
 						QUAREFEN_dcf5ffd97f902d5844b4bcda7e1b9f53f966f493 = QUAREFEN_1add984b178e8719f5d6c8849528725995fe57c0 - QUAREFEN_0332525b79bb4cb43c6de2a40f999ada477ed47f;
 					}
 					// The skip flag is consumed here, so it suppresses at most one shrink.
@@ -195,7 +195,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					{
 						// With no cached player, the coordinates and bec are passed on instead of
 						// being applied here.
-						QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, this.bdw, this.bdx, this.bec);
+						QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RequestSpawn(0, this.bdw, this.bdx, this.bec);
 					}
 					// bea is overwritten with a parsed int here. Before this point it held the
 					// placement value.

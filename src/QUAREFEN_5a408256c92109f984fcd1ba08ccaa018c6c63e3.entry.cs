@@ -134,7 +134,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
                 // places the player.
                 if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum >
                     0) {
-                    exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+                    exits = SpotRegistry.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
                     exitEnumerator = UnityRuntimeServices.GetEnumerator((object) exits);
                     // The loop never breaks, so when more than one exit has the same number, the
                     // last match in list order decides where the player ends up.

@@ -11,7 +11,7 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 	[NonSerialized]
 	public static GameObject cam;
 	[NonSerialized]
-	public static Camera QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270;
+	public static Camera quadRenderCamera;
 	[NonSerialized]
 	public static RenderTexture QUAREFEN_2962882ebf52920e866d6b00b37a080f46cde812;
 	[NonSerialized]
@@ -97,7 +97,7 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		Shader plainShader = GlobalPlayerManifest.QUAREFEN_26cf23458d0fb1411cf0ef7247546bd652a06c73;
 		RenderTexture renderTexture = new RenderTexture(256, 256, 24);
 		renderTexture.Create();
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.targetTexture = renderTexture;
+		quadRenderCamera.targetTexture = renderTexture;
 		Renderer quadRenderer = quad.GetComponent<Renderer>();
 		int xxx = 0;
 		Material[] oldMaterials = quadRenderer.materials;
@@ -149,7 +149,7 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 			}
 		}
 		quadRenderer.materials = newMaterials;
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.Render();
+		quadRenderCamera.Render();
 		// Reading back waits for the end of the frame so the render has finished.
 		yield return new WaitForEndOfFrame();
 		// The active render target is saved and restored around ReadPixels so other rendering
@@ -174,7 +174,7 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		Shader plainShader = GlobalPlayerManifest.QUAREFEN_cb42137d5142fcc754a960b01e65ab9fcbe815c8;
 		RenderTexture renderTexture = new RenderTexture(256, 256, 24);
 		renderTexture.Create();
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.targetTexture = renderTexture;
+		quadRenderCamera.targetTexture = renderTexture;
 		Renderer quadRenderer = quad.GetComponent<Renderer>();
 		Material[] oldMaterials = quadRenderer.materials;
 		int ic = 0;
@@ -272,7 +272,7 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 			newMaterials[ib].renderQueue = newMaterials[ib].renderQueue+(1+ib);
 		}
 		quadRenderer.materials = newMaterials;
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.Render();
+		quadRenderCamera.Render();
 		yield return new WaitForEndOfFrame();
 		RenderTexture previousActive = RenderTexture.active;
 		RenderTexture.active = renderTexture;
@@ -299,7 +299,7 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		QUAREFEN_2962882ebf52920e866d6b00b37a080f46cde812.Create();
 		cam = new GameObject();
 		cam.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_24bc10f75e53d1bf1de9ef270f1e516dbe0d78d1f();
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270 = (Camera)cam.AddComponent(typeof(Camera));
+		quadRenderCamera = (Camera)cam.AddComponent(typeof(Camera));
 		// The camera sits 0.11 above the quad and looks straight down; with size 0.5 its view
 		// spans one unit, matching the unit quad.
 		cam.transform.position = new Vector3((float)30000, 30000.11f, (float)30000);
@@ -308,14 +308,14 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		camEuler.x = 90;
 		camRotation.eulerAngles = camEuler;
 		cam.transform.rotation = camRotation;
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.orthographic = true;
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.orthographicSize = 0.5f;
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.backgroundColor = new Color((float)0, (float)0, (float)0, 1);
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.clearFlags = CameraClearFlags.SolidColor;
+		quadRenderCamera.orthographic = true;
+		quadRenderCamera.orthographicSize = 0.5f;
+		quadRenderCamera.backgroundColor = new Color((float)0, (float)0, (float)0, 1);
+		quadRenderCamera.clearFlags = CameraClearFlags.SolidColor;
 		// The 0.1 to 10 clip range keeps only the quad in view at this height.
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.farClipPlane = (float)10;
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.nearClipPlane = 0.1f;
-		QUAREFEN_4257098db7dea4aa329f7a0107292a1ba6230270.enabled = false;
+		quadRenderCamera.farClipPlane = (float)10;
+		quadRenderCamera.nearClipPlane = 0.1f;
+		quadRenderCamera.enabled = false;
 		quad = (GameObject)GameObject.Instantiate(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_hud.textureQuad, new Vector3((float)30000, (float)30000, (float)30000), Quaternion.identity);
 		quad.gameObject.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3a4cf35815b32176f6b1e810bfac592255410e16f();
 		quad.transform.localScale = new Vector3(1,1,1);

@@ -96,7 +96,7 @@ public partial class QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBeh
 				return;
 			// An outlaw's blast takes any other target; otherwise the player-versus-player check
 			// decides.
-			if (isABandit || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum))
+			if (isABandit || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CanAttackInPvp(target, pvpStatus, playerNum))
 				if (!QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject))
 				{
 					QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);

@@ -33,7 +33,7 @@ public class QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb : MonoBehaviour
         {
             // The stored value is decoded, incremented by one and encoded again; writing a plain
             // number here would break the encoding.
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount) + 1);
         }
         QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7 damageReceiver = hitTarget.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
         QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 targetInfo = hitTarget.QUAREFEN_6e681a0186740eb961f2bad4ad12193a672634c9().QUAREFEN_43dc8e3ac39ed96ba67b0cef30cc435b4fb1f5f5();

@@ -108,9 +108,9 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 			private void ExplodeIfDamaging(){
 				// Damage is applied only when the computed explode damage is positive, so zero or
 				// negative values skip the area hit entirely.
-				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
+				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
 				{
-					CombatEffects.EnemyAreaBlast(this.bpp.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+					CombatEffects.EnemyAreaBlast(this.bpp.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 				}
 			}
 			
@@ -130,11 +130,11 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 				// near the limit is not grown again.
 				if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
 				{
-					QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+					QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(3);
 				}
-				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(this.bpp.targetPlayer, 30f, this.bpp.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(this.bpp.targetPlayer, 30f, this.bpp.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_04a7136ed4fff3abab175438218943e2b15408cf = QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_d019b0ac1bea9fd6da3e26ea6267c956154a6008 - QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_3322e1e8108b7686a4fa91bc75925c843385e1a7;
-				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(this.bpp.targetPlayer, 30f, this.bpp.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(this.bpp.targetPlayer, 30f, this.bpp.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
 				QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_5448345a5a3a2298b98950511d02f69048b88e91 = 13;
 				// Both snow effects are turned off before the final wait so they never stay
 				// visible after the scream.

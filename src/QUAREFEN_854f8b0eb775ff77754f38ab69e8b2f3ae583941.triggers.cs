@@ -125,7 +125,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
         // The stored value comes from looking up the player's name, and the exit handler compares
         // against the same lookup.
         QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a =
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
                 targetPlayer
                     .name);
         QUAREFEN_b0846f06818cf87479b769b8bda0c2843d77f03b = (int) (3.5f + QUAREFEN_236aeb888fd45d4cd4bdc046229ff47232b15e75);
@@ -141,10 +141,10 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
     public override void QUAREFEN_addcda893dceff73ae5cb7a96c1f6f972b486411(Collider other)
     {
         if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
                 other.gameObject.name))
             QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a =
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
                     QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_52a345537d1108a464b2bf5e4930a97a700436e5f());
     }
 

@@ -33,7 +33,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 	bool QUAREFEN_0b5a820893bb9e6670cd051f61365314f6834b50; //Indicate this is first instance.
 	
 	//General checks.
-	bool QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1;
+	bool rebuildPending;
 	
 	string QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9 = "MainPlayerStats_";
 	

@@ -56,7 +56,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 			}
 			// Cache miss: the per-part lists are cleared and the new item and tint recorded before
 			// loading. A later early return therefore leaves this part with empty caches.
-			QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1=true; visibleRenderersHair.Clear(); QUAREFEN_c626fe280dd580813b83680e7d02970dff8af1da = QUAREFEN_22053eb602c6b52d5e1fd429a6d154c3ee4b95ff + QUAREFEN_e05bc4bd4fd2b68e597de3caca5b3c00fe1c55bc; materialsToCombineHair.Clear(); QUAREFEN_0046910fce944c8630f08723b345c12f0cd09d2a = QUAREFEN_24ff87a3a52417f450b70d6bc582e290edfea40c - QUAREFEN_a6d5cb933b803e7e4555407b1014d9e2ee80caa7; QUAREFEN_cabf373c0c3d384306174ee7486cac2c6259c6e5=itemName;QUAREFEN_4734edacdd21acf7375b98e0a2bd0d05dc8b8da3 = QUAREFEN_ec6e9805acd1bd521fe22a3dd4080df20b0bf968 + QUAREFEN_22053eb602c6b52d5e1fd429a6d154c3ee4b95ff; QUAREFEN_985b29dbcd52aa450baacbb509cdc503cbb9ff13 = colorValue;QUAREFEN_e65a09b5e5a7fec8da43a456d52b095643f19148 = 176;
+			rebuildPending=true; visibleRenderersHair.Clear(); QUAREFEN_c626fe280dd580813b83680e7d02970dff8af1da = QUAREFEN_22053eb602c6b52d5e1fd429a6d154c3ee4b95ff + QUAREFEN_e05bc4bd4fd2b68e597de3caca5b3c00fe1c55bc; materialsToCombineHair.Clear(); QUAREFEN_0046910fce944c8630f08723b345c12f0cd09d2a = QUAREFEN_24ff87a3a52417f450b70d6bc582e290edfea40c - QUAREFEN_a6d5cb933b803e7e4555407b1014d9e2ee80caa7; QUAREFEN_cabf373c0c3d384306174ee7486cac2c6259c6e5=itemName;QUAREFEN_4734edacdd21acf7375b98e0a2bd0d05dc8b8da3 = QUAREFEN_ec6e9805acd1bd521fe22a3dd4080df20b0bf968 + QUAREFEN_22053eb602c6b52d5e1fd429a6d154c3ee4b95ff; QUAREFEN_985b29dbcd52aa450baacbb509cdc503cbb9ff13 = colorValue;QUAREFEN_e65a09b5e5a7fec8da43a456d52b095643f19148 = 176;
 		} else if(partType==QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e49b4f908abed8f53b0ab4e983869de272095c7bf()) {
 			if(QUAREFEN_6027ca8ea47a34c275dcabdc05341f4b14bddb93==itemName && QUAREFEN_e47aba9da151bca1c4232e131df3cbb3eb91e45a==colorValue) {
 				for(int rendererIndex=0;rendererIndex<visibleRenderersBeard.Count;rendererIndex++) visibleRenderers.Add(visibleRenderersBeard[rendererIndex]);
@@ -65,7 +65,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 				if(beardObject) beardObject.SetActive(true);
 				return false;
 			}
-			QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1=true; visibleRenderersBeard.Clear(); QUAREFEN_24ff87a3a52417f450b70d6bc582e290edfea40c = 51; materialsToCombineBeard.Clear();QUAREFEN_6d2627528fc78260bee1cabbb2f1dad150884dc0= 1; QUAREFEN_6027ca8ea47a34c275dcabdc05341f4b14bddb93=itemName;QUAREFEN_3cf73d89b7b567477104510dcd8294278407937e = 37 + QUAREFEN_3e8373cc7d06cf23b17ef4d045da2dc043c72265; QUAREFEN_e47aba9da151bca1c4232e131df3cbb3eb91e45a = colorValue; QUAREFEN_4171a0e3781e60412a19cecf2b74d2724282702d = 51.5F;
+			rebuildPending=true; visibleRenderersBeard.Clear(); QUAREFEN_24ff87a3a52417f450b70d6bc582e290edfea40c = 51; materialsToCombineBeard.Clear();QUAREFEN_6d2627528fc78260bee1cabbb2f1dad150884dc0= 1; QUAREFEN_6027ca8ea47a34c275dcabdc05341f4b14bddb93=itemName;QUAREFEN_3cf73d89b7b567477104510dcd8294278407937e = 37 + QUAREFEN_3e8373cc7d06cf23b17ef4d045da2dc043c72265; QUAREFEN_e47aba9da151bca1c4232e131df3cbb3eb91e45a = colorValue; QUAREFEN_4171a0e3781e60412a19cecf2b74d2724282702d = 51.5F;
 		} else if(partType==QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d7ad57f936c6581832d8c1924235914fd785f243f()) {
 			if(QUAREFEN_39fff3b8418d62cc6ec56d727f855140b70f7472==itemName && QUAREFEN_ef558139335a78d0174f38c9f90cae54f0f9457c==colorValue) {
 				for(int rendererIndex=0;rendererIndex<visibleRenderersSkin.Count;rendererIndex++) visibleRenderers.Add(visibleRenderersSkin[rendererIndex]);
@@ -74,7 +74,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 				if(skinObject) skinObject.SetActive(true);
 				return false;
 			}
-			QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1=true; visibleRenderersSkin.Clear();QUAREFEN_6d2627528fc78260bee1cabbb2f1dad150884dc0 = 96; materialsToCombineSkin.Clear(); QUAREFEN_3d5b0d04329582425b0651d2f577fda56e5f4c7e = QUAREFEN_c1641bdc17937f1756f44b6dfe53418a5d66c7ea - QUAREFEN_e05bc4bd4fd2b68e597de3caca5b3c00fe1c55bc;QUAREFEN_39fff3b8418d62cc6ec56d727f855140b70f7472=itemName;QUAREFEN_57de1194b9134460d93b079393f0a2ade71e5566 = 21F; QUAREFEN_ef558139335a78d0174f38c9f90cae54f0f9457c=colorValue;QUAREFEN_3e8373cc7d06cf23b17ef4d045da2dc043c72265 = -31;
+			rebuildPending=true; visibleRenderersSkin.Clear();QUAREFEN_6d2627528fc78260bee1cabbb2f1dad150884dc0 = 96; materialsToCombineSkin.Clear(); QUAREFEN_3d5b0d04329582425b0651d2f577fda56e5f4c7e = QUAREFEN_c1641bdc17937f1756f44b6dfe53418a5d66c7ea - QUAREFEN_e05bc4bd4fd2b68e597de3caca5b3c00fe1c55bc;QUAREFEN_39fff3b8418d62cc6ec56d727f855140b70f7472=itemName;QUAREFEN_57de1194b9134460d93b079393f0a2ade71e5566 = 21F; QUAREFEN_ef558139335a78d0174f38c9f90cae54f0f9457c=colorValue;QUAREFEN_3e8373cc7d06cf23b17ef4d045da2dc043c72265 = -31;
 		}
 		// Empty names and several reserved item names mean this part shows nothing. This check
 		// runs after the cache was reset, so the empty state is what gets remembered.

@@ -20,7 +20,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
         var fillerJ = 117.75f;
         // This flag picks the texture path at line 218. It is cleared here, so only something that
         // sets it between here and line 218 can send this call down the coroutine path.
-        QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1 = false;
+        rebuildPending = false;
         QUAREFEN_a46eb956c87a7c224eeffd59213af71e81b97ea5 = (32.5f - QUAREFEN_80949a1ef14438d06473b9a642c633383489eded);
         // The slot is switched on only when it is inactive, so calling this again on a slot that
         // is already shown changes nothing.
@@ -254,13 +254,13 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
         // When the flag is set, the coroutine runs on the manifest instance rather than this
         // component, so its lifetime follows that object. Otherwise the direct call is made with
         // true.
-        if (QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1)
+        if (rebuildPending)
             QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.StartCoroutine(QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.instance.QUAREFEN_cdb6c1a64b0788fc676a85a555a39b0937f9637d(this, QUAREFEN_90be777870136dd7b5a5864c28368627fea2b117));
         else
             QUAREFEN_bc33e94a1f72def371251628f251a63412afdbf4(true);
         // The flag is cleared after use, so the next call starts on the direct path unless
         // something sets it again.
-        QUAREFEN_07a2d9489ce48756396557ff79560c93d06a84c1 = false;
+        rebuildPending = false;
         QUAREFEN_22053eb602c6b52d5e1fd429a6d154c3ee4b95ff = (int)(QUAREFEN_5c1afd8d1257a7def88cb05a3dea60e6e1fedcc8 - QUAREFEN_4171a0e3781e60412a19cecf2b74d2724282702d);
     }
 }

@@ -106,8 +106,8 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
             // Loot is considered when this character's kill participation reaches the individual
             // threshold, or when the other value is not below its limit. The drop then also needs
             // the call with 999 to return true and the corpse to have its component.
-            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) < QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3))
-                if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, lootInfo) && corpse != null)
+            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) < QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3))
+                if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.MayLeaveLoot(999, lootInfo) && corpse != null)
                     corpse.QUAREFEN_603d6f163c660ca4528011007880b6fd3483be1e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bae18b8e52cfa4b83688c3746254b83fc71b907af(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d2a0a8b8528ac5bca88c6dcda241ae261a40b09f()));
             // A fresh AudioSource on the corpse carries the death clip. The live model is disabled
             // at 117, which silences any sound it was playing. This happens only in the branch
@@ -131,7 +131,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
 
         // The pose is copied from the live model to the corpse while the live model is still
         // active. It is deactivated only after the copy.
-        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_35031a17f540bfefb4aaeb06846dadfab28a15c2(liveModel, dead);
+        QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.CopyPoseToDeadBody(liveModel, dead);
         QUAREFEN_2bf4d64715fee6f1c3fa0227c8fac6e44f0e1b94 = (int) fillerC;
         liveModel.gameObject.SetActive(false);
         QUAREFEN_e40cf95e97b5357564a24adc6b1fcd90744c63ca = 99;
@@ -150,7 +150,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
             // compared value, wShotTime is at least 50, and the indexed slot differs from the
             // excluded value. Because these checks short-circuit left to right, the array is only
             // indexed after it has been checked for null.
-            if (killerWeapon != null && killerWeapon.gNozz != null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killerWeapon.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator(killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[killerWeapon.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
+            if (killerWeapon != null && killerWeapon.gNozz != null && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killerWeapon.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator(killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null) && killerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[killerWeapon.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f())
             {
                 // Local forward (0,0,1) is turned into world space, so the push follows the way
                 // the nozzle was pointing at the moment of death.
@@ -174,7 +174,7 @@ public partial class QUAREFEN_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBeh
         QUAREFEN_139bebbcd488320f0a85b6afce7367cd0dd20bfe = (int) fillerD;
         // Both tables are indexed by playerNum, so playerNum must be a valid index for them. The
         // flag is set before the long-value entry at 143.
-        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerNum] = true;
+        QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead[playerNum] = true;
         QUAREFEN_139bebbcd488320f0a85b6afce7367cd0dd20bfe = (int) (QUAREFEN_11dd9a100652873d02880d2a290c745b7aa08bb6 + QUAREFEN_11dd9a100652873d02880d2a290c745b7aa08bb6);
         QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[playerNum] = RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
         QUAREFEN_15dbfc57c56fb1cc07feab066dae53d041ab283f = 119f;

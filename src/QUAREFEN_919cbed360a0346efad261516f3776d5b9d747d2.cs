@@ -266,7 +266,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
         // A melee civilian chases a live target only while it stays within 5 units of the wander
         // point on both axes. Beyond that box it goes back to wandering, which keeps it tied to
         // its area.
-        if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon ) == 1 && QUAREFEN_0374f48e2b75e94d746aa2b5081f7c67a50f9bae() && target.activeSelf == true && !RuntimeServices.ToBool( UnityRuntimeServices.GetProperty( typeof( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 ), "is" ) ) )
+        if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon ) == 1 && QUAREFEN_0374f48e2b75e94d746aa2b5081f7c67a50f9bae() && target.activeSelf == true && !RuntimeServices.ToBool( UnityRuntimeServices.GetProperty( typeof( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 ), "is" ) ) )
 				if ( ! (target.transform.position.x >= targetX + 5f ) )
 					if ( ! (target.transform.position.x <= targetX - 5f ) )
 						if ( ! (target.transform.position.z >= targetZ + 5f ) )
@@ -347,7 +347,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
         {
             // Ranged civilians attack whenever they have a target. Melee civilians attack only
             // when they are within 1 unit of it on both axes.
-            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon ) == 0 )
+            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wMeleeWeapon ) == 0 )
             {
                 attackState = 1;
             }
@@ -476,17 +476,17 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
             self_.TrackTarget();
             // While firing, how closely the aim follows the target depends on the gun type string.
             // Unmatched types fall back to banditTrackSpeed4.
-            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() , 0 ) > -1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2482d417a39a0af21541f0f0572ad0fccfb0d6cef() , 0 ) > -1 )
+            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() , 0 ) > -1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2482d417a39a0af21541f0f0572ad0fccfb0d6cef() , 0 ) > -1 )
             {
                 banditTrackTargetPositionSpeed = banditTrackSpeed1;
             }
             else
-                if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3b936275458a3e2daf1200266f4c290091b034d1f() , 0 ) > -1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e1d558b6f1967c97a4bce3280a814dfb2a8a83a4f() , 0 ) > -1 )
+                if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3b936275458a3e2daf1200266f4c290091b034d1f() , 0 ) > -1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e1d558b6f1967c97a4bce3280a814dfb2a8a83a4f() , 0 ) > -1 )
                 {
                     banditTrackTargetPositionSpeed = banditTrackSpeed2;
                 }
                 else
-                    if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a44f2a38fe1fd851761a14b8e615412ea0de0618f() , 0 ) > -1 )
+                    if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a44f2a38fe1fd851761a14b8e615412ea0de0618f() , 0 ) > -1 )
                     {
                         banditTrackTargetPositionSpeed = banditTrackSpeed3;
                     }
@@ -544,14 +544,14 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
                     QUAREFEN_db4efab0855006da5fbdd7e569ab95fc52654f32( isBandit );
                 }
             }
-            if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[targetIndex] )
+            if ( QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead[targetIndex] )
             {
                 savedBanditState = banditState;
                 QUAREFEN_db4efab0855006da5fbdd7e569ab95fc52654f32( isBandit );
             }
             // The matching gun type aims at banditGrenadePosition rather than the target, unless
             // the weapon is a flamethrower.
-            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a44f2a38fe1fd851761a14b8e615412ea0de0618f() , 0 ) > -1 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wFlamethrower ) != 1 )
+            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a44f2a38fe1fd851761a14b8e615412ea0de0618f() , 0 ) > -1 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wFlamethrower ) != 1 )
             {
                 movementComponent.QUAREFEN_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209( banditGrenadePosition, 0, 0, banditTrackTargetPositionSpeed );
             }
@@ -579,8 +579,8 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
 
         if ( QUAREFEN_0374f48e2b75e94d746aa2b5081f7c67a50f9bae() 
             && QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e )
-            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3b936275458a3e2daf1200266f4c290091b034d1f() , 0 ) > -1
-                || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2e5e55222632e77eaa0de5773c13251dd40eadb1f() , 0 ) > -1 )
+            if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3b936275458a3e2daf1200266f4c290091b034d1f() , 0 ) > -1
+                || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2e5e55222632e77eaa0de5773c13251dd40eadb1f() , 0 ) > -1 )
             {
                 if ( ! (target.transform.position.x <= transform.position.x) )
                 {
@@ -601,8 +601,8 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
                 }
             }
             else
-                if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() , 0 ) > -1
-                    || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wExplosive ) == 1 )
+                if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f() , 0 ) > -1
+                    || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wExplosive ) == 1 )
                 {
                     if ( ! (target.transform.position.x <= transform.position.x) )
                     {
@@ -622,8 +622,8 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
                     }
                 }
                 else
-                    if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e1d558b6f1967c97a4bce3280a814dfb2a8a83a4f() , 0 ) > -1
-                        || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2482d417a39a0af21541f0f0572ad0fccfb0d6cef() , 0 ) > -1 )
+                    if ( QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e1d558b6f1967c97a4bce3280a814dfb2a8a83a4f() , 0 ) > -1
+                        || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2482d417a39a0af21541f0f0572ad0fccfb0d6cef() , 0 ) > -1 )
                     {
                         offsetX = UnityEngine.Random.Range( -3, 3 );
                         offsetZ = UnityEngine.Random.Range( -3, 3 );
@@ -744,7 +744,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
                 // Bandits skip candidates that have the other component or are flagged in either
                 // shared array. Those arrays are indexed by i, so they must line up with the
                 // candidate array.
-                if ( RuntimeServices.ToBool( bandit ) && ( (bool) candidates[i].GetComponent<QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34>() || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[i] || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[i] ) )
+                if ( RuntimeServices.ToBool( bandit ) && ( (bool) candidates[i].GetComponent<QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34>() || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead[i] || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[i] ) )
                     continue;
                 GameObject candidate = candidates[i];
                 float distanceX = Mathf.Abs( candidate.transform.position.x - transform.position.x );
@@ -775,7 +775,7 @@ public partial class QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2 : MonoBeh
                     forward = lookHelper.transform.TransformDirection( forward );
                     // With the matching gun type a bandit needs no line of sight, so it may target
                     // something behind cover.
-                    if ( RuntimeServices.ToBool( bandit ) && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a44f2a38fe1fd851761a14b8e615412ea0de0618f() , 0 ) > -1 )
+                    if ( RuntimeServices.ToBool( bandit ) && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored( QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wGunType ).IndexOf( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a44f2a38fe1fd851761a14b8e615412ea0de0618f() , 0 ) > -1 )
                     {
                         closestDistance = distance;
                         closestIndex = i;

@@ -26,17 +26,17 @@ public partial class QUAREFEN_935cd2840b857320c2a573d726f20432c322b884
     class healthMod : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
     {
         // The decoded value of a stored (encoded) number.
-        public static float compareHP(float value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        public static float compareHP(float value) { return DecodeStored(value); }
         // A whole number (the barricaded state) is decoded as the whole number it was stored as.
-        public static int compareHP(int value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+        public static int compareHP(int value) { return DecodeStored(value); }
     }
 
     class UFORandom : QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429 { }
 
     static class exitListScript
     {
-        public static void registerExit(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 exit) { QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_792ba92a6e6324e65d2caf3e72ce3591a7031b13(exit); }
-        public static void deregisterExit(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 exit) { QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_9865b63a072508d4e1ffd04a01c244d99d768880(exit); }
+        public static void registerExit(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 exit) { SpotRegistry.QUAREFEN_792ba92a6e6324e65d2caf3e72ce3591a7031b13(exit); }
+        public static void deregisterExit(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884 exit) { SpotRegistry.QUAREFEN_9865b63a072508d4e1ffd04a01c244d99d768880(exit); }
     }
 
     class genExitScript : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f

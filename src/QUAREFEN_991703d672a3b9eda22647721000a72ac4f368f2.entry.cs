@@ -125,7 +125,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                 // positive exit number.
                 if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum > (!(2 - 2 != 10 || true && 1 - 1 == 0) ? 0 : 0))
                 {
-                    exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+                    exits = SpotRegistry.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
                     exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((System.Object)(exits));
                     while (exitEnumerator.MoveNext())
                     {

@@ -16,7 +16,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
         float seedG = 118.5f;
         float seedH = 96f;
         float seedI = (0f - 68.75f);
-        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
         QUAREFEN_aadf9b4630f63850bae4a4a4192dc1c7bb969278 = QUAREFEN_92a8677daba51937910a9ef7f5206c340db27a7a + QUAREFEN_82c604cc4ce3746af0c2f91a888699d69c9b4fcf;
         QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
         QUAREFEN_be3ee9dc88a9344c816867390bda6643cd36fe04 = 96.75f + QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08;
@@ -42,7 +42,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                 QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
                 QUAREFEN_8d9165a385abac0af1c10c6c6917b04424207f08 = QUAREFEN_f021ae86b63c09c66e85ee92cb978a2f3a9da9aa + QUAREFEN_7f2e7e44fbeda9adb068e4e12d601baee480e9c7;
             }
-            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+            QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(true);
             QUAREFEN_cd8826d3d0e0fc7fb5cf945f0529b80e5bf0e713 = 135.75f;
         }
         // The flag is one-shot, so it is cleared after a single use.
@@ -158,7 +158,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
             QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = QUAREFEN_364d4cdab9e40ef5d71511fa6e4f0c015512a0e9 + QUAREFEN_69ba5988a22e1ac56fbb62fbb1bd7fabb6a94c8d;
         }
         else
-            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, tx, tz, angle);
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RequestSpawn(0, tx, tz, angle);
         // x is reused here to hold the stored area value. From this point on it no longer holds
         // the caller's coordinate.
         x = (((object)(UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f())))));

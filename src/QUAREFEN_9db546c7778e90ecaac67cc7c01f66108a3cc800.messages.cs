@@ -99,8 +99,8 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 							status = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_89ec23b0262c0ced7662129339df6581d38b0f85[i].QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c;
 							showStatus = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_89ec23b0262c0ced7662129339df6581d38b0f85[i].QUAREFEN_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
 						} else {
-							status = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[i].QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c;
-							showStatus = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[i].QUAREFEN_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
+							status = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotCharacters[i].QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c;
+							showStatus = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotCharacters[i].QUAREFEN_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
 						}
 						// Nothing for this player, not even the name, is drawn unless its status
 						// flag is set. Status values outside 0 to 4 keep the green set above.
@@ -113,7 +113,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : UnityEn
 							QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect(screenPos.x - 250, Screen.height - screenPos.y, (float)500, (float)50), QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_7f616ba5008196a536944d8ed96e45b181a1a689, Color.black, Color.white, (float)2, style);
 							// The skull check only covers slots below 20, so slots 20 to 29 never
 							// show one.
-							if (i < 20 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pvpStatuses[i]) == 1) {
+							if (i < 20 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pvpStatuses[i]) == 1) {
 								GUI.color = Colour_white100;
 								GUI.DrawTexture(new Rect(screenPos.x - 12, Screen.height - screenPos.y - 20, (float)20, (float)29), (Texture)hudSkull);
 							}

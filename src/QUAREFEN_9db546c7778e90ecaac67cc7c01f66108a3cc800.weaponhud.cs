@@ -90,7 +90,7 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
       }
       if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_02de1655af2bf147fcef94d1d4b550a919724a24)
       {
-        int num3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wHasAltFire);
+        int num3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wHasAltFire);
         if (num3 == 1)
         {
           Color color2 = GUI.color;

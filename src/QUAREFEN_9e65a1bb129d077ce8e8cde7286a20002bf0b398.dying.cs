@@ -239,7 +239,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBeh
 					// Loot drops when either the individual participation or the shared value
 					// meets its threshold. The 999 check and a present ragdoll component are also
 					// required, and all conditions short-circuit left to right.
-					if (((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killTracker.killParticipationPercentage) >= killTracker.individualLootEligibityThreshold) || (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) >= QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3)) && (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, killTracker)) && (bool)ragdollComponent)
+					if (((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killTracker.killParticipationPercentage) >= killTracker.individualLootEligibityThreshold) || (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) >= QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3)) && (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.MayLeaveLoot(999, killTracker)) && (bool)ragdollComponent)
 					{
 						ragdollComponent.QUAREFEN_603d6f163c660ca4528011007880b6fd3483be1e((object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bae18b8e52cfa4b83688c3746254b83fc71b907af(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d2a0a8b8528ac5bca88c6dcda241ae261a40b09f()));
 					}
@@ -266,7 +266,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBeh
 				}
 				// Runs while the main model is still active, since it receives both the model and
 				// the ragdoll transforms. The model is hidden only afterwards.
-				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_35031a17f540bfefb4aaeb06846dadfab28a15c2(mainModel, ragdoll);
+				QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.CopyPoseToDeadBody(mainModel, ragdoll);
 				QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_4e56198eee780d4786b296705d5e174fcbb4a5d8 = (QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_4c410c52d09f6f4a968c08218ca0b983ec2fe118 - QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_e57db61afad3b2904b0329f8fdbbaff2ac2695cc);
 				((Component)mainModel).gameObject.SetActive(false);
 				QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_37e7f6a35e27daad1b5e9d8a62c5a46eeddafcfd = 112f;
@@ -284,7 +284,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBeh
 					// The null checks come before the members they guard, so short-circuiting
 					// keeps gNozz and the indexed array from being touched when absent. The shot
 					// time must be at least 50, and the index must lie within the array.
-					if (((UnityEngine.Object)shooter != (UnityEngine.Object)null) && ((UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f()) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(shooter.wShotTime) >= 50f) && (!RuntimeServices.EqualityOperator((object)shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object)null)) && (shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f()))
+					if (((UnityEngine.Object)shooter != (UnityEngine.Object)null) && ((UnityEngine.Object)shooter.gNozz != (UnityEngine.Object)null) && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(shooter.wGunType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f()) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(shooter.wShotTime) >= 50f) && (!RuntimeServices.EqualityOperator((object)shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, (object)null)) && (shooter.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[shooter.activeSlot] != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c845602d2f9f8958d9e15a8a9a89946fe8371e03f()))
 					{
 						// The nozzle's local forward axis (0, 0, 1) in world space gives the push
 						// direction. The push is applied with a magnitude of 26000.
@@ -319,7 +319,7 @@ public partial class QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBeh
 				QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_2b9bd375858d6e8ff263449ac0807b37065b5416 = 132f;
 				// playerNum indexes these shared arrays directly, so it must lie within their
 				// bounds.
-				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
+				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead[owner.playerNum] = true;
 				QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_66447811507f48d1befc5ea201db52e03567ce32 = (int)scratch3;
 				QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = RuntimeServices.UnboxInt64(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(UnityBuiltins.parseInt(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ab4e80bdaf2e65e08708268df68031bb3df1bb6af()))));
 				QUAREFEN_9e65a1bb129d077ce8e8cde7286a20002bf0b398.QUAREFEN_f6567905bc8a804994b90c6a3bd98a2f6b21d241 = (int)scratch4;

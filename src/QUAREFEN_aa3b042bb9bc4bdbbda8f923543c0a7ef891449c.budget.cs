@@ -64,7 +64,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
             // The bool cast uses Unity's object test, so destroyed spawn points are skipped. The
             // barricade flag is converted and compared against 1, and only points whose converted
             // value is not 1 are used.
-            if ((bool)spawnPoint && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)spawnPoint.GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))).isBarricaded) != 1)
+            if ((bool)spawnPoint && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(((QUAREFEN_935cd2840b857320c2a573d726f20432c322b884)spawnPoint.GetComponent(typeof(QUAREFEN_935cd2840b857320c2a573d726f20432c322b884))).isBarricaded) != 1)
             {
                 // The jitter is (Rand(1, 100) - 50) * 0.01 world units. For example, a roll of 73
                 // gives 23 * 0.01 = 0.23 and a roll of 1 gives -0.49. X and Z each get their own

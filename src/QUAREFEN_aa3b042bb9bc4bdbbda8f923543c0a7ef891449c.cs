@@ -180,7 +180,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	public static bool[] QUAREFEN_312693d58d1379d45e627587bca40e3ded46355f = new bool[500];
 	public static int[] QUAREFEN_e23f30020f883eeb10494d844eb83fb9dbbfe175 = new int[500];
 	public static bool[] QUAREFEN_282a17f0098c7056ce8d789f8318495190500f3c = new bool[500];
-	public static int[] QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4 = new int[500];
+	public static int[] waitingReleaseTimers = new int[500];
 
 	/// <summary>
 	/// Parallel tables of 100 slots that share one index.
@@ -192,7 +192,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	public static int QUAREFEN_7a55858596c6322c9496b6e012161e0dd95d949c = 1;
 	public static int[] QUAREFEN_826883ba99be45f8f68e11b201ab1bc7b65032e7 = new int[50];
 	public static int[] liveOwnerIds = new int[100];
-	public static Dictionary<int, int> QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2 = new Dictionary<int, int>();
+	public static Dictionary<int, int> recordSlotsById = new Dictionary<int, int>();
 
 	/// <summary>
 	/// Parallel tables of 200 slots that share one index. An index that fits one of them fits all
@@ -240,7 +240,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	public static GameObject[] QUAREFEN_b4cb976ac1550594dd37d42fa7f74518b045333d = new GameObject[200];
 	public static int[] QUAREFEN_27206b3da39bfa6ab1c83763e9f8cda6a6c8e129 = new int[200];
 	public static string[] QUAREFEN_8c0b8a6b63da75bd75a747f233c4ae3831cfb941 = new string[200];
-	public static int[] QUAREFEN_dac22570a190b18e9f63332448b277fb8e2dd44e = new int[200];
+	public static int[] slotGroupIndex = new int[200];
 	public static int[] QUAREFEN_8b49dddbe1b7bb571aa4ec69b0d78d15d6c5a9ab = new int[200];
 	public static int[] QUAREFEN_c5f23bd94f695af7c8d176777976a15dc3c25cdb = new int[200];
 	public static int[] QUAREFEN_44edd99286fa44c0863ab3274ec195ca81d0dcd6 = new int[200];
@@ -270,8 +270,8 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	/// <summary>
 	/// String-keyed tables of arrays. Lookups use ordinal, case-sensitive string equality.
 	/// </summary>
-	public static Dictionary<string, GameObject[]> QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435 = new Dictionary<string, GameObject[]>();
-	public static Dictionary<string, QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f[]> QUAREFEN_62d038a3c66d89427e08b876c691420efc712d59 = new Dictionary<string, QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f[]>();
+	public static Dictionary<string, GameObject[]> goreObjectPools = new Dictionary<string, GameObject[]>();
+	public static Dictionary<string, QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f[]> gorePartPools = new Dictionary<string, QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f[]>();
 	public static Dictionary<string, GameObject[]> QUAREFEN_0ebff03b5f927a038fc10a8d072f1e7d6ef26625 = new Dictionary<string, GameObject[]>();
 
 	/// <summary>
@@ -301,7 +301,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 	/// </summary>
 	public static float[] QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216 = new float[100];
 	public static float[] QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be = new float[100];
-	public static Vector3[] QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f = new Vector3[100];
+	public static Vector3[] obstacleVelocities = new Vector3[100];
 	public static bool[] QUAREFEN_5266fca720a596268d08c615121bfd2637d93bc4 = new bool[100];
 
 	/// <summary>

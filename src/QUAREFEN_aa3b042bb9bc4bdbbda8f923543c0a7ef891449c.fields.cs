@@ -23,7 +23,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         if (slot == -1) return -1;
         int[] table = RecordIntTable(key);
         if (table == null) return -1;
-        table[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        table[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(value);
         return 0;
     }
 
@@ -37,7 +37,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         if (slot == -1) return -1;
         int[] table = RecordIntTable(key);
         if (table == null) return -1;
-        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(table[slot]);
+        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(table[slot]);
     }
 
     /// <summary>
@@ -60,7 +60,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     private static float GetRecordStamp(int id, string key) {
         int slot = CON_MessagePass.GetRetention(id, false);
         if (slot == -1 || key != QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_e1c53ee5d8b397ccd5c6de4fe3d861cc77002fe8f()) return -1;
-        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_71cb31a142acba04fcc105e3503e4f1d5349f877[slot]);
+        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_71cb31a142acba04fcc105e3503e4f1d5349f877[slot]);
     }
 
     /// <summary>
@@ -70,7 +70,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     public static void QUAREFEN_5c51507e663ca7754107087819186a9413c31ac3(object id) {
         int slot = CON_MessagePass.GetRetention(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id), true);
         if (slot == -1) return;
-        QUAREFEN_71cb31a142acba04fcc105e3503e4f1d5349f877[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+        QUAREFEN_71cb31a142acba04fcc105e3503e4f1d5349f877[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
     }
 
     /// <summary>
@@ -81,14 +81,14 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         int recordId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id);
         int slot = CON_MessagePass.GetRetention(recordId, false);
         if (slot == -1) return;
-        QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2.Remove(recordId);
+        recordSlotsById.Remove(recordId);
         ClearSlot(slot, QUAREFEN_83cee5ba512d8082f29f022de35ac05123e48e8e, QUAREFEN_774ad00adbfe038cca22612fe567751dc4fcbfc2, QUAREFEN_0f3d0218d7ef845bb2e8c6102e6ff4a95781d4c6, QUAREFEN_fb5d9ae8f69bf228781f654babee5c82aaf584d1, QUAREFEN_332bb4115b2a8afe0986b26251ccc7c2eecdf1a9, QUAREFEN_8cb6c7e2cb4dfd2e62b9282f7bd434f92dd3af34, QUAREFEN_b251fa2a76c96d0d7381cd1a3c1e8d2b6f348f0b, QUAREFEN_b1ebdf3eb09d0ef5bafd4477aa044b707af8d9b9, QUAREFEN_e25121873b8ca4ebf8c15ff7a2026fffc19a5d8a, QUAREFEN_3afa732577cf4b76e64fabceaeb2befed9be1ff0);
         ClearRaw(slot, QUAREFEN_6b43464b4d4a5510c0c3d2623f5a70862b2a257f, QUAREFEN_42a2df03a296f1aaa11933561675c6daee775532, QUAREFEN_ffde35382e08379582e2e7e03fd2fdb6a438bcd2, QUAREFEN_9cc0cea281d3e9d22e439cb19fa302221ca9fb5e, QUAREFEN_9708a7c05f410f1e59aab1672a6f0e2fd1e62d86, QUAREFEN_b7bd271b076783b2597f27852926c9e82c4fa858, QUAREFEN_2e80553482029dbf8ce0fc2626619c997fbe9b54, QUAREFEN_1d514f894b64d4c38663244be8198bb69e63b8c3, QUAREFEN_5bb5fcecb2da62a063419f2e4ddd7e56173aa1ff, QUAREFEN_b3e6348a407b01c343ce3363575b30edd862d3b9);
         QUAREFEN_ca04ade260ad6696d1851ee6a8b03973d4e42491[slot] = null;
         QUAREFEN_b444d0c45c2644a2f4d7190119af3cad3bb9fa75[slot] = null;
         QUAREFEN_81fa2b0a7d2051f904f07c466f8d402e0c27baf4[slot] = null;
         QUAREFEN_1d5af73690390106407ccc2677fb75844d2541e7[slot] = null;
-        QUAREFEN_71cb31a142acba04fcc105e3503e4f1d5349f877[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+        QUAREFEN_71cb31a142acba04fcc105e3503e4f1d5349f877[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0f);
         CON_MessagePass.ForgetRetention(recordId);
     }
 
@@ -117,7 +117,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     }
 
     private static void ClearSlot(int slot, params int[][] tables) {
-        foreach (int[] table in tables) table[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        foreach (int[] table in tables) table[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
     }
 
     private static void ClearRaw(int slot, params int[][] tables) {
@@ -137,7 +137,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         if (slot == -1) return -1;
         int[] table = KeyedIntTable(key);
         if (table == null) return -1;
-        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(table[slot]);
+        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(table[slot]);
     }
 
     /// <summary>
@@ -170,9 +170,9 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         int slot = QUAREFEN_4d9a858390a4178c2dbf7ecce603512cd2df5f21(id, false);
         if (slot == -1) return;
         QUAREFEN_78c629e2059fca9785d30d61a4440e2afbe8d330.Remove(id);
-        int group = QUAREFEN_dac22570a190b18e9f63332448b277fb8e2dd44e[slot];
+        int group = slotGroupIndex[slot];
         if (group > -1 && group < QUAREFEN_23ac5ef117f04a8bc4120a5eef3771ad06e60fad.Length && QUAREFEN_23ac5ef117f04a8bc4120a5eef3771ad06e60fad[group] > 0) QUAREFEN_23ac5ef117f04a8bc4120a5eef3771ad06e60fad[group] = QUAREFEN_23ac5ef117f04a8bc4120a5eef3771ad06e60fad[group] - 1;
-        ClearSlot(slot, QUAREFEN_71765a8efff26684fcb464f74bd412bf1e9a6a82, QUAREFEN_da127ef997599cccbc10920379a8ac159bf561a9, QUAREFEN_350cc76f8c08724ad40ca6999f1e39c7c5899707, QUAREFEN_1c90a7bb39b2e50057366a4d6053441bccd3637e, QUAREFEN_5c422e302ea95cc242b9af8139377de49abc9b6f, QUAREFEN_1488a17ba2764ce3822b083c483a1ded22976152, QUAREFEN_fd3a0c5236dbcf051e21a42f04fdf60974a36a5e, QUAREFEN_27206b3da39bfa6ab1c83763e9f8cda6a6c8e129, QUAREFEN_dac22570a190b18e9f63332448b277fb8e2dd44e, QUAREFEN_8b49dddbe1b7bb571aa4ec69b0d78d15d6c5a9ab);
+        ClearSlot(slot, QUAREFEN_71765a8efff26684fcb464f74bd412bf1e9a6a82, QUAREFEN_da127ef997599cccbc10920379a8ac159bf561a9, QUAREFEN_350cc76f8c08724ad40ca6999f1e39c7c5899707, QUAREFEN_1c90a7bb39b2e50057366a4d6053441bccd3637e, QUAREFEN_5c422e302ea95cc242b9af8139377de49abc9b6f, QUAREFEN_1488a17ba2764ce3822b083c483a1ded22976152, QUAREFEN_fd3a0c5236dbcf051e21a42f04fdf60974a36a5e, QUAREFEN_27206b3da39bfa6ab1c83763e9f8cda6a6c8e129, slotGroupIndex, QUAREFEN_8b49dddbe1b7bb571aa4ec69b0d78d15d6c5a9ab);
         ClearRaw(slot, QUAREFEN_c5f23bd94f695af7c8d176777976a15dc3c25cdb, QUAREFEN_44edd99286fa44c0863ab3274ec195ca81d0dcd6, QUAREFEN_ef97a366fd72e325b73e7f2e846dd9a500592b93, QUAREFEN_ca23d6f203540e0e101745610f5caa147cf28f7e, QUAREFEN_0b5c96b99644d1601a4d7ed7fc2a18d00a05f307, QUAREFEN_96d51a7ae3748ce0559a66b047a62da9010d0d81, QUAREFEN_953dae7a7f4e98817c343dcd5d72731f7a84d26f, QUAREFEN_284718a1838d1eb64e1187079a68db0a9eb8d8cb, QUAREFEN_4978beb4625462f1c473c2db4057846956c58351, QUAREFEN_4f872262a997819cf477883865dc0fcfae5eb456);
         QUAREFEN_abbadfeb07d96f467577f672822bac2e6703834c[slot] = null;
         QUAREFEN_6a56e7c5c17a57971d7ec908a94a1b805f94427a[slot] = null;
@@ -191,7 +191,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         if (key == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()) return QUAREFEN_5c422e302ea95cc242b9af8139377de49abc9b6f;
         if (key == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_67c5bf2b01599f76c2e4af87873fe86412b493e1f()) return QUAREFEN_fd3a0c5236dbcf051e21a42f04fdf60974a36a5e;
         if (key == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f()) return QUAREFEN_27206b3da39bfa6ab1c83763e9f8cda6a6c8e129;
-        if (key == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6daf1a3178762ce5a4c12a2da625fd2195cddce0f()) return QUAREFEN_dac22570a190b18e9f63332448b277fb8e2dd44e;
+        if (key == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6daf1a3178762ce5a4c12a2da625fd2195cddce0f()) return slotGroupIndex;
         if (key == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2c99fb1635adb20db9006b37f81f0f4e54f4de52f()) return QUAREFEN_8b49dddbe1b7bb571aa4ec69b0d78d15d6c5a9ab;
         return null;
     }
@@ -252,7 +252,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
             if (waitingEntryMarkers[index]) waitingEntryMarkers[index].SetActive(false);
             waitingEntryUsed[index] = false;
             waitingOwnerIds[index] = 0;
-            QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] = 0;
+            waitingReleaseTimers[index] = 0;
         }
         for (int slot = 0; slot < liveOwnerIds.Length; slot++) liveOwnerIds[slot] = 0;
         RecountLiveEnemies();
@@ -262,7 +262,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// The rush meter changed (it was lowered and clamped by the caller): the change is flagged,
     /// and the queued remote rush is never left above the meter.
     /// </summary>
-    public static void QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(object changed) {
+    public static void FlagRushChanged(object changed) {
         QUAREFEN_cf91e0ff77dc605c596ac019527748c35ffde191 = Boo.Lang.Runtime.RuntimeServices.ToBool(changed);
         if (ZombieRushManager.pendingRush > rushSize) ZombieRushManager.pendingRush = rushSize;
     }
@@ -271,7 +271,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// Whether an enemy id may leave loot: ids of the group that QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7 names (999, the id
     /// the death routines pass, is always in it).
     /// </summary>
-    public static bool QUAREFEN_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(int id, object lootInfo) {
+    public static bool MayLeaveLoot(int id, object lootInfo) {
         return QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(id);
     }
 
@@ -279,7 +279,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     /// Puts the dead body in the live body's pose: each transform of the dead body takes the local
     /// position and rotation of the live body's transform of the same name.
     /// </summary>
-    public static void QUAREFEN_35031a17f540bfefb4aaeb06846dadfab28a15c2(object liveBody, object deadBody) {
+    public static void CopyPoseToDeadBody(object liveBody, object deadBody) {
         Transform live = BodyTransform(liveBody);
         Transform dead = BodyTransform(deadBody);
         if (!live || !dead) return;
@@ -368,7 +368,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
             QUAREFEN_312693d58d1379d45e627587bca40e3ded46355f[index] = held;
             QUAREFEN_e23f30020f883eeb10494d844eb83fb9dbbfe175[index] = approach ? 1 : 0;
             QUAREFEN_282a17f0098c7056ce8d789f8318495190500f3c[index] = false;
-            QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] = 0;
+            waitingReleaseTimers[index] = 0;
             break;
         }
     }
@@ -376,12 +376,12 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     // ---- the zombie rush (its logic is ZombieRushManager's) ----
 
     /// <summary>Starts a rush of count enemies (0: the default size; -1: respawn the current size).</summary>
-    public static void QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(int count) {
+    public static void BeginRush(int count) {
         ZombieRushManager.TriggerRush(count);
     }
 
     /// <summary>Clears the rush enemies more than radius away from the player on both axes.</summary>
-    public static void QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(GameObject player, float radius, int playerNum) {
+    public static void DespawnRushAround(GameObject player, float radius, int playerNum) {
         ZombieRushManager.DespawnAround(player, radius, playerNum);
     }
 

@@ -142,9 +142,9 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 				// Counts the per-entry timer down by one per call while the entry is unflagged and
 				// the check returns false. When it reaches zero, a positive id is released and the
 				// id reset to 0. Any other state zeroes the timer immediately.
-				if ( QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] > 0 && ! waitingServerHeld[index] && ! global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(waitingEnemyIds[index]) ) {
-					QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] = QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] - 1;
-					if ( QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] <= 0 ) {
+				if ( waitingReleaseTimers[index] > 0 && ! waitingServerHeld[index] && ! global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_8682da92710915cf9d109e57d4d4d0e9cc6d52b7(waitingEnemyIds[index]) ) {
+					waitingReleaseTimers[index] = waitingReleaseTimers[index] - 1;
+					if ( waitingReleaseTimers[index] <= 0 ) {
 						if ( waitingOwnerIds[index] > 0 ) {
 							global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_f53c1f737e76eb273937ea8dc95d047270f3e200(waitingOwnerIds[index]);
 						}
@@ -153,7 +153,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 					}
 				}
 				else {
-					QUAREFEN_54b7277dda497462f60ffb227026aefb69dc90d4[index] = 0;
+					waitingReleaseTimers[index] = 0;
 				}
 				float range = 18f;
 				bool snapped = false;
@@ -272,7 +272,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 								// Passes the position captured before this call's moves, so an
 								// object drifted earlier in this pass is handed on at its old
 								// position.
-								global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(waitingEnemyIds[index], objPosition, objTransform.rotation, waitingStates[index], waitingOwnerIds[index], waitingServerHeld[index], waitingHealth[index]);
+								global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.SpawnEnemyAt(waitingEnemyIds[index], objPosition, objTransform.rotation, waitingStates[index], waitingOwnerIds[index], waitingServerHeld[index], waitingHealth[index]);
 								QUAREFEN_81297180f257c5e581298e3ad6d3b7fd5171f81d = global::UnityEngine.Mathf.CeilToInt(QUAREFEN_3fec89b72edc1fe1bb7c533a785e0c567093c8fe + QUAREFEN_7d443c687e60a1aaf7179eff7752aa84ab73d1bb);
 								if ( ! waitingServerHeld[index] && waitingOwnerIds[index] > 0 ) {
 									global::QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_1c2a00f87ba8a8527b4094b0c2592dff79ada8aa( waitingOwnerIds[index], global::QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_01bf5b517d9fb7685f9d6d722d8f37e10d880ac0f(), -1 );

@@ -11,13 +11,13 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
     {
         // The x and z values go through this helper's converter and are read back with its other
         // method in the distance test. Both sides must change together or the comparison breaks.
-        QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+        QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
             ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.x);
         QUAREFEN_434246f7278e9979f1baf906faf52745786eb337 = 85.25f;
-        QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+        QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
             ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.z);
         QUAREFEN_cc1c8a4038382d3a28031d1d397fa46e68555da7 = 164;
-        QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index] =
+        obstacleVelocities[index] =
             ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity;
         QUAREFEN_7d443c687e60a1aaf7179eff7752aa84ab73d1bb = QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de
                                                           -
@@ -61,12 +61,12 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         // obstacle began at rest. For example, (0.005, 0, -0.009) passes, but 0.01 on any axis
         // fails. The tests are written as negations, so a NaN component also passes.
         if (QUAREFEN_5266fca720a596268d08c615121bfd2637d93bc4[index] &&
-            !(QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index].x >= 0.01f) &&
-            !(QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index].z >= 0.01f) &&
-            !(QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index].y >= 0.01f) &&
-            !(QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index].x <= -0.01f) &&
-            !(QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index].z <= -0.01f) &&
-            !(QUAREFEN_4f7f263058acf62382ba663a95c1a1269856a21f[index].y <= -0.01f)) {
+            !(obstacleVelocities[index].x >= 0.01f) &&
+            !(obstacleVelocities[index].z >= 0.01f) &&
+            !(obstacleVelocities[index].y >= 0.01f) &&
+            !(obstacleVelocities[index].x <= -0.01f) &&
+            !(obstacleVelocities[index].z <= -0.01f) &&
+            !(obstacleVelocities[index].y <= -0.01f)) {
             // The current velocity gets the same ±0.01 band, one axis per level. The distance test
             // runs only after all six bounds hold.
             if (!(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).velocity.x
@@ -108,25 +108,25 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         if (QUAREFEN_5266fca720a596268d08c615121bfd2637d93bc4[index] &&
             (((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.x
              >
-             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index])
+             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index])
              +
              maxOffset
              ||
              ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.x
              <
-             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index])
+             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_0fcc93515fe4579a776b12c7dfec4e874c6d4216[index])
              -
              maxOffset
              ||
              ((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.z
              >
-             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index])
+             QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index])
              +
              maxOffset
              ||
              !(((Rigidbody)liveEnemyObjects[index].GetComponent(typeof(Rigidbody))).position.z
                >=
-               QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index])
+               QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_c7c747138845b2e6a4c06ad366ee71137ee867be[index])
                -
                maxOffset))) {
             result = (true);

@@ -169,21 +169,21 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 
 		// The object arrays and component arrays are filed under the same four keys.
 		// ActivateGorePart looks up both arrays with one key, so the keys must match pairwise.
-		QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8716120efece3eb556548bdd490c51ab4b1896ccf()] = arms;
+		goreObjectPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8716120efece3eb556548bdd490c51ab4b1896ccf()] = arms;
 		QUAREFEN_704b004c777efd9ccd6f4aa1fa66082c584a2f8e = 87.5f;
-		QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5b9108e67f80d0f166d29fb03bcd20fa65d0344ff()] = legs;
+		goreObjectPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5b9108e67f80d0f166d29fb03bcd20fa65d0344ff()] = legs;
 		QUAREFEN_b3213a3020e4a12cd53662d3fc6b744e7f64a852 = (int)(37 - QUAREFEN_40b29f91e502f248366ef7e2507387768fdfd0fb);
-		QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b0b5b6fc26b21b74cabe6b9c1e12ce2a0db380caf()] = torsos;
+		goreObjectPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b0b5b6fc26b21b74cabe6b9c1e12ce2a0db380caf()] = torsos;
 		QUAREFEN_09466da004e8b26459716b503846f233ec0cb4dd = 143.75f;
-		QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0e1a1323779f750fa7cebc40ee2372322d1877b7f()] = heads;
+		goreObjectPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0e1a1323779f750fa7cebc40ee2372322d1877b7f()] = heads;
 		QUAREFEN_39806a060e775b4c4c7437689bcc220255322c4f = (int)(QUAREFEN_b3213a3020e4a12cd53662d3fc6b744e7f64a852 + QUAREFEN_761eccae8ea72fd9e91de6a06ecfd85c2748dced);
-		QUAREFEN_62d038a3c66d89427e08b876c691420efc712d59[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8716120efece3eb556548bdd490c51ab4b1896ccf()] = armParts;
+		gorePartPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8716120efece3eb556548bdd490c51ab4b1896ccf()] = armParts;
 		QUAREFEN_40b29f91e502f248366ef7e2507387768fdfd0fb = 46.5f + QUAREFEN_7c7105bebcf188472d8d240279535d1b672a4d90;
-		QUAREFEN_62d038a3c66d89427e08b876c691420efc712d59[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5b9108e67f80d0f166d29fb03bcd20fa65d0344ff()] = legParts;
+		gorePartPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5b9108e67f80d0f166d29fb03bcd20fa65d0344ff()] = legParts;
 		QUAREFEN_7d443c687e60a1aaf7179eff7752aa84ab73d1bb = 12;
-		QUAREFEN_62d038a3c66d89427e08b876c691420efc712d59[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b0b5b6fc26b21b74cabe6b9c1e12ce2a0db380caf()] = torsoParts;
+		gorePartPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b0b5b6fc26b21b74cabe6b9c1e12ce2a0db380caf()] = torsoParts;
 		QUAREFEN_6eb00ad4f3fd0cd67f92e97c19fbbcabb454586a = QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de + QUAREFEN_434246f7278e9979f1baf906faf52745786eb337;
-		QUAREFEN_62d038a3c66d89427e08b876c691420efc712d59[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0e1a1323779f750fa7cebc40ee2372322d1877b7f()] = headParts;
+		gorePartPools[QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0e1a1323779f750fa7cebc40ee2372322d1877b7f()] = headParts;
 		QUAREFEN_b3213a3020e4a12cd53662d3fc6b744e7f64a852 = (int)secondValue;
 		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_0e50a978ce5291ae27db2f5c4e6031a81bd48db2 = 1;
 		QUAREFEN_09466da004e8b26459716b503846f233ec0cb4dd = 58 - QUAREFEN_a3c6e8ba65fe641469096819e21d10ca8eb927de;
@@ -203,8 +203,8 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
 		// partName is accepted as an object and turned into a string key. A key that was never
 		// registered throws when the dictionary is read instead of returning null.
 		string key = partName is string ? (string)partName : (string)RuntimeServices.Coerce(partName, typeof(string));
-		GameObject[] pooledObjects = QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435[key];
-		QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f[] parts = QUAREFEN_62d038a3c66d89427e08b876c691420efc712d59[key];
+		GameObject[] pooledObjects = goreObjectPools[key];
+		QUAREFEN_b84d07ddb9696fea56f58af45d0376215071d65f[] parts = gorePartPools[key];
 		// The scan mirrors the zombie pool: the first inactive object wins. The bound is
 		// hard-coded to 20 and must match the array size used in InitializePools.
 		for (int slot = 0; slot < 20; slot++)

@@ -20,13 +20,13 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
         if (QUAREFEN_d15ddf4f960d4c22f881398bc42b95b5e210e03d.ContainsKey(instanceId)) QUAREFEN_d15ddf4f960d4c22f881398bc42b95b5e210e03d.Remove(instanceId);
     }
 
-    public static void QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int id, object position, object rotation, object state, object subType, object flag) {
+    public static void SpawnEnemyAt(int id, object position, object rotation, object state, object subType, object flag) {
         // Spawns with hp given as 0f, boxed as an object and unboxed to an int further on.
-        QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(id, position, rotation, state, subType, flag, 0f);
+        SpawnEnemyAt(id, position, rotation, state, subType, flag, 0f);
         QUAREFEN_e852386ae303872feffd52dbb082ff2da56ee99e = 4.25f + QUAREFEN_39806a060e775b4c4c7437689bcc220255322c4f;
     }
 
-    public static void QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(int id, object position, object rotation, object state, object subType, object flag, object hp) {
+    public static void SpawnEnemyAt(int id, object position, object rotation, object state, object subType, object flag, object hp) {
         // Unboxing casts need the exact boxed struct, so position must hold a Vector3 and rotation
         // a Quaternion or an InvalidCastException is thrown.
         UnityEngine.Vector3 spawnPosition = (UnityEngine.Vector3)position;

@@ -88,7 +88,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
                             // with the obstacle counts as blocked.
                             if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
                             {
-                                owner.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                                owner.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
                             }
                         }
                         owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = owner.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;

@@ -132,9 +132,9 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
             /// </summary>
             private void DealScreamDamage()
             {
-                if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
+                if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
                 {
-                    CombatEffects.EnemyAreaBlast(ajx.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, ajx.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    CombatEffects.EnemyAreaBlast(ajx.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, ajx.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 }
             }
 
@@ -150,13 +150,13 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
                 // false. Adding 3 at a time, the rush can reach up to 17.
                 if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
                 {
-                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(3);
                 }
                 // Called twice, so two drops are made near the target player per scream, each
                 // within 30 units.
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(ajx.targetPlayer, 30f, ajx.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(ajx.targetPlayer, 30f, ajx.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_ed23978d53e548dac4fad7a30a57b673e65a23c9 = QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_caed9dd0b566650381a2ede838eeee48a6d8f8b7 - QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_44b427a602aa0d281fb1007abdda38e8f0a0f027;
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(ajx.targetPlayer, 30f, ajx.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(ajx.targetPlayer, 30f, ajx.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_c622f315a9089757080b76c43120320a5542edd0 = (int)-71f;
                 // Both snow effects are switched off here so they do not outlive the scream.
                 if (ajx.isFrostbiteSiren)

@@ -36,7 +36,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
         {
             if (isTargetPlayer && other.tag == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f())
             {
-                QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name);
+                QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name);
                 QUAREFEN_52e55dbc45a8b3402c58f8bbb35354bd3d7508bc = 19f;
                 QUAREFEN_f0dc97778741873356ae8741718e392889ab0ef9 = false;
                 QUAREFEN_e6a5653476cb45152f2cba4ec083f730f5fdc6bb = (int)resetValue;
@@ -48,10 +48,10 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
     {
         // The tracked value is reset only when the collider leaving is the one currently tracked;
         // other exits leave it unchanged.
-        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
+        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
             other.gameObject.name
         ))
-            QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_52a345537d1108a464b2bf5e4930a97a700436e5f());
+            QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_52a345537d1108a464b2bf5e4930a97a700436e5f());
     }
 
     public static void QUAREFEN_d406834e118bc6a2237ed3ebaa8773fcf62828d0()

@@ -44,7 +44,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 		QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b = (bool)targetPlayer;
 		QUAREFEN_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff = true;
 		if (QUAREFEN_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0) QUAREFEN_a31b4dc8535c524a513b5af666b1d6cba4875f64 -= Time.deltaTime;
-		if (targetPlayer && !QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetPlayer.name))
+		if (targetPlayer && !QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 && !QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name))
 			StartCoroutine_Auto(new en(this).GetEnumerator());
 	}
 

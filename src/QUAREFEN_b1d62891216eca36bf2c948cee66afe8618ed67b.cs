@@ -445,7 +445,7 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                     // line, 15 for the bars, and 2 as a gap.
                     num3 += 20;
                     GUI.color = Color.black;
-                    if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pvpStatuses[i]) > 0)
+                    if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pvpStatuses[i]) > 0)
                     {
                         // The skull is drawn twice, black and then white, 0.002 × minimapSize
                         // apart vertically. This gives it an outline.
@@ -465,8 +465,8 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                     }
                     else
                     {
-                        num5 = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[i].QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c;
-                        flag = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd[i].QUAREFEN_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
+                        num5 = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotCharacters[i].QUAREFEN_13547e22eb8413d59cb6716535631358a5ac1e2c;
+                        flag = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotCharacters[i].QUAREFEN_7cad436b3d5df71d93bdf7e34acf71a72d797abd;
                     }
                     // The status colour applies only when the flag is true. Values outside 0 to 4
                     // keep the green set above.
@@ -498,8 +498,8 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                     QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), vector.x, 40f), text, Color.black, Color.white, 2f);
                     // Ping text is drawn 5 pixels to the right of the measured name width so that
                     // the two never overlap.
-                    GUI.color = this.GetPingColor(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pingValues[i]));
-                    QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((((float) ((Screen.width / 2) + (this.minimapSize * 0.56f))) + vector.x) + 5f, (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), 200f, 40f), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pingValues[i]).ToString() + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f(), Color.black, Color.white, 2f);
+                    GUI.color = this.GetPingColor(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pingValues[i]));
+                    QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((((float) ((Screen.width / 2) + (this.minimapSize * 0.56f))) + vector.x) + 5f, (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + num3), 200f, 40f), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pingValues[i]).ToString() + QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f(), Color.black, Color.white, 2f);
                     if (string.IsNullOrEmpty(QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[i].QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8) == false)
                     {
                         // The extra line is skipped when it is empty or equals the referenced
@@ -523,23 +523,23 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
                     // Bar width in pixels equals the value itself. Each bar is drawn only for
                     // values from 1 to 100, though the row space is reserved if either value is
                     // positive.
-                    if ((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]) > 0L) || (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]) > 0L))
+                    if ((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]) > 0L) || (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]) > 0L))
                     {
                         num3 += 15;
                         // The colour is saved and restored so that the bars' colours do not leak
                         // into the next player's row.
                         Color color = GUI.color;
-                        if ((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]) > 0L) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]) <= 100L))
+                        if ((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]) > 0L) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]) <= 100L))
                         {
                             GUI.color = QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.Colour_status_red;
                             // The two bars are 10 pixels apart vertically: num3 - 5 for red and
                             // num3 + 5 for cyan, each offset by 20.
-                            GUI.DrawTexture(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + ((num3 - 5) + 20)), (float) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]), 5f), QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
+                            GUI.DrawTexture(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + ((num3 - 5) + 20)), (float) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesA[i]), 5f), QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
                         }
-                        if ((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]) > 0L) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]) <= 100L))
+                        if ((QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]) > 0L) && (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]) <= 100L))
                         {
                             GUI.color = Color.cyan;
-                            GUI.DrawTexture(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + ((num3 + 5) + 20)), (float) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]), 5f), QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
+                            GUI.DrawTexture(new Rect((float) ((Screen.width / 2) + (this.minimapSize * 0.56f)), (float) (((Screen.height / 2) - (this.minimapSize * 0.6f)) + ((num3 + 5) + 20)), (float) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.barValuesB[i]), 5f), QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.uiBarTexture);
                         }
                         GUI.color = color;
                     }

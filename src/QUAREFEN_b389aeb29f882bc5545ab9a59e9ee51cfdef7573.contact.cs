@@ -93,13 +93,13 @@ public partial class QUAREFEN_b389aeb29f882bc5545ab9a59e9ee51cfdef7573 : UnityEn
                         // Only targets with playerNum 0 can push the shared timer, and only when
                         // its stored time is earlier than now. Line 85 then stores the current
                         // time.
-                        if (target.playerNum == 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= UnityEngine.Time.realtimeSinceStartup))
+                        if (target.playerNum == 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= UnityEngine.Time.realtimeSinceStartup))
                         {
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(UnityEngine.Time.realtimeSinceStartup);
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityEngine.Time.realtimeSinceStartup);
                             // The shared value is read through one accessor and written through
                             // another on the same class; keep reads and writes paired this way. It
                             // grows by this hitbox's damage amount.
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + this.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6);
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + this.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6);
                             this.QUAREFEN_b643f3323cfff357bd2e27a34d3666f0ab0528c1 = (int)(1.75f - this.QUAREFEN_b643f3323cfff357bd2e27a34d3666f0ab0528c1);
                         }
                         target.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(this.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6, 1, false, 0, -1, false);

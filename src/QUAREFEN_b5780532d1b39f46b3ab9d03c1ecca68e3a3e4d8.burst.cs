@@ -135,14 +135,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         default:
           // Per-shot share of the total. For example, damage 30 and force (0,0,9) with an amount
           // of 3 give 10 damage and (0,0,3) force per shot. An amount of 0 divides by zero.
-          fireAmount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireAmount);
+          fireAmount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireAmount);
           // The label and weapon are captured at burst start so a later call can detect that the
           // weapon changed mid-burst.
           startLabel = owner.QUAREFEN_ae485e543ac58e457906b3b5a0b7fbd585c8dafd[owner.activeSlot];
           startWeapon = owner.QUAREFEN_8d6c7fb810f75dda0a51f53cca03454ecb0250ad[owner.activeSlot];
           // Split factors are a ';'-separated list such as "0.5;0.3;0.2". They are parsed only
           // when the setting is non-empty, so splitFactors stays null otherwise.
-          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireSplit) != String.Empty) splitFactors = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireSplit).Split(new char[]{";"[0]});
+          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireSplit) != String.Empty) splitFactors = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireSplit).Split(new char[]{";"[0]});
           shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", damage, fireAmount));
           // The divided force is computed but never used below. Each shot is passed the undivided
           // force argument.
@@ -171,7 +171,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           return false;
         }
         
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireSplit) != String.Empty)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireSplit) != String.Empty)
         {
           // With split factors, each shot gets damage times the factor at the current shot index
           // instead of an equal share. With "0.5;0.3;0.2" and damage 30, the shots deal 15, 9 and
@@ -189,7 +189,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         {
           // Out of ammunition mid-burst. The counters are reset, the firing flag is cleared, and
           // the burst ends before this shot fires.
-          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[owner.activeSlot]) <= 0)
+          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[owner.activeSlot]) <= 0)
           {
             remaining = 0;
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_c96012ec50db579cf24f85b65255aec42ee1e27e = -89.25f;
@@ -214,7 +214,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7 + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86a587eb509e9593b00238bfab41f4c88fbe235b;
           // The muzzle flash is shown only when this value is -1. The flash is moved to the
           // returned object's position before it is activated.
-          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
+          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == -1)
           {
             owner.UpdateMagazineDisplay();
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f = 81.25f;
@@ -253,11 +253,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6bf8a32d0faf114e89ead6aaa1d283ad947d2eda = (int) filler3;
         // The loop starts at 2 because the main pellet already fired. A value of 1 or less fires
         // no extra pellets.
-        for (pellet = 2; pellet <= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wShotsFired); pellet++)
+        for (pellet = 2; pellet <= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wShotsFired); pellet++)
         {
           // The spread is uniform in [-2s, 2s] degrees. For example, s = 1.5 gives Rand(0, 6) - 3,
           // so the range is -3 to 3.
-          spread = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_1a66d912678905b01987c6960d961df885337d3a) * 4) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_1a66d912678905b01987c6960d961df885337d3a) * 2;
+          spread = QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_1a66d912678905b01987c6960d961df885337d3a) * 4) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_1a66d912678905b01987c6960d961df885337d3a) * 2;
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_7673e014550b28f3fe27d613937b6af3e8c1de5b = (int) filler4;
           yaw = baseYaw;
           rotation = owner.gNozz.transform.rotation;
@@ -278,7 +278,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         
         // The burst ends once the counter reaches the configured amount. Resetting the counter
         // lets the next burst start at split factor index 0.
-        if (!(owner.QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireAmount)))
+        if (!(owner.QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireAmount)))
         {
           owner.QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 = 0;
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_9fe29df519ab27473661de131fae385627164207 = (int) filler5;
@@ -290,8 +290,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         }
         
         // Normal wait between shots, in seconds.
-        delay = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireDuration);
-        if (owner.QUAREFEN_02de1655af2bf147fcef94d1d4b550a919724a24 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wHasAltFire) == 1 && owner.QUAREFEN_63df623fa6ab8d2fc018dde038d6bd7bab389679 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && owner.wAltFireAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2bd04577eddc81747e89c18998af4691a45c6c10f()))
+        delay = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireDuration);
+        if (owner.QUAREFEN_02de1655af2bf147fcef94d1d4b550a919724a24 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wHasAltFire) == 1 && owner.QUAREFEN_63df623fa6ab8d2fc018dde038d6bd7bab389679 == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0cf60d5992927983f324538cf0fec5e0cbf28ffef() && owner.wAltFireAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2bd04577eddc81747e89c18998af4691a45c6c10f()))
         {
           // Alt-fire override: the attribute is scaled by (1 - modifier). For example, 0.2 with a
           // modifier of 0.25 gives a wait of 0.15.
@@ -300,9 +300,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           // When the fire type matches and the shot time is shorter than the whole burst in fixed
           // steps, the burst is squeezed to fit. For example, a shot time of 30 and an amount of 3
           // give 30 / 60 / 3 ≈ 0.167 s between shots.
-          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0532cba858649cf7c03ff7db8d164472e15a5bc1f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wShotTime) >= delay / Time.fixedDeltaTime * QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireAmount)))
+          if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireType) == QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_0532cba858649cf7c03ff7db8d164472e15a5bc1f() && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wShotTime) >= delay / Time.fixedDeltaTime * QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireAmount)))
           {
-            delay = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wShotTime) / 60 / QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.wSelectiveFireAmount);
+            delay = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wShotTime) / 60 / QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireAmount);
             QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7 = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf;
           }
           

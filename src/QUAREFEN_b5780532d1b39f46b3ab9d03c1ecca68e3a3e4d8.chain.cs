@@ -175,12 +175,12 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					crv = 0;
 					csw.cmv = default(RaycastHit);
 					crw = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(csy);
-					crx = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctg.wTeslaChainRange);
+					crx = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ctg.wTeslaChainRange);
 					// The chain delay is shortened by a fraction read from the current entry. For
 					// example, a delay of 0.5 with a fraction of 0.2 gives 0.4 seconds between
 					// jumps.
-					cry = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctg.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctg.QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a8dbbc40af56f26a7e4b4ed981c499b46149fb45f()))));
-					crz = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctg.wTeslaChainForceMulti);
+					cry = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ctg.wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(ctg.QUAREFEN_5f1158a0f2f602763544d2a2d55b5e08d34407d9, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a8dbbc40af56f26a7e4b4ed981c499b46149fb45f()))));
+					crz = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ctg.wTeslaChainForceMulti);
 					csa = ctg.gNozz.transform.position;
 					csb = null;
 					csc = null;
@@ -238,7 +238,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					csi = csw.cmv.point;
 					// The allowed number of hits is read once per shot. Changing it mid-chain does
 					// not affect a running chain.
-					csj = (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(ctg.weaponHitAmount);
+					csj = (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ctg.weaponHitAmount);
 					ctg.QUAREFEN_366672d6f09559bd947c7a1e297bb01f55a9a03e = true;
 					QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a = QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_2a23b52461e9e0d9c2d3205ba099f8b685ef4ab0;
 					// The selected entry is captured here so that each resume can detect whether

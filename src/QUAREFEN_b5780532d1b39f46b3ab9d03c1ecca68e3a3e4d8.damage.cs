@@ -9,8 +9,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         // A flag equal to 1 combined with a weapon whose elemental type differs from the reference
         // type means the hit is rejected. Only a zero-damage number is shown and false is
         // returned, so the caller does no further damage handling for this hit.
-        if (RuntimeServices.EqualityOperator(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15), 1)
-            && !RuntimeServices.EqualityOperator(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6ed79f6854eadc2034118499ab2cd64d1790197bf()))
+        if (RuntimeServices.EqualityOperator(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15), 1)
+            && !RuntimeServices.EqualityOperator(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6ed79f6854eadc2034118499ab2cd64d1790197bf()))
         {
             // The last argument, 2, is passed to every damage-number call in this method. In the
             // other handler the same position takes the crit value, so here it is a fixed display
@@ -20,7 +20,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                 (Vector3)direction, 2);
             return false;
         }
-        else if (RuntimeServices.EqualityOperator(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
+        else if (RuntimeServices.EqualityOperator(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType),
              QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6ed79f6854eadc2034118499ab2cd64d1790197bf()))
         {
             // The component is looked up on the root of the struck collider, not on the collider
@@ -36,7 +36,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                 QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(
                     RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage,
                         RuntimeServices.InvokeBinaryOperator("op_Multiply", damage,
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(
                                 wElementalAmount)
                             / 100f))), (Vector3)direction, 2);
             QUAREFEN_5945176cf5090b5a8106f2b536fd001ed1da99c4 = QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd - QUAREFEN_7673e014550b28f3fe27d613937b6af3e8c1de5b;
@@ -44,9 +44,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // above). It also gets the shot count, the source, this component and the hit point.
             elementalTarget.QUAREFEN_796a77a633fd91e076f7bbfdbc737cbd46068e08(playerNum,
                 RuntimeServices.InvokeBinaryOperator("op_Multiply", damage,
-                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount)
+                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount)
                     / 100f), crit, direction, layerMask, force, forceAmount,
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired),
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotsFired),
                 source, this, hit.point, wUniqueAttributes);
             QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 = -47.25f;
             return true;
@@ -105,9 +105,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         // skip counting. The counter is read, incremented and written back through the same
         // conversion helpers.
         if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0 && !RuntimeServices.ToBool(skipCritCount))
-            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb =
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(
-                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount =
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(
+                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount) + 1);
         // If the collider has a parent, the damage receiver is taken from the parent object;
         // otherwise it comes from the collider's own object. Both branches then make the same
         // calls, and a missing component throws on the call.
@@ -118,14 +118,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                     QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(
                         damage), (Vector3)force,
                         RuntimeServices.UnboxSingle(forceAmount), crit, true,
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(
                             wShotsFired), source, true, false,
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(
                             wElementalType),
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
-                            wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount),
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(
+                            wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount),
                         wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(
-                            hit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
+                            hit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
             QUAREFEN_9ab47c41d2cbffab5045d20d00055973282ef0bf = QUAREFEN_a3f5161dd6a5213e4bf7cb511122e41edaef3b31 + QUAREFEN_a43905daa51adb0459b75efa05b0a79a770ee93c;
             // Only player 0 reports the struck object's identifier here. Other players skip this
             // step.
@@ -145,13 +145,13 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                     QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(
                         damage), (Vector3)force,
                         RuntimeServices.UnboxSingle(forceAmount), crit, true,
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(
                             wShotsFired), source, true, false,
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType),
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration),
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), wUniqueAttributes,
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType),
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration),
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), wUniqueAttributes,
                         QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point),
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
             if (playerNum == 0)
                 QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(
                     ((QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345) hit.collider.gameObject.GetComponent(
@@ -161,7 +161,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         }
         // The weapon hit counter advances only when the weapon has a positive hit amount
         // configured. A zero or negative amount leaves it unchanged.
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 0)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(weaponHitAmount) > 0)
         {
             currentWeaponHitCount++;
             QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb = 80 - QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb;
@@ -231,7 +231,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         }
         // Damage is applied if the owning unit is a bandit, or if the helper allows it given the
         // target, the current PvP status and this player number.
-        if (QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(
+        if (QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CanAttackInPvp(
                 otherUnit,
                 pvpStatus,
                 playerNum))
@@ -239,13 +239,13 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // When a non-zero player hits player 0, the current real time is stored and half the
             // damage is added to a running total. The check compares the stored time with the
             // current real time, using unscaled time so it is unaffected by time scale.
-            if (otherUnit.playerNum == 0 && playerNum != 0 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) < Time.realtimeSinceStartup)
+            if (otherUnit.playerNum == 0 && playerNum != 0 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) < Time.realtimeSinceStartup)
             {
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
                 // The damage goes through parseFloat, so a non-numeric damage value is converted
                 // rather than unboxed directly. Half of it is added to the stored total, so 40
                 // damage adds 20.
-                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989", new object[]{RuntimeServices.InvokeBinaryOperator("op_Addition", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal), RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[]{damage}, typeof(MonoBehaviour)), damageScale))}, typeof(MonoBehaviour)));
+                QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4), "EncodeStored", new object[]{RuntimeServices.InvokeBinaryOperator("op_Addition", QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal), RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[]{damage}, typeof(MonoBehaviour)), damageScale))}, typeof(MonoBehaviour)));
                 QUAREFEN_fe01e936ef61100aa214141dd36ff6bc975b240a = (int)(QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd + QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39);
             }
             // Only player 0 records which player it struck.
@@ -259,7 +259,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             QUAREFEN_5945176cf5090b5a8106f2b536fd001ed1da99c4 = (int)secondValue;
             // This matches the counting rule in the other handler: the counter advances only when
             // the configured hit amount is positive.
-            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 0)
+            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(weaponHitAmount) > 0)
             {
                 currentWeaponHitCount++;
                 QUAREFEN_4143b352f14c9a371a390bfe46a7f8a289ddecac = 41f - QUAREFEN_1df86575b6f21d7fff05065787a3faa5034591b7;

@@ -85,7 +85,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 
             // Scatter on each axis is Rand(0, 2a) - a, scaled by 0.125. For example, with an
             // accuracy value of 8 the offset falls within about -1 to +1 world units.
-            Vector3 mouseTarget = new Vector3((float) (mouseWorldPosition.x + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy) * 2) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy)) * 0.125f), 1, (float) (mouseWorldPosition.z + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy) * 2) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy)) * 0.125f));
+            Vector3 mouseTarget = new Vector3((float) (mouseWorldPosition.x + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy) * 2) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy)) * 0.125f), 1, (float) (mouseWorldPosition.z + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy) * 2) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy)) * 0.125f));
 
             QUAREFEN_6179c29829bd6c2350a9ed385c4d72635f71dfd9 = 134.75f;
 
@@ -119,21 +119,21 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 
         // This first shot goes at the main target. The explosive and shot-size values are scaled
         // by 1/60 and 1/40 before they are passed on.
-        CombatEffects.StartWeaponBlast(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+        CombatEffects.StartWeaponBlast(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 
         QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179 = (86f)+((8f)+(QUAREFEN_e0bdd2f59d694a95df3773b1585cd914a6f60614));
 
         // Extra shots start at 2 because the first shot is already fired above. A shots-fired
         // value of 1 or less fires only that first shot.
-        for (int i = 2; i <= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired); i++)
+        for (int i = 2; i <= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotsFired); i++)
         {
             // Each extra shot is scattered from the previous target, not from the aim point, so
             // the spread builds up shot by shot. Scatter here is Rand(0, 7a) - a scaled by 0.12.
             // Because of that range it leans toward positive x and z.
-            target = new Vector3((float) (target.x + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy) * 7) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy)) * 0.12f), 1, (float) (target.z + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy) * 7) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(fAccuracy)) * 0.12f));
+            target = new Vector3((float) (target.x + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy) * 7) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy)) * 0.12f), 1, (float) (target.z + (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy) * 7) - QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(fAccuracy)) * 0.12f));
 
             QUAREFEN_03d1eaace7552c2ba972d6515ec5abc14997f179 = (49.5f)+((28.25f)+(0.5f));
-            CombatEffects.StartWeaponBlast(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+            CombatEffects.StartWeaponBlast(target, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wExplosive)) / 60.0f, damage, damageModifier, UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotSize)) / 40.0f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, (this), QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 
             QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = -10;
         }
@@ -245,7 +245,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // Stops at the end of the sorted hits or once currentWeaponHitCount reaches the
             // weapon's hit limit. Hits are taken nearest first, so the limit keeps the closest
             // targets.
-            for (int i2 = 0; i2 < hits.Length && currentWeaponHitCount < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount); i2++)
+            for (int i2 = 0; i2 < hits.Length && currentWeaponHitCount < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(weaponHitAmount); i2++)
             {
                 if (!((bool)hits[i2].collider))
                 {

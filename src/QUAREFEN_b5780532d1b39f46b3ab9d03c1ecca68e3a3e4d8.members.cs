@@ -26,7 +26,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // One round of the slot is used.
     void UseRound(int slot)
     {
-        QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
+        QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[slot]) - 1);
         UpdateMagazineDisplay();
     }
 
@@ -34,7 +34,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     void UpdateMagazineDisplay()
     {
         if (magDisplayGOs == null) return;
-        int left = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]);
+        int left = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]);
         for (int i = 0; i < magDisplayGOs.Length; i++)
             if (magDisplayGOs[i]) magDisplayGOs[i].SetActive(i < left);
     }
@@ -104,8 +104,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     // nearest collider. Extra pellets do not count toward the crit tally.
     void FireOneShot(object direction, object damage, object force, object shooterNum, object crit, object range, object damageScale, bool extraPellet)
     {
-        int layers = QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4);
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(weaponHitAmount) > 1)
+        int layers = QUAREFEN_76ddaa66d2bfa65e7dd43ce224a3ec7f94172292(pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4);
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(weaponHitAmount) > 1)
             FirePiercingRaycast(direction, damage, force, damageScale, crit, range, shooterNum, layers, extraPellet);
         else
             FireSingleRaycast(direction, damage, force, damageScale, crit, range, shooterNum, layers, extraPellet);
@@ -137,7 +137,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         if (Physics.Raycast(gNozz.transform.position, direction, out hit, range, layerMask)) position = hit.point;
         position.y = 1;
         QUAREFEN_52453fc429715689d889164f3b1d23093463da26(direction, Vector3.Distance(gNozz.transform.position, position), true);
-        CombatEffects.StartWeaponBlast(position, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wExplosive)) / 60f, damage, shooterNum, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotSize)) / 40f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+        CombatEffects.StartWeaponBlast(position, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wExplosive)) / 60f, damage, shooterNum, UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotSize)) / 40f, playerNum, memberID, pvpStatus, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_808b887d235620a1ba2a6d11ed69ab1fc5362ea1, QUAREFEN_220d4c14b2898bf74266f4253245f814ea97ced2, activeSlot, this, QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0 && QUAREFEN_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
     }
 
     bool PasswordMatches(object password)
@@ -171,8 +171,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
     public void QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(object password, object temp)
     {
         if (!PasswordMatches(password)) return;
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b) > 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || weaponIsReloading
-            || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]) >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wClipSize)) return;
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b) > 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wMeleeWeapon) != 0 || weaponIsReloading
+            || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]) >= QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wClipSize)) return;
         isFiring = false;
         QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913 = false;
         weaponIsReloading = true;
@@ -275,10 +275,10 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         // Fire (the local control's order, each frame its button is down) holds the trigger for two
         // steps: once it is no longer given, firing stops.
         if (fireHeldSteps > 0 && --fireHeldSteps == 0) isFiring = false;
-        float shotTimer = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b);
+        float shotTimer = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b);
         if (shotTimer > 0)
         {
-            QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(shotTimer - Time.fixedDeltaTime * 60);
+            QUAREFEN_21c01d50f23c02e5144873674dc3f0a433c5138b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(shotTimer - Time.fixedDeltaTime * 60);
             return;
         }
         if (weaponIsReloading)
@@ -289,7 +289,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
         // A burst already running fires its own shots.
         if (!isFiring || QUAREFEN_e8acddcf1233a14a2c4839bdf67b3ad080d38913) return;
-        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wMeleeWeapon) != 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]) > 0)
+        if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wMeleeWeapon) != 0 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_36e8dedf4e50c01779cddd395d79be20357e85a4[activeSlot]) > 0)
             StartCoroutine_Auto(QUAREFEN_aca44368c8f808661d1100fd294ecb145d76174f());
         else
             QUAREFEN_026d20f4ccefcc5bf49fc22802c8df39a01d1e97(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f(), 0);

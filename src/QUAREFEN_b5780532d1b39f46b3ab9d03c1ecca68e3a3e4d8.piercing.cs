@@ -67,7 +67,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 						// Crits are only tallied for player 0.
 						if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
 						{
-							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_b90a1176f0db1a59085035c572ea2fb2b34380fb) + 1);
+							QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedCritCount) + 1);
 							QUAREFEN_9fe29df519ab27473661de131fae385627164207 = 92;
 						}
 						// When the collider has a parent, the damage receiver and the other
@@ -75,14 +75,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 						// object. The number is shown above, so the body is not asked to show it.
 						if (currentHit.collider.transform.parent)
 						{
-							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.transform.parent.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
+							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.transform.parent.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
 							QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd = (int)except;
 							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1((object)(currentHit.collider.transform.parent.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
 							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
 						}
 						else
 						{
-							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
+							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
 							QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = 95.5f;
 							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1((object)(currentHit.collider.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
 							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
@@ -113,25 +113,25 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 							// Coerces through the Boo runtime when the component is not already of
 							// the expected type.
 							if (!(target is QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)) { target = Boo.Lang.Runtime.RuntimeServices.Coerce(target, typeof(QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)); }
-							canDamage = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)target, pvpStatus, playerNum);
+							canDamage = QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.CanAttackInPvp((QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8)target, pvpStatus, playerNum);
 						}
 						if (canDamage)
 						{
 							// Enemies under these rules take half of dmg, or a quarter when that
 							// setting equals 1; for example dmg 40 becomes 20 or 10.
 							float damageHit = 0.5f;
-							if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1) damageHit = 0.25f;
+							if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_1b6db0f98bed377a9f42331d7d6fbb1b63438b15) == 1) damageHit = 0.25f;
 							// Applies only when the target is player 0 and a different player
 							// fired, and only once the stored time has passed.
-							if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetProperty(enemy, "playerNum"), 0) && playerNum != 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
+							if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetProperty(enemy, "playerNum"), 0) && playerNum != 0 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime) >= Time.realtimeSinceStartup))
 							{
 								// Stores the current time so the check above stops another add
 								// until the real-time clock moves past it.
-								QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Time.realtimeSinceStartup);
+								QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Time.realtimeSinceStartup);
 								QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = QUAREFEN_7673e014550b28f3fe27d613937b6af3e8c1de5b - QUAREFEN_f1acb10e8a4c422921dcabb948b0a0d9fc630425;
 								// Adds the same scaled amount that is dealt below to a running
 								// total.
-								QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + UnityScript.Lang.UnityBuiltins.parseFloat(dmg) * damageHit);
+								QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedDamageTotal) + UnityScript.Lang.UnityBuiltins.parseFloat(dmg) * damageHit);
 								QUAREFEN_c4c4c049258e91b3eca77ce946f4699ea62cb81d = (int)(QUAREFEN_9c5553b443a1047991a2540a5f2dd0336cfc2c55 + QUAREFEN_4143b352f14c9a371a390bfe46a7f8a289ddecac);
 							}
 							if (playerNum == 0)

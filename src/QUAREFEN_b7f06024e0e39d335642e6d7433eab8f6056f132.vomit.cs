@@ -146,7 +146,7 @@ public partial class QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132 : EnemyAt
                             // player's distance, and the player must be closer than 2.5 times the
                             // radius. With a radius of 4 the cutoff is 10. The ray only reaches 6,
                             // so anything between 6 and 10 cannot block.
-                            if (!(hitDistance <= playerDistance) && !(playerDistance >= self.theVomitRadius * 2.5f)) self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                            if (!(hitDistance <= playerDistance) && !(playerDistance >= self.theVomitRadius * 2.5f)) self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
                         }
                         self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
                         QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_58ef807c0a2199ebab5af8ad858163a3c05e5a51 = QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_5e767ba88646ec5ade28e193c5b850ce3168ed03 + QUAREFEN_b7f06024e0e39d335642e6d7433eab8f6056f132.QUAREFEN_b6e3f0f3396aa40d2fe26270a51a75abbcd2921e;

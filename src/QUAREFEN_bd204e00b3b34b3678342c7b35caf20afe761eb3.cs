@@ -60,7 +60,7 @@ public class QUAREFEN_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour {
             // Only a zero result counts as a ranged weapon and gets a count. Any other result
             // blanks the text.
             if (0 ==
-                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb
+                    QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored
                     (playerWeaponScriptUI.wMeleeWeapon)) {
                 // The reserve shown is the total minus what is in the magazine. For example, a
                 // total of 90 with 30 loaded shows 30 and 60. A total below the loaded count would

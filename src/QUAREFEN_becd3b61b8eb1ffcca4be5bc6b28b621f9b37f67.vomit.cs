@@ -90,7 +90,7 @@ public partial class QUAREFEN_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBeh
 						// nearer than 10 units, and a wall at 6 blocks a player at 8.
 						if (!(hitDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
 						{
-							self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71((object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), (object)0);
+							self.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71((object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), (object)0);
 						}
 					}
 					self.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;

@@ -92,16 +92,16 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
             // The stored X and Z are decoded and compared with the live position. The store and
             // the property updates happen only when either one differs, so a character standing
             // still writes nothing.
-            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) != gameObject.transform.position.x || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != gameObject.transform.position.z)
+            if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) != gameObject.transform.position.x || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) != gameObject.transform.position.z)
             {
                 // These two fields get the raw coordinates, passed through a helper and unboxed
                 // back to float. The fields below get the encoded form.
                 QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_68f0060ba8a373c7ac7922e3058029c6deef906c = RuntimeServices.UnboxSingle(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.x));
                 QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5a14a83799665a1f44a3ebac22ca0ce8adfcb078 = RuntimeServices.UnboxSingle(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(gameObject.transform.position.z));
                 QUAREFEN_f9dfc5b0d11fbb6c5dd1639a399bbef60eaf5f8e = (int)(QUAREFEN_14a7311436a1419287b079e55424af719dbca7c5 - QUAREFEN_20fba6ad200aaad70d4214f8f0d7ef8c5f07f51a);
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.x);
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(gameObject.transform.position.x);
                 QUAREFEN_14a7311436a1419287b079e55424af719dbca7c5 = (int)filler2;
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(gameObject.transform.position.z);
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(gameObject.transform.position.z);
                 QUAREFEN_e1d69424039339539405a40b26c6fa148828b105 = (int)(16 - QUAREFEN_4fa190e00fefd3b0c0709dc5efbb63d1f1efa2fa);
                 // The property is set by name through the Boo runtime, so renaming mainPlayerX on
                 // the target breaks this only at run time.
@@ -143,7 +143,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
         // field.
         if (QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e)
         {
-            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
             QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else if (playerNum == 0 && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)
@@ -225,7 +225,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : MonoBeh
         QUAREFEN_a1ef58632b3ad34c02cae43eb873c22ab34ccfcc = 48.25f + QUAREFEN_f9dfc5b0d11fbb6c5dd1639a399bbef60eaf5f8e;
         if (QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e)
         {
-            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(999999f);
+            if (playerNum == 0) QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.encodedLastHitTime = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(999999f);
             QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 4;
         }
         else if (playerNum == 0 && UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) > 0)

@@ -162,12 +162,12 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                     // threshold, or when the other shared value is not below its limit; in both
                     // cases the check on 999 and the presence of deadBodyScript must also pass.
                     if (
-                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(killInfo.killParticipationPercentage) >=
+                        QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(killInfo.killParticipationPercentage) >=
                         killInfo.individualLootEligibityThreshold ||
                         !(
-                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) <
+                            QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_6e50f477aad0c8588ecb68f8255196016de6e66c) <
                             QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_806a3ccba986ac947dd64697df17efd65fe770e3))
-                        if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, killInfo) &&
+                        if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.MayLeaveLoot(999, killInfo) &&
                             ((bool)((UnityEngine.Object)deadBodyScript)))
                             deadBodyScript.QUAREFEN_603d6f163c660ca4528011007880b6fd3483be1e(
                                 QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
@@ -206,7 +206,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                 }
                 // Runs while mainBody is still active, before it is deactivated on the next lines,
                 // so anything it reads from the live body is still there.
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_35031a17f540bfefb4aaeb06846dadfab28a15c2(mainBody, deadBody);
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.CopyPoseToDeadBody(mainBody, deadBody);
                 QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_05dd7987e437b532d3283ff0410339fc838080d8 =
                     51.75f;
                 ((UnityEngine.Component)mainBody).gameObject.SetActive(false);
@@ -235,9 +235,9 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                           null) &&
                          (attackerWeapon.gNozz != null)) &&
                         (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 &&
-                         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wGunType) ==
+                         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(attackerWeapon.wGunType) ==
                          QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_172b3b7dba2f75f8eab543d3f1a910db80f9d988f()) &&
-                        (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(attackerWeapon.wShotTime) <
+                        (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(attackerWeapon.wShotTime) <
                          50f) &&
                          !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(attackerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b, null)) &&
                         (attackerWeapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[attackerWeapon.activeSlot] !=
@@ -289,7 +289,7 @@ public partial class QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60 : UnityEn
                     QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_14a7311436a1419287b079e55424af719dbca7c5 - QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_eed0c2599e511238f01c96d7c2c4f740e056ea1c;
                 // Marks this player's slot in the shared arrays; playerNum must be a valid index,
                 // otherwise the write throws.
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.slotDead[
                     self.playerNum] = true;
                 QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_930104115c049f216d5326d4d4ff6791f124937f =
                     67 - QUAREFEN_bfe9b9801b03218b96c3978d0aeb64a456db5b60.QUAREFEN_83ce621af129a0d2c939175d36111a8bce59d0f0;

@@ -13,7 +13,7 @@ public class QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34 : MonoBehaviour
     public float trackedHealth = 100f;
     public float individualLootEligibityThreshold = 25f;
     [NonSerialized]
-    public float killParticipationPercentage = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+    public float killParticipationPercentage = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0f);
     [NonSerialized]
     public float localDamage;
 
@@ -22,6 +22,6 @@ public class QUAREFEN_c785f090268eab564da435ca6a279e1449a3ed34 : MonoBehaviour
     {
         localDamage += amount;
         float percentage = trackedHealth > 0 ? Mathf.Min(100f, localDamage / trackedHealth * 100f) : 100f;
-        killParticipationPercentage = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(percentage);
+        killParticipationPercentage = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(percentage);
     }
 }

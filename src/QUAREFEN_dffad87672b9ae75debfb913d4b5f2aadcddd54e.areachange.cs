@@ -41,7 +41,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 			/// waits before spawning.
 			/// </summary>
 			private bool Begin() {
-				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+				QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_d4d74844e46ae80245a475681945b108079e8b06 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_8b534cffc85465c4f59b60fa16bca8a2eed03bd1 = (int)(7.25f - QUAREFEN_0a725be884e0c01b337ce805ffb3eb100d992939);
 				QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.QUAREFEN_cf3df9fabe9ab8dfda2135f5992cc77a920d1595 = 0;
 				QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_267165bdfee2c9c42c04dfa51edf513b19f1e34b = 134f;
@@ -63,7 +63,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 						QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = 0;
 						QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ee66b14b1e2a92c2676c607e53525d7605005e6a = 37;
 					}
-					QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(true);
+					QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(true);
 					QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa = QUAREFEN_435f0e74520286ee13607daa3611272d0e2bce1e + QUAREFEN_ee66b14b1e2a92c2676c607e53525d7605005e6a;
 				}
 				// The skip flag is one-shot. It is cleared after it has suppressed a single
@@ -173,7 +173,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 					// The move ends as the slot-0 spawn does: travel armed again, the box taken down.
 					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e3d95f75a7f5e2a813d2e27b3b09ba1f9e29acd9 = 1;
 					QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_aaa486a6e4b8ebc3249e3405ac8e31d971c01abd();
-				} else QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, sn, so, st);
+				} else QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RequestSpawn(0, sn, so, st);
 				// sr and sp are reread from the stored values here, so the choice made below
 				// depends on the saved location, not on the arguments passed in.
 				sr = UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bef7916d35955c1cada9537dd7d45677286c0cb8f()));

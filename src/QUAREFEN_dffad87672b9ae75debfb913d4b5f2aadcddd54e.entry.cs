@@ -112,7 +112,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					// only searched when the exit number is zero or less.
 					if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.entranceTakenNum > 0 )
 					{
-						exits = QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
+						exits = SpotRegistry.QUAREFEN_f1a73f12f8c8ae3dd97bf541fbfbb4ef97142c8a();
 						for ( exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator( exits ); exitEnumerator.MoveNext(); )
 						{
 							object current = exitEnumerator.Current;

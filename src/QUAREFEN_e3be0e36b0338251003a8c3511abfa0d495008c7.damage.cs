@@ -141,11 +141,11 @@ public partial class QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7
 				o.isDead = true;
 				if (o.effectsComponent) ((IEnemyStrikeCopy)o.effectsComponent).QUAREFEN_25570707dbf7329e5a7a9aa321eb7bccca541e0b = true;
 				if (o.movementComp) o.movementComp.QUAREFEN_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
-				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage) > 0) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(o.explodeDamage), 4f, true, o.statsComponent);
+				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.explodeDamage) > 0) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.explodeDamage), 4f, true, o.statsComponent);
 				yield return new WaitForSeconds(2f);
 				spawnedObject = (GameObject)UnityEngine.Object.Instantiate(o.ragdollBody.gameObject, o.transform.position, o.transform.rotation);
 				spawnedObject.SetActive(true);
-				if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4c8f1cfb852776135fa3ecb65fbecf642b6e17e8(999, null))
+				if (QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.MayLeaveLoot(999, null))
 					spawnedObject.GetComponent<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>().QUAREFEN_603d6f163c660ca4528011007880b6fd3483be1e(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_bae18b8e52cfa4b83688c3746254b83fc71b907af(), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_3d2a0a8b8528ac5bca88c6dcda241ae261a40b09f()));
 				o.gameObject.SetActive(false);
 			}

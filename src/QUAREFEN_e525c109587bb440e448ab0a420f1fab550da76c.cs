@@ -94,7 +94,7 @@ public class QUAREFEN_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
     }
     private static void ResolveBasePath()
     {
-        basePath = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(Path.GetFullPath(Path.Combine(Application.dataPath, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_715f65037cfaf409b9c89736a8cf2a354fa6213cf())));
+        basePath = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(Path.GetFullPath(Path.Combine(Application.dataPath, QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_715f65037cfaf409b9c89736a8cf2a354fa6213cf())));
     }
     public static string QUAREFEN_7814c09f646fcdc6699df372ad941b36ed55bcc9(string text)
     {
@@ -166,7 +166,7 @@ public class QUAREFEN_e525c109587bb440e448ab0a420f1fab550da76c : MonoBehaviour
         started = 1;
         // Per-file strings are joined in the order the directory listing returns them, and the
         // SHA-1 of the joined string depends on that order.
-        string[] files = Directory.GetFiles(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(basePath), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6638cfd4364f824a9e3cfcdac7a135e9c05a7714f());
+        string[] files = Directory.GetFiles(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(basePath), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6638cfd4364f824a9e3cfcdac7a135e9c05a7714f());
         StringBuilder builder = new StringBuilder();
         for (int i = 0; i < files.Length; i++)
         {

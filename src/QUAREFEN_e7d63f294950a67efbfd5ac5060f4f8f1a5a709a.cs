@@ -139,7 +139,7 @@ public partial class QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : UnityEn
 		// rushSize 13 and the counter at 19, it is lowered every frame the other conditions hold.
 		if (cached_player0 != null && QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_6b085420a68d058c3210686e52cf6135a6764475 == 1 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize > 12 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveEnemyCount < 20)
 		{
-			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(-1);
 		}
 	}
 	/// <summary>

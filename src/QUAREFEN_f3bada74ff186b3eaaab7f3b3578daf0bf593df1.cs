@@ -35,7 +35,7 @@ public class QUAREFEN_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
 	/// </summary>
 	public virtual void QUAREFEN_f0cd53684002ce3fc7f6820031225033073b4a16(string tStr)
 	{
-		storedText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(tStr);
+		storedText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(tStr);
 	}
 
 	/// <summary>
@@ -44,18 +44,18 @@ public class QUAREFEN_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
 	/// </summary>
 	public virtual void QUAREFEN_bc52254c5ca1607a05ffe8613dd635e9f692a31a()
 	{
-		evid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedEvid);
-		nk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedNk);
-		fn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedFn);
-		rw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedRw);
+		evid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedEvid);
+		nk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedNk);
+		fn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedFn);
+		rw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedRw);
 	}
 
 	public virtual void QUAREFEN_6f91f0e33fe3eaa9beed0ce62d9df48af2bd18f1()
 	{
-		storedEvid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(evid);
-		storedNk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(nk);
-		storedFn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(fn);
-		storedRw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(rw);
+		storedEvid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(evid);
+		storedNk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(nk);
+		storedFn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(fn);
+		storedRw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(rw);
 		// Runs only after every stored copy is written, because it overwrites evid, nk, fn and rw;
 		// calling it earlier would store the reset values.
 		QUAREFEN_cf2e74efeba67f7c7f5fc225b579be9da448cee6();
@@ -65,10 +65,10 @@ public class QUAREFEN_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
 	{
 		// The defaults go through the same call that fills the stored copies, not the one restore
 		// uses.
-		evid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
-		nk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
-		fn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(string.Empty);
-		rw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(false);
+		evid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
+		nk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
+		fn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(string.Empty);
+		rw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(false);
 	}
 
 	/// <summary>
@@ -100,17 +100,17 @@ public class QUAREFEN_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
 	/// </summary>
 	public virtual void QUAREFEN_30de17896d88ca7ff7b5f106e57de1909f2429ab(int tInt)
 	{
-		storedNk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(tInt);
+		storedNk = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(tInt);
 	}
 
 	public virtual void QUAREFEN_3a9428e8d58e1cb2bbcad2ce4e498523ffc37aab(string tStr)
 	{
-		storedFn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(tStr);
+		storedFn = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(tStr);
 	}
 
 	public virtual void QUAREFEN_b0cca72058040f47d6636054017c3a3441787aab(int tInt)
 	{
-		storedEvid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(tInt);
+		storedEvid = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(tInt);
 	}
 
 	/// <summary>
@@ -119,31 +119,31 @@ public class QUAREFEN_f3bada74ff186b3eaaab7f3b3578daf0bf593df1
 	/// </summary>
 	public virtual bool QUAREFEN_00792b20a2e12002bcdf6a5d85b886db5f7528ce()
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedRw);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedRw);
 	}
 
 	public virtual void QUAREFEN_902947b610d3f76d38b55a53b6533dbac7c18b8b(bool value)
 	{
-		storedRw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+		storedRw = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(value);
 	}
 
 	public virtual string QUAREFEN_71f8b1cb6b81798356fe52b5da1645116682d42d()
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedText);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedText);
 	}
 
 	public virtual int QUAREFEN_6d4902425b7dcb82f38e82fdb1f450d6db1243b0()
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedNk);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedNk);
 	}
 
 	public virtual string QUAREFEN_1cc85f12952206798b9a23006cddcfaf4377918e()
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedFn);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedFn);
 	}
 
 	public virtual int QUAREFEN_afc45b55b76e523db9230935531b17e033bf280a()
 	{
-		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(storedEvid);
+		return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(storedEvid);
 	}
 }

@@ -19,7 +19,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
         float fillerH = 53.5f;
         // When the first state equals 1 or the looked-up value is nonzero, a call with a false
         // sendFlag returns at once. A call with a true sendFlag still goes on.
-        if (playerIsDead == 1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c))
+        if (playerIsDead == 1 || QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_b22c34c06eaa062ab2ef628210f1d4d57ab3251c))
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(sendFlag, (object)false))
                 return;
         // The cast to UnityEngine.Object makes this a Unity null check, so a destroyed component
@@ -52,12 +52,12 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             if (QUAREFEN_69f48092922133ca2370246039efe74dd26de072.Length < 1)
             {
                 QUAREFEN_751cefe433604f47779dc0033f9c12f56787791c = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f())));
-                QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
+                QUAREFEN_69f48092922133ca2370246039efe74dd26de072 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ea2d6099035013b98c67750a47bab39d0a860108f()));
             }
             flagValue = 0;
             if (UnityScript.Lang.UnityBuiltins.parseInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.ReadStoredText(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b5561ecc5746e27aa3eb4121e13d828c52bab504f())) == 1)
                 flagValue = 1;
-            statText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_25d8fd3ea040852ea919b740bcc539857be5cc23).ToString();
+            statText = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_25d8fd3ea040852ea919b740bcc539857be5cc23).ToString();
             targetName = string.Empty;
             highestScore = 0;
             playerEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)playerCounts.Keys);
@@ -108,7 +108,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             QUAREFEN_bcba6d928f073262539b310b6fa0b3c81be67b3c = (int)(QUAREFEN_959c57b48e7ed471bab3f376358c544804056958 - QUAREFEN_e62119416ebf27f0bb4ce7236b22fc1ecd0e41b2);
             if (targetName.Length == 0 && QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 <= 0)
             {
-                targetName = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9);
+                targetName = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9);
                 // A negative bound means the bound has not been loaded yet. Each bound is read and
                 // parsed once, then cached.
                 if (QUAREFEN_61fe0877bb74db17e172910039002709236cdc1d < 0)
@@ -123,40 +123,40 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
                     QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e = (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8)(object)QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_player0.GetComponent(typeof(QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8));
                 // With both conditions true, the countdown is forced to 0, so the fallback runs
                 // again on the next call that finds no target.
-                if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wArenaAimLock) == 1 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
+                if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wArenaAimLock) == 1 && QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
                     QUAREFEN_6d27a5363d7b5fda4a48afce3e409816f420b1d8 = 0;
             }
             QUAREFEN_950a5c151d2b77199819181baaf36a091b3251d9 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(targetName));
             QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 = 72.25f;
-            QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(targetName);
+            QUAREFEN_7ef55ecd6445afa7bb3a642f998f6c25fd7b32c9 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetName);
             QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 = QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e - QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745;
             stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_4e61358d6397c3390fde03fa1d57bb0285c9b7bff()] = (object)QUAREFEN_e82f9e5b677a2aac2f7828db04ddac90ddbbbb68.QUAREFEN_d81ddeea0bc0c4154849c3d7b4b8558d5927bda1;
             QUAREFEN_1e9666de37abd9eab5c13e10cd4035984e7fe764 = (int)fillerB;
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_69f48092922133ca2370246039efe74dd26de072);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_11b223365f10d2fd1c9d7c26c3c3f3e8a906463ef()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_69f48092922133ca2370246039efe74dd26de072);
             QUAREFEN_f12376af820ed4bd7950515d4c015b915af79319 = -11;
             // The value is scaled by 10 and rounded to an int. For example, 3.46 becomes 35. The
             // same applies to the next entry.
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) * 10f);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a6b0482ef66dfa1837d15387c57aef74f2e88e4df()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05) * 10f);
             QUAREFEN_2469a94b93a808da7dc3b6c6bfbc57b66b9ca7d0 = (int)fillerC;
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) * 10f);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_ed374911c46bfc681d9df96e7e3e3367bca35745f()] = (object)UnityEngine.Mathf.RoundToInt(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_07359c98f4f2f0d3b1743331c6fd4ff13226d3f9) * 10f);
             QUAREFEN_d21057c3b9eb8b0a04bd026a786ad643adc77899 = (int)(76.5f + QUAREFEN_0abeb2b13f7cff393327268a1aa08c80aab5c4fc);
             stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2f5458f0196fa3e76957af2af9534904d9100c3cf()] = (object)statText;
             QUAREFEN_024a87b973f2818310d83933d8e1e7b38a86c70b = 114.75f;
             stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_309b9408ae35263ef28fb94935eef12a623d478ff()] = (object)targetName;
             QUAREFEN_6a448397ea52fc94e7ed2cd1fd3fee6a85eed0ad = 15f;
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6a38afc74b88a2f65192253e36109a7b6ad81cd1f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b);
             QUAREFEN_7c187abab582a34b5db0ad24037343b13b62c267 = 107f;
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_156124179b728170f73d486ae8c24581cd57e18bf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_0997b6fe04936aeaa23c923ef1cf6c12b681fce7);
             QUAREFEN_139807ba68cb02efca63f378d0e4ddc16d84ca4d = 87.25f;
             // The entry under this key can be overwritten with 1 further down when isReset is
             // true.
             stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b45dfda698d276784218bff9dd91429da3cb0ce5f()] = (object)flagValue;
             QUAREFEN_0abeb2b13f7cff393327268a1aa08c80aab5c4fc = (int)(QUAREFEN_28d55feefbc3062a74fc7345fa0b5643d337d35e + QUAREFEN_2469a94b93a808da7dc3b6c6bfbc57b66b9ca7d0);
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_18e6dc1c60217c2845fdda3787dbf8aa36fa73aff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_b946c6bd71d206d2d1e8ef77df4aa3163f6fc75b);
             QUAREFEN_e0b010ee4345f554abd162ffd3a2f3f4d6cb6a2a = (int)fillerD;
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_6c5576852a02662b4ce6f3ec7be28d0fc59fc0adf()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_ff19757dad2ab5e7734b7f9288992969ae939ab2);
             QUAREFEN_13222d3efa17bca444bf9fa5dff9f98a6564f8c8 = 47.25f;
-            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466);
+            stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_257aebb64c33da3027e5a59f8a7702985ac73d8ff()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_26a79b0fb39db433aa87e816601a803d4650d466);
             QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e = 53 - QUAREFEN_ffdd9b6a5d19feb86d4bfcf16f33880c17deafea;
             // When sendFlag is false, both of these entries are sent as 0 rather than left over
             // from an earlier call.
@@ -164,7 +164,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             {
                 stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_26b350f82ee7329ed5d977e19db89689a935ae14f()] = (object)1;
                 QUAREFEN_60db1c735f0c8a514afc5f278070057b866da8f4 = (int)fillerE;
-                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0);
+                stateMessage[(object)QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_57398c562d890ce104738c9d4d2689fd0d9ce2f7f()] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_4307e0e883fe65f30a24ce2b955ebfe3558923d0);
                 QUAREFEN_13222d3efa17bca444bf9fa5dff9f98a6564f8c8 = QUAREFEN_e63a1f0859c881cd363a19c9e29bbd1c7190794d - QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745;
             }
             else
@@ -192,9 +192,9 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
             // This entry is read into the table first and then zeroed on the next lines. That
             // order reports the amount gathered since the last send, and the next cycle starts
             // from 0.
-            stateMessage[(object)"QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3);
+            stateMessage[(object)"QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3"] = (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3);
             QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745 = 39.75f + QUAREFEN_bce9ab130f53e9940a25a142a197385369a1e01a;
-            DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+            DamageTotal.QUAREFEN_f69bae6d72ffa3065e469eb4dd4949b9e8a390c3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
             QUAREFEN_7f45aa8431079d876f64caf09b4968971d86ef08 = 111f;
             // When this state is true, these three entries are sent as 0 instead.
             if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9)
@@ -302,7 +302,7 @@ public partial class QUAREFEN_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBeh
         QUAREFEN_af1d8349e7821d6760958d195f5c26d90e960add = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(0));
         QUAREFEN_c21cf4b87ecf0ac0e9b62458da84b3348efc196e = 13;
         // This value is reset after it has been sent, so each send reports only the current cycle.
-        QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+        QUAREFEN_8cee1d0d2f7d4d3ac17e259c7642116814bd4f0b = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
         QUAREFEN_6bc9a1555e5085e809c5becae2e79581acdffeb5 = 94;
     }
 }

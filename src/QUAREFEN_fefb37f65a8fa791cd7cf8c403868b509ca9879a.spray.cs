@@ -117,7 +117,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                     // the player is closer than 2.5 times theVomitRadius. With no nozzle or no
                     // target, both distances stay 9999, so the first test fails and nothing fires.
                     if (!(obstacleDistance <= playerDistance) && !(playerDistance >= siren.theVomitRadius * 2.5f))
-                        siren.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(siren.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
+                        siren.QUAREFEN_cc03c9d472350fd63e17f6010c3bd955f6519380.QUAREFEN_95a17c582a93d845b831ef868b710598a9240a71(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(siren.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6), 0);
                 }
 
                 siren.QUAREFEN_046f3e92ff15954272ee809bdb9d8bc25ebd6568++;
@@ -234,14 +234,14 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                     yield return new WaitForSeconds(0.15f);
                     // One burst goes out before the loop, so the frost scream deals 5 bursts in
                     // total. Each one is skipped when the computed damage is zero or less.
-                    if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
-                        CombatEffects.EnemyAreaBlast(siren.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+                        CombatEffects.EnemyAreaBlast(siren.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                     // The loop takes 4 times pulseDelay, which is 4 * 0.25 s longer than the 70%
                     // share the non-frost branch waits on line 208.
                     for (int pulse = 0; pulse < 4; pulse++)
                     {
-                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
-                            CombatEffects.EnemyAreaBlast(siren.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
+                            CombatEffects.EnemyAreaBlast(siren.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                         yield return new WaitForSeconds(pulseDelay);
                     }
                 }
@@ -254,11 +254,11 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                 // Extra enemies are requested only while rushSize is below 15, and not while the
                 // static flag is set. The two calls that follow run either way.
                 if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_d0bfb58c344dbd3bff02effab4f91fd77dcb4065 && QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize < 15)
-                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(3);
+                    QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.BeginRush(3);
                 // The same call is made twice with a 30 radius, which triggers two rushes.
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(siren.targetPlayer, 30f, siren.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(siren.targetPlayer, 30f, siren.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_8688732f73f45dbf33b08d41b902f78e651a3a72 = (int)(firstRushMarker);
-                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(siren.targetPlayer, 30f, siren.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
+                QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.DespawnRushAround(siren.targetPlayer, 30f, siren.QUAREFEN_78432155b4094bb41980fb7aba8ba72adb36ef18);
                 QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a.QUAREFEN_8688732f73f45dbf33b08d41b902f78e651a3a72 = (int)(secondRushMarker);
                 if (siren.isFrostbiteSiren)
                 {

@@ -51,7 +51,7 @@ public class RiotShieldObject : MonoBehaviour
     {
         zedScript = (QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7) GetComponent<QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7>();
         // Starts full; runs in Awake so inspector changes to maxArmourHealth are picked up first.
-        armourHealth = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(maxArmourHealth);
+        armourHealth = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(maxArmourHealth);
     }
 
     public virtual void DamageArmour(object damage)
@@ -65,7 +65,7 @@ public class RiotShieldObject : MonoBehaviour
         }
         // A hit strictly above armourInstaBreak breaks the shield at once without touching health;
         // with the default 150, a 151 hit breaks it.
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", damage, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(armourInstaBreak))))
+        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", damage, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(armourInstaBreak))))
         {
             BreakArmour();
         }
@@ -86,7 +86,7 @@ public class RiotShieldObject : MonoBehaviour
         riotShieldGO.SetActive(true);
         // Refills to maxArmourHealth; the extra shield objects are reactivated along with the main
         // one.
-        armourHealth = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(maxArmourHealth);
+        armourHealth = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(maxArmourHealth);
         if (extraShieldGOs.Count > 0)
         {
             for (var i = 0; i < extraShieldGOs.Count; i++)

@@ -26,9 +26,9 @@ public partial class RotatingBevelScript : MonoBehaviour
 
 	static class CTRGameVariables
 	{
-		public static float Protect(int value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989((float)value); }
+		public static float Protect(int value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored((float)value); }
 
-		public static int Unprotect(float value) { return (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+		public static int Unprotect(float value) { return (int)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(value); }
 
 		// After a capture no outpost is held.
 		public static void ResetOutposts()
@@ -55,7 +55,7 @@ public partial class RotatingBevelScript : MonoBehaviour
 	{
 		public static int rushSize { get { return QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize; } set { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rushSize = value; } }
 
-		public static void ResetRush(object value) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_b9554916219c8dcf1a715c9bdc49355cf93f309f(value); }
+		public static void ResetRush(object value) { QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.FlagRushChanged(value); }
 	}
 
 	class SaveManager : SecurePrefsAccess

@@ -6,15 +6,15 @@ public class SecureValue : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4
 	public static float totalPlayerDamage = Encode(0f);
 	public static float lastPlayerHitTime = Encode(0f);
 
-	public static float Encode(float value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
-	public static int Encode(int value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
-	public static string Encode(string value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
-	public static bool Encode(bool value) { return QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+	public static float Encode(float value) { return EncodeStored(value); }
+	public static int Encode(int value) { return EncodeStored(value); }
+	public static string Encode(string value) { return EncodeStored(value); }
+	public static bool Encode(bool value) { return EncodeStored(value); }
 
-	public static float Decode(float value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
-	public static int Decode(int value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
-	public static string Decode(string value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
-	public static bool Decode(bool value) { return QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+	public static float Decode(float value) { return DecodeStored(value); }
+	public static int Decode(int value) { return DecodeStored(value); }
+	public static string Decode(string value) { return DecodeStored(value); }
+	public static bool Decode(bool value) { return DecodeStored(value); }
 
 	public static float encode(float value) { return Encode(value); }
 	public static int encode(int value) { return Encode(value); }

@@ -10,7 +10,7 @@ public static class Session
 
     public static int EncodeValue(int value)
     {
-        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value);
+        return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(value);
     }
 
     public static string GetCurrent() { return "GetCurrent"; }

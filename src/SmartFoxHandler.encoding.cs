@@ -114,7 +114,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 						// Keys are only collected into two lists here. Refreshing or removing
 						// inside this loop would change the collection while it is being
 						// enumerated.
-						keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_4bd11b9604d5758d50c172d952299b6f365dc9a2.Keys);
+						keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.recordSlotsById.Keys);
 						while (keyEnumerator.MoveNext())
 						{
 							id = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(keyEnumerator.Current);
@@ -221,21 +221,21 @@ public partial class SmartFoxHandler : MonoBehaviour
 						for (; slot < UnityScript.Lang.Extensions.get_length(owner.playerNamesBySlot); slot++)
 							if (owner.playerNamesBySlot[slot] != null && owner.playerNamesBySlot[slot].Length > 0)
 							{
-								if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot]) != 0)
+								if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot]) != 0)
 								{
 									// Each tick takes 0.1 off the stored timer, matching the 0.1
 									// second wait. A timer of 1.0 runs out after about 10 ticks,
 									// or roughly one second.
-									owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot]) - 0.1F);
+									owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot]) - 0.1F);
 									// Tests for not above zero rather than equal to zero, because
 									// repeated float subtraction of 0.1 can step past zero.
-									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot]) > 0))
+									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_80e28dc2abfe3482313ed258f8be15486a83df62[slot]) > 0))
 									{
 										// When the first timer runs out, the slot's value is reset
 										// to the scaled, encoded stored value and its paired field
 										// is cleared to 0.
 										owner.QUAREFEN_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot] = owner.GetEncodedStoredValue(false);
-										owner.QUAREFEN_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+										owner.QUAREFEN_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
 										SmartFoxHandler.QUAREFEN_d07603d8e9cd166337704aba54275f6b93609386 = 88 + SmartFoxHandler.QUAREFEN_d47f16144e0a0950006c9ebea9299bae1c17208a;
 									}
 								}
@@ -243,25 +243,25 @@ public partial class SmartFoxHandler : MonoBehaviour
 								{
 									// A timer already at zero gets the same reset on every tick,
 									// not just once.
-									owner.QUAREFEN_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
+									owner.QUAREFEN_25d300cf2ec26f5e3d7aa47073597d58b74d3675[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
 									owner.QUAREFEN_b2100e06a92e5fdf0dffdd956dae6dc91e64653b[slot] = owner.GetEncodedStoredValue(false);
 									SmartFoxHandler.QUAREFEN_b40e11fa52205cb04983b9ed606c38802bc3c76c = 61.75F;
 								}
-								if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot]) != 0)
+								if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot]) != 0)
 								{
-									owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot]) - 0.1F);
-									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot]) > 0))
+									owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot]) - 0.1F);
+									if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot]) > 0))
 									{
 										// When the second timer runs out, the flag becomes 1 and
 										// the handler is called with the slot's stored value. A
 										// timer already at zero just keeps the flag at 1.
-										owner.QUAREFEN_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
-										owner.QUAREFEN_aeaa0c3f384e55d28a53e3018d1143e010f20356(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(owner.QUAREFEN_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[slot]));
+										owner.QUAREFEN_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1);
+										owner.QUAREFEN_aeaa0c3f384e55d28a53e3018d1143e010f20356(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[slot]));
 										SmartFoxHandler.QUAREFEN_7c66cb0455e7fa3efa2d0f8a07dcaad22a75891d = (int)(SmartFoxHandler.QUAREFEN_031dd555a6431a9f333f476c1be5599fc7400753 - SmartFoxHandler.QUAREFEN_dbfbc03481cc80ed5f80673f68bc71b18efdcbfc);
 									}
 								}
 								else
-									owner.QUAREFEN_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+									owner.QUAREFEN_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1);
 							}
 						break;
 				}

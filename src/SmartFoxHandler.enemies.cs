@@ -128,12 +128,12 @@ public partial class SmartFoxHandler
 		// the synced id as its sub-type, the flag and the health.
 		public static void SpawnEnemyNear(int type, Vector3 position, Quaternion rotation, string typeText, int enemyId, bool flag)
 		{
-			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, position, rotation, typeText, enemyId, flag);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.SpawnEnemyAt(type, position, rotation, typeText, enemyId, flag);
 		}
 
 		public static void SpawnEnemy(int type, Vector3 position, Quaternion rotation, string typeText, int enemyId, bool flag, float hp, bool first, bool second)
 		{
-			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.QUAREFEN_bffecca2cbc38a901e064f46cf3f839d1ad0b5dd(type, position, rotation, typeText, enemyId, flag, hp);
+			QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.SpawnEnemyAt(type, position, rotation, typeText, enemyId, flag, hp);
 		}
 	}
 }

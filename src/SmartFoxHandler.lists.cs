@@ -48,8 +48,8 @@ public partial class SmartFoxHandler
 	// The slot tables' encoded values read back.
 	static class SFSUnityTools
 	{
-		public static float UML(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
-		public static string UML(string value) { return value == null ? string.Empty : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(value); }
+		public static float UML(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(value); }
+		public static string UML(string value) { return value == null ? string.Empty : QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(value); }
 	}
 
 	static class SFSConfig

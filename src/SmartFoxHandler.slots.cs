@@ -36,8 +36,8 @@ public partial class SmartFoxHandler
 		if (data.ContainsKey(Keys.SessionId())) slotSessions[slot] = System.Convert.ToInt64(data[Keys.SessionId()]);
 		if (data.ContainsKey(Keys.Team())) slotTeams[slot] = System.Convert.ToString(data[Keys.Team()]);
 		if (data.ContainsKey(Keys.PlayerName())) QUAREFEN_a45de02a3c5d6e5d792fca5a1adf3e4f54d68e1f.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(Keys.Combine(Keys.SlotPrefix(), slot.ToString(), Keys.NameSuffix()), data[Keys.PlayerName()]);
-		if (data.ContainsKey(Keys.PosXKey())) slotPositionX[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(System.Convert.ToSingle(data[Keys.PosXKey()]) * 0.1f);
-		if (data.ContainsKey(Keys.PosZKey())) slotPositionY[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(System.Convert.ToSingle(data[Keys.PosZKey()]) * 0.1f);
+		if (data.ContainsKey(Keys.PosXKey())) slotPositionX[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(System.Convert.ToSingle(data[Keys.PosXKey()]) * 0.1f);
+		if (data.ContainsKey(Keys.PosZKey())) slotPositionY[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(System.Convert.ToSingle(data[Keys.PosZKey()]) * 0.1f);
 		float x = Storage.Parse(slotPositionX[slot]), z = Storage.Parse(slotPositionY[slot]);
 		GameObject body = PlayerSpawner.spawnedPlayers[slot];
 		QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6 movement = body ? body.GetComponent<QUAREFEN_105e90d177461df0343ad162956a4386a4e42da6>() : null;
@@ -161,7 +161,7 @@ public partial class SmartFoxHandler
 
 		public static void Spawn(int slot, object x, object z, object angle)
 		{
-			QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(slot, x, z, angle);
+			QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RequestSpawn(slot, x, z, angle);
 			spawnedPlayers[slot].AddComponent<PlayerSync>();
 		}
 	}

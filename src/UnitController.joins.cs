@@ -50,7 +50,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 	float CreateLocalValue(float value) { return QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
 
 	// The rounds left in a slot.
-	int CountInSlot(int slot) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(slotValues[slot]); }
+	int CountInSlot(int slot) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(slotValues[slot]); }
 
 	// The first slot from `first` on that holds a weapon, else `first`.
 	int DefaultSlot(int first, object temp)
@@ -81,14 +81,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		while (true)
 		{
 			yield return new WaitForSeconds(1f);
-			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_dae4b3449728c46dfabe64858b4e7572ccebc4ab();
+			QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.VerifyStoredValues();
 		}
 	}
 }
 
-// The encoded form the weapon keeps its multipliers and counts in (QUAREFEN_22db18c6...).
+// The encoded form the weapon keeps its multipliers and counts in (EncodeStored).
 public static class SmoothValue
 {
-	public static float Create(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
-	public static int Create(int value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value); }
+	public static float Create(float value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(value); }
+	public static int Create(int value) { return QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(value); }
 }

@@ -318,7 +318,7 @@ public class VFXSystemHandler : UnityEngine.MonoBehaviour {
         // elemental values and attributes below are assigned only after it returns.
         handler.StartExplosion(0, 0);
         handler.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
-        handler.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(GACalculator), "QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb", new System.Object[ ] {knockbackAttributes}, typeof(UnityEngine.MonoBehaviour) ));
+        handler.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(GACalculator), "DecodeStored", new System.Object[ ] {knockbackAttributes}, typeof(UnityEngine.MonoBehaviour) ));
         object elementalTypeName = elementalType;
         if ( ! ( elementalType is System.String ) ) elementalTypeName = Boo.Lang.Runtime.RuntimeServices.Coerce(elementalTypeName, typeof(System.String));
         handler.wElementalType = (System.String)elementalTypeName;

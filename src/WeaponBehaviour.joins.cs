@@ -83,8 +83,8 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 // plain and in the table's wrapped form.
 public static class NoiseGauge
 {
-    public static float[] values { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13; } }
-    public static float[] valuesSecure { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_5ff1d58957ed517795416073e9fea48cd875edd6; } }
+    public static float[] values { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerNoise; } }
+    public static float[] valuesSecure { get { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.guardedPlayerNoise; } }
     public static object Wrap(object value) { return QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_35af6858b074e67564fbd636f112d122a7e9bd67(value); }
 }
 

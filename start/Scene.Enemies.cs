@@ -96,13 +96,13 @@ namespace Start
                 attack.vEm = emitter;
                 attack.vBx = box.GetComponent<QUAREFEN_4ce2d23bebac9f9c8529aa2b63c0b7615b325938>();
                 // The strike's and the spray's damage, stored encoded as the game keeps them.
-                attack.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(10f);
-                attack.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6 = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(10f);
+                attack.QUAREFEN_7723234fd8fba1c38b940cb6f49ab722239e00cf = Store.EncodeStored(10f);
+                attack.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6 = Store.EncodeStored(10f);
             }
             if (movement) movement.aRad = 1.5f;
             // The burst a dying enemy carries: none, stored encoded as the pools' reset stores it.
             var body = enemy.GetComponent<QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7>();
-            if (body) body.explodeDamage = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0f);
+            if (body) body.explodeDamage = Store.EncodeStored(0f);
 
             // The ragdoll its death leaves as the corpse: kept inactive under it, with the body the
             // corpse fades and three bones (the loot box stands on the first, the loot marker

@@ -163,7 +163,7 @@ namespace Start
             GameState.state = 1;
             // A relocation to the saved cell (StartWorld) spawns the player itself when none is cached.
             if (!QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[0])
-                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.QUAREFEN_abdcede9ba9e7bd519e00a8b41bd3cf0bf207abf(0, 100f, 100f, 0);
+                QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.RequestSpawn(0, 100f, 100f, 0);
         }
     }
 }

@@ -79,16 +79,16 @@ namespace Start
         /// </summary>
         static void LoadGun(Weapon weapon)
         {
-            weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(0);
-            weapon.wShotsFired = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
-            weapon.weaponHitAmount = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
-            weapon.wShotTime = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(30f);
-            weapon.wClipSize = weapon.ammo[1] = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(8);
-            weapon.wReloadTime = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(90f);
+            weapon.wMeleeWeapon = weapon.wExplosive = weapon.wFlamethrower = weapon.wChainsaw = weapon.fAccuracy = Store.EncodeStored(0);
+            weapon.wShotsFired = Store.EncodeStored(1);
+            weapon.weaponHitAmount = Store.EncodeStored(1f);
+            weapon.wShotTime = Store.EncodeStored(30f);
+            weapon.wClipSize = weapon.ammo[1] = Store.EncodeStored(8);
+            weapon.wReloadTime = Store.EncodeStored(90f);
             // The slots' kinds (none is a melee kind) and the damage, bonus, crit-bonus and crit fields.
             for (int slot = 0; slot < 4; slot++) weapon.QUAREFEN_5ce0a96b32907eb4cca50c51bdf5847f0af74a3b[slot] = string.Empty;
             foreach (var (field, value) in new[] { ("QUAREFEN_ad0030f135e4b28572a01a8ff08e0bd4ffb3cbf7", 10f), ("wDB", 1f), ("wCDB", 1f), ("QUAREFEN_d261d682a97231c461f0d0f2431fdc76ee4a646a", 0f) })
-                typeof(Weapon).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(weapon, Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(value));
+                typeof(Weapon).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(weapon, Store.EncodeStored(value));
         }
 
         static GameObject MeleeBox(GameObject player, string name, Vector3 size)

@@ -74,13 +74,13 @@ namespace Tests
             Assert.Equal("1", PlayerPrefs.GetString(key));
             foreach (int n in new[] { 0, 1, -1, 250, int.MaxValue, int.MinValue })
             {
-                Assert.NotEqual(n, Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n));
-                Assert.Equal(n, Store.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n)));
+                Assert.NotEqual(n, Store.EncodeStored(n));
+                Assert.Equal(n, Store.DecodeStored(Store.EncodeStored(n)));
             }
             foreach (float f in new[] { 0f, 1.5f, -73.25f, 1e-7f, 3.4e38f })
-                Assert.Equal(f, Store.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(f)));
+                Assert.Equal(f, Store.DecodeStored(Store.EncodeStored(f)));
             Assert.NotEqual("abc", SecurePrefs.Encode("abc"));
-            Assert.Equal("abc", Store.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(SecurePrefs.Encode("abc")));
+            Assert.Equal("abc", Store.DecodeStored(SecurePrefs.Encode("abc")));
         }
 
         [Fact]

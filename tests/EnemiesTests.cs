@@ -152,7 +152,7 @@ namespace Tests
             // A scream at every tick, as a ratio of 1 draws.
             attack.screamRatio = 1;
             // The scream's pulses hurt players within 4 units, by the body's (encoded) burst damage.
-            body.explodeDamage = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(5f);
+            body.explodeDamage = Store.EncodeStored(5f);
             Assert.True(RunUntil(() => start.activeSelf, 1f));
             // The snow winds up for 2 s before the scream itself, which holds the enemy.
             Assert.False(RunUntil(() => current.activeSelf, 1.9f));
@@ -299,7 +299,7 @@ namespace Tests
             boss.transform.position = new Vector3(0f, 0f, 20f);
             var skeleton = boss.AddComponent<Skeleton>();
             skeleton.maxHealth = 1200f;
-            skeleton.health = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(600f);
+            skeleton.health = Store.EncodeStored(600f);
             Engine.Run(2);
             var bars = GUI.LastScreen.Where(e => e.Kind == "Texture" && e.Text == cache.uiBarTexture.name).ToList();
             Assert.Equal(2, bars.Count);
@@ -379,7 +379,7 @@ namespace Tests
                 var sacs = goliath.GetComponent<QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4>();
                 sacs.goliathLeaperSac1 = sac1; sacs.goliathLeaperSac2 = sac2;
             });
-            goliath.GetComponent<Body>().explodeDamage = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(20f);
+            goliath.GetComponent<Body>().explodeDamage = Store.EncodeStored(20f);
             var special = goliath.GetComponent<QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4>();
             Engine.Run(1);
             Assert.True(special.volatileExplosionReady);
@@ -550,9 +550,9 @@ namespace Tests
         {
             Scene();
             var weapon = new GameObject("gun").AddComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-            weapon.wElementalType = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(S.QUAREFEN_6ed79f6854eadc2034118499ab2cd64d1790197bf());
-            weapon.wElementalDuration = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1f);
-            weapon.wElementalAmount = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(40f);
+            weapon.wElementalType = Store.EncodeStored(S.QUAREFEN_6ed79f6854eadc2034118499ab2cd64d1790197bf());
+            weapon.wElementalDuration = Store.EncodeStored(1f);
+            weapon.wElementalAmount = Store.EncodeStored(40f);
             // The weapon's element share of a hit: 12 damage, and 40% slower for one second.
             enemy.GetComponent<Elements>().QUAREFEN_796a77a633fd91e076f7bbfdbc737cbd46068e08(0, 12f, 0, Vector3.forward, 0, 0, 0, 1f, null, weapon, enemy.transform.position, null);
             Engine.Run(1);

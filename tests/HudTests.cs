@@ -574,7 +574,7 @@ namespace Tests
             StartRun.Run("--scene", "game", "--frames", "2");
             var pvp = QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.pvpStatusArray;
             HudCore.introAlpha = 0.5f; HudCore.banditTeaching = true; DebugSettings.debugLevel = 1;
-            pvp[0] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1L);
+            pvp[0] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1L);
             var frame = UnityEngine.Time.frameCount + 1;
             GUI.RecordFrames.Add(frame);
             try { Engine.Run(1); }

@@ -112,7 +112,7 @@ namespace Tests
             Assert.Equal(10f, player.transform.position.z);
             // The published position: an encoded shadow copy, and the network object's plain one.
             float encoded = (float)typeof(QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f).GetField("QUAREFEN_983195a6f42de1808c6b7cb65c47032e55068c05").GetValue(null);
-            Assert.Equal(192f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(encoded));
+            Assert.Equal(192f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(encoded));
             Assert.Equal(10f, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsMultiplayer.mainPlayerZ);
         }
 
@@ -161,13 +161,13 @@ namespace Tests
             var handler = player.GetComponent<Handler>();
             handler.QUAREFEN_d135178478e1d366a325bd422d48d40a755fb1f4("wrong");
             Engine.Run(2);
-            Assert.False(Slots.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+            Assert.False(Slots.slotDead[0]);
             Assert.NotNull(player.GetComponent<Rigidbody>());
             Assert.Empty(Object.FindObjectsOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
 
             handler.QUAREFEN_d135178478e1d366a325bd422d48d40a755fb1f4(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_85c04705208222cd341252a0fd9217751c0bbab2f());
             Engine.Run(2);
-            Assert.True(Slots.QUAREFEN_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0]);
+            Assert.True(Slots.slotDead[0]);
             Assert.True(handler.QUAREFEN_3eb917c63053596780c57044c12e22e96c01295e);
             Assert.Null(player.GetComponent<Rigidbody>());            // the live body leaves physics
             var corpse = Assert.Single(Object.FindObjectsOfType<QUAREFEN_5421f40f5c118865ab5def3eb77aa2360b386fd6>());
@@ -200,16 +200,16 @@ namespace Tests
             var target = Player0.GetComponent<Handler>();
             target.pvpStatus = 2;
             Slots.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
-            Assert.True(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 2, 3));
-            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 1, 3));
+            Assert.True(Slots.CanAttackInPvp(target, 2, 3));
+            Assert.False(Slots.CanAttackInPvp(target, 1, 3));
             target.pvpStatus = 1;
-            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 3, 3));
+            Assert.False(Slots.CanAttackInPvp(target, 3, 3));
             target.pvpStatus = 3;
             target.isABandit = true;
-            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 3, 3));
+            Assert.False(Slots.CanAttackInPvp(target, 3, 3));
             target.isABandit = false;
             Slots.QUAREFEN_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = true;   // the slot's protection flag
-            Assert.False(Slots.QUAREFEN_4964b4c7ad03deba48739c736f377074595d2043(target, 3, 3));
+            Assert.False(Slots.CanAttackInPvp(target, 3, 3));
         }
 
         static GameObject BodyPart(GameObject player, string part) =>
@@ -407,7 +407,7 @@ namespace Tests
             weapon = Player0.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
             Assert.Same(Player0.transform.Find(Strings.EngineChildName()).GetComponent<AudioSource>(), Field("QUAREFEN_75a14bd8155feab49638afc4c727f97a4cf291b6"));
             Assert.Same(weapon.bMB.GetComponent<QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5>(), Field("QUAREFEN_30593ca98e1dd39bc4f2195152df51c94b6883fd"));
-            Assert.Equal(1f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb((float)Field("wDB")));
+            Assert.Equal(1f, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored((float)Field("wDB")));
         }
     }
 }

@@ -176,7 +176,7 @@ namespace Tests
             Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(MistUtils.GetBarricadeLimitKey(), 3);
             Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(MistUtils.GetBarricadeCountKey(), 0);
             var exit = TheExit;
-            Assert.NotEqual(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            Assert.NotEqual(1, Stored.DecodeStored(exit.isBarricaded));
             MoveTo(Start.Scenes.ExitPos);
             Engine.Run(2);
             Assert.Equal(exit.exitNum, S.playerInExit);
@@ -187,8 +187,8 @@ namespace Tests
             Assert.True(HudShows(MistUtils.GetBreakingLabel()));
             Assert.Equal("build", exit.barricadeSoundComp.audioComponent.clip.name);
             // At ten seconds the barricade is up.
-            for (int i = 0; i < 250 && Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded) != 1; i++) { ClearHud(); Engine.Run(1); }
-            Assert.Equal(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            for (int i = 0; i < 250 && Stored.DecodeStored(exit.isBarricaded) != 1; i++) { ClearHud(); Engine.Run(1); }
+            Assert.Equal(1, Stored.DecodeStored(exit.isBarricaded));
             Assert.Equal("1", Stored.ReadStoredText(MistUtils.GetBarricadeCountKey()));
             Assert.True(HudShows(MistUtils.GetBrokenMessage()));
             Assert.Equal("finish", exit.barricadeSoundComp.audioComponent.clip.name);
@@ -215,12 +215,12 @@ namespace Tests
             S.RestoreCableStates();
             Assert.True(S.barricadeLog.ContainsKey(LogKey(exit)));
             Assert.False(S.barricadeLog.ContainsKey("other_stage_9"));
-            Assert.Equal(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            Assert.Equal(1, Stored.DecodeStored(exit.isBarricaded));
             Assert.True(exit.barricadeObject.transform.GetChild(0).gameObject.activeSelf);
             // A looted exit (logged as 0) is opened again.
             S.barricadeLog[LogKey(exit)] = 0;
             S.RestoreCableStates();
-            Assert.NotEqual(1, Stored.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(exit.isBarricaded));
+            Assert.NotEqual(1, Stored.DecodeStored(exit.isBarricaded));
             Assert.False(exit.barricadeObject.transform.GetChild(0).gameObject.activeSelf);
         }
 

@@ -72,7 +72,7 @@ namespace Tests
         {
             Tables.liveEnemyCount = Tables.crowdingLimit;
             var visible = (bool[])Tables.waitingEntryUsed.Clone();
-            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(1);
+            Tables.BeginRush(1);
             int index = Enumerable.Range(0, visible.Length).First(i => !visible[i] && Tables.waitingEntryUsed[i]);
             var entry = Tables.waitingEntryMarkers[index];
             entry.transform.position = at;
@@ -88,7 +88,7 @@ namespace Tests
             Assert.Equal(Start.Scenes.EnemyKinds, manifest.zombiePrefab.Length);
             for (int id = 0; id < Start.Scenes.EnemyKinds; id++)
                 Assert.All(Tables.QUAREFEN_c9940536e911f4a4ba1d23f24bcdde7ff9e42b1a[id], copy => Assert.False(copy.activeSelf));
-            Assert.Equal(4, Tables.QUAREFEN_69b89e8c7af23a888b69e85e09abf4b890c89435.Count);
+            Assert.Equal(4, Tables.goreObjectPools.Count);
             Assert.Empty(Live);
             // A spawn point (an exit that is not barricaded) with a budget of 2, while spawning is on.
             var point = new GameObject("exit");
@@ -115,7 +115,7 @@ namespace Tests
             Game();
             var point = new GameObject("exit");
             var exit = point.AddComponent<Exit>();
-            exit.isBarricaded = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+            exit.isBarricaded = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1);
             Sess.cableButtonSpots = new[] { point };
             Tables.QUAREFEN_541526ac4f6a68a9743fce20be5f4db096c5fb85 = 1;
             Engine.Run(2);
@@ -233,16 +233,16 @@ namespace Tests
         public void RushTriggeredByCountGrowsTheRushSizeQueuesOnRemoteClientsAndIsCappedAt150()
         {
             Game();
-            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(4);
+            Tables.BeginRush(4);
             Assert.Equal(4, Tables.rushSize);
             Assert.Equal(4, Live.Length);
             // -1 (the reference cache's call while few enemies are left) spawns the rush again at its size.
-            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(-1);
+            Tables.BeginRush(-1);
             Assert.Equal(4, Tables.rushSize);
             Assert.Equal(8, Live.Length);
             GameState.isRemoteClient = true;
             ZombieRushManager.pendingRush = 0;
-            Tables.QUAREFEN_bd51e61af99773611c5d2669b0e281e0564d05af(200);
+            Tables.BeginRush(200);
             // A remote client queues the rush; the size is capped and the queue never above it.
             Assert.Equal(8, Live.Length);
             Assert.Equal(150, Tables.rushSize);
@@ -255,10 +255,10 @@ namespace Tests
             var player = Game();
             var entry = Waiting(new Vector3(150, 0, 150));
             WaveSettings.waveCount = 1;
-            Tables.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+            Tables.DespawnRushAround(player, 30f, 0);
             Assert.True(entry.activeSelf);
             WaveSettings.waveCount = 0;
-            Tables.QUAREFEN_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
+            Tables.DespawnRushAround(player, 30f, 0);
             Assert.False(entry.activeSelf);
         }
     
@@ -453,7 +453,7 @@ namespace Tests
             Assert.Equal(30f, civilian.transform.position.x, 1);
             // With a melee weapon it walks up to the enemy within 5 units of its post.
             var weapon = civilian.GetComponent<QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8>();
-            weapon.wMeleeWeapon = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(1);
+            weapon.wMeleeWeapon = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1);
             Engine.Run(50);
             Assert.True(civilian.transform.position.x > 32.5f);
             Array.Clear(Slots.playerSlotObjects, 20, 1);
@@ -464,7 +464,7 @@ namespace Tests
         {
             Game();
             var slots = Slots.playerSlotObjects;
-            var scripts = Slots.QUAREFEN_9fd6b65b8e5572e11c79f49270f587edfb6e00fd;
+            var scripts = Slots.playerSlotCharacters;
             Rigidbody Character(int slot, bool active)
             {
                 var go = new GameObject("character" + slot);
@@ -501,8 +501,8 @@ namespace Tests
             Assert.False(Slots.QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[23]);
             NPCText.CapturePlayerState(23, false);
             Assert.True(Slots.QUAREFEN_40fae766447c5433eb34d94870f325f2da1db468[23]);
-            Assert.Equal(MathfHelper.Compress(42f), Slots.QUAREFEN_f720ad1c4cb6789340a013f8e1be18d48eed5c22[23]);
-            Assert.Equal(MathfHelper.Compress(17f), Slots.QUAREFEN_afa509eda180dede2486792a53f36592f4bbb02a[23]);
+            Assert.Equal(MathfHelper.Compress(42f), Slots.driftOriginX[23]);
+            Assert.Equal(MathfHelper.Compress(17f), Slots.driftOriginZ[23]);
             Assert.Equal(new Vector3(3, 0, 4), Slots.QUAREFEN_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[23]);
             slots[23] = null;
         }

@@ -17,9 +17,9 @@ namespace Tests
 {
     public class WeaponsTests
     {
-        static int Enc(int n) => Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n);
-        static float Enc(float n) => Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(n);
-        static int Dec(int n) => Store.QUAREFEN_14a1e647ff4d886e6a69a2c68a0bd531c8eebffb(n);
+        static int Enc(int n) => Store.EncodeStored(n);
+        static float Enc(float n) => Store.EncodeStored(n);
+        static int Dec(int n) => Store.DecodeStored(n);
         static string Password => S.QUAREFEN_450d6709cb799a50b2e51e00ecef543e41e57726f();
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace Tests
         public void BurstFiresItsShotsApartSharingTheDamageAndTheMagazineShowsTheRoundsLeft()
         {
             var weapon = Gun(5);
-            weapon.wSelectiveFireType = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989(S.QUAREFEN_0532cba858649cf7c03ff7db8d164472e15a5bc1f());
+            weapon.wSelectiveFireType = Store.EncodeStored(S.QUAREFEN_0532cba858649cf7c03ff7db8d164472e15a5bc1f());
             weapon.wSelectiveFireAmount = Enc(3f);
             weapon.wSelectiveFireDuration = Enc(0.1f);
             weapon.magDisplayGOs = Enumerable.Range(0, 5).Select(i => new GameObject("round" + i)).ToArray();
@@ -491,11 +491,11 @@ namespace Tests
             // gauge drains 0.25 a second meanwhile.
             var weapon = Gun(5);
             Enemy(weapon.transform.position + new Vector3(0, 0, 6));
-            weapon.wDxA[1] = Store.QUAREFEN_22db18c68f566ca2d44d001533e3f5b4eb2b1989("0");
+            weapon.wDxA[1] = Store.EncodeStored("0");
             Set(weapon, "wDxB", Enc(0f));
             weapon.hud.state = 1;
             weapon.GetComponent<QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a>().fadeAlpha = 1f;
-            Players.QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[0] = 5f;
+            Players.playerNoise[0] = 5f;
             weapon.Fire(Password, 0);
             var tick = typeof(Weapon).GetMethod("WeaponTick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             for (int i = 0; i < 4; i++) tick.Invoke(weapon, null);
@@ -504,7 +504,7 @@ namespace Tests
             tick.Invoke(weapon, null);
             Assert.Equal(4, Dec(weapon.ammo[1]));
             Assert.Equal(1, weapon.currentWeaponHitCount);
-            Assert.Equal(4.975f, Players.QUAREFEN_fd749aef254ccfa40453bd5dbd1195ef61164b13[0], 4);
+            Assert.Equal(4.975f, Players.playerNoise[0], 4);
         }
 
         [Fact]

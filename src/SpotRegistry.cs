@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 [System.Serializable]
-public class QUAREFEN_a8bba1308b3c1558e547a54d70b4d3970d673a99
+public class SpotRegistry
 {
 	/// <summary>
 	/// Static lists are shared by the whole program and outlive any instance; NonSerialized keeps
