@@ -83,12 +83,12 @@ public partial class Barricade : MonoBehaviour
 	// stair marker of that number.
 	static void barricadeEggTimerReset(int stairNumber)
 	{
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bf46f86a691f2f5fb9542ac94064799008f055a0(stairNumber);
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.GoToStairTarget(stairNumber);
 	}
 
 	static void useItem(int stairNumber)
 	{
-		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_bdc1b0b2d27ec17ad16aa89752fe226b23131e4b(stairNumber);
+		QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.GoToStairMarker(stairNumber);
 	}
 
 	static class mainScript

@@ -14,7 +14,7 @@ public partial class BoardToken : MonoBehaviour
 			Reset();
 		}
 		
-		QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		SetRestingPlayerTransform();
 		memberID = RuntimeServices.UnboxInt32(member);
 		playerNum = RuntimeServices.UnboxInt32(pNum);
@@ -29,16 +29,16 @@ public partial class BoardToken : MonoBehaviour
 		QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908 = RuntimeServices.UnboxSingle(fDelay);
 		QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
 		QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
-		QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(anime);
 		gameObject.SetActive(true); 
 		wSelected = RuntimeServices.UnboxInt32(wsel); 
 		QUAREFEN_c898b274919a3224b1c4dacb0883cd764d30d222 = RuntimeServices.UnboxSingle(sp);
 		// A pad of -1 means no value was given and falls back to 1.
 		if(!RuntimeServices.EqualityOperator(pad, -1))
-			QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = RuntimeServices.UnboxSingle(pad);
+			chainsawTimeFactor = RuntimeServices.UnboxSingle(pad);
 		else
-			QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = 1.00f; 
+			chainsawTimeFactor = 1.00f; 
 	}
 	
 	// Restores the resting scale and position, then applies the unit's width and depth overrides.
@@ -61,7 +61,7 @@ public partial class BoardToken : MonoBehaviour
 		}
 		// A nonzero value here forces both sizes to 1.65 unless a zscale attribute exists, and it
 		// overrides an xscale attribute too.
-		if(QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(BoardAttribute.zscale()))
+		if(chainsawSetting != 0 && !wUniqueAttributes.ContainsKey(BoardAttribute.zscale()))
 		{
 			width = 1.65f;
 			height = 1.65f;

@@ -103,7 +103,7 @@ public static class CombatEffects
             QUAREFEN_5884e888bc74cd3f5c7398f3d94ace63978731ac(centre, Quaternion.identity, kind, owner);
     }
 
-    public static void QUAREFEN_9b1cba2808aafaef3c59600ddd853cdca566287f(object position, object kind, object damage, object radius, object showEffect, object owner)
+    public static void TriggerEnemyAreaBlast(object position, object kind, object damage, object radius, object showEffect, object owner)
     {
         EnemyAreaBlast(position, kind, damage, radius, showEffect, owner);
     }

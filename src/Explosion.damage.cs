@@ -103,7 +103,7 @@ public partial class Explosion : MonoBehaviour
                             player.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(self.explosionDamage / 5 * playerShare, 0, false, self.memberID, self.playerNum, false);
                     }
                     if (self.playerNum == 0)
-                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(player.playerNum);
+                        QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(player.playerNum);
                 }
             }
             yield return null;

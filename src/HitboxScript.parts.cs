@@ -26,7 +26,7 @@ public partial class HitboxScript
 	{
 		public static void UpdateBossIndicatorHealth(int playerNum)
 		{
-			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(playerNum);
+			QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(playerNum);
 		}
 	}
 }

@@ -59,7 +59,7 @@ public partial class PlayerUI : MonoBehaviour
 		QUAREFEN_e16259017e1509d72b12f35628b3fc88d8166e2f = (int)cachedHPWithSneak;
 		QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
 		QUAREFEN_e8606fc3e94337a0eed51c4849e029501df9cbf1 = 82;
-		QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		QUAREFEN_632c60dec667ae0dd4479ec197d29044dfb10f33 = (int)(42.5f + QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60);
 		QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(sneak);
 		QUAREFEN_e6b546ecf6404010b0f5c04260b0139c52c3e8f9 = (int)cachedEmptyHealthBarRadioWidth;
@@ -72,8 +72,8 @@ public partial class PlayerUI : MonoBehaviour
 		QUAREFEN_fedc2a45bc1873bccfc121092b620c36da193b9c = QUAREFEN_83fc305f1aeb18dd38c609e3583f995179aab286 - QUAREFEN_1958fbdf0638121ab3c88e955e4a614b0cab6512;
 		// A chainsawTime of exactly -1 means no value was given, so 1 is stored instead; any other
 		// value is unboxed as a float.
-		if (!RuntimeServices.EqualityOperator(chainsawTime, -1)) QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = RuntimeServices.UnboxSingle(chainsawTime);
-		else QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = 1f;
+		if (!RuntimeServices.EqualityOperator(chainsawTime, -1)) chainsawTimeFactor = RuntimeServices.UnboxSingle(chainsawTime);
+		else chainsawTimeFactor = 1f;
 		QUAREFEN_e76c334a333c48a58465fbb2a35c0ff3fe0fa728 = (int)cachedHealthPanelRightPos;
 	}
 
@@ -123,7 +123,7 @@ public partial class PlayerUI : MonoBehaviour
 		}
 		// The chainsaw override sets both width and length to 1.65, but only when no length
 		// attribute is present; a width attribute alone is still overwritten here.
-		if (QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31fe0e11e6d029d98f7fd8f5f71dd883b25784a7f())) {
+		if (chainsawSetting != 0 && !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31fe0e11e6d029d98f7fd8f5f71dd883b25784a7f())) {
 			scaleX = 1.65f;
 			QUAREFEN_10914ff964946eb7ae69b63ca821305e693286ce = 43.75f - QUAREFEN_5312270b3144bea3e49d31777c9b7c7910362f09;
 			scaleZ = 1.65f;

@@ -11,7 +11,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
 	[System.NonSerialized] public List<GameObject> QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38;
 	public static float QUAREFEN_25cd37f2e53ff1fb4af0b99273aa24f57cc912c1;
 	public static float QUAREFEN_2a666c25f6e538cfa924d3c6ad43d6580b0dd879;
-	[System.NonSerialized] public int QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca;
+	[System.NonSerialized] public int chainsawSetting;
 	public static float QUAREFEN_374377bd229ee566fe2729f5a5d86cc3832696e0;
 	public static float QUAREFEN_3901aa8df33b44457e74ddce47b5f60ac9b4c5ee;
 	public static float QUAREFEN_3b43398cd63b8ea7cef9487df28900f7c9c3439f;
@@ -29,7 +29,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60
 	public static float QUAREFEN_65b43774485d0032d652090a49961d72ade898ae;
 	public static float QUAREFEN_675e16d6ee17e1b6bcbd0b6e89afd6b2c4a80152;
 	[System.NonSerialized] public float QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908;
-	[System.NonSerialized] public float QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a;
+	[System.NonSerialized] public float chainsawTimeFactor;
 	public static int QUAREFEN_8d64c32d378f822e0f0ca913d3a89e59010cca5c;
 	public static float QUAREFEN_8e858d875dbb8740b2cb0244af8244feba99f002;
 	public static int QUAREFEN_91fa6572f4ba019897a15e858831e6a65f2b90ba;

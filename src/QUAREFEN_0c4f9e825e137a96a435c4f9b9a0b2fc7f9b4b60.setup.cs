@@ -100,7 +100,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		// This is also recreated on every setup, together with the GameObject list above.
 		QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
 		QUAREFEN_a084999fdab419f5101a5b930bf09424edf794dc = (int)seedE;
-		QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		QUAREFEN_65b43774485d0032d652090a49961d72ade898ae = (float)(7 + QUAREFEN_0bf4a927beff46425be13aac7fa0e3f0b88b50bb);
 		QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(secondFlag);
 		QUAREFEN_675e16d6ee17e1b6bcbd0b6e89afd6b2c4a80152 = (int)seedF;
@@ -115,11 +115,11 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		// a boxed number that UnboxSingle can read.
 		if (!RuntimeServices.EqualityOperator(multiplier, -1))
 		{
-			QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = RuntimeServices.UnboxSingle(multiplier);
+			chainsawTimeFactor = RuntimeServices.UnboxSingle(multiplier);
 		}
 		else
 		{
-			QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = (float)1L;
+			chainsawTimeFactor = (float)1L;
 		}
 		QUAREFEN_0105569bd35ba0d01ee1b858002a570546a75cca = (float)(89 - QUAREFEN_b1839b3ef80a0a56ab77dca93028a588259e357f);
 	}
@@ -171,7 +171,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		// The preset size applies only when this field is nonzero and the weapon has no length
 		// attribute. It then sets both x and z to 1.65, so it also replaces any width parsed
 		// above.
-		if (QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31fe0e11e6d029d98f7fd8f5f71dd883b25784a7f()))
+		if (chainsawSetting != 0 && !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31fe0e11e6d029d98f7fd8f5f71dd883b25784a7f()))
 		{
 			x = 1.65f;
 			QUAREFEN_e5e9dd741368f5ebaec11f85d31193aedaa89542 = (float)28L;

@@ -117,7 +117,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 				// This update only happens for player 0's attacks.
 				if((playerNum == 0))
 				{
-					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(target.playerNum);
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(target.playerNum);
 				}
 				if(pWeapon)
 				{
@@ -183,7 +183,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 							QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = 43.5f - QUAREFEN_675e16d6ee17e1b6bcbd0b6e89afd6b2c4a80152;
 							if((playerNum == 0))
 							{
-								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(nearbyTargets[targetIndex].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy(nearbyTargets[targetIndex].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 								QUAREFEN_6267983f2467cbca7e8d4d3e0b471cf311f83d50 = 58 + QUAREFEN_0bf4a927beff46425be13aac7fa0e3f0b88b50bb;
 							}
 							// Weapon feedback is sent only for the first target, so one swing

@@ -223,7 +223,7 @@ public partial class QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266 : MonoBeh
 								// including ones on the same player number.
 								if (cle.playerNum == 0)
 								{
-									QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(clc.playerNum);
+									QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(clc.playerNum);
 								}
 							}
 						}

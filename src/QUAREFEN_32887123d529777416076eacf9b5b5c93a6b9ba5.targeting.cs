@@ -137,7 +137,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
 
                 // Reporting is done only by player 0, and the victim's player number is passed on.
                 if (playerNum == 0)
-                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(victim.playerNum);
+                    QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(victim.playerNum);
 
                 // The weapon counter is credited once, and only if the weapon reference is still
                 // alive.
@@ -205,7 +205,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
 
                         if (playerNum == 0)
                         {
-                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(targetsInRange[targetIndex].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy(targetsInRange[targetIndex].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
                             QUAREFEN_5095ee8cd51edcfb4b85ec5e1e8a26afa44786a8 = -76.75f;
                         }
 

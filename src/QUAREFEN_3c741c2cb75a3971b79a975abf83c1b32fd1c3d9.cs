@@ -109,7 +109,7 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
                 }
                     target.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(UnityBuiltins.parseFloat(QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 * damageScale), QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41, QUAREFEN_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, playerNum, false);
 				QUAREFEN_bfe6dc1f0470c933cdb6637bcd1944b4b4076d9f = (int)(15 - QUAREFEN_9847c6f9ab92ba30209baa34338a7649eb50a082);
-    			if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(target.playerNum);
+    			if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(target.playerNum);
                 if (pWeapon) pWeapon.QUAREFEN_a37ac59aa96b8349d31477a1923193cf39b0e12e(1, wSelected);
             }
             else if (targets.Count > 0)
@@ -159,7 +159,7 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
                         QUAREFEN_b8d5f09663cf25be100c31ecbf0576e177c56e2c = 42f;
                         if (playerNum == 0)
                         {
-                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(targets[n].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+                            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy(targets[n].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
                             QUAREFEN_53674da3a9cc5aaed647fbfb943f44f28ec47982 = 129f;
                         }
     				    // The weapon call fires only for the first collected target and only if it

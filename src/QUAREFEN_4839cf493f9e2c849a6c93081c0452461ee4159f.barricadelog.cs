@@ -99,10 +99,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// Loads the saved barricade log, then sets a field from a fixed value; the load must run first
     /// so later checks see the restored entries.
     /// </summary>
-    public static void QUAREFEN_17f198766162b0ae0d3517dfe9ac713c29cb287e()
+    public static void LoadBarricadeLog()
     {
         float value = 106.75f;
-        QUAREFEN_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6();
+        RebuildBarricadeLog();
         QUAREFEN_47739287582e2314a68199f95a2487512fafed32 = (int)value;
     }
 
@@ -128,7 +128,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// back; each gets a fresh random value from 1 to 9999, which is always above 0, so the saver
     /// writes it out again next time.
     /// </summary>
-    private static void QUAREFEN_6bec6f43d7c1f7b14ee3500dc726ad464a544ba6()
+    private static void RebuildBarricadeLog()
     {
         System.String saved = SecurePrefsAccess.ReadProfileString(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_b13909a8e59fcc86e5729e53af0814fbe5ae25d7f(), true);
         // Skips loading when the saved text equals the given default string or is empty; existing
@@ -157,9 +157,9 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// <summary>
     /// Runs the end-of-round check, then updates a field from two others.
     /// </summary>
-    public static void QUAREFEN_92f072035e5443ef9329b2e53505d83069f7f114()
+    public static void RunEndOfRoundCheck()
     {
-        QUAREFEN_dd45542554351d526d92ad69f68a176c5c31afaa();
+        CheckEndOfRound();
         QUAREFEN_e3eff414f217b78908f2078b2de56e4e7990e745 = (QUAREFEN_47739287582e2314a68199f95a2487512fafed32 + QUAREFEN_62c9b831084bc6b16cf2fafa3b4fc78cf4ffd7a0);
     }
 
@@ -195,7 +195,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
     /// finished slots once, restores hidden objects once, and, when no attackers remain, saves
     /// progress and resets the round.
     /// </summary>
-    private static void QUAREFEN_dd45542554351d526d92ad69f68a176c5c31afaa()
+    private static void CheckEndOfRound()
     {
         float incompleteValue = 99.75f;
         float resetValue = -58.5f;

@@ -17,7 +17,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         QUAREFEN_cbb6aba3498ce4ed58bc5e46afc266cd497f2e6a = 0;
     }
 
-    public static void QUAREFEN_95cffb8f657bb7b58bb83c6cecffda3e4230ec25()
+    public static void EnsureConnection()
     {
         CheckConnection();
         QUAREFEN_eb9fe50adbdad73e6005fba8b9dec6852a3e3373 = 10;
@@ -45,7 +45,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         }
     }
 
-    public static void QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(object playerNum)
+    public static void CountHitOnPlayer(object playerNum)
     {
         IncrementPlayerCount(playerNum);
         QUAREFEN_cbb6aba3498ce4ed58bc5e46afc266cd497f2e6a = (int)(QUAREFEN_a9d132bab9498cee032992f340ea4bf609be38c1 + QUAREFEN_b54f71aae384ce0ffea67f915bbbe06b25e6ab79);
@@ -60,7 +60,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         else playerCounts[playerNum] = 1;
     }
 
-    public static void QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(object key)
+    public static void CountHitOnEnemy(object key)
     {
         IncrementKeyCount(key);
         QUAREFEN_2c8ba72cca7d5c33b0e778afb19c77d36ff8c0ae = -76;

@@ -213,10 +213,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		string reviveKey = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_5073628b25022032b7a7a4f48a6c79aec6b7b268f());
 		// The revive can trigger only while its flag is unset. A successful revive sets the flag
 		// and leaves the player at 1 HP, so it works once until something clears the flag.
-		if (newHp <= 0 && powerHandler && powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reviveKey) && !QUAREFEN_1b93463e3c89cc2589d83cb336863304d509e712) {
+		if (newHp <= 0 && powerHandler && powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6().ContainsKey(reviveKey) && !reviveUsed) {
 			float reviveChance = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(UnityScript.Lang.UnityBuiltins.parseFloat(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(powerHandler.QUAREFEN_f350f0f9f04444f4a6bc59c142e12f1e884553f6()[reviveKey])));
 			if (QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(0, 99) < QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(reviveChance) * 100) {
-				QUAREFEN_1b93463e3c89cc2589d83cb336863304d509e712 = true;
+				reviveUsed = true;
 				QUAREFEN_53d39c67b727cb2e945515c1cf6c04cf7e87adbe = 144;
 				newHp = 1;
 				QUAREFEN_1d644c03f22a6af30c408225498cc4170b6c2bd2 = -49.75f;

@@ -168,7 +168,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     [System.NonSerialized()]
     public static int QUAREFEN_0637c061c8c13ee8d094734f92efbc661e5e4cf2, QUAREFEN_921750c86c28262be9f1bd3798f1d1f41f053d21;
     [System.NonSerialized()]
-    public static bool QUAREFEN_1b93463e3c89cc2589d83cb336863304d509e712;
+    public static bool reviveUsed;
     // Death-record check state: nothing in this class arms it, as written elsewhere it is set by
     // the death handler.
     [System.NonSerialized()]
@@ -221,10 +221,10 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// waits for), the end-of-round check (every barricade standing) and the prompts of the exit,
     /// entrance or stair the player stands in (Barricade.interaction.cs).
     /// </summary>
-    public static void QUAREFEN_f85f94ac2d11cbd0bde49df7a63988fc8b1ff1ff()
+    public static void TickSession()
     {
         PollActionButton();
-        QUAREFEN_92f072035e5443ef9329b2e53505d83069f7f114();
+        RunEndOfRoundCheck();
         Barricade.CheckInteraction();
     }
 
@@ -266,7 +266,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// </summary>
     public static void SaveSessionRecords()
     {
-        QUAREFEN_ddffcbe85b8620a53043229c088beee480f0c28a();
+        StoreBarricadeLog();
         SaveSearchedObjects();
     }
 
@@ -283,8 +283,8 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
     /// </summary>
     public static void ReloadSessionRecords()
     {
-        QUAREFEN_17f198766162b0ae0d3517dfe9ac713c29cb287e();
-        QUAREFEN_a82aef368bd91f7825cd2d65bea785da5eccd370();
+        LoadBarricadeLog();
+        RestoreSearchedObjects();
     }
 
     /// <summary>

@@ -10,7 +10,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 /// Finds the interaction point nearest the player among lifts, cables and barricade spots that are
 /// not barricaded, and stores its x, z and y rotation.
 /// </summary>
-public static void QUAREFEN_b1df6f599ffffdad92b220c81c150c92548423c7 () {
+public static void FindNearestInteractionPoint () {
 	float _1_temp2_temp_for_ending_b = 97;
 	float _2_closest_spawn_time_b = 6.75f;
 	float _3_temp_spawpoint_distance = 41.5f;
@@ -144,7 +144,7 @@ private static void QUAREFEN_bc208fd230fcb55ad3d0467b663c17cd85f3f535 (object ar
 /// </summary>
 public static void RestoreCableStates () {
 	float _66_temp2_temp_for_ending_b = 72.5f ;
-	QUAREFEN_06238b434eea9d5e7091ca82b6fe7ad94477e918();
+	ApplyLoggedCableStates();
 	QUAREFEN_bfcb310fb4cb802cabc7c15b6b458fb1e6225995 = (int) _66_temp2_temp_for_ending_b;
 	return;
 }
@@ -172,7 +172,7 @@ private static void QUAREFEN_f6857e57b68474385eb858c1be1295e1ce414e5c (object ar
 	return;
 }
 
-private static void QUAREFEN_06238b434eea9d5e7091ca82b6fe7ad94477e918 () {
+private static void ApplyLoggedCableStates () {
 	// Runs over every slot of the array, including null ones; a slot that is empty or whose object
 	// has no spot component is skipped and its cable state is left as it was.
 	for (int _52_i = 0; _52_i < UnityScript.Lang.Extensions.get_length((System.Array)cableButtonSpots); _52_i++) {
@@ -221,7 +221,7 @@ private static void QUAREFEN_a7e628bfbcc9ad089f6c7f18b894123fe54ff2c7 (object ar
 /// </summary>
 public static void QUAREFEN_7caf966a1d05275801cfbbf75a401042302b67cd () {
 	float _95_temp2_temp_for_ending_a = -65.25f ;
-	QUAREFEN_bcea669af8c17ada7af31f08ddb893b2fe4aa050();
+	ApplyLoggedEntranceStates();
 	QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = (int) _95_temp2_temp_for_ending_a;
 	return;
 }
@@ -237,7 +237,7 @@ private static void QUAREFEN_9114383b919bd97a118e83a67c9f23697b464ec4 (object ar
 	return;
 }
 
-private static void QUAREFEN_bcea669af8c17ada7af31f08ddb893b2fe4aa050 () {
+private static void ApplyLoggedEntranceStates () {
 	// Runs over every loaded entrance object found in the scene; a destroyed entry is skipped at
 	// the next check.
 	QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527[] _42_barricade_entrances = (QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527[]) ((object) UnityEngine.Object.FindObjectsOfType(typeof(QUAREFEN_b2e42236afd185923f1808d7646adcc73a721527)));
@@ -282,7 +282,7 @@ private static void QUAREFEN_24e7727c250bd67c7033cc101646f68495553950 (object ar
 /// <summary>
 /// Trims the log to the current stage and saves the active entries.
 /// </summary>
-public static void QUAREFEN_ddffcbe85b8620a53043229c088beee480f0c28a () {
+public static void StoreBarricadeLog () {
 	WriteBarricadeLog();
 	QUAREFEN_53d39c67b727cb2e945515c1cf6c04cf7e87adbe = (int) (20 + QUAREFEN_2320419ba429dcb22830489f45f4f7e5ffcf1432);
 	return;

@@ -11,7 +11,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         SecurePrefsAccess.QUAREFEN_650e8ec7e7782531d7e64b772ee90ccc6d54e518(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_125287378887145fe3aafd7cc7de3177865ac195f(), 0, true);
     }
     
-    public static void QUAREFEN_a82aef368bd91f7825cd2d65bea785da5eccd370 () {	
+    public static void RestoreSearchedObjects () {	
         LoadSearchedObjects();
     }
     
@@ -29,7 +29,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : UnityEn
         }
     }
     
-    public static void QUAREFEN_c960193a47e0c5868c35be71c25af498b2df3d58() {	
+    public static void StoreSearchedObjects() {	
         WriteSearchedObjects();
     }
 }

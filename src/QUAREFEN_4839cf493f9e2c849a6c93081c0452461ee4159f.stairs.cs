@@ -5,7 +5,7 @@ using UnityScript.Lang;
 
 public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBehaviour
 {
-    public static void QUAREFEN_bdc1b0b2d27ec17ad16aa89752fe226b23131e4b(int stairNumber)
+    public static void GoToStairMarker(int stairNumber)
     {
         MoveToStairMarker(stairNumber);
     }
@@ -28,7 +28,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
     }
 
-    public static void QUAREFEN_bf46f86a691f2f5fb9542ac94064799008f055a0(int stairNumber)
+    public static void GoToStairTarget(int stairNumber)
     {
         MoveToStairTarget(stairNumber);
     }
@@ -49,7 +49,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
         }
     }
 
-    public static void QUAREFEN_402b6c5347542106e8b5c41080a7cf484e30b7c7()
+    public static void PickDefaultTarget()
     {
         SelectDefaultTarget();
     }
@@ -78,7 +78,7 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
             targetSearchBox = lastSearchedBox;
     }
 
-    public static void QUAREFEN_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0()
+    public static void RecordTrackedObjects()
     {
         IEnumerator entries = UnityRuntimeServices.GetEnumerator(QUAREFEN_9294f4e8ba6ef3aeeb84c5adadd991c9e5f10a8c);
         while (entries.MoveNext())

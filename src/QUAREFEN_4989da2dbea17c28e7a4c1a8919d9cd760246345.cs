@@ -459,11 +459,11 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345 : UnityEn
         StartCoroutine_Auto(self.QUAREFEN_24a0917e02e2523346c521bd6187e7f6cabf58aa());
         QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f = 38.75f;
         // This second routine is started right after the first and runs alongside it.
-        StartCoroutine_Auto(self.QUAREFEN_2d0532826cf5af0bd0fd8cc1431da67cdf15c4d2());
+        StartCoroutine_Auto(self.ChaseOrPatrol());
         QUAREFEN_c066df35d14b7623244c9c605131c2ea57749dc6 = (int)
             ( fifthValue );
         // This call runs last in the reset, after both routines have been started.
-        self.QUAREFEN_a0af53b47e158b5b52d40b651c9d7e42f44b7264();
+        self.ApplyBaseSpeeds();
         QUAREFEN_0e076808bb494451bfc8ae08b3949ce14f220277 = (int)
             ( QUAREFEN_5e34e82ffc0e1c88beb477d3f2b3034b3ae708d9
               - QUAREFEN_59096fc2ac4ebaa8170d8867484d35a05d23f48f

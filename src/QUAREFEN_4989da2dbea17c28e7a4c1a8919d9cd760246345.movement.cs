@@ -78,7 +78,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 
 	// Chase or patrol: walk to the patrol point, run at a player, turn towards the target. A
 	// point reached, or stuck for 3 s, gives a new point next to the enemy.
-	private IEnumerator QUAREFEN_2d0532826cf5af0bd0fd8cc1431da67cdf15c4d2()
+	private IEnumerator ChaseOrPatrol()
 	{
 		while (true)
 		{
@@ -113,7 +113,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 	}
 
 	// The speeds the routines use, from the base speeds set on the enemy.
-	private void QUAREFEN_a0af53b47e158b5b52d40b651c9d7e42f44b7264()
+	private void ApplyBaseSpeeds()
 	{
 		hidden_walkSpeed = baseFastWalkSpeed;
 		hidden_runSpeed = baseRunSpeed;
@@ -121,7 +121,7 @@ public partial class QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345
 
 	public void RefreshSpeed()
 	{
-		QUAREFEN_a0af53b47e158b5b52d40b651c9d7e42f44b7264();
+		ApplyBaseSpeeds();
 	}
 
 	// Stops the body's drift (Enemy's teleport calls it before it moves the enemy).

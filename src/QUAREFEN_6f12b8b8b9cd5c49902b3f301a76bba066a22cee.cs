@@ -114,7 +114,7 @@ public partial class QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBeh
 			if (doHitTimes <= 0)
 			{
 				doHitTimes = 0;
-				StartCoroutine_Auto(QUAREFEN_d6324ab090358cccd2eb437f25f0caddc1bff72b());
+				StartCoroutine_Auto(DamageCaughtPlayers());
 			}			
 		}
 	}

@@ -207,7 +207,7 @@ public partial class QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBeh
 							// When the owner is player 0, the hit player's number is passed on,
 							// whether or not damage was dealt.
 							if (bny.playerNum == 0)
-								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3((object)bnw.playerNum);
+								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer((object)bnw.playerNum);
 						}
 					}
 				}

@@ -41,7 +41,7 @@ public class QUAREFEN_7c91cf23055a4e5e987ccf19424aa95610fdfdbb : MonoBehaviour
         damageReceiver.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3) penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), hitZone, false, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0.0f, 0.0f, newsUniqueAttributes, hit.point, 0);
         if (RuntimeServices.EqualityOperator(shooterIndex, 0))
         {
-            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(targetInfo.QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy(targetInfo.QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
         }
         // The hit count rises for every registered target hit, regardless of shooter index.
         Boo.Lang.Runtime.RuntimeServices.SetProperty(penetrationPlayerWeapons, "currentWeaponHitCount", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "currentWeaponHitCount"), 1));

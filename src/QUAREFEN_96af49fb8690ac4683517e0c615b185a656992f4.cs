@@ -65,7 +65,7 @@ public class QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 : MonoBehaviour
         goliathLeaperSac2.localScale = Vector3.zero;
         volatileExplosionReady = false;
         // The blast centre takes sac 1's x and z but a fixed height of 1.
-        CombatEffects.QUAREFEN_9b1cba2808aafaef3c59600ddd853cdca566287f(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(eMedasaur.explodeDamage), 3.5f, false, creatureController);
+        CombatEffects.TriggerEnemyAreaBlast(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(eMedasaur.explodeDamage), 3.5f, false, creatureController);
     }
 
     /// <summary>

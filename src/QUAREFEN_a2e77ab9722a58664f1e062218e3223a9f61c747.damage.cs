@@ -232,7 +232,7 @@ public partial class QUAREFEN_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBeh
 							// is reported, including player 0 itself.
 							if (cap.playerNum == 0)
 							{
-								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(can.playerNum);
+								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(can.playerNum);
 							}
 						}
 					}

@@ -89,7 +89,7 @@ public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : Explosi
             if ((doHitTimes <= 0))
             {
                 doHitTimes = 0;
-                self.StartCoroutine(self.QUAREFEN_d6324ab090358cccd2eb437f25f0caddc1bff72b());
+                self.StartCoroutine(self.DamageCaughtPlayers());
             }
         }
     }

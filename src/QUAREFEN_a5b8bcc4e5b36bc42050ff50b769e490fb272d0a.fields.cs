@@ -13,7 +13,7 @@ public partial class QUAREFEN_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a
 
     // The players caught in the window: player 0's hit is counted into the damage-taken total,
     // at most once per moment; the blast object goes three seconds later.
-    private IEnumerator QUAREFEN_d6324ab090358cccd2eb437f25f0caddc1bff72b()
+    private IEnumerator DamageCaughtPlayers()
     {
         float damageDivisor = 1f;
         for (int i = 0; i < QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38.Count; i++)

@@ -193,7 +193,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : UnityEn
 							// * 0.03) and given its yaw, or pushed 5 to 7 units further away from
 							// the origin on each unequal axis.
 							if ( QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6 && QUAREFEN_e23f30020f883eeb10494d844eb83fb9dbbfe175[index] > 0 ) {
-								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b1df6f599ffffdad92b220c81c150c92548423c7();
+								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.FindNearestInteractionPoint();
 								QUAREFEN_e852386ae303872feffd52dbb082ff2da56ee99e -= QUAREFEN_df2c947f6b7995bb39ec1d8525c822fc0dd67676;
 								float targetX = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_b54b2aadf3e26c97a004e1e27e40004e0cecb71c + (global::QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 100) - 50) * 0.03f;
 								global::UnityEngine.Vector3 snappedX = objTransform.position;

@@ -196,9 +196,9 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEn
                         QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_d0ffae2052dee580956a08f8f3702f24941f4c81 = 96;
                         owner.QUAREFEN_3e633c903893a23e6728df6a558bcdb406146247();
                         QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_ec7c03fcdf06b9749c57f2932167b2ef0e967e4a = 185;
-                        if (owner.isHalloweenMother && (UnityEngine.Object)owner.QUAREFEN_66c64840415a330cedae8f3f830fe172ce953ddc != (UnityEngine.Object)null)
+                        if (owner.isHalloweenMother && (UnityEngine.Object)owner.hazardAttack != (UnityEngine.Object)null)
                         {
-                            owner.QUAREFEN_66c64840415a330cedae8f3f830fe172ce953ddc.QUAREFEN_6d1aa4fa75897124c0e6908e5781cb1467a98825();
+                            owner.hazardAttack.QUAREFEN_6d1aa4fa75897124c0e6908e5781cb1467a98825();
                             QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_313a86d33a2609e6fa9e828bf5dbcec47182991c = QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_97163633f557a96c71f54af4bd38cfb43a195e16 + QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54.QUAREFEN_dfc59e4f2e86eb149a2cebacd132126bb992dd8f;
                         }
                         // The reach and obstacle check runs after this 0.9 s wind-up, not when the

@@ -18,7 +18,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
     public float attackFollowSpeed = 1f;
     public bool attackWhileMoving = false;
     public bool isHalloweenMother = false;
-    private QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab QUAREFEN_66c64840415a330cedae8f3f830fe172ce953ddc;
+    private QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab hazardAttack;
     public bool isFrostbiteSiren = false;
     public GameObject snowScreamStart;
     public GameObject snowScreamCurrent;

@@ -13,7 +13,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54
 		QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 = GetComponent<QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7>();
 		QUAREFEN_eb0b949326bb11ca246ac68b69038d51a77eccb3 = GetComponent<QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4>();
 		QUAREFEN_12c2233a9b658991883e29dbc74d3567f01744d2 = GetComponent<Rigidbody>();
-		QUAREFEN_66c64840415a330cedae8f3f830fe172ce953ddc = GetComponent<QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab>();
+		hazardAttack = GetComponent<QUAREFEN_64e5b64d9f01e72ec0954afbc96b67fe08f5baab>();
 		// The mesh's Animation from the hub, which holds it from the start (the movement takes it
 		// from the hub in its own Awake, which may come after this one).
 		if (!animationMesh && GetComponent<QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>()) animationMesh = GetComponent<QUAREFEN_0b589cf0b5f16b37bea45c7c9a2d843240d7d19b>().QUAREFEN_1ec29434dd96e8e108895c70bfc5a2a39922e25e();

@@ -130,7 +130,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             // Only player 0 reports the struck object's identifier here. Other players skip this
             // step.
             if (playerNum == 0)
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy(
                     ((QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345) hit.collider.transform.parent.gameObject.GetComponent(
                         typeof(QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345))).QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
             // Both branches make this same call with 1 and the same field after the damage is
@@ -153,7 +153,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
                         QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(hit.point),
                         QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0));
             if (playerNum == 0)
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy(
                     ((QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345) hit.collider.gameObject.GetComponent(
                         typeof(QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345))).QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
             self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1,
@@ -250,7 +250,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
             }
             // Only player 0 records which player it struck.
             if (playerNum == 0)
-                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(otherUnit.playerNum);
+                QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(otherUnit.playerNum);
             // The unit receives the same halved damage, together with the original crit. The
             // forced crit used for the bandit display is not passed on.
             otherUnit.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[]{damage}, typeof(MonoBehaviour)), damageScale)), RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);

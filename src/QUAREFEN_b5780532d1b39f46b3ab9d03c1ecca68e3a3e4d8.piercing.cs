@@ -77,14 +77,14 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 						{
 							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.transform.parent.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
 							QUAREFEN_d4fcaab4099a2055ecf84cbf95e98a731b48fbfd = (int)except;
-							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1((object)(currentHit.collider.transform.parent.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
+							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy((object)(currentHit.collider.transform.parent.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
 							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
 						}
 						else
 						{
 							UnityScript.Lang.UnityRuntimeServices.Invoke(currentHit.collider.gameObject.GetComponent(typeof(QUAREFEN_e3be0e36b0338251003a8c3511abfa0d495008c7)), "QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa", new object[] { dmg, force, knockback, crit, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wShotsFired), source, true, false, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalType), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalDuration), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(wElementalAmount), wUniqueAttributes, QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_mainCamera.WorldToScreenPoint(currentHit.point), QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_09a57d236a85951cdded1bab98753432576672f0) }, typeof(MonoBehaviour));
 							QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = 95.5f;
-							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1((object)(currentHit.collider.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
+							if (playerNum == 0) QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy((object)(currentHit.collider.gameObject.GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b));
 							self.QUAREFEN_80145e1903e90aab38ed913aaf4671c5164b3e71(1, activeSlot);
 						}
 					}
@@ -136,7 +136,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 							}
 							if (playerNum == 0)
 							{
-								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3(Boo.Lang.Runtime.RuntimeServices.GetProperty(enemy, "playerNum"));
+								QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer(Boo.Lang.Runtime.RuntimeServices.GetProperty(enemy, "playerNum"));
 								QUAREFEN_02c32d2039577b9ed06c6ce26e0c7c567782aa39 = 92.25f - QUAREFEN_b4c543d0ae360efd4bb7df546e5cd793d1c07dbb;
 							}
 							// Called through reflection by method name, so renaming that method on

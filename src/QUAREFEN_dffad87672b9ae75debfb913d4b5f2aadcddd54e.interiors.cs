@@ -140,7 +140,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 		// Starts the routine on this component, so it stops if the component's GameObject is
 		// disabled or destroyed.
 		self.StartCoroutine_Auto(owner.
-			QUAREFEN_2359a7f5e52454597c57586920a94d81b796da33
+			LoadLevelAdditively
 				(xValue, yValue, (string)labelValue,
 					extra));
 	}

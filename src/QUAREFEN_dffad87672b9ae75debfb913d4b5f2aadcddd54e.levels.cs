@@ -1,5 +1,5 @@
 public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEngine.MonoBehaviour {
-	private System.Collections.IEnumerator QUAREFEN_2359a7f5e52454597c57586920a94d81b796da33( object x,  object y,  string levelName,  object rotationAngle ) {
+	private System.Collections.IEnumerator LoadLevelAdditively( object x,  object y,  string levelName,  object rotationAngle ) {
 		float valueA = 75.75f;
 		float valueB = 85f;
 		float valueC = 184f;

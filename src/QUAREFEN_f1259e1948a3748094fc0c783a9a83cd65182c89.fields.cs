@@ -12,7 +12,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
 	public static int QUAREFEN_24417bf9d627c242a5a9ee6038aeb240334ad72d;
 	public static int QUAREFEN_2965dc3a11a934becac52aeb00da2795477a1689;
 	public static float QUAREFEN_32806f2c7db77b321dcdfc98d6760e274a5a9385;
-	[System.NonSerialized] public int QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca;
+	[System.NonSerialized] public int chainsawSetting;
 	public static float QUAREFEN_34240e72b5fd4ff21cb2530a9c6cd2a7c5593682;
 	public static float QUAREFEN_3690b8415714e0f447ce2512c8d2198e5d8a6bcc;
 	public static int QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17;
@@ -35,7 +35,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89
 	public static float QUAREFEN_701a707fe224dd08d6e485fdd1d7dee30f9dda49;
 	public static float QUAREFEN_71c32dd5a2d103ec623f533cf44eb0077653f195;
 	public static int QUAREFEN_873c28c8c83aef2ed1b3864318d643a8bbad129b;
-	[System.NonSerialized] public float QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a;
+	[System.NonSerialized] public float chainsawTimeFactor;
 	public static float QUAREFEN_88e3f4714664c4935750fc2a0434ac854b1bba38;
 	public static float QUAREFEN_8b4aded5d3fcf86af1fc8905f23dfad38fdb932b;
 	public static float QUAREFEN_8e023dd0629a31f4775239c4d3ba9fbde8623678;

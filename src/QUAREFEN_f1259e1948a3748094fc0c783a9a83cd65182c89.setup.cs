@@ -56,7 +56,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         QUAREFEN_37e151fa604eadbe5cc15adac92282d8f0c0ed17 = 96 - QUAREFEN_2965dc3a11a934becac52aeb00da2795477a1689;
         QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
         QUAREFEN_bb4ea5b4c02fc6a836ab0455206bf71b9676cd08 = QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f - QUAREFEN_498e5005310a3bfe806010278a5ac754709360ba;
-        QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca = RuntimeServices.UnboxInt32(chainsaw);
+        chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
         QUAREFEN_8b4aded5d3fcf86af1fc8905f23dfad38fdb932b = QUAREFEN_32806f2c7db77b321dcdfc98d6760e274a5a9385 - QUAREFEN_4ef8d0f55015f4c6b9c022f8ba44a74c77539c4f;
         QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(secondFlag);
         QUAREFEN_f5a990eb9bd5041a7ef95070ec28171929374737 = 83f + (float)QUAREFEN_5924d7516056cc2e0f470d1494e5e566be121e23;
@@ -73,11 +73,11 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         // is unboxed as a float, and a non-float box would fail here.
         if (!RuntimeServices.EqualityOperator(multiplier, -1))
         {
-            QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = RuntimeServices.UnboxSingle(multiplier);
+            chainsawTimeFactor = RuntimeServices.UnboxSingle(multiplier);
         }
         else
         {
-            QUAREFEN_88479f8eb6caa587cae20b8725903310ee58860a = 1f;
+            chainsawTimeFactor = 1f;
         }
         QUAREFEN_32806f2c7db77b321dcdfc98d6760e274a5a9385 = 11 + (float)QUAREFEN_24417bf9d627c242a5a9ee6038aeb240334ad72d;
     }
@@ -124,7 +124,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
         // absent. If a chainsaw weapon has a length attribute, the parsed width and length are
         // kept. The check looks only at the length key, so a width attribute alone is still
         // overwritten by 1.65.
-        if (QUAREFEN_32bd2c58479952da9ccb70528d7ffab2b50088ca != 0 && !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31fe0e11e6d029d98f7fd8f5f71dd883b25784a7f()))
+        if (chainsawSetting != 0 && !wUniqueAttributes.ContainsKey(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_31fe0e11e6d029d98f7fd8f5f71dd883b25784a7f()))
         {
             x = 1.65f;
             QUAREFEN_ecd89aa668cfc6b633224baa290828ae9d7e4cf9 = (int)secondSeed;

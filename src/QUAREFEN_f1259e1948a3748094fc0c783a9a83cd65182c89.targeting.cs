@@ -128,7 +128,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 				QUAREFEN_f88e8c3e145d2104a8e1b8e71e1cfbc789af9951 = ((int) (npc55));
 				if (playerNum == 0)
 				{
-					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_e6633ee4d446478338106a5f5f384483ffc8edf3((closeObjScript.playerNum));
+					QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnPlayer((closeObjScript.playerNum));
 				}
 				// The weapon may already be destroyed, so the Unity object test guards the call.
 				if ((bool) (UnityEngine.Object) (pWeapon))
@@ -190,7 +190,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 						QUAREFEN_d0618ba605bee3d75312e75436ac0b3a5616a22e = 99 + QUAREFEN_9087adbcc5b70b305b44c44795c8269922cd845e;
 						if (playerNum == 0)
 						{
-							QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_5821efa9691bb964868328b7d509e2b10ab45dc1(targetsInRange[i].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+							QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.CountHitOnEnemy(targetsInRange[i].GetComponent<QUAREFEN_4989da2dbea17c28e7a4c1a8919d9cd760246345>().QUAREFEN_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 							QUAREFEN_24417bf9d627c242a5a9ee6038aeb240334ad72d = ((int) (79.75f + QUAREFEN_0547329d369476768cbb99c04d7d6cb7e13a7fca));
 						}
 						if ((bool) (UnityEngine.Object) (pWeapon))

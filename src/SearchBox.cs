@@ -182,7 +182,7 @@ public static int instanceCounter;
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SaveSearchedObjects();
       QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.lastSearchedBox = this;
       BeginSearch();
-      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.QUAREFEN_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
+      QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.RecordTrackedObjects();
       WebService.QUAREFEN_eea186f6aa79c2fb7e43817b017f3faefc2809bd(this);
     }
     // Completion needs searchEnabled and a full bar. Without contents the bar is reset to 0, so

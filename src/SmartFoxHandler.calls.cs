@@ -12,7 +12,7 @@ using SmartFoxClientAPI.Data;
 public partial class SmartFoxHandler
 {
 	// Setup at Awake: the field orders of the messages.
-	private void QUAREFEN_3c4a0d07277e607a70f71d5358d220f62a7e5828()
+	private void InitMessageOrders()
 	{
 		InitPcalls();
 		BuildStateKeys();

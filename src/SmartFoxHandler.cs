@@ -192,7 +192,7 @@ public partial class SmartFoxHandler :  MonoBehaviour
 	/// routines begin with its state in place; the second routine starts before the first.
 	/// </summary>
 	public virtual void Awake() {
-		QUAREFEN_3c4a0d07277e607a70f71d5358d220f62a7e5828();
+		InitMessageOrders();
 		StartSecondRoutine();
 		StartFirstRoutine();
 	}

@@ -270,7 +270,7 @@ namespace Tests
             Assert.False(box);
             Assert.Equal(true, S.searchedObjects[key]);
             S.searchedObjects.Clear();
-            S.QUAREFEN_a82aef368bd91f7825cd2d65bea785da5eccd370();
+            S.RestoreSearchedObjects();
             Assert.Equal(true, S.searchedObjects[key]);
         }
 
