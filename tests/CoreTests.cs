@@ -173,7 +173,7 @@ namespace Tests
             Assert.DoesNotContain(S.QUAREFEN_3c567560b3d5becf30fdc21edb9d89b4553ca4e0f() + "System.ArgumentNullException", output);
             float clock = Tick.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3;
             Engine.Run(5);
-            Assert.Equal(clock + 5 * Time.deltaTime, Tick.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3, 3);
+            Assert.Equal(clock + 5 * Time.deltaTime, Tick.QUAREFEN_e30398640d0ec0d773205b5c758a65581a8803c3, 0.001f);
             // The page's StartGame reaches the boot loop through the bridge; the game counts as
             // started from the next frame.
             GameGlobals.gameStarted = false;

@@ -32,6 +32,8 @@ namespace Tests
             // A new run starts as a new process does: play not begun and travel not armed (the start
             // marks play begun, the slot-0 spawn arms travel).
             GameState.state = 0; MapTransfer.transferReady = 0;
+            // Nor is the player of an earlier run still dead: the damage intake refuses every hit while it is.
+            QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.playerIsDead = 0;
             // A new run is a new page: the page's first sends of its servers and addresses are taken again.
             UserData.currentUrlSet = UserData.prodUrlSet = UserData.mpPortsSet = UserData.cdPortsSet = UserData.mpServersSet = false;
             ForgetStoredValues();
