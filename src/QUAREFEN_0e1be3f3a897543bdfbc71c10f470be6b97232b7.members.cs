@@ -5,7 +5,7 @@ using UnityEngine;
 public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBehaviour
 {
     /// <summary>
-    /// Called by QUAREFEN_d2b32bb0 with the raw cell coordinates before it builds the cell: starts
+    /// Called by BuildCell with the raw cell coordinates before it builds the cell: starts
     /// j on the main loop, which places the player in the new cell once the cell has been built.
     /// </summary>
     public static void PlacePlayerInCell(int x, int y)
@@ -19,7 +19,7 @@ public partial class QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7 : MonoBeh
     /// </summary>
     public static string LotTypeAt(int x, int y)
     {
-        // The same shift QUAREFEN_d2b32bb0 applies: x = 1000 is column 1, y = 1000 is row 20.
+        // The same shift BuildCell applies: x = 1000 is column 1, y = 1000 is row 20.
         x = x - 1000 + 1;
         y = y - 1000 + 20;
         if (x < 1 || x > 59 || y < 1 || y > 55) return string.Empty;

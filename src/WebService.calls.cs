@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public partial class WebService
 {
-	// The reply check QUAREFEN_8e27ea70, for the request runner.
+	// The reply check CheckReply, for the request runner.
 	public static KeyValuePair<List<string>, List<string>> QUAREFEN_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(WWW www)
 	{
 		return CheckReply(www);
