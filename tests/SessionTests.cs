@@ -44,7 +44,6 @@ namespace Tests
         {
             ClearHud();
             S.QUAREFEN_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
-            S.playerIsDead = 0;
             S.QUAREFEN_2827d58c0ac02cbf4f4b65ee508627d563942571 = 0;
             S.enteredBuildingType = string.Empty;
             S.QUAREFEN_d0ccc89895798c8670b92fe2453649929c75f739 = null;
