@@ -60,8 +60,8 @@ public partial class BoxController : UnityEngine.MonoBehaviour
             if (animationMesh[AttackAnims.Attack] || animationMesh[AttackAnims.AttackRight] || animationMesh[AttackAnims.AttackLeft])
             {
                 // Each of the 100 rounds can overwrite the pick, so the last roll that succeeds
-                // wins. An arm with nonzero damage is never chosen. If no roll ever succeeds,
-                // attackAnim stays empty.
+                // wins. An arm with nonzero damage is never rolled for. If no roll ever succeeds,
+                // the first available clip is used, whatever its arm's damage.
                 for (int i = 1; i <= 100; i++)
                 {
                     if (animationMesh[AttackAnims.Attack] && RandomUtil.Rand(1, 3) == 1)
@@ -71,6 +71,8 @@ public partial class BoxController : UnityEngine.MonoBehaviour
                     if (animationMesh[AttackAnims.AttackRight] && enemyData.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
                         attackAnim = AttackAnims.AttackRight;
                 }
+                if (attackAnim == string.Empty)
+                    attackAnim = animationMesh[AttackAnims.Attack] ? AttackAnims.Attack : (animationMesh[AttackAnims.AttackLeft] ? AttackAnims.AttackLeft : AttackAnims.AttackRight);
             }
 
         // An active combo ignores the random pick. With a comboCount of 3, comboIndex steps 1, 2,
@@ -270,19 +272,19 @@ public partial class BoxController : UnityEngine.MonoBehaviour
                 {
                     playerGrabbed = true;
                     yield return new UnityEngine.WaitForSeconds(attackLength * 0.3f);
-                    if (targetName == SecureValue.Encode(targetPlayer.name) && targetInSight && gameObject.activeSelf && !(fade < 1f))
+                    if (targetPlayer && targetName == SecureValue.Encode(targetPlayer.name) && targetInSight && gameObject.activeSelf && !(fade < 1f))
                     {
                         hitPlayer.hitCounter = 0;
                         hitPlayer.TakeHit(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
                     }
                     yield return new UnityEngine.WaitForSeconds(attackLength * 0.03f);
-                    if (targetName == SecureValue.Encode(targetPlayer.name) && targetInSight && gameObject.activeSelf && !(fade < 1f))
+                    if (targetPlayer && targetName == SecureValue.Encode(targetPlayer.name) && targetInSight && gameObject.activeSelf && !(fade < 1f))
                     {
                         hitPlayer.hitCounter = 0;
                         hitPlayer.TakeHit(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
                     }
                     yield return new UnityEngine.WaitForSeconds(attackLength * 0.24f);
-                    if (targetName == SecureValue.Encode(targetPlayer.name) && targetInSight && gameObject.activeSelf && !(fade < 1f))
+                    if (targetPlayer && targetName == SecureValue.Encode(targetPlayer.name) && targetInSight && gameObject.activeSelf && !(fade < 1f))
                     {
                         hitPlayer.hitCounter = 0;
                         hitPlayer.TakeHit(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
