@@ -108,8 +108,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 			equippedMaskMaterial = matType;
 			scratchU = (int)_ansatz;
 		} else if (slot == CustomizationStrings.CoatSlot ()) {
-			// Unlike the other slots, the coat cache hit does not return. Execution falls through
-			// to the load and attach steps below and adds to the lists a second time.
+			// As with the other slots, the coat cache hit replays the cached entries and returns.
 			if (equippedCoatName == _equippedName && equippedCoatMaterial == matType) {
 				for (int i = 0; i < visibleRenderersCoats.Count; i++)
 					visibleRenderers.Add (visibleRenderersCoats [i]);
@@ -118,6 +117,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 				var go = bodyParts.FindPart (CustomizationStrings.Concat (gender, "_", _categoryName));
 				if (go)
 					go.SetActive (true);
+				return;
 			} else {
 				needsRebuild = true;
 				visibleRenderersCoats.Clear ();
@@ -182,10 +182,10 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 					visibleRenderers.Add (visibleRenderersArmours [i]);
 				for (int i = 0; i < materialsToCombineArmours.Count; i++)
 					materialsToCombine.Add (materialsToCombineArmours [i]);
-				// Armour looks up its body part by the full equipped name, while the other slots
-				// use the cleaned, lower-case category.
+				// Armour looks up its body part by the cleaned, lower-case category, as the other
+				// slots do.
 				var go = bodyParts.FindPart (CustomizationStrings.Concat (gender, "_",
-				_equippedName));
+				_categoryName));
 				if (go)
 					go.SetActive (true);
 				return;
@@ -234,7 +234,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : MonoBeh
 		if (slot == CustomizationStrings.HatSlot () &&
 		globalManifest.CoversHead (_categoryName)) {
 			string maskEquippedName =
-			PlayerDataStore.GetString (CustomizationStrings.PrefKey (playerPrefix,  CustomizationStrings.MaskKey ())).ToLower ();
+			ItemNameUtils.CleanName (ItemNameUtils.GetCategory (PlayerDataStore.GetString (CustomizationStrings.PrefKey (playerPrefix,  CustomizationStrings.MaskKey ())))).ToLower ();
 			if (globalManifest.CoversHead (maskEquippedName)) {
 				return;
 			}
