@@ -22,7 +22,7 @@ public partial class CharacterHealth : MonoBehaviour {
 		}
 	}
 
-	public override void Kill(object pass) {
+	public virtual void Kill(object pass) {
 		CharacterHealth a = this;
 		StartCoroutine_Auto(a.KillRoutine(pass));
 		noise04 = -84.75F;
