@@ -48,7 +48,7 @@ public class DFM_Snow_Particle : MonoBehaviour
 
     void MoveSnowParticle()
     {
-        transform.position = new Vector3(transform.position.x + Mathf.PingPong(Time.time * 0.03f, snowXPingPongRange), transform.position.y, transform.position.z);
+        transform.position = new Vector3(transform.position.x + Mathf.PingPong(Time.time * snowXPingPongSpeed, snowXPingPongRange) - Mathf.PingPong((Time.time - Time.deltaTime) * snowXPingPongSpeed, snowXPingPongRange), transform.position.y, transform.position.z);
 
         Transform child;
 
