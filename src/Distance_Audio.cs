@@ -61,8 +61,8 @@ public class Distance_Audio : MonoBehaviour
                 } else if (!(distance <= distanceAudioMaxDist)) {
                     targetVolume = 0;
                 } else {
-                    // With min 1 and max 50, a distance of 25.5 gives 0.7 - 24.5/49 = 0.2.
-                    targetVolume = maxVolume - (distance - distanceAudioMinDist) / (distanceAudioMaxDist - distanceAudioMinDist);
+                    // With min 1 and max 50, a distance of 25.5 gives 0.7 * (1 - 24.5/49) = 0.35.
+                    targetVolume = maxVolume * (1 - (distance - distanceAudioMinDist) / (distanceAudioMaxDist - distanceAudioMinDist));
                 }
                 // Reset only after a volume was computed, so updates repeat every
                 // updateDistanceAudioVolumeRate seconds.
