@@ -368,7 +368,7 @@ public class EnemyController : MonoBehaviour
 					this.zSpd = UnityScript.Lang.UnityBuiltins.parseFloat(this.playerAnim.Substring(animTemp + 1, this.playerAnim.Length - (animTemp + 1))) * 0.1f;
 				}
 			}
-			Vector3 idleDirection = new Vector3(this.xSpd, 0, this.zSpd);
+			Vector3 idleDirection = ((Component) this).gameObject.transform.position + new Vector3(this.xSpd, 0, this.zSpd);
 			movementComponent.Face(idleDirection, 0, 0);
 		}
 	}
