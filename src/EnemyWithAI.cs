@@ -17,14 +17,14 @@ public partial class EnemyWithAI : MonoBehaviour
 	//Multiplier for how fast enemies move and animate while affected by cryo, capped at 1
 	public virtual float getCryoSpeedMulti()
 	{
-		// Each call multiplies the stored value again, so repeated calls compound until the cap is
-		// reached.
-		cryoSpeedMulti *= 1f + NetworkScale.sig( hidden_cryoSpeedIncrease );
-		if( !( cryoSpeedMulti < 1f ) )
+		// The stored value is scaled by the increase for this read only, so repeated calls give the
+		// same result.
+		float multi = cryoSpeedMulti * ( 1f + NetworkScale.sig( hidden_cryoSpeedIncrease ) );
+		if( !( multi < 1f ) )
 		{
-			cryoSpeedMulti = 1f;
+			multi = 1f;
 		}
-		return cryoSpeedMulti;
+		return multi;
 	}
 	
 	public virtual void SetTarget( object num, object flag )
