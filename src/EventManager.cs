@@ -340,8 +340,10 @@ public partial class EventManager : MonoBehaviour {
                 int amountIndex = 0;
                 int count = 0;
                 string extraData = EventValue(eventIndex, StringTable.RewardExtraSuffix());
-                // rewardExtraList is declared outside the loop and never reset, so an event
-                // without extras reuses the list of an earlier event in this load.
+                // rewardExtraList is declared outside the loop; it and the extras are reset for each
+                // event, so an event without extras gets no extras.
+                rewardExtraList = null;
+                rewardExtras = new string[10];
                 if (!string.IsNullOrEmpty(extraData) && extraData != StringTable.NoneValue() && extraData.Length > 0) rewardExtraList = extraData.Split(new char[] { ':' });
                 rewardEventId = eventId;
                 rewardMode = UnityBuiltins.parseInt(EventValue(eventIndex, StringTable.RewardModeSuffix()));
@@ -353,7 +355,7 @@ public partial class EventManager : MonoBehaviour {
                     // mode 1 a not fully unlocked event treats every reward as claimed.
                     if (!string.IsNullOrEmpty(eventsById[eventId].GetCompleted()) && eventsById[eventId].GetCompleted().IndexOf(StringTable.Concat("_", ids[idIndex], "_")) > -1) claimed = true;
                     if (!unlockedFull && rewardMode == 1) claimed = true;
-                    if (rewardServers[serverIndex] == serverTag || rewardServers[serverIndex] == serverAlias || rewardIgnoreServer) {
+                    if (TextUtil.Normalize(rewardServers[serverIndex]) == serverTag || (serverAlias.Length > 0 && TextUtil.Normalize(rewardServers[serverIndex]) == serverAlias) || rewardIgnoreServer) {
                         // Mode 0 lists claimed rewards too; other modes list only unclaimed ones.
                         // Extras are filled only for unclaimed rewards.
                         if (!claimed || rewardMode == 0) {
