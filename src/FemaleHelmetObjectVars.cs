@@ -11,7 +11,7 @@ public class FemaleHelmetObjectVars : MonoBehaviour
     public GameObject female_LightHelmetSet;
     public GameObject female_HeavyHelmetSet;
     public GameObject female_MegaHelmet;
-    public Dictionary<string, GameObject> objectVars;
+    public Dictionary<string, GameObject> objectVars = new Dictionary<string, GameObject>();
     public GameObject GetObjectVar(string name)
     {
         // An unknown key gives null rather than an exception; a null name still throws from
