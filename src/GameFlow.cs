@@ -132,7 +132,7 @@ public partial class GameFlow
                 level = 0;
 
                 bool keepState = false;
-                if (level < 1 && Stats.active || level == -1) keepState = true;
+                if (level < 1 && Stats.active || fullReset) keepState = true;
                 ResetPlayer(keepState);
                 ResetInventory(keepState);
                 ResetProgress(keepState);
