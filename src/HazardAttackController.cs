@@ -20,6 +20,7 @@ public class HazardAttackController : MonoBehaviour {
     private float pumpkinTimer;
     private Vector3 pumpkinBaseScale;
     private BossController owner;
+    private int pumpkinClearCount;
 
     public HazardAttackController() {
         acidPoolSize = 10;
@@ -138,6 +139,7 @@ public class HazardAttackController : MonoBehaviour {
 
         GameObject bomb = GetPooledPumpkinBomb();
         if (bomb == null) yield break;
+        int clearCount = pumpkinClearCount;
 
         bomb.transform.SetParent(null);
         bomb.transform.localScale = pumpkinBaseScale;
@@ -146,8 +148,10 @@ public class HazardAttackController : MonoBehaviour {
         // The bomb waits for the throw to finish before the 0.75 second fuse starts, so each bomb
         // explodes about 1.2 seconds after it is thrown.
         yield return StartCoroutine(ThrowBomb(bomb, direction));
+        if (clearCount != pumpkinClearCount) yield break;
 
         yield return new WaitForSeconds(0.75f);
+        if (clearCount != pumpkinClearCount) yield break;
         ExplodeBomb(bomb);
         bomb.transform.position = new Vector3(0, 999, 0);
         bomb.SetActive(false);
@@ -205,6 +209,7 @@ public class HazardAttackController : MonoBehaviour {
 
     public virtual void ClearHazards() 
     {
+        pumpkinClearCount++;
         foreach (GameObject item in acidPool) 
         {
             if (item != null && item.activeSelf) 
