@@ -66,18 +66,17 @@ public partial class HitboxScript : MonoBehaviour
 						float xDifference = playersCollidedWith[i].transform.position.x - this.transform.position.x;
 						float zDifference = playersCollidedWith[i].transform.position.z - this.transform.position.z;
 
-						// The larger axis is forced to 1 and the other divided by its absolute
-						// value, which is now 1, so the smaller axis keeps its raw distance
-						// instead of being normalised.
+						// The smaller axis is divided by the larger axis's absolute value, and the
+						// larger axis then keeps only its sign, so both point away from the centre.
 						if (Mathf.Abs(xDifference) > Mathf.Abs(zDifference))
 						{
-							xDifference = 1;
 							zDifference = zDifference / Mathf.Abs(xDifference);
+							xDifference = Mathf.Sign(xDifference);
 						}
 						else
 						{
-							zDifference = 1;
-							xDifference = xDifference / Mathf.Abs(zDifference);
+							xDifference = zDifference != 0 ? xDifference / Mathf.Abs(zDifference) : 0;
+							zDifference = Mathf.Sign(zDifference);
 						}
 						newForce = new Vector3(xDifference, 0, zDifference);
 						knockbackStrength = explosionDamage / 4f;
