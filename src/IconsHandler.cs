@@ -119,7 +119,7 @@ public class IconsHandler : MonoBehaviour
 		{
 			var slotItemName = ItemPrefs.GetString(GameStrings.SlotKeyPrefix() + c + GameStrings.SlotItemKeySuffix());
 			// A slot counts as free when its stored item name is empty.
-			if (slotItemName == string.Empty || object.Equals(slotItemName, -1))
+			if (slotItemName == string.Empty || slotItemName == "-1")
 			{
 				freeSlots++;
 			}
@@ -137,7 +137,7 @@ public class IconsHandler : MonoBehaviour
 		for (int c = 1; c <= UnityBuiltins.parseInt(ItemPrefs.GetString(GameStrings.BackpackSlotCountKey())); c++)
 		{
 			var slotItemName = ItemPrefs.GetString(GameStrings.SlotKeyPrefix() + c + GameStrings.SlotItemKeySuffix());
-			if (slotItemName == string.Empty || object.Equals(slotItemName, -1))
+			if (slotItemName == string.Empty || slotItemName == "-1")
 			{
 				freeSlots++;
 			}
