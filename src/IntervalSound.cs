@@ -10,8 +10,8 @@ public class IntervalSound : MonoBehaviour {
     public virtual void Start() {
         if (!intervalAudioSource) {
             intervalAudioSource = GetComponent<AudioSource>();
-            // The int casts truncate the limits, so the defaults .75 and 1.5 become 0 and 1.
-            nextInterval = GameUtils.Rand((int)(intervalSoundRateMin), (int)(intervalSoundRateMax));
+            // The interval is picked between the fractional limits, so the defaults give .75 to 1.5 seconds.
+            nextInterval = Random.Range(intervalSoundRateMin, intervalSoundRateMax);
         }
     }
     public virtual void Update() {
@@ -22,8 +22,8 @@ public class IntervalSound : MonoBehaviour {
             intervalAudioSource.pitch = 0.95f + GameUtils.Rand(0, 4) * 0.025f;
             intervalAudioSource.volume = QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f.SoundVolumeAt(transform.position) * intervalSoundVolMulti;
             intervalAudioSource.PlayOneShot(intervalSoundClip);
-            // Both limits are truncated to whole seconds here as well.
-            nextInterval = GameUtils.Rand((int)(intervalSoundRateMin), (int)(intervalSoundRateMax));
+            // Both limits keep their fractional seconds here as well.
+            nextInterval = Random.Range(intervalSoundRateMin, intervalSoundRateMax);
         }
     }
 }
