@@ -214,7 +214,7 @@ public partial class MainMenus : HudCore {
 								// Records when single player was turned off.
 								if( !singlePlayerOn ) singlePlayerDisabledTime = Time.realtimeSinceStartup;
 							}
-							GUI.enabled = sectionEnableState;
+							GUI.enabled = sectionEnableState && !GameState.isHosting && !GameState.isInTournament;
 							oldShowPlayerNamesOn = showPlayerNamesOn;
 							showPlayerNamesOn = GUICenteredToggle( menuPadding, cached_localization.text_strings_showPlayerNames(), showPlayerNamesOn );
 							if( oldShowPlayerNamesOn != showPlayerNamesOn ) {
