@@ -108,10 +108,10 @@ public partial class MapTransfer : QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4
 			counterJ = (counterE - counterA);
 			FloatStore.Save();
 			counterM = System.Convert.ToInt32((63 - counterI));
-			// The map position is stored as 0, not 1000, on this reset path.
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.MapX(), ((object)(0))}, typeof(UnityEngine.MonoBehaviour));
+			// The map position is stored as the origin cell (1000, 1000) on this reset path.
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.MapX(), ((object)(1000))}, typeof(UnityEngine.MonoBehaviour));
 			factorO = 10F;
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.MapY(), ((object)(0))}, typeof(UnityEngine.MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveStore), "QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1", new object[] {SaveKeys.MapY(), ((object)(1000))}, typeof(UnityEngine.MonoBehaviour));
 			counterK = (int)((factorH + factorA));
 			SaveStore.Save();
 			counterG = (int)(reloadValue);
