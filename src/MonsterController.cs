@@ -118,13 +118,13 @@ public partial class MonsterController : EnemyAttackBase {
 
 					vomitGuard = 0;
 					scratchI = 48.25f;
-					if (!IsZeroValue((object)theVomitRadius))
+					if (!IsZeroValue((object)theVomitRadius)) {
 						StartCoroutine_Auto(self.VomitRoutine());
-					// This check also runs when theVomitRadius is zero and VomitRoutine is never
-					// started. In that case screamGuard's counterpart vomitGuard stays 0 and
-					// FlowGuard.Fail is reached.
-					if (vomitGuard < 1)
-						FlowGuard.Fail();
+						// This check runs only when VomitRoutine was started. When theVomitRadius is
+						// zero, vomitGuard stays 0 and no check is made.
+						if (vomitGuard < 1)
+							FlowGuard.Fail();
+					}
 				}
 			}
 		vomitCheckGuard++;
