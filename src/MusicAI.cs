@@ -416,6 +416,7 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
                 wwwLoader3.Dispose();
             }
         }
+        isLoading = false;
         if (!fail)
         {
             // currentTrack changes here when the load finishes, before the track actually plays.
@@ -425,7 +426,6 @@ public class MusicAI : global::UnityEngine.MonoBehaviour
             nextMidClip = cachedMidClips[track];
             nextHighClip = cachedHighClips[track];
             nextTrackReady = true;
-            isLoading = false;
             currentTrack = track;
         }
     }
