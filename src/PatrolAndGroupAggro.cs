@@ -36,6 +36,7 @@ public class PatrolAndGroupAggro : SwitchBehaviorByDistance
 			RuntimeServices.SetProperty(ai.attackComponent, "attackBehaviorState", AIStateStrings.StateAfterUpdate());
 			ai.attackComponent.isPerformingBehavior = false;
 			ai.attackComponent.isLockedInBehavior = false;
+			return;
 		}
 		ai.attackComponent.isPerformingBehavior = true;
 		ai.attackComponent.isLockedInBehavior = true;
