@@ -319,6 +319,7 @@ public class PlayerAnimation : MonoBehaviour
         float value = this.GetAngle(moveDirection);
         this.targetRotation = Quaternion.identity;
         this.targetRotation.eulerAngles = new Vector3(0f, value, 0f);
+        this.targetMoved = true;
         // Turn plays only when standing and more than 30 degrees off target; while moving, the
         // move animation set above stays on.
         if (Quaternion.Angle(this.animationBody.rotation, this.targetRotation) > 30f && !this.isMoving)
@@ -358,11 +359,12 @@ public class PlayerAnimation : MonoBehaviour
         if (this.lookTransform)
         {
             Quaternion lookRotation = this.lookTransform.rotation;
-            // Within 90 degrees of the look rotation, facingSign is flipped every frame, so it
-            // alternates while the condition holds; Move reads whichever value was left last.
-            if (Quaternion.Angle(this.targetRotation, lookRotation) <= 90f)
+            // Within 90 degrees of the look rotation, facingSign is flipped once; it is not flipped
+            // again until a Move has turned the target by it.
+            if (this.targetMoved && Quaternion.Angle(this.targetRotation, lookRotation) <= 90f)
             {
                 this.facingSign *= -1;
+                this.targetMoved = false;
             }
             // Each Euler component is written separately and read back in between. Unity may
             // renormalise the angles on each write, so the next component is always taken from the
@@ -582,6 +584,8 @@ public class PlayerAnimation : MonoBehaviour
     private Quaternion targetRotation;
 
     private int facingSign;
+
+    private bool targetMoved;
 
     private int lastFacingSign;
 
