@@ -45,27 +45,27 @@ noiseField4 = -22.5f;
 // The attacker multiplier rises as tier falls, and only the first matching branch runs. Tier 20 or
 // more gets no boost, 12 to 19 gets 1.5x, and below 1 gets 32x. For example, 10 damage at tier 4
 // becomes 40.
-if (!(CombatState . tier >= 20) && attackerId > 0)
+if (!(CombatState . tier >= 20) && CombatState . tier >= 12 && attackerId > 0)
 {
 damage *= 1.5f;
 noiseField5 = (int)noiseB;
 }
-else if (!(CombatState . tier >= 12) && attackerId > 0)
+else if (!(CombatState . tier >= 12) && CombatState . tier >= 6 && attackerId > 0)
 {
 damage *= 2f;
 noiseField6 = (int)noiseC;
 }
-else if (!(CombatState . tier >= 6) && attackerId > 0)
+else if (!(CombatState . tier >= 6) && CombatState . tier >= 3 && attackerId > 0)
 {
 damage *= 4f;
 noiseField7 = (int)(noiseField8 + noiseField9);
 }
-else if (!(CombatState . tier >= 3) && attackerId > 0)
+else if (!(CombatState . tier >= 3) && CombatState . tier >= 2 && attackerId > 0)
 {
 damage *= 8f;
 noiseField10 = (int)(noiseField11 + noiseField12);
 }
-else if (!(CombatState . tier >= 2) && attackerId > 0)
+else if (!(CombatState . tier >= 2) && CombatState . tier >= 1 && attackerId > 0)
 {
 damage *= 16f;
 noiseField13 = noiseField14 - noiseField3;
