@@ -27,8 +27,9 @@ public partial class PlayerUI : MonoBehaviour
 			wUsc.QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			QUAREFEN_c5fe04691af8fc16fdc93e3c295793cfe06443c9 = (int)(31 + QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60);
 		}
-		// The attributes are applied before the chainsaw flag below is unboxed, so this pass sees
-		// the chainsaw value left from any earlier setup, not the one passed in.
+		// The chainsaw flag is unboxed before the attributes are applied, so this pass sees the
+		// chainsaw value passed in.
+		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		wUsc.resetAttributes();
 		QUAREFEN_07e61e987775a79572c99850608d5aa706d93e36 = 3f - QUAREFEN_81cb70390a65c99792e262e349d578d598f48144;
 		memberID = RuntimeServices.UnboxInt32(member);
