@@ -24,6 +24,7 @@ public class Preloader : UnityEngine.MonoBehaviour
     private bool progressStarted;
     private bool loaded;
     private string errortext = "Loading...";
+    private bool failed;
 
     #endregion
 
@@ -88,12 +89,14 @@ public class Preloader : UnityEngine.MonoBehaviour
         if (!string.IsNullOrEmpty (this.www.error)) 
         {
             errortext = this.www.error;	
+            failed = true;
             www.Dispose ();
             yield break;
         }
 
         // A download can finish with no error and still yield no asset bundle.
         if (!this.www.assetBundle) {
+            failed = true;
             errortext = LoaderStrings.BundleErrorText ();
             yield break;
         }
@@ -102,6 +105,7 @@ public class Preloader : UnityEngine.MonoBehaviour
         if (bundle)
             bundle.LoadAll();
         else {
+            failed = true;
             errortext = LoaderStrings.BundleErrorText ();   
             yield break;
         }
@@ -117,7 +121,7 @@ public class Preloader : UnityEngine.MonoBehaviour
         if (this.www != null)
         {
             float a;
-            if (!this.loaded)
+            if (!this.loaded && !this.failed)
             {
                 this.loadingProgress = this.www.progress * progressWeight;
                 a = this.progress + this.loadingProgress;
@@ -132,7 +136,8 @@ public class Preloader : UnityEngine.MonoBehaviour
                 a = 0;
 
             UnityEngine.GUI.color = new UnityEngine.Color (1f, 0, 0, 1);
-            errortext = Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition ("Loading Game Data\n", UnityEngine.Mathf.RoundToInt (a * 100).ToString ()), "%");
+            if (!this.failed)
+                errortext = Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition ("Loading Game Data\n", UnityEngine.Mathf.RoundToInt (a * 100).ToString ()), "%");
             UnityEngine.GUI.Label (new UnityEngine.Rect (UnityEngine.Screen.width / 2 - 300, UnityEngine.Screen.height / 2 - 5, 600, 200), errortext);
         }
     }
