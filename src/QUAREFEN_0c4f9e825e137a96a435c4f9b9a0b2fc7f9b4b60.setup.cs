@@ -66,8 +66,9 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 			QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
 			QUAREFEN_e76ebaeea311ad02edd9145ace97d3b27f976e29 = (int)(67 + QUAREFEN_aeed710400263793daa2b74f0b1ae628babbdfcc);
 		}
-		// Scale and position are applied before any argument below is stored, so ApplyScale reads
-		// field values left from earlier.
+		// Scale and position are applied before the other arguments below are stored; only the
+		// attack-type flag that ApplyScale reads is stored first.
+		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		ApplyScale();
 		QUAREFEN_a084999fdab419f5101a5b930bf09424edf794dc = (int)seedA;
 		memberID = RuntimeServices.UnboxInt32(member);
