@@ -11,6 +11,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		var maxDistance = 1000.0f;
 		var lastIndex = -1;
 		var nearbyTargets = new List<GameObject>();
+		var nearbyIndices = new List<int>();
 		var maxTargets = 3;
 		if (QUAREFEN_cfb4c85301847ddb84f1cc37e3a7feb6bd312190.IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_430a27db9dc7f41d850c9e45d6c17b14a4d4dde3f(), 0) >= 0)
 		{
@@ -49,6 +50,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 					if((index < maxTargets))
 					{
 						nearbyTargets.Add(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[index]);
+						nearbyIndices.Add(index);
 						QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = 97f + QUAREFEN_f40ed7032258419ccc5f761531704e9b17e7326e;
 					}
 				}
@@ -169,10 +171,9 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 							QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = 0;
 							QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = 70f;
 						}
-						// targetIndex indexes the flag list, but the nearby list may skip
-						// destroyed entries, so the two can refer to different targets if any
-						// entry was null.
-						if(!(QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndex]))
+						// The flag list is indexed by the target's original index, since the
+						// nearby list may skip destroyed or out-of-range entries.
+						if(!(QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[nearbyIndices[targetIndex]]))
 						{
 							if(QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 == 1 && playerNum == 0)
 							{
