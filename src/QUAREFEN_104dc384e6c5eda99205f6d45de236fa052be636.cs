@@ -127,7 +127,10 @@ public class QUAREFEN_104dc384e6c5eda99205f6d45de236fa052be636 : MonoBehaviour {
 			} else if (type == LogType.Error || type == LogType.Exception) {
 				// The player notice is sent before the duplicate check, so a repeated error still
 				// shows it each time even though the log file gets only the first occurrence.
-				QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f9119714c6114eacafd41931971e7b75c8d367eff ());
+				try {
+					QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a.instance.cached_sfsHandler.SystemMessage (QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f9119714c6114eacafd41931971e7b75c8d367eff ());
+				} catch (Exception) {
+				}
 				if (loggedMessages.Contains (condition)) {
 					return;
 				}
