@@ -95,14 +95,17 @@ public partial class QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266 : MonoBeh
 									ckv = cle.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[ckr].transform.position.z - cle.transform.position.z;
 									if (!(Mathf.Abs(cku) <= Mathf.Abs(ckv)))
 									{
-										cku = 1f;
 										ckv /= Mathf.Abs(cku);
+										cku = Mathf.Sign(cku);
 										QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266.QUAREFEN_a15b54e767056fb2d493a3bc45005cadd03d1c47 = -12.75f;
 									}
 									else
 									{
-										ckv = 1f;
-										cku /= Mathf.Abs(ckv);
+										if (ckv != 0f)
+										{
+											cku /= Mathf.Abs(ckv);
+										}
+										ckv = Mathf.Sign(ckv);
 										QUAREFEN_158e757d50ddc7cb326953bb66136b652864b266.QUAREFEN_702329bd67ea67751abd3716deda841c3662d990 = 80.75f;
 									}
 									cks = new Vector3(cku, 0f, ckv);
