@@ -15,6 +15,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
         float maxRange = 1000;
         var lastIndex = -1;
         var targetsInRange = new List<GameObject>();
+        var targetListPositions = new List<int>();
         var maxTargets = 3;
 
         // If the looked-up value occurs anywhere in this list, at most two targets are collected
@@ -59,6 +60,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
                 if (index < maxTargets)
                 {
                     targetsInRange.Add(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[index]);
+                    targetListPositions.Add(index);
                     QUAREFEN_13b2f9ba8aff484d68f55b6d3525d19f569aecb3 = (int)(29 + QUAREFEN_bb6f5096cf14a3ce9b92ecd7947022f3ece3a03c);
                 }
             }
@@ -186,10 +188,9 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
                         QUAREFEN_06a1c01dda4b2f42c1eadfb4396a183c8a0ce4f2 = 15 + QUAREFEN_53f7471ff8f0fe750b813847b87f709d80a87715;
                     }
 
-                    // This flag array is indexed by the position in targetsInRange. Only the first
-                    // maxTargets list entries are ever collected, so the collected positions
-                    // always line up with list positions.
-                    if (!(QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndex]))
+                    // This flag array is indexed by the list position each collected target was
+                    // taken from, so skipped entries do not shift the flags.
+                    if (!(QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetListPositions[targetIndex]]))
                     {
                         // A player-0 kill counter is bumped only when the impact type is still 1,
                         // which only the first target can see because of the reset above.
