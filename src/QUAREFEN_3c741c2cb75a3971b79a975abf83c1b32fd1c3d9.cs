@@ -16,6 +16,7 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
         float maxDistance = 1000f;
         int targetIndex = -1;
         List<GameObject> targets = new List<GameObject>();
+        List<int> targetIndices = new List<int>();
         int maxTargets = 3;
     	// When the lookup matches, the cap drops to two targets. A unique attribute checked next
     	// can override either value.
@@ -51,6 +52,7 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
     			    if (index < maxTargets)
                     {
     				    targets.Add(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[index]);
+    				    targetIndices.Add(index);
                         QUAREFEN_38041b6cd29d7ed7c4d03d34121204d8d4a89743 = 24;
     			    }
     		    }
@@ -125,15 +127,16 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
                     // Both points sit at a fixed height of 1.2, so terrain and height differences
                     // don't block or lengthen the ray.
                     Vector3 targetPoint = new Vector3(targetPosition.x, 1.2f, targetPosition.z);
-                    Vector3 weaponPoint = new Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+                    Transform weaponTransform = pWeapon ? pWeapon.transform : transform.root;
+                    Vector3 weaponPoint = new Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
                     Vector3 offset = targetPoint - weaponPoint;
                     float targetDistance = offset.magnitude;
     				RaycastHit obstacleHit = new RaycastHit();
-                    Vector3 rayOrigin = new Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+                    Vector3 rayOrigin = new Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
                     // The ray starts 0.4 units behind the weapon along its forward axis and
                     // reaches 0.1 past the target, so something right at the muzzle still counts
                     // as a blocker. A blocked target is skipped without stopping the loop.
-                    if (Physics.Raycast(rayOrigin - pWeapon.transform.TransformDirection(new Vector3(0f, 0f, 1f)) * 0.4f, offset.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()) && !obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f())) continue;
+                    if (Physics.Raycast(rayOrigin - weaponTransform.TransformDirection(new Vector3(0f, 0f, 1f)) * 0.4f, offset.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()) && !obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f())) continue;
                     // Every target after the first takes one eighth of the base damage. The stored
                     // effect is also reset to 0 here, and that reset persists after this method
                     // returns.
@@ -144,9 +147,9 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
     					QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = 0;
                         QUAREFEN_ce346389a585d7a4fc869dd9126c1d6d4257e3f3 = (int)(95 + QUAREFEN_eb16ad015b828bec92e6d9f146a983bc71c88638);
                     }
-                    // Targets are checked here by their position n in the collected list. That
-                    // only matches the original indices because collection starts from index 0.
-                    if (!QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[n])
+                    // Targets are checked here by the original index recorded when each one was
+                    // collected.
+                    if (!QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndices[n]])
                     {
                         // The counter rises only when the effect is still 1, which in practice
                         // means the first target struck by owner zero.
