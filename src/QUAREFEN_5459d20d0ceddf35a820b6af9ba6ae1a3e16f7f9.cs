@@ -12,12 +12,14 @@ public class QUAREFEN_5459d20d0ceddf35a820b6af9ba6ae1a3e16f7f9 : MonoBehaviour
     public float rotationSpeed = 5f; // Speed of rotation
     private float currentZoom;
     private float currentRotation;
+    private Vector3 baseOffsetDirection;
 
     public void Start()
     {
-        // Zoom is kept negative as a distance along local -Z: the default offset has magnitude
+        // Zoom is kept negative; its magnitude is the distance along the initial offset direction: the default offset has magnitude
         // about 17.3, giving -17.3, which the first Update clamps to -15.
         currentZoom = -offset.magnitude;
+        baseOffsetDirection = offset.normalized;
     }
     public void Update()
     {
@@ -37,7 +39,7 @@ public class QUAREFEN_5459d20d0ceddf35a820b6af9ba6ae1a3e16f7f9 : MonoBehaviour
         transform.position = Vector3.Lerp(transform.position, player.position + offset, followSpeed * Time.deltaTime);
 
         // Apply the rotation based on the current offset and mouse input
-        offset = Quaternion.AngleAxis(currentRotation, Vector3.up) * new Vector3(0, 0, currentZoom);
+        offset = Quaternion.AngleAxis(currentRotation, Vector3.up) * (baseOffsetDirection * -currentZoom);
         // Look at the player
         transform.LookAt(player.position);
     }
