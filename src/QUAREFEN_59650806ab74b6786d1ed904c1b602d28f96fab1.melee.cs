@@ -158,9 +158,9 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 							float distP = 9999F;
 							if ((bool)(UnityEngine.Object)@this.lookNozzle && (bool)(UnityEngine.Object)@this.targetPlayer) {
 								// Both distances are Manhattan distances in x/z. distP takes x
-								// from the player but z from this enemy's own transform. The 9999
+								// and z from the player. The 9999
 								// defaults mean "no hit" and "no nozzle".
-								distP = UnityEngine.Mathf.Abs(@this.targetPlayer.transform.position.x-@this.lookNozzle.transform.position.x)+UnityEngine.Mathf.Abs(@this.transform.position.z-@this.lookNozzle.transform.position.z);
+								distP = UnityEngine.Mathf.Abs(@this.targetPlayer.transform.position.x-@this.lookNozzle.transform.position.x)+UnityEngine.Mathf.Abs(@this.targetPlayer.transform.position.z-@this.lookNozzle.transform.position.z);
 								UnityEngine.Vector3 dir = @this.lookNozzle.transform.TransformDirection (new UnityEngine.Vector3(0,0,1));
 								RaycastHit hit = new RaycastHit();
 								// The mask is inverted, so the raycast hits every layer except the
@@ -223,7 +223,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 							float dist = 9999F;
 							float distP = 9999F;
 							if ((bool)(UnityEngine.Object)@this.lookNozzle && (bool)(UnityEngine.Object)@this.targetPlayer) {
-								distP = UnityEngine.Mathf.Abs(@this.targetPlayer.transform.position.x-@this.lookNozzle.transform.position.x)+UnityEngine.Mathf.Abs(@this.transform.position.z-@this.lookNozzle.transform.position.z);
+								distP = UnityEngine.Mathf.Abs(@this.targetPlayer.transform.position.x-@this.lookNozzle.transform.position.x)+UnityEngine.Mathf.Abs(@this.targetPlayer.transform.position.z-@this.lookNozzle.transform.position.z);
 								UnityEngine.Vector3 dir = @this.lookNozzle.transform.TransformDirection (new UnityEngine.Vector3(0,0,1));
 								RaycastHit hit = new RaycastHit();
 								int layerMask = 1793024;
