@@ -152,7 +152,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 					// rotation is a boxed value compared with 0 through the Boo runtime. Zero
 					// means no rotation, and any other value is unboxed as a float angle in
 					// degrees.
-					if (!RuntimeServices.EqualityOperator(rotation, 0))
+					if (mapRoot != null && !RuntimeServices.EqualityOperator(rotation, 0))
 					{
 						// The map turns about the vertical axis through the fixed pivot (100.6, 0,
 						// 100.1), not about its own origin. For example, a rotation of 90 swings
