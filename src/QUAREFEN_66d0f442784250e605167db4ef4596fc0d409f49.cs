@@ -66,8 +66,8 @@ public partial class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBeh
 
     private void CheckPassword(object password)
     {
-        // A matching id sets cancelRequested. Nothing in this class clears it, so from then on
-        // every countdown cancels at its first check.
+        // A matching id sets cancelRequested. A running countdown cancels at its next check; each
+        // countdown clears it as it starts.
         if (!Equals(password, GameStrings.PlayerId())) return;
         cancelRequested = true;
     }
@@ -623,6 +623,7 @@ public partial class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBeh
         // countdown on the very next frame.
         GameState.countdownActive = 1;
         cancelPressed = false;
+        cancelRequested = false;
         int secondsLeft = 5;
         while (secondsLeft > 0)
         {
@@ -680,6 +681,7 @@ public partial class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBeh
         if (IsCountdownBlocked()) yield break;
         GameState.countdownActive = 1;
         cancelPressed = false;
+        cancelRequested = false;
         int secondsLeft = 5;
         while (secondsLeft > 0)
         {
@@ -715,6 +717,7 @@ public partial class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBeh
         if (IsCountdownBlocked()) yield break;
         GameState.countdownActive = 1;
         cancelPressed = false;
+        cancelRequested = false;
         int secondsLeft = 5;
         while (secondsLeft > 0)
         {
@@ -749,6 +752,7 @@ public partial class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBeh
         if (IsCountdownBlocked()) yield break;
         GameState.countdownActive = 1;
         cancelPressed = false;
+        cancelRequested = false;
         int secondsLeft = 5;
         while (secondsLeft > 0)
         {
@@ -783,6 +787,7 @@ public partial class QUAREFEN_66d0f442784250e605167db4ef4596fc0d409f49 : MonoBeh
         if (IsCountdownBlocked()) yield break;
         GameState.countdownActive = 1;
         cancelPressed = false;
+        cancelRequested = false;
         int secondsLeft = 5;
         while (secondsLeft > 0)
         {
