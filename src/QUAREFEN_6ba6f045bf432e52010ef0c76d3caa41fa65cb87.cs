@@ -160,6 +160,9 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		snapshot.ReadPixels(new Rect((float)0, (float)0, (float)256, (float)256), 0, 0);
 		snapshot.Apply();
 		RenderTexture.active = previousActive;
+		quadRenderCamera.targetTexture = null;
+		renderTexture.Release();
+		GameObject.Destroy(renderTexture);
 		snapshot.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14c7c1c47e9dc19a80208727ad3b946b1d5ce0caf();
 		yield return snapshot;
 	}
@@ -280,6 +283,9 @@ public class QUAREFEN_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		snapshot.ReadPixels(new Rect((float)0,(float)0,(float)256,(float)256), 0, 0);
 		snapshot.Apply();
 		RenderTexture.active = previousActive;
+		quadRenderCamera.targetTexture = null;
+		renderTexture.Release();
+		GameObject.Destroy(renderTexture);
 		snapshot.name = QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_14c7c1c47e9dc19a80208727ad3b946b1d5ce0caf();
 		if ((target)) 
 		{
