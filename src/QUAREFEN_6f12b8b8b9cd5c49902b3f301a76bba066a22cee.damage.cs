@@ -92,13 +92,14 @@ public partial class QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee : MonoBeh
 								bno = bny.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[bnl].transform.position.x - ((Component)bny).transform.position.x;
 								bnp = bny.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[bnl].transform.position.z - ((Component)bny).transform.position.z;
 								if (!(Mathf.Abs(bno) <= Mathf.Abs(bnp))) {
-									bno = 1f;
 									bnp /= Mathf.Abs(bno);
+									bno = Mathf.Sign(bno);
 									QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_840e448a77cc7a0b955857e986d9103ccb3b83a2 = (int)(84 - QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_480814fc9869c1d79dbd6b1d60c02b46b6ece78c);
 								}
 								else {
-									bnp = 1f;
-									bno /= Mathf.Abs(bnp);
+									if (bnp != 0f)
+										bno /= Mathf.Abs(bnp);
+									bnp = Mathf.Sign(bnp);
 									QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_89cb4608896caac390ed11b2ad9abff46fef75db = (int)(QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_17f382277bb3d5bbca7ea5871c568fedef09a2b1 + QUAREFEN_6f12b8b8b9cd5c49902b3f301a76bba066a22cee.QUAREFEN_a2104ea065e44d5a7d2c19b92fae3a4a3a69c44a);
 								}
 								// Normal-fire knockback is horizontal, with y always 0.
