@@ -8,6 +8,7 @@ public partial class QUAREFEN_89fbceb5578fc7af4ae165d978376189e1626d1a : UnityEn
 {
     public virtual void QUAREFEN_9866bdfd0a3c98d1cd4693f0f844bdc948e83002(int pNum)
     {
+        var playerNum = pNum;
         var fillerA = 75.25f;
         var fillerB = 6.75f;
         var fillerC = 58.5f;
