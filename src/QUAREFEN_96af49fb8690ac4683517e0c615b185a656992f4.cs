@@ -70,32 +70,31 @@ public class QUAREFEN_96af49fb8690ac4683517e0c615b185a656992f4 : MonoBehaviour
 
     /// <summary>
     /// Regrows each sac toward the scale cached in Awake. Each axis grows on its own, and a growth
-    /// step can overshoot the original by up to one frame's step, because the test is &lt;= before
-    /// adding.
+    /// step is capped at the original value, so it never overshoots.
     /// </summary>
     void ExplodeSacsAnimations()
     {
         if (goliathLeaperSac1.localScale.x <= originalLocalScaleo1.x) {
-            goliathLeaperSac1.localScale = new Vector3(goliathLeaperSac1.localScale.x + Time.deltaTime * speed, goliathLeaperSac1.localScale.y, goliathLeaperSac1.localScale.z);
+            goliathLeaperSac1.localScale = new Vector3(Mathf.Min(goliathLeaperSac1.localScale.x + Time.deltaTime * speed, originalLocalScaleo1.x), goliathLeaperSac1.localScale.y, goliathLeaperSac1.localScale.z);
         }
         if (goliathLeaperSac1.localScale.y <= originalLocalScaleo1.y) {
-            goliathLeaperSac1.localScale = new Vector3(goliathLeaperSac1.localScale.x, goliathLeaperSac1.localScale.y + Time.deltaTime * speed, goliathLeaperSac1.localScale.z);
+            goliathLeaperSac1.localScale = new Vector3(goliathLeaperSac1.localScale.x, Mathf.Min(goliathLeaperSac1.localScale.y + Time.deltaTime * speed, originalLocalScaleo1.y), goliathLeaperSac1.localScale.z);
         }
         if (goliathLeaperSac1.localScale.z <= originalLocalScaleo1.z) {
-            goliathLeaperSac1.localScale = new Vector3(goliathLeaperSac1.localScale.x, goliathLeaperSac1.localScale.y, goliathLeaperSac1.localScale.z + Time.deltaTime * speed);
+            goliathLeaperSac1.localScale = new Vector3(goliathLeaperSac1.localScale.x, goliathLeaperSac1.localScale.y, Mathf.Min(goliathLeaperSac1.localScale.z + Time.deltaTime * speed, originalLocalScaleo1.z));
         }
         
         
         // The second sac grows 1.8 times slower. With speed 25 and an original scale of 1, sac 1
         // regrows in about 0.04 s and sac 2 in about 0.072 s.
         if (goliathLeaperSac2.localScale.x <= originalLocalScaleo2.x) {
-            goliathLeaperSac2.localScale = new Vector3(goliathLeaperSac2.localScale.x + Time.deltaTime * speed / 1.8f, goliathLeaperSac2.localScale.y, goliathLeaperSac2.localScale.z);
+            goliathLeaperSac2.localScale = new Vector3(Mathf.Min(goliathLeaperSac2.localScale.x + Time.deltaTime * speed / 1.8f, originalLocalScaleo2.x), goliathLeaperSac2.localScale.y, goliathLeaperSac2.localScale.z);
         }
         if (goliathLeaperSac2.localScale.y <= originalLocalScaleo2.y) {
-            goliathLeaperSac2.localScale = new Vector3(goliathLeaperSac2.localScale.x, goliathLeaperSac2.localScale.y + Time.deltaTime * speed / 1.8f, goliathLeaperSac2.localScale.z);
+            goliathLeaperSac2.localScale = new Vector3(goliathLeaperSac2.localScale.x, Mathf.Min(goliathLeaperSac2.localScale.y + Time.deltaTime * speed / 1.8f, originalLocalScaleo2.y), goliathLeaperSac2.localScale.z);
         }
         if (goliathLeaperSac2.localScale.z <= originalLocalScaleo2.z) {
-            goliathLeaperSac2.localScale = new Vector3(goliathLeaperSac2.localScale.x, goliathLeaperSac2.localScale.y, goliathLeaperSac2.localScale.z + Time.deltaTime * speed / 1.8f);
+            goliathLeaperSac2.localScale = new Vector3(goliathLeaperSac2.localScale.x, goliathLeaperSac2.localScale.y, Mathf.Min(goliathLeaperSac2.localScale.z + Time.deltaTime * speed / 1.8f, originalLocalScaleo2.z));
         }
 
         // Readiness looks only at the x axis of each sac. It is re-set to true every frame once
