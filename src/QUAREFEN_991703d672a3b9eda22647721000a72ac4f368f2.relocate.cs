@@ -231,7 +231,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
     /// Entry point that converts its boxed arguments and starts the coroutine. x and y must be
     /// convertible to Int32, or unboxing throws.
     /// </summary>
-    public override void QUAREFEN_7395c916470236a820136b8e1b0aca2bf2eaac35(object x, object y, object QUAREFEN_220bcd87e91cf8a5458e527d0489d768a404301d, object QUAREFEN_fc03210037a1200209197ef3cdcbe0fcf2d93b5b)
+    public void QUAREFEN_7395c916470236a820136b8e1b0aca2bf2eaac35(object x, object y, object QUAREFEN_220bcd87e91cf8a5458e527d0489d768a404301d, object QUAREFEN_fc03210037a1200209197ef3cdcbe0fcf2d93b5b)
     {
         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 owner = this;
         QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 runner = this;
