@@ -315,7 +315,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
 		// Each piece is reparented only if a Find for it succeeds.
 		temp = new UnityEngine.GameObject();
 		QUAREFEN_82c604cc4ce3746af0c2f91a888699d69c9b4fcf = 48.25f;
-		if ( UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2418ed79485821d86ba95d20694d1ae1193bd604f()) )
+		if ( UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()) )
 			UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()).transform.parent = temp.transform;
 		if ( UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f94076bd3c9b03986c187194232f810a09542989f()) )
 			UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f94076bd3c9b03986c187194232f810a09542989f()).transform.parent = temp.transform;
