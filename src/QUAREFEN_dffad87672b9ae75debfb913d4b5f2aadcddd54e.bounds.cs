@@ -72,12 +72,12 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : MonoBeh
 	}
 
 	/// <summary>
-	/// Scales a value by the play area against a standard area of 25600, which is 160 by 160 times
+	/// Scales a value by the play area against a standard area of 38400, which is 160 by 160 times
 	/// the same 1.5 factor used below.
 	/// </summary>
 	float ScaleByArea(float value)
 	{
-		int baseArea = 25600;
+		int baseArea = 38400;
 		int area = baseArea;
 		// The standard area is used unless this flag is set, so the ratio is then exactly 1.
 		if (QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_604a99cdba559a65c82d70f0a53c2beacc8767e6)
