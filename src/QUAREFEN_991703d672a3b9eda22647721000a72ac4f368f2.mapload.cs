@@ -145,7 +145,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 					// number of degrees and used to turn the root about the vertical axis through
 					// (100.6, 0, 100.1). For example, a value of 90 swings the root a quarter turn
 					// around that point.
-					if (!RuntimeServices.EqualityOperator(rotation, 0))
+					if (levelRoot != null && !RuntimeServices.EqualityOperator(rotation, 0))
 					{
 						levelRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(rotation));
 					}
