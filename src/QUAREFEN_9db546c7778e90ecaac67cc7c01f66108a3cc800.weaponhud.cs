@@ -91,12 +91,12 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
       if (QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.QUAREFEN_02de1655af2bf147fcef94d1d4b550a919724a24)
       {
         int num3 = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(QUAREFEN_454a231b570ccb0a63979a255055fc5f3930ac8e.wHasAltFire);
-        if (num3 == 1)
+        if (num3 == 1 && (UnityEngine.Object)texture2D != (UnityEngine.Object)null)
         {
           Color color2 = GUI.color;
           GUI.color = Colour_status_green;
-          // This rectangle is sized from texture2D, which is dereferenced without a null check;
-          // the alt-fire notice therefore depends on the selected slot having supplied an icon.
+          // This rectangle is sized from texture2D, so the alt-fire notice is drawn only when the
+          // selected slot has supplied an icon.
           QUAREFEN_81887252a25b7ee81c84c0168f88dc0e27ff8a7d.DrawOutlinedLabel(new Rect((float)135, (float)(UnityEngine.Screen.height - 44), (float)texture2D.width, (float)texture2D.height), QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_c34c4ab0b96bd102f830a5373a855d46fafb7496f(), Color.black, Color.white, (float)2);
           QUAREFEN_64a2a755f8adb61f8473ed1299783bd4da3cfeb5 = 67.75f;
           GUI.color = color2;
@@ -160,9 +160,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
           GUI.DrawTexture(new Rect(QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5.mx - QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f, (float)UnityEngine.Screen.height - (QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5.my + QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f), QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize, QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize), (Texture)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairTexture);
         else
         {
-          // This fallback adds half the size to the raw mouse y without flipping it, so it places
-          // the texture differently from the branch above.
-          GUI.DrawTexture(new Rect(Input.mousePosition.x - QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f, Input.mousePosition.y + QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f, QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize, QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize), (Texture)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairTexture);
+          // This fallback centres on the mouse, flipping its bottom-origin y the same way as the
+          // branch above.
+          GUI.DrawTexture(new Rect(Input.mousePosition.x - QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f, (float)UnityEngine.Screen.height - (Input.mousePosition.y + QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize / 2f), QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize, QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairSize), (Texture)QUAREFEN_c2a86d7043b5d8dba6ebc832f4203817d21cd4fd.instance.crosshairTexture);
           QUAREFEN_6d38b7a8d802835b9a5b6201752b554d6e2f97f5 = 61;
         }
         GUI.color = Color.white;
@@ -171,8 +171,9 @@ public partial class QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800 : MonoBeh
       else
       {
         GUI.color = Color.white;
-        // This branch reads mx/my without the null check used above.
-        GUI.DrawTexture(new Rect(QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5.mx - 7f, (float)UnityEngine.Screen.height - (QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5.my - 7f), (float)15, (float)15), QUAREFEN_a810e37cf1f9a3ce80879078bdb74a4353dd9bf7);
+        // This branch reads mx/my only when the tracked object exists.
+        if ((UnityEngine.Object)QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5 != (UnityEngine.Object)null)
+          GUI.DrawTexture(new Rect(QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5.mx - 7f, (float)UnityEngine.Screen.height - (QUAREFEN_857c768156345bb6c428cde884ea27cc85f57ac5.my - 7f), (float)15, (float)15), QUAREFEN_a810e37cf1f9a3ce80879078bdb74a4353dd9bf7);
         QUAREFEN_d954392375b3fcfe983936177a4a63cbe540eb32 = 93.75f + QUAREFEN_f81ba0440db61040ec949526c2917394f699180b;
       }
     }
