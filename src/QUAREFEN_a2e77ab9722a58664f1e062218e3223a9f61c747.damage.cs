@@ -108,20 +108,19 @@ public partial class QUAREFEN_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBeh
 							{
 								cae = cap.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[cab].transform.position.x - cap.transform.position.x;
 								caf = cap.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[cab].transform.position.z - cap.transform.position.z;
-								// The axis with the larger offset is forced to 1 and the other
-								// axis is divided by the absolute value of that 1, so it keeps its
-								// raw offset. The push is therefore not normalized. For example,
-								// an offset of (2, 6) becomes (2, 1).
+								// The axis with the larger offset is set to its sign and the other
+								// axis is divided by that offset's absolute value. For example,
+								// an offset of (2, -6) becomes (1/3, -1).
 								if (Mathf.Abs(cae) <= Mathf.Abs(caf))
 								{
-									caf = 1f;
-									cae /= Mathf.Abs(caf);
+									cae = ((caf != 0f) ? (cae / Mathf.Abs(caf)) : 0f);
+									caf = Mathf.Sign(caf);
 									QUAREFEN_be733b0c0f977673395c80ff899a6f03ced37887 = 57;
 								}
 								else
 								{
-									cae = 1f;
 									caf /= Mathf.Abs(cae);
+									cae = Mathf.Sign(cae);
 									QUAREFEN_dc2ea5ca536a87a7ad17a9fa0eb1039b057818a3 = (int)t;
 								}
 								cac = new Vector3(cae, 0f, caf);
