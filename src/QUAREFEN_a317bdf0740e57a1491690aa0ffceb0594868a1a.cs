@@ -75,7 +75,7 @@ public class QUAREFEN_a317bdf0740e57a1491690aa0ffceb0594868a1a : MonoBehaviour {
         float deltaZ = handler.gameObject.transform.position.z - tBox.transform.position.z;
         // Returns true when the box is at least 35 units away on X or at least 28 units away on Z
         // from the handler; Y is ignored. For example, deltaX 10 and deltaZ 30 gives true.
-        return (!(!(Mathf.Abs(deltaX) >= 35f) && !(Mathf.Abs(deltaZ) >= 28f)) ? 0 : 1) != 0;
+        return (!(!(Mathf.Abs(deltaX) >= 35f) && !(Mathf.Abs(deltaZ) >= 28f)) ? 1 : 0) != 0;
     }
     public static void QUAREFEN_281960b6fdd2154cc0ebdba17b1d93a6b2b4fe88(int count) {
         int maxCount = count;
