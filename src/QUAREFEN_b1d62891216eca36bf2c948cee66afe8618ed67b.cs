@@ -330,6 +330,12 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
             yield return new WaitForSeconds(1f);
             secondsLeft--;
         }
+        if (this.afkCountdownCancelled)
+        {
+            QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.ShowAlertMessage(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_7c6c2e3c2dc6bce6e669f53b59fa3048b1e5579af(), 2);
+            this.afkCountdownCancelled = false;
+            yield break;
+        }
         // After the count finishes, the message is cleared. The map is then opened; it is closed
         // at this point because Update starts the countdown only when it is not enlarged. Finally
         // the referenced idle flag is set.
