@@ -90,7 +90,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 								}
 								global::System.Array.Sort<RaycastHit>(css, new Comparison<RaycastHit>(new od(csw).Invoke));
 								QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 = 107;
-								csu = false;
+								csu = true;
 								csv = 0;
 								// Line of sight: colliders belonging to already-hit roots are
 								// ignored. The first remaining hit must belong to the candidate's
@@ -109,6 +109,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 										QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4 = (int)blockedMarker;
 										break;
 									}
+									csu = false;
 									break;
 								}
 								if (csu)
@@ -191,6 +192,10 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 						cse = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ctg.gNozz.transform.position.x, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csx, "x"), ctc))), 1.5f, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ctg.gNozz.transform.position.z, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(csx, "z"), ctc))));
 						csd = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_3807b4a45b92af0297039aadf12a791ecad4bccb(QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPool, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningHitPrefab, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_8f854b58ee526219e6c1a6d44d46253c7ac75130);
 						csd.transform.position = cse;
+						if (ctg.QUAREFEN_0d84cca2bdb99b1870b64ad973a91f43723e5c5d == null)
+						{
+							return false;
+						}
 						QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_8f7a050e33b2a55ed9e0f475cc31bc7c182ea628 = 32 - QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_f1acb10e8a4c422921dcabb948b0a0d9fc630425;
 						csb = QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_3807b4a45b92af0297039aadf12a791ecad4bccb(QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPool, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.lightningTracerPrefab, QUAREFEN_37fe326269051e1083f4ade6ef9bcd639f910ee3.instance.QUAREFEN_f74d6bac403dc2efc7f4c2c87737bb411d5631d9);
 						QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_4bef89aade492931c28f3974610129afa79a3fe4 = (int)missMarker;
