@@ -41,10 +41,10 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
 					// exactly distance 0 would also bypass this check.
 					if (!(previousHit.distance <= 0))
 					{
-						// A hit is skipped when this object's own collider shares a parent with
+						// A hit is skipped when its collider shares a parent with
 						// the previous hit, or when it lies within 0.28 units of the previous hit,
 						// for example two colliders at 5.00 and 5.20 count as one.
-						if (GetComponent<Collider>().transform.parent == previousHit.collider.transform.parent || currentHit.distance - previousHit.distance <= 0.28f)
+						if ((currentHit.collider.transform.parent != null && currentHit.collider.transform.parent == previousHit.collider.transform.parent) || currentHit.distance - previousHit.distance <= 0.28f)
 						{
 							skipped++;
 							// The skipped hit still becomes the reference, so a chain of close
