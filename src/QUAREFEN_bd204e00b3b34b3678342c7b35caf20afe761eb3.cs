@@ -23,6 +23,23 @@ public class QUAREFEN_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour {
     [System.NonSerialized]
     public int weaponIsMelee;
 
+    private Sprite[] cachedWeaponSprites = new Sprite[4];
+    private Texture2D[] cachedWeaponSpriteTextures = new Texture2D[4];
+
+    private Sprite GetWeaponSprite(int index, Texture2D texture) {
+        Sprite cached = cachedWeaponSprites[index];
+        if (cached == null || cachedWeaponSpriteTextures[index] != texture ||
+            cached.rect.width != texture.width || cached.rect.height != texture.height) {
+            if (cached != null) {
+                Destroy(cached);
+            }
+            cachedWeaponSprites[index] = QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(texture,
+                new Rect(0, 0, texture.width, texture.height), Vector2.zero);
+            cachedWeaponSpriteTextures[index] = texture;
+        }
+        return cachedWeaponSprites[index];
+    }
+
     void Start() {
         // Placeholder 1x1 textures keep the sprite rectangles valid until real icons are assigned.
         weaponImage0 = new Texture2D(1, 1);
@@ -82,26 +99,18 @@ public class QUAREFEN_bd204e00b3b34b3678342c7b35caf20afe761eb3 : MonoBehaviour {
             // cached, because Unity's overloaded bool is false for it.
             if (playerWeaponScriptUI) {
                 if (0 == playerWeaponScriptUI.activeSlot) {
-                    // A new sprite is built every frame from the selected texture. Values outside
+                    // The sprite for the selected texture is built once and reused. Values outside
                     // 0 to 3 leave the previous sprite in place.
-                    weaponImage.sprite = 
-                        QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage0,
-                            new Rect(0, 0, weaponImage0.width, weaponImage0.height), Vector2.zero);
+                    weaponImage.sprite = GetWeaponSprite(0, weaponImage0);
                 } else {
                     if (1 == playerWeaponScriptUI.activeSlot) {
-                        weaponImage.sprite = 
-                            QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage1,
-                                new Rect(0, 0, weaponImage1.width, weaponImage1.height), Vector2.zero);
+                        weaponImage.sprite = GetWeaponSprite(1, weaponImage1);
                     }
                     else if (2 == playerWeaponScriptUI.activeSlot) {
-                        weaponImage.sprite = 
-                            QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage2,
-                                new Rect(0, 0, weaponImage2.width, weaponImage2.height), Vector2.zero);
+                        weaponImage.sprite = GetWeaponSprite(2, weaponImage2);
                     }
                     else if (3 == playerWeaponScriptUI.activeSlot) {
-                        weaponImage.sprite = 
-                            QUAREFEN_53e13e2b517fb7f9044c8c97a00ab98efe815f90.Create(weaponImage3,
-                                new Rect(0, 0, weaponImage3.width, weaponImage3.height), Vector2.zero);
+                        weaponImage.sprite = GetWeaponSprite(3, weaponImage3);
                     }
                 }
                 // Slots are numbered from 1 up to 3, while the label array is indexed from 0, so
