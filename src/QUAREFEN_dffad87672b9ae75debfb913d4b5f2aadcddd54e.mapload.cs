@@ -162,7 +162,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 						// The rotation arrives boxed, so it is compared through the Boo runtime. A
 						// zero value skips the turn, and any other value is unboxed as a float in
 						// degrees.
-						if (!RuntimeServices.EqualityOperator(this.rotation, 0))
+						if (this.levelRoot != null && !RuntimeServices.EqualityOperator(this.rotation, 0))
 						{
 							// The map turns about a fixed point near its centre, (100.6, 0,
 							// 100.1), around the world up axis. The map therefore keeps its
