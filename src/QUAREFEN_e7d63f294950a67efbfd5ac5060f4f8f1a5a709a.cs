@@ -120,9 +120,12 @@ public partial class QUAREFEN_e7d63f294950a67efbfd5ac5060f4f8f1a5a709a : UnityEn
 		if (cached_smartFoxObject == null)
 		{
 			cached_smartFoxObject = UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_cc96332c117a58d63aa88e6a338a44ee992aa0a3f());
-			// GetComponent is called on the result of Find without a null check, so if the object
-			// is still absent this throws and the rest of Update does not run that frame.
-			cached_sfsMultiplayer = cached_smartFoxObject.GetComponent<SFSMultiplayer>();
+			// GetComponent is only called once Find has returned the object, so an absent object
+			// is looked up again on a later frame.
+			if (cached_smartFoxObject != null)
+			{
+				cached_sfsMultiplayer = cached_smartFoxObject.GetComponent<SFSMultiplayer>();
+			}
 		}
 		if (cached_distanceChecker == null)
 		{
