@@ -18,6 +18,7 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 		float maxDist = 1000;
 		int closeInt = (-1);
 		System.Collections.Generic.List<GameObject> targetsInRange = new System.Collections.Generic.List<GameObject>();
+		System.Collections.Generic.List<int> targetIndices = new System.Collections.Generic.List<int>();
 		int maxTargets = 3;
 		// When the owner's list holds this key, the target cap drops from 3 to 2.
 		if ((QUAREFEN_cfb4c85301847ddb84f1cc37e3a7feb6bd312190.IndexOf(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_430a27db9dc7f41d850c9e45d6c17b14a4d4dde3f(), 0) >= 0))
@@ -46,12 +47,12 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 				{
 					closeInt = i;
 					QUAREFEN_498e5005310a3bfe806010278a5ac754709360ba = ((int) (npc51));
-					// This compares the list index, not how many targets were added. Destroyed or
-					// distant entries still use up slots, so with a cap of 3 only indices 0 to 2
-					// can qualify.
-					if (i < maxTargets)
+					// This compares how many targets were added, so destroyed or distant entries
+					// do not use up slots.
+					if (targetsInRange.Count < maxTargets)
 					{
 						targetsInRange.Add((QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38)[i]);
+						targetIndices.Add(i);
 						QUAREFEN_f5a990eb9bd5041a7ef95070ec28171929374737 = -40f;
 					}
 				}
@@ -177,9 +178,8 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 						QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 = 0;
 						QUAREFEN_08a72b768ac05a4e610b3804ca2e5dfb5434f077 = 22 + QUAREFEN_5924d7516056cc2e0f470d1494e5e566be121e23;
 					}
-					// The flag is read at the target-list index, which matches the source index
-					// only while no earlier entry was dropped.
-					if (!(QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[i]))
+					// The flag is read at the source index recorded for this target.
+					if (!(QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5[targetIndices[i]]))
 					{
 						if (((QUAREFEN_ed16e7eaadbd157bdad43b8068747a7cc1c66e41 == 1) && (playerNum == 0)))
 						{
