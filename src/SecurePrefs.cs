@@ -102,7 +102,8 @@ public partial class SecurePrefs : object
 		int h = 0;
 		System.DateTime i = new System.DateTime();
 		// Each pass removes one name until at most ten remain. The earliest parsed timestamp wins,
-		// and ties keep the lower index because Compare must be strictly greater.
+		// and ties keep the lower index because Compare must be strictly greater. A listed name
+		// with no stored timestamp (a deleted profile) counts as the earliest.
 		// Convert.ToDateTime throws on a value it cannot parse.
 		while (a.length > 10)
 		{
@@ -110,7 +111,10 @@ public partial class SecurePrefs : object
 			int r = 0;
 			while (r < a.length)
 			{
-				i = System.Convert.ToDateTime(GetProfileString(SaveKeys.TimestampKey(), true));
+				object t = a[r];
+				if (!(t is string)) t = Boo.Lang.Runtime.RuntimeServices.Coerce(t, typeof(string));
+				string k = GetKey(SaveKeys.Combine(((string)t), "$"), SaveKeys.TimestampKey());
+				i = UnityEngine.PlayerPrefs.HasKey(k) ? System.Convert.ToDateTime(UnityEngine.PlayerPrefs.GetString(k)) : System.DateTime.MinValue;
 				if (h == -(1))
 				{
 					h = r;
