@@ -171,12 +171,14 @@ public class SeekerProjectile : MonoBehaviour
                 {
                     closestDist = dist;
                     steerTarget = c.transform;
-                    // Every new closest candidate is recorded, not just the final winner, so
-                    // nearer-but-later overlaps can push earlier ones into the list, and none of
-                    // them is picked again until OnEnable clears it.
-                    recentlyThroughTransforms.Add(steerTarget);
                 }
             }
+        }
+
+        // Only the final winner is recorded, and it is not picked again until OnEnable clears the list.
+        if (steerTarget != null)
+        {
+            recentlyThroughTransforms.Add(steerTarget);
         }
     }
 
