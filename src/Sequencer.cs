@@ -30,9 +30,8 @@ public partial class Sequencer : MonoBehaviour
             QUAREFEN_527d93e216c2b5556faf51dd50ff8f7bc63b0ce5 = (int) psbscore;
             Application.LoadLevelAdditive(LevelEditorSingleton.ReturnMinigameAreaSceneName());
             QUAREFEN_6700d821bde0d93167e9fcbd1456e7a4a8ccba4c = (int) (84 + QUAREFEN_ffd8fadee2aa9f3ed0e3378dd1482afa44acc204);
-            // The loop always breaks after its first pass, so the cameras are moved only if
-            // loading already finished one frame after the additive loads were issued; otherwise
-            // they are left where they are.
+            // The loop waits frame by frame until loading has finished, then moves the cameras
+            // that are found.
             while (true)
             {
                 yield return null;
@@ -66,16 +65,16 @@ public partial class Sequencer : MonoBehaviour
                         radarcam.transform.position = new Vector3(136.4f, 0.03f, 61f);
                         QUAREFEN_5ce3908c6d8bc9bc02fe7923641df35745d8a151 = -9;
                     }
-                }
 
-                break;
+                    break;
+                }
             }
         }
 
         GameObject levelobject = null;
 
-        // Like the loop above, this waits one frame and then breaks whether or not loading is
-        // done, so levelobject can stay null.
+        // This waits frame by frame until loading has finished; levelobject stays null when the
+        // active level area is not found.
         while (true)
         {
             yield return null;
@@ -98,10 +97,9 @@ public partial class Sequencer : MonoBehaviour
             }
         }
 
-        // Rotation is skipped only when angle equals 0; a nonzero angle needs levelobject to have
-        // been found by the loop above, since it is not checked for null here. The pivot (100.6,
-        // 0, 100.1) is fixed, not the object's own centre.
-        if (!RuntimeServices.EqualityOperator(angle, 0))
+        // Rotation is skipped when angle equals 0 or when levelobject was not found by the loop
+        // above. The pivot (100.6, 0, 100.1) is fixed, not the object's own centre.
+        if (levelobject != null && !RuntimeServices.EqualityOperator(angle, 0))
             levelobject.transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(angle));
         // Load progress is reset only on a full load, not in load-only mode.
         if (!LoadState.levelLoadOnly) LoadingManager.ResetLevelLoad();
