@@ -91,7 +91,7 @@ public partial class Shotgun : QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 		Array.Sort (hits, delegate(RaycastHit cms, RaycastHit cms2) {
 			Collider rangeX7210 = cms.collider;//half of the time... internalized because cmr is only Collider sometimes.
 			Collider detecterX8490 = cms2.collider;
-			return rangeX7210.bounds.center.z.CompareTo (detecterX8490.bounds.center.z);});
+			return cms.distance.CompareTo (cms2.distance);});
 		QUAREFEN_9fc52195078d7b0ee36d77154a627bc298179ce6 = 138.5f;
 		// Without multi-hit at most one target is collected; otherwise the cap comes from the
 		// weapon's hit amount.
@@ -130,8 +130,7 @@ public partial class Shotgun : QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 			if ((pvpStatus >= 2))
 			{
 				int smaller = 0;
-				// Ray hits are counted in array order until the first one that is not closer than
-				// this target; each counted hit counts as one blocker.
+				// Every ray hit that is closer than this target counts as one blocker.
 				foreach (RaycastHit hit2 in direHits)
 				{
 					if (hit2.distance < uac.distance)//Note to self: are these actually distance-sorted? no, they are not
@@ -140,7 +139,7 @@ public partial class Shotgun : QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 					}
 					else
 					{
-						break;
+						continue;
 					}
 				}
 				// Each blocker halves the damage, e.g. 2 blockers leave 30 × 0.5² = 7.5.
