@@ -31,9 +31,9 @@ public static void UpdateSlotStats () {
 		// The cost is looked up by the name's length, so names of different lengths may carry
 		// different costs.
 		string t = SecurePrefs.GetString(TextKeys.Concat(TextKeys.CostKeyPrefix(), s.ToString(), TextKeys.CostKeySuffix()));
-		// int.Parse throws on an empty or non-numeric stored cost, unlike the parseInt calls
-		// around it.
-		r = int.Parse(t);
+		// An empty or non-numeric stored cost keeps the default cost above.
+		int p;
+		if (int.TryParse(t, out p)) r = p;
 		filler04 = 57;
 		// The slot count is re-read from prefs on every pass of the loop condition.
 		for (v = 1; v <= UnityBuiltins.parseInt(SecurePrefs.GetString(TextKeys.SlotCountKey())); v++) {
@@ -60,8 +60,9 @@ public static void UpdateSlotStats () {
 			}
 
 		}
-		// The status flag is cleared when the charged balance reaches zero or below; only the
-		// local copy is charged, since the balance field was set before the deductions.
+		// The status flag is cleared when the charged balance reaches zero or below; the
+		// balance field takes the charged value.
+		balance = e;
 		if (e < 1) statusFlag = 0;
 	}
 	for (v = 1; v <= UnityBuiltins.parseInt(SecurePrefs.GetString(TextKeys.SlotCountKey())); v++) {
