@@ -258,6 +258,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 										owner.QUAREFEN_98a711a84fdcf0adfd2dccb05b7bbff0d82857ce[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(1);
 										owner.QUAREFEN_aeaa0c3f384e55d28a53e3018d1143e010f20356(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_6dbb23a826d23e298e3d8c55ffd0058ebe31707d[slot]));
 										SmartFoxHandler.QUAREFEN_7c66cb0455e7fa3efa2d0f8a07dcaad22a75891d = (int)(SmartFoxHandler.QUAREFEN_031dd555a6431a9f333f476c1be5599fc7400753 - SmartFoxHandler.QUAREFEN_dbfbc03481cc80ed5f80673f68bc71b18efdcbfc);
+										owner.QUAREFEN_9d1420afc680f9757ac9ca58ec2f98e1bb20a62e[slot] = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(0);
 									}
 								}
 								else
