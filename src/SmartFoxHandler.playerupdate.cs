@@ -72,7 +72,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (slotIndex == -1)
         {
             int reservedIndex = Tools.IndexOf(reservedNames, data[Keys.PlayerName()]);
-            if (reservedIndex == -1 || !object.Equals(data[Keys.Team()], SavedData.GetValue(Keys.Combine(Keys.SlotPrefix(), slotIndex.ToString(), Keys.TeamSuffix())))) {
+            if (reservedIndex == -1 || !object.Equals(data[Keys.Team()], SavedData.GetValue(Keys.Combine(Keys.SlotPrefix(), reservedIndex.ToString(), Keys.TeamSuffix())))) {
                     slotIndex = -1;
                     if (reservedIndex > 0) slotIndex = reservedIndex; else if (slotIndex == -1) {
                         for (int i = 1; i <= 19; i++) if (slotNames[i] == string.Empty || slotNames[i] == null) if (!(UnityEngine.Object)PlayerSpawner.spawnedPlayers[i])
