@@ -76,19 +76,16 @@ enemyManager.SetLocal(enemyId,enemyKeys[i],enemyManager.ToLocalValue(intValue));
 									if(enemyManager.GetLocal(enemyId,Keys.StateKey())>-1){
 if(!enemyManager.GetObject(enemyId,Keys.ObjectKey()) || enemyManager.GetLocal(enemyId,Keys.StateKey())==0 || (enemyManager.GetObject(enemyId,Keys.ObjectKey()) && enemyManager.GetRemote(enemyId,Keys.OwnerKey())>UnityBuiltins.parseInt(connection.mainUserObj.GetId()))){
 									enemyManager.DestroyEnemy(enemyId);
-															 enemyManager.EndUpdate();
-															 break;
+															 continue;
 															} else if(enemyManager.GetRemote(enemyId,Keys.HealthKey())>0 && enemyManager.GetRemote(enemyId,Keys.HealthKey())<enemyManager.GetLocal(enemyId,Keys.HealthKey())){
 									enemyManager.SetSmoothedValue(enemyId,Keys.HealthKey(),Mathf.RoundToInt((UnityBuiltins.parseFloat(enemyManager.GetRemote(enemyId,Keys.HealthKey()))+UnityBuiltins.parseFloat(enemyManager.GetLocal(enemyId,Keys.HealthKey())))/2f));
 								}
 								enemyManager.RefreshEnemy(enemyId);
-															 enemyManager.EndUpdate();
-															 break;
+															 continue;
 															} else if(enemyManager.GetRemote(enemyId,Keys.StateKey())==0 && (enemyManager.GetLocalObject(enemyId,Keys.ObjectKey()) && enemyManager.GetRemote(enemyId,Keys.HealthKey())>0)){
 								enemyManager.SetRemote(enemyId,Keys.StateKey(),1);
 															 enemyManager.ReviveEnemy(enemyId);
-															 enemyManager.EndUpdate();
-															 break;
+															 continue;
 															}
 									bool spawned=false;
 									if(enemyManager.GetRemote(enemyId,Keys.DeadKey())!=1 && enemyManager.GetObject(enemyId,Keys.ObjectKey())==null && enemyManager.GetLocalObject(enemyId,Keys.ObjectKey())==null && enemyManager.GetRemote(enemyId,Keys.TargetKey())==-1 && enemyManager.GetLocal(enemyId,Keys.TargetKey())==-1 && enemyManager.GetRemote(enemyId,Keys.HealthKey())>0 && Utils.IndexOf(enemyManager.pendingSpawns,enemyId)==-1){
