@@ -59,6 +59,11 @@ public class SpeedDisplay : MonoBehaviour
     private void UpdateSpeeds()
     {
         trackedObjects = GameObject.FindGameObjectsWithTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f());
+        if (speeds.Length < trackedObjects.Length)
+        {
+            Array.Resize(ref speeds, trackedObjects.Length);
+            Array.Resize(ref lastPositions, trackedObjects.Length);
+        }
         for (int i = 0; i < ((Array) trackedObjects).Length; i++)
         {
             // Divides by the nominal interval, not the real elapsed time; 2 units moved over one
