@@ -168,7 +168,7 @@ public partial class TeslaMultiFireController : QUAREFEN_b5780532d1b39f46b3ab9d0
                         // through, and the first other object decides.
                         System.Array.Sort<RaycastHit>(hits, new Comparison<RaycastHit>(new HitOrder(a).Invoke));
                         filler11 = 107;
-                        bool blocked = false;
+                        bool blocked = true;
                         for (int j = 0; j < hits.Length; j++)
                         {
                             chainHit = hits[j];
@@ -185,6 +185,7 @@ public partial class TeslaMultiFireController : QUAREFEN_b5780532d1b39f46b3ab9d0
                                 filler4 = (int)on;
                                 break;
                             }
+                            blocked = false;
                             break;
                         }
                         if (blocked)
