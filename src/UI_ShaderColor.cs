@@ -76,6 +76,8 @@ public partial class UI_ShaderColor
 		// The hue is shifted down and the lightness reduced by 10% before conversion, so a grey
 		// input also comes back darker.
 		hVal -= 7.357f;
+		if (hVal < 0)
+			hVal += 360;
 		lVal *= 0.9f;
 		
 		var C = (1 - Mathf.Abs((2 * lVal) - 1)) * sVal;
@@ -89,7 +91,7 @@ public partial class UI_ShaderColor
 		float G = 0;
 		float B = 0;
 
-		// Any hue below 60, including a negative one after the shift, uses this first sector.
+		// Any hue below 60 uses this first sector.
 		if (hVal < 60)
 		{
 			R = C;
