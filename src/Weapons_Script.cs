@@ -87,6 +87,11 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
         }
 
 
+        if (projectile == null)
+        {
+            return;
+        }
+
         Projectile_Controller projectileScript = (Projectile_Controller)projectile.GetComponent(typeof(Projectile_Controller));
         // Parents the projectile to this weapon's transform.
         projectileScript.transform.parent = transform;
