@@ -245,7 +245,7 @@ public partial class animationSiren : MonoBehaviour {
 	        			if (lookNozzle && targetPlayer)
 	        			{
 	        				// Both distances are |dx| + |dz| on the ground plane, with no y.
-	        				rEngine = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+	        				rEngine = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 	        				
 	        				var dir = lookNozzle.transform.TransformDirection (Vector3.forward);
 	        				var hit = new RaycastHit();
@@ -327,7 +327,7 @@ public partial class animationSiren : MonoBehaviour {
 	        	
 	        	if (lookNozzle && targetPlayer)
 	        	{
-	        		raE = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+	        		raE = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 	        		
 	        		var direction = lookNozzle.transform.TransformDirection (Vector3.forward);
 	        		var hit = new RaycastHit();
@@ -420,7 +420,7 @@ public partial class animationSiren : MonoBehaviour {
 	        			
 	        			rotCount = 38.25f + azB;
 	        			
-	        			if (myPID == parser.encode(targetPlayer.name) && sCameraPerspective == cam && gameObject.activeSelf && morphSpeed >= 1)
+	        			if (targetPlayer && myPID == parser.encode(targetPlayer.name) && sCameraPerspective == cam && gameObject.activeSelf && morphSpeed >= 1)
 	        			{
 	        				Rag2.knockoutTime = 0;
 	        				
@@ -434,7 +434,7 @@ public partial class animationSiren : MonoBehaviour {
 	        			
 	        			ceBT = (int)presetZ;
 	        			
-	        			if (myPID == parser.encode(targetPlayer.name) && sCameraPerspective == cam && gameObject.activeSelf && morphSpeed >= 1)
+	        			if (targetPlayer && myPID == parser.encode(targetPlayer.name) && sCameraPerspective == cam && gameObject.activeSelf && morphSpeed >= 1)
 	        			{
 	        				Rag2.knockoutTime = 0;
 	        				
@@ -449,7 +449,7 @@ public partial class animationSiren : MonoBehaviour {
 	        			
 	        			ArrayA = (int)presetB;
 	        			
-	        			if (myPID == parser.encode(targetPlayer.name) && sCameraPerspective == cam && gameObject.activeSelf && morphSpeed >= 1)
+	        			if (targetPlayer && myPID == parser.encode(targetPlayer.name) && sCameraPerspective == cam && gameObject.activeSelf && morphSpeed >= 1)
 	        			{
 	        				Rag2.knockoutTime = 0;
 	        				
