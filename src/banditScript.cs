@@ -375,7 +375,7 @@ public class banditScript : MonoBehaviour {
 				GUI.color = Color.red;
 				// Health bar width is the HP fraction * 100 / 1.6. At full health that is 62.5 px,
 				// which fits inside the 65 px black background.
-				GUI.DrawTexture ( new Rect ( screenPosition.x - 39, Screen.height - screenPosition.y + 34, ( banditHP / banditStartingHP * 100 ) / 1.6f, 2f ), GameManager.instance.uiBarTexture );
+				GUI.DrawTexture ( new Rect ( screenPosition.x - 39, Screen.height - screenPosition.y + 34, ( SecureValues.Decode( banditHP ) / SecureValues.Decode( banditStartingHP ) * 100 ) / 1.6f, 2f ), GameManager.instance.uiBarTexture );
 				GUI.color = Color.black;
 				GUI.DrawTexture ( new Rect ( screenPosition.x + 27, Screen.height - screenPosition.y + 32, ( ( float ) 13 ), 6f ), GameManager.instance.uiBarTexture );
 				GUI.color = Color.red;
