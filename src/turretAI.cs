@@ -276,7 +276,7 @@ public partial class turretAI : MonoBehaviour {
 								// For example, 0.02 × 5 × 0.5 turns 5% of the remaining angle per
 								// frame.
 								Quaternion lookRotation = Quaternion.LookRotation((targetPlayer.transform.position-transform.position));
-								(transform.rotation) = Quaternion.Slerp(transform.rotation, lookRotation, Time.deltaTime*((attackFollowSpeed*movementComp.cryoSpeedMulti)));
+								(transform.rotation) = Quaternion.Slerp(transform.rotation, lookRotation, Time.deltaTime*((attackFollowSpeed*(movementComp ? movementComp.cryoSpeedMulti : 1f))));
 							}
 						}
 					}
