@@ -79,7 +79,8 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 		// choice with a one-in-three chance, so the last success wins. The per-round chance of
 		// changing anim is about 1 - (2/3)^3 ≈ 0.70 with all three swings available. Because of
 		// that, anim is almost never left empty when at least one clip exists. A swing is skipped
-		// while the matching arm damage is nonzero.
+		// while the matching arm damage is nonzero. If no roll succeeds, the first clip present
+		// is used.
 		if (!wDbg)if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName] != (TrackedReference)null || (TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName] != (TrackedReference)null || (TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName] != (TrackedReference)null)
 			{
 				int i = 1;
@@ -90,6 +91,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 					if ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName] != (TrackedReference)null && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
 					i++;
 				}
+				if (anim == string.Empty)anim = (TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName] != (TrackedReference)null ? QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName : ((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName] != (TrackedReference)null ? QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName : QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName);
 			}
 		// In combo mode the animation cycles deterministically: step 1, then 2, then 3, and any
 		// later step falls back to the first clip. The counter wraps to 0 once it reaches the
@@ -321,7 +323,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						multiHit = true;
 						yield return new WaitForSeconds(attackDuration * 0.3f);
 						QUAREFEN_ff23c22e112273667d0476413bb9a1798bd87844 = (int)(28f + QUAREFEN_abd59542375fd9594e43457d58ec76e3a7cbf362);
-						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+						if ((Object)targetPlayer && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 						{
 							player.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_08034474a9ac97435cdeb9af6809ea78c9d18b0e = QUAREFEN_b6903ebcb4905675e0c841be7277d9c801dc6fbf - QUAREFEN_2f5a143ed621c2660b19251bad02361e110622cd;
@@ -330,7 +332,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						}
 						yield return new WaitForSeconds(attackDuration * 0.03f);
 						QUAREFEN_9ff5fbc1d5c79c5f77b0ed0d31b847aae7f89524 = QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46 + QUAREFEN_2e0aa79b0981497ce218420d1f399837e5d71a46;
-						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+						if ((Object)targetPlayer && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 						{
 							player.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_7d222604a668c118cefe2d2800f685970bc16315 = QUAREFEN_24f22d0c11e4e2d8807f24f04fac83549751c265 + QUAREFEN_1182285f9eafa684c238e2784d5e0b771318cc7c;
@@ -339,7 +341,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						}
 						yield return new WaitForSeconds(attackDuration * 0.24f);
 						QUAREFEN_946a819feb95cd941a3c2137b4e5270fb2b1fb9a = 111.5f;
-						if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
+						if ((Object)targetPlayer && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(((Object)targetPlayer).name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == expectedFlag && gameObject.activeSelf && !(fadeAlpha < 1.0f))
 						{
 							player.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 							QUAREFEN_24f22d0c11e4e2d8807f24f04fac83549751c265 = (int)thirdStrikeValue;
