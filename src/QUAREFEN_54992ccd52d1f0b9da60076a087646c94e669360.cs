@@ -96,8 +96,8 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
         string anim = string.Empty;
         // Makes up to 100 passes, and each pass may overwrite the pick with a one-in-three chance
         // per clip. The last success wins, so the pick is spread across the clips that are
-        // present. An arm clip counts only while that arm's damage value is 0. If no clip exists
-        // or no roll succeeds, anim stays empty.
+        // present. An arm clip counts only while that arm's damage value is 0. If no clip exists,
+        // anim stays empty; if no roll succeeds, the first clip present is used.
         if (!wDbg)
             if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName]) || (bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName]) || (bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName]))
             {
@@ -110,6 +110,8 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                     if ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName]) && QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.rightArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1, 3) == 1)
                         anim = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
                 }
+                if (anim == string.Empty)
+                    anim = (bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName]) ? QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName : ((bool)((TrackedReference)animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName]) ? QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName : QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName);
             }
 
         // A non-zero attribute value switches to a fixed sequence that ignores the random pick.
@@ -386,7 +388,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                         didMultiHit = true;
                         yield return (object)new WaitForSeconds(waitTime * 0.3f);
                         QUAREFEN_ffa787763572ce01be041122a4673e88cab8280e = 21.25f;
-                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
+                        if ((bool)((Object)targetPlayer) && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
                         {
                             hitPlayer.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             QUAREFEN_fc6a97800294562823a1b1fdceb299bb1d74f927 = QUAREFEN_daf2dd2fe17d9683a63c60a9784af733ab1b4900 + QUAREFEN_00b767a9eb7a824bda4a6aeb576ee6ded21353ed;
@@ -396,7 +398,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 
                         yield return (object)new WaitForSeconds(waitTime * 0.03f);
                         QUAREFEN_958fb61adcaea416e53e58ac2c3d2577ccf692bb = (int)cxc;
-                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
+                        if ((bool)((Object)targetPlayer) && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
                         {
                             hitPlayer.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             QUAREFEN_fc6a97800294562823a1b1fdceb299bb1d74f927 = 50;
@@ -406,7 +408,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 
                         yield return (object)new WaitForSeconds(waitTime * 0.24f);
                         QUAREFEN_e56c094b3a2d04efd9b10edbc0ef58b27679d006 = 29f;
-                        if (QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
+                        if ((bool)((Object)targetPlayer) && QUAREFEN_5c829ba1d8441db46882c5c1c6444a761b42a72a == QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.EncodeStored(targetPlayer.name) && QUAREFEN_e621aa280500d74cc32ec3c2bb3cf919d627e50b == col && this.gameObject.activeSelf && !(alpha < 1f))
                         {
                             hitPlayer.QUAREFEN_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             QUAREFEN_55a23314f2f7b70f8d2614f9cad63dc31c5914f3 = (int)cxd;
