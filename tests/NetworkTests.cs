@@ -431,6 +431,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ARunningEventWithoutRewardExtrasGetsNoneOfAnEarlierEventsExtras()
+        {
+            Game(3);
+            StoreReply(StringTable.ServerTimeKey(), "1000", StringTable.EventRevisionKey(), "1",
+                EventKey(0, StringTable.StartSuffix()), "500", EventKey(0, StringTable.IdSuffix()), "7", EventKey(0, StringTable.EndSuffix()), "5000",
+                EventKey(0, StringTable.ServersSuffix()), StringTable.AllServers(), EventKey(0, StringTable.RewardAnyServerSuffix()), "1",
+                EventKey(0, StringTable.RewardIdSuffix()), "a", EventKey(0, StringTable.RewardAmountSuffix()), "1", EventKey(0, StringTable.RewardExtraSuffix()), "x",
+                EventKey(1, StringTable.StartSuffix()), "500", EventKey(1, StringTable.IdSuffix()), "8", EventKey(1, StringTable.EndSuffix()), "5000",
+                EventKey(1, StringTable.ServersSuffix()), StringTable.AllServers(), EventKey(1, StringTable.RewardAnyServerSuffix()), "1",
+                EventKey(1, StringTable.RewardIdSuffix()), "b", EventKey(1, StringTable.RewardAmountSuffix()), "2", EventKey(1, StringTable.RewardExtraSuffix()), StringTable.NoneValue());
+            typeof(EventManager).GetMethod("LoadEvents", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            Assert.Equal("b", EventManager.rewardIds[0]);   // the last running event's rewards are shown
+            Assert.Null(EventManager.rewardExtras[0]);
+        }
+
+        [Fact]
         public void KillAndEventTallyReportsWhatWasNotYetReported()
         {
             Game(3);
