@@ -30,19 +30,19 @@ public partial class QUAREFEN_4839cf493f9e2c849a6c93081c0452461ee4159f : MonoBeh
 		// applies. A lower value of this field gives a bigger multiplier, doubling at each step:
 		// under 20 gives x1.5, under 12 x2, under 6 x4, under 3 x8, under 2 x16, under 1 x32. A
 		// value of 20 or more leaves the hit unscaled.
-		if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 20) && attackerId>0) {
+		if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 20) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 12 && attackerId>0) {
 		    amount *= 1.5f;
 		    QUAREFEN_3374f3e4175b25bcf61b29120ecc8bb848abac7d = 5;
-		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 12) && attackerId>0) {
+		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 12) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 6 && attackerId>0) {
 		    amount *= 2;
 		    QUAREFEN_969dd9674d3632a8ea0359e08bfd4758740f4a84 = -40f;
-		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 6) && attackerId>0) {
+		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 6) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 3 && attackerId>0) {
 		    amount *= 4;
 		    QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da = (int)(QUAREFEN_ed3ddb581a91a8c249fae1e1a27be96ca5dd0cf3+QUAREFEN_02b5cb933fec73e32f5f9670c028aabd8d9ec3e9);
-		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 3) && attackerId>0) {
+		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 3) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 2 && attackerId>0) {
 		    amount *= 8;
 		    QUAREFEN_3e7aa3964c4804d2792cefa84d1bc3e60767a2f5 = 88 + QUAREFEN_ce7eb714db39afa7057b4844c35b419c1abec3da;
-		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 2) && attackerId>0) {
+		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 2) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 1 && attackerId>0) {
 		    amount *= 16;
 		    QUAREFEN_422fdc0c60982562d0c7097c4262727d26bc70e7 = (int)(46 + QUAREFEN_d64f81d0f74da24b1594efedbe89e07c6f752a21);
 		} else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 1) && attackerId>0) {
