@@ -50,27 +50,27 @@ public partial class QUAREFEN_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBeh
 		// of 20 or more gives no boost, 12 to 19 gives 1.5x, 6 to 11 gives 2x and so on up to 32x
 		// below 1. For example, a value of 4 falls through to the "< 6" branch, so 10 damage
 		// becomes 40. The boost applies only when attackerId is positive.
-		if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 20) && attackerId > 0)
+		if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 20) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 12 && attackerId > 0)
 		{
 			damage *= 1.5f;
 			QUAREFEN_0006c5a0ba946801aad90f8c571318ce6ff8274b = (int)(QUAREFEN_1101c0b01cf69a1e365f679f210c9d87415e705f - QUAREFEN_63242e858c13903026491db58bd424ff2545c87d);
 		}
-		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 12) && attackerId > 0)
+		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 12) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 6 && attackerId > 0)
 		{
 			damage *= 2f;
 			QUAREFEN_30e2ebf15eb786624a8ce79c8b9008b7c57de029 = (int)(QUAREFEN_3d8f9369ae93cece796a260ba8662e4cdf4ac174 - QUAREFEN_813c25a13a37f76dbd940891dfe2d1c14a65718f);
 		}
-		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 6) && attackerId > 0)
+		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 6) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 3 && attackerId > 0)
 		{
 			damage *= 4f;
 			QUAREFEN_52fb998a995cfc24a19734101e2e1a9c514a65e4 = 46.25f;
 		}
-		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 3) && attackerId > 0)
+		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 3) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 2 && attackerId > 0)
 		{
 			damage *= 8f;
 			QUAREFEN_061fbdc6bb8926fe10583a24173fa1f25bfe9b14 = (int)aim;
 		}
-		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 2) && attackerId > 0)
+		else if (!(QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 2) && QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps >= 1 && attackerId > 0)
 		{
 			damage *= 16f;
 			QUAREFEN_0562c3672a2de3cd52e1c25136b94ea4d219e93f = 141.25f;
