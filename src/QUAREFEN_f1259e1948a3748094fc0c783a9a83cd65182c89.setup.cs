@@ -22,9 +22,9 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
             self.QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6();
             QUAREFEN_8b4aded5d3fcf86af1fc8905f23dfad38fdb932b = -70.25f;
         }
-        // Sizing runs here, before the chainsaw flag and weapon selection below are assigned from
-        // this call's arguments. That means ApplyScale sees the values left by the previous Setup,
-        // or the defaults on first use.
+        // Sizing runs here, before the other arguments below are assigned; only the chainsaw flag
+        // that ApplyScale reads is assigned first, from this call's argument.
+        chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
         self.ApplyScale();
         QUAREFEN_f1cac01bc94673f885141ce03978c0e1383004e7 = 48.5f + QUAREFEN_d260278c5a7dba29d07b65a044a80561c832919b;
         memberID = RuntimeServices.UnboxInt32(member);
