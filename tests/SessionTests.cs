@@ -332,6 +332,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AHitAtALowFrameRateTakesTheMultiplierOfItsBand()
+        {
+            Game();
+            FreshPlayer(100, 0, 0);
+            float fps = QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps;
+            try
+            {
+                // From 3 to under 6 frames a second a hit counts four times (1.5 times only from 12 to under 20).
+                QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps = 4;
+                S.QUAREFEN_2faf251e12d9ecf4583643c3b19eafab390a9a16(10, false, 5, 0, "");
+                Assert.Equal("60", Read(Hp));
+            }
+            finally { QUAREFEN_15ff7901dcceb469ce827ba0d526ff38e0e12cbd.averageFps = fps; }
+        }
+
+        [Fact]
         public void TheScenesEnemyTakesANewPlayersHealthFromTheStart()
         {
             var output = Game(250);   // the player stands at the start; the enemy comes and strikes
