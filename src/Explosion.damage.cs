@@ -58,8 +58,8 @@ public partial class Explosion : MonoBehaviour
                         // Pushed away from the centre along the larger of the x and z offsets.
                         var dx = target.transform.position.x - self.transform.position.x;
                         var dz = target.transform.position.z - self.transform.position.z;
-                        if (!(Mathf.Abs(dx) <= Mathf.Abs(dz))) { dx = 1f; dz /= Mathf.Abs(dx); }
-                        else { dz = 1f; dx /= Mathf.Abs(dz); }
+                        if (!(Mathf.Abs(dx) <= Mathf.Abs(dz))) { dz /= Mathf.Abs(dx); dx = Mathf.Sign(dx); }
+                        else { if (dz != 0f) dx /= Mathf.Abs(dz); dz = Mathf.Sign(dz); }
                         direction = new Vector3(dx, 0f, dz);
                         force = self.explosionDamage / 4f;
                     }
