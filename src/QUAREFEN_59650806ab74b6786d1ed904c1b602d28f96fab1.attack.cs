@@ -192,10 +192,8 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 					float targetDistance = 9999f;
 					if ((Object)lookNozzle != (Object)null && (Object)targetPlayer)
 					{
-						// The distance is Manhattan distance on the ground plane. The z term uses
-						// this object's position, not the target's, so it measures the monster's
-						// offset from the nozzle rather than the player's.
-						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+						// The distance is Manhattan distance on the ground plane.
+						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 						Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 						RaycastHit hit = default(RaycastHit);
 						// The raycast skips layers 10, 11, 12, 14, 16, 17, 19 and 20 by inverting
@@ -257,7 +255,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 				float targetDistance = 9999f;
 				if ((Object)lookNozzle != (Object)null && (Object)targetPlayer)
 				{
-					targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+					targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 					Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 					RaycastHit hit;
 					hit = default(RaycastHit);
