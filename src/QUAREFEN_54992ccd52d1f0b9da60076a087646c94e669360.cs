@@ -232,10 +232,8 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                     float targetDistance = 9999f;
                     if ((bool)((Object)lookNozzle) && (bool)((Object)targetPlayer))
                     {
-                        // This is a Manhattan distance on the x/z plane. Its z term uses this
-                        // object's z rather than the target's, so it measures the target's x
-                        // offset plus the gap between this object and the nozzle along z.
-                        targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(this.transform.position.z - lookNozzle.transform.position.z);
+                        // This is a Manhattan distance on the x/z plane.
+                        targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3((float)0, (float)0, (float)1));
                         RaycastHit hit;
                         hit = default(RaycastHit);
@@ -310,7 +308,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                 float playerDistance = 9999f;
                 if ((bool)((Object)lookNozzle) && (bool)((Object)targetPlayer))
                 {
-                    playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(this.transform.position.z - lookNozzle.transform.position.z);
+                    playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                     Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3((float)0, (float)0, (float)1));
                     RaycastHit hit;
                     hit = default(RaycastHit);
