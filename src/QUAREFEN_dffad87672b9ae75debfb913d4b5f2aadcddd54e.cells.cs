@@ -275,9 +275,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
         // into one object.
         temp = new UnityEngine.GameObject();
         QUAREFEN_02daf361cd3eb77eb1030f4340c7d83542be5adc = 76f;
-        if ((UnityEngine.Object)(UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2418ed79485821d86ba95d20694d1ae1193bd604f()))) {
-            // The object whose existence is tested here is not the one being reparented, since the
-            // two lookups use different names.
+        if ((UnityEngine.Object)(UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()))) {
             UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()).transform.parent = temp.transform;
         }
         if ((UnityEngine.Object)(UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f94076bd3c9b03986c187194232f810a09542989f()))) {
