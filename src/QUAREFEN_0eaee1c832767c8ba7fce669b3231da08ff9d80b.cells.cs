@@ -367,9 +367,7 @@ public partial class QUAREFEN_0eaee1c832767c8ba7fce669b3231da08ff9d80b : MonoBeh
         // Pieces that are not found are just left out.
         temp = new GameObject();
         QUAREFEN_088343c144131fcdfe810cc530033dda7205f0e5 = (int)(33f + QUAREFEN_1f6f356593bdd3297750614f801dbb1b7f8e22ba);
-        // The existence check and the reparenting look up two different names, so the reparent can
-        // fail even when this check passes.
-        if ((bool)GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2418ed79485821d86ba95d20694d1ae1193bd604f()))
+        if ((bool)GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()))
             GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()).transform.parent = temp.transform;
         if ((bool)GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f94076bd3c9b03986c187194232f810a09542989f()))
             GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f94076bd3c9b03986c187194232f810a09542989f()).transform.parent = temp.transform;
