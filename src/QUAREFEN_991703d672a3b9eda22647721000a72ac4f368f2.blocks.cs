@@ -363,9 +363,7 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : UnityEn
                 // below can merge all child meshes into one object.
                 brn = new GameObject();
                 QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_82c604cc4ce3746af0c2f91a888699d69c9b4fcf = 48.25F;
-                // The existence test and the reparenting use two different name calls; the
-                // reparent fails with a null reference if only the first object exists.
-                if ((((bool)GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_2418ed79485821d86ba95d20694d1ae1193bd604f()))))
+                if ((((bool)GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()))))
                     GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_363d0218e9f7dea191e9be0c42c715a95a1c6fbef()).transform.parent = brn.transform;
                 if ((((bool)GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f94076bd3c9b03986c187194232f810a09542989f()))))
                     GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_f94076bd3c9b03986c187194232f810a09542989f()).transform.parent = brn.transform;
