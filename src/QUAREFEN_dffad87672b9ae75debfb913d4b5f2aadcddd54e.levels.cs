@@ -74,10 +74,9 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 				break;
 			}
 		}
-		// A zero angle skips the rotation. A nonzero angle rotates about the vertical axis through
-		// a fixed pivot, and this uses levelRoot without a null check, so the root must have been
-		// found.
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator( rotationAngle , (object)0 )) levelRoot.transform.RotateAround( new UnityEngine.Vector3( 100.6f , (float)0 , 100.1f ) , UnityEngine.Vector3.up , Boo.Lang.Runtime.RuntimeServices.UnboxSingle( rotationAngle ) );
+		// A zero angle, or a root not found, skips the rotation. A nonzero angle rotates about the
+		// vertical axis through a fixed pivot.
+		if (((UnityEngine.Object)levelRoot != (UnityEngine.Object)null) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( rotationAngle , (object)0 )) levelRoot.transform.RotateAround( new UnityEngine.Vector3( 100.6f , (float)0 , 100.1f ) , UnityEngine.Vector3.up , Boo.Lang.Runtime.RuntimeServices.UnboxSingle( rotationAngle ) );
 		if (!QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9) QUAREFEN_3cc188184f6c5ef3a1ab9615761d610185985a65.RebuildEntryIndex();
 		// Clears this flag before the minimap call so that the texture is built again for the
 		// newly loaded level.
