@@ -303,6 +303,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ACountdownStartedAfterACancelledOneRunsToItsEnd()
+        {
+            // The player's id cancels the running forfeit countdown; one started after it counts down and forfeits.
+            Game(20, "10 key LeftShift down", "10 button ForfeitButton down", "12 button ForfeitButton up", "12 key LeftShift up");
+            Player0.GetComponent<Control>().QUAREFEN_89080a5ee09307d3c7f73b059e4c9bd95679e93c(GameStrings.PlayerId());
+            Engine.Run(100);
+            Assert.Contains("ForfeitCancelledMessage", Engine.Log);
+            Input.LoadScript(new[] { "130 key LeftShift down", "130 button ForfeitButton down", "132 button ForfeitButton up", "132 key LeftShift up" });
+            Engine.Run(300);
+            Assert.True(Session.forfeited[0]);
+        }
+
+        [Fact]
         public void ResetCountsDownThenClearsStunAndDeathButIsLockedInHardcoreFromLevelThree()
         {
             ModeFlags.hardcoreMode = false; ModeFlags.resetDisabled = false;
