@@ -17,10 +17,10 @@ Area.MinX=20f;Area.MinZ=20f;Area.MaxX=180f;Area.MaxZ=180f;AreaStartPoint[] start
 	public virtual float CalculateDamage( object dmg  ){DamageReceiver receiver=this;return receiver.ScaleDamage(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(dmg) );}
 
 	/// <summary>
-	/// Damage scales with area relative to 25600. Example: bounds 0..100 by 0..100 give 10000*1.5 =
-	/// 15000, ratio 0.586, so 10 becomes 6. Results below one become zero.
+	/// Damage scales with area relative to 38400 (160 by 160 times 1.5). Example: bounds 0..100 by
+	/// 0..100 give 10000*1.5 = 15000, ratio 0.391, so 10 becomes 4. Results below one become zero.
 	/// </summary>
-	private float ScaleDamage( float dmg  ){int defaultArea=25600;int area=defaultArea;if(Area.IsActive)area=((int)((Area.MaxX-Area.MinX)*(Area.MaxZ-Area.MinZ)*1.5f));float ratio=(float)area/defaultArea;dmg=UnityEngine.Mathf.Round(dmg*ratio);if(!(dmg>=1))dmg=0;return dmg;}
+	private float ScaleDamage( float dmg  ){int defaultArea=38400;int area=defaultArea;if(Area.IsActive)area=((int)((Area.MaxX-Area.MinX)*(Area.MaxZ-Area.MinZ)*1.5f));float ratio=(float)area/defaultArea;dmg=UnityEngine.Mathf.Round(dmg*ratio);if(!(dmg>=1))dmg=0;return dmg;}
 
 	/// <summary>
 	/// Each hit kind starts the matching ProcessHit as a coroutine.
