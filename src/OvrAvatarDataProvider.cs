@@ -65,13 +65,13 @@ public partial class OvrAvatarDataProvider : MonoBehaviour
 	
 	private float CalculateOscillationWithWidthChange(float y)
 	{
-		int cTable1 = 25600;
+		int cTable1 = 38400;
 		
 		int combinedSize = cTable1;
 		if (TableBounds.dimensionsSet) combinedSize = (int)((TableBounds.maxX - TableBounds.minX) * (TableBounds.maxZ - TableBounds.minZ) * 1.5f);
 		
-		// Scale is the table's area times 1.5 relative to 25600; until dimensions are set it stays
-		// 1. Example: bounds 20..180 on both axes give 160*160*1.5 = 38400, so scale is 1.5.
+		// Scale is the table's area times 1.5 relative to 38400; until dimensions are set it stays
+		// 1. Example: bounds 20..180 on both axes give 160*160*1.5 = 38400, so scale is 1.
 		float scale = UnityBuiltins.parseFloat(combinedSize) / UnityBuiltins.parseFloat(cTable1);
 		
 		y = Mathf.Round(UnityBuiltins.parseFloat(y) * scale);
