@@ -212,6 +212,20 @@ namespace Tests
         }
     
         [Fact]
+        public void BlastPushesAnEnemyBehindItsCentreAwayFromTheCentre()
+        {
+            var weapon = Gun(5);
+            var centre = weapon.transform.position + new Vector3(0, 0, 10);
+            var enemy = Enemy(centre + new Vector3(0.5f, 0, -1f), rigid: true);
+            var blast = Combat.StartWeaponBlast(centre, 3f, 10f, null, 1f, 0, 0, 0, 0f, false, 1, weapon, false,
+                null, null, null, null, false, Vector3.zero, 1f);
+            // Only the blast's own push moves the body, not the effect's.
+            blast.GetComponent<Detonator>().power = 0f;
+            Engine.Run(6);
+            Assert.True(enemy.GetComponent<Rigidbody>().velocity.z < 0f);
+        }
+    
+        [Fact]
         public void ProjectileFliesAlongItsAimUntilAWallAheadStopsIt()
         {
             var weapon = Gun(5);
@@ -553,6 +567,26 @@ namespace Tests
             Engine.Run(2);
             Assert.Equal(130f, front.GetComponent<EnemyBody>().currentHealth);
             Assert.Equal(140f, behind.GetComponent<EnemyBody>().currentHealth);
+        }
+
+        [Fact]
+        public void BeamAmmoStrikesAnEnemyWithTwoHitBoxesInLineOnce()
+        {
+            var weapon = Gun(5);
+            weapon.wUniqueAttributes["AmmoType"] = "Beam";
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 4));
+            Object.DestroyImmediate(enemy.GetComponent<CapsuleCollider>());
+            foreach (var z in new[] { 0f, 1f })
+            {
+                var box = new GameObject("hitbox") { tag = enemy.tag };
+                box.transform.SetParent(enemy.transform, false);
+                box.transform.localPosition = new Vector3(0, 0, z);
+                box.AddComponent<BoxCollider>().center = Vector3.up;
+            }
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(Weapon).GetMethods(flags).Single(m => m.Name == "Fire" && m.GetParameters().Length == 8).Invoke(weapon, new object[] { Vector3.forward, 20f, Vector3.zero, 0, 0, 30f, null, null });
+            Engine.Run(2);
+            Assert.Equal(130f, enemy.GetComponent<EnemyBody>().currentHealth);
         }
 
         [Fact]
