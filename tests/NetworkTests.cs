@@ -523,5 +523,21 @@ namespace Tests
             Assert.DoesNotContain(5, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds);
             Assert.Empty(pending.Cast<object>());
         }
+
+        [Fact]
+        public void AnEnemyRowAfterOneThatEndsIsStillRead()
+        {
+            var peer = ConnectedWithPeer();
+            var manager = typeof(SmartFoxHandler).GetNestedType("enemyManager", System.Reflection.BindingFlags.NonPublic);
+            var pending = (UnityScript.Lang.Array)manager.GetField("pendingSpawns").GetValue(null);
+            pending.Clear();
+            // Enemy 7 has ended (state 0); enemy 6, the next row, is new and is spawned.
+            var message = PlayerMessage(PeerFields, true, 1);
+            message["e"] = "7$t$x$1$0$0$1000$1000$-1$6$t$x$1$-1$100$1000$1000$-1";
+            peer.SendObject(message);
+            Engine.Run(2);
+            Assert.Equal(new object[] { 6 }, pending.Cast<object>().ToArray());
+            Assert.Contains(6, QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.liveOwnerIds);
+        }
     }
 }

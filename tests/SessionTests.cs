@@ -528,6 +528,23 @@ namespace Tests
         }
 
         [Fact]
+        public void SlotStatsChargeTheBalanceAtTheDefaultCostWhenNoneIsSaved()
+        {
+            Game();
+            string name = "me" + TextKeys.Separator();
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.PlayerNameKey(), name);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.BalanceKey(), 2000);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.SlotCountKey(), 1);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.SlotPrefix() + 1 + TextKeys.SlotNameSuffix(), name);
+            Stored.QUAREFEN_0507f08dbf5b473c8230331e7530a4fc0f907db1(TextKeys.SlotPrefix() + 1 + TextKeys.SlotValueSuffix(), 1000);
+            // No cost is saved for the name's length: the default 1600 is charged, 600 short of it.
+            SlotStats.UpdateSlotStats();
+            Assert.Equal(1400, SlotStats.balance);
+            Assert.Equal(1, SlotStats.statusFlag);
+            Assert.Equal(0, SlotStats.emptySlotCount);
+        }
+
+        [Fact]
         public void StandingInAnOutpostCapturesItOnceAndEndsTheRush()
         {
             Game();
