@@ -357,6 +357,20 @@ namespace Tests
         }
 
         [Fact]
+        public void BanditHealthBarShowsTheShareOfHealthLeft()
+        {
+            Game();
+            Array.Clear(BanditRegistry.banditIds); Array.Clear(BanditRegistry.banditHealth);
+            var bandit = Bandit(8, new Vector3(105, 0, 100));
+            Engine.Run(1);
+            bandit.Initialize(1000f, 200f, 2.8f, 2.6f, 2.3f, 0.2f, 2f);
+            bandit.TakeDamage(100f);
+            Engine.Run(1);
+            // 900 of 1000 HP left: the red bar is 0.9 * 100 / 1.6 = 56.25 px wide.
+            Assert.Contains(UnityEngine.GUI.LastScreen, e => e.Kind == "Texture" && Mathf.Abs(e.Rect.width - 56.25f) < 0.01f);
+        }
+
+        [Fact]
         public void CharacterAIThinksEachStepUntilDisabledWithTheGamesPasswordOnly()
         {
             Game();
