@@ -495,6 +495,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AStepWestFromTheOriginCellResetsToTheOriginCellAndLaterStepsStillMove()
+        {
+            Game();
+            OnTheMapAt(1000, 1000);
+            scriptCoverFlow.MoveTo(-1, 0, 182f, 100f, 270f);   // the progress reset
+            Assert.Equal("1000", Stored.ReadStoredText(SaveKeys.MapX()));
+            Assert.Equal("1000", Stored.ReadStoredText(SaveKeys.MapY()));
+            MapTransfer.transferReady = 1;                      // armed again, as the next spawn does
+            scriptCoverFlow.MoveTo(1, 0, 20f, 100f, 90f);
+            Assert.Equal("1001", Stored.ReadStoredText(SaveKeys.MapX()));
+        }
+
+        [Fact]
         public void WalkingOffTheMapEdgeTravelsToTheNextCellOnceTheLevelHasRunFiveSeconds()
         {
             Game(100);   // two seconds in: too early
