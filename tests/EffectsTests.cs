@@ -427,6 +427,17 @@ namespace Tests
         }
 
         [Fact]
+        public void MusicTriesAgainAfterItsBundlesFailed()
+        {
+            Game(20);   // the start's track: its bundles cannot be had from this machine
+            Assert.Contains(Engine.Log, l => l.StartsWith("WWW: ") && l.Contains("#H"));   // its last layer was tried
+            int before = Engine.Log.Count;
+            Cache.instance.cached_musicAI.StartMusic();   // the next pass starts the music again
+            Engine.Run(5);
+            Assert.Contains(Engine.Log.Skip(before), l => l.StartsWith("WWW: ") && l.Contains("#L"));
+        }
+
+        [Fact]
         public void MusicPlayerSwitchesToEventMusicAndKeepsItsClipWhenABundleFails()
         {
             Game();
