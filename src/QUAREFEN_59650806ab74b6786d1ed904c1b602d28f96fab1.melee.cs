@@ -50,8 +50,8 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 						attack = "";
 						// The loop makes 100 draws and keeps whichever draw set attack last. Each
 						// candidate wins a draw with Rand(1,3) == 1. An arm attack is a candidate
-						// only while that arm's damage is 0. If no draw succeeds, attack stays
-						// empty.
+						// only while that arm's damage is 0. If no draw succeeds, the first clip
+						// present is used.
 						if (!@this.wDbg) if ((bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName] || (bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName] || (bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName]) {
 							int i2 = 1;
 							while (i2 <= 100) {
@@ -60,6 +60,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
 								if ((bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName] && @this.childAnimator.rightArmDamage == 0 && QUAREFEN_e1dd7b550f2f5c6986778c81636d5e0691d6f429.Rand(1,3) == 1) attack = QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName;
 								i2++;
 							}
+							if (attack == "") attack = (bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName] ? QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.doubleAttackAnimName : ((bool)(UnityEngine.TrackedReference)@this.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName] ? QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.leftAttackAnimName : QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.rightAttackAnimName);
 						}
 						// A combo overrides the random pick. The index goes 1, 2, 3, ... and maps
 						// to a fixed animation. It wraps to 0 once it reaches attackComboState, so
