@@ -102,7 +102,7 @@ public partial class animationSiren : MonoBehaviour {
 	        	// Each of the 100 passes can overwrite anim, so the last clip that wins a roll is
 	        	// kept. Rand(1, 3) == 1 is taken as one chance in two or three, depending on
 	        	// whether Rand's upper bound is inclusive. Arm clips are allowed only while that
-	        	// arm's damage is 0. If no roll ever succeeds, anim stays empty.
+	        	// arm's damage is 0. If no roll ever succeeds, the first clip present is used.
 	        	for (var num4 = 1; num4 <= 100; num4 ++)
 	        	{
 	        		if (animationMesh[animNames.attackLRAnim])
@@ -115,6 +115,8 @@ public partial class animationSiren : MonoBehaviour {
 	        			if (rayEng.Rand(1, 3) == 1)
 	        			anim = animNames.attackRNAnim;
 	        	}
+	        	if (anim == string.Empty)
+	        		anim = animationMesh[animNames.attackLRAnim] ? animNames.attackLRAnim : (animationMesh[animNames.attackLNAnim] ? animNames.attackLNAnim : animNames.attackRNAnim);
 	        }
 	        
 	        // Unique attacks cycle a fixed order instead of the random pick: index 1 left, 2
