@@ -54,6 +54,7 @@ public partial class TeslaMultiFireController : QUAREFEN_b5780532d1b39f46b3ab9d0
             Vector3 missPoint = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", gNozz.transform.position.x, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "x"), range))), 1.5f, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", gNozz.transform.position.z, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "z"), range))));
             missEffect = EffectPoolManager.instance.Spawn(EffectPoolManager.instance.lightningHitPool, EffectPoolManager.instance.lightningHitPrefab, EffectPoolManager.instance.lightningHitParent);
             missEffect.transform.position = missPoint;
+            if (owner == null) yield break;
             filler2 = 32 - filler3;
             tracerObject = EffectPoolManager.instance.Spawn(EffectPoolManager.instance.lightningTracerPool, EffectPoolManager.instance.lightningTracerPrefab, EffectPoolManager.instance.lightningTracerParent);
             filler4 = (int)my;
