@@ -145,15 +145,16 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 						// Both points are flattened to a height of 1.2, so only horizontal
 						// separation decides the ray.
 						var targetPoint = new Vector3(targetPosition.x, 1.2f, targetPosition.z);
-						var weaponPoint = new Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+						var weaponTransform = pWeapon ? pWeapon.transform : transform.root;
+						var weaponPoint = new Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
 						var offset = targetPoint - weaponPoint;
 						var distanceToTarget = offset.magnitude;
 						var obstacleHit = new RaycastHit();
-						var rayOrigin = new Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+						var rayOrigin = new Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
 						// The ray starts 0.4 units behind the weapon along its forward axis, and
 						// its length is extended by 0.1 so a collider sitting right at the target
 						// still registers.
-						if((Physics.Raycast(rayOrigin - pWeapon.transform.TransformDirection(new Vector3((float)(0), (float)(0), (float)(1))) * 0.4f, offset.normalized, out obstacleHit, distanceToTarget + 0.1f, obstacleMask) && (!(obstacleHit.collider.isTrigger) && (!(obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f())) && !(obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()))))))
+						if((Physics.Raycast(rayOrigin - weaponTransform.TransformDirection(new Vector3((float)(0), (float)(0), (float)(1))) * 0.4f, offset.normalized, out obstacleHit, distanceToTarget + 0.1f, obstacleMask) && (!(obstacleHit.collider.isTrigger) && (!(obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f())) && !(obstacleHit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()))))))
 						{
 							// A blocked target is skipped entirely: no damage, score or weapon
 							// update.
