@@ -151,13 +151,14 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 					// Both ends of the ray are flattened to height 1.2, so the check is horizontal
 					// and ignores terrain height.
 					UnityEngine.Vector3 lastPos = new Vector3(vect1.x, 1.2f, vect1.z);
-					Vector3 sPos = new Vector3(((Component)pWeapon).transform.position.x, 1.2f, ((Component)pWeapon).transform.position.z);
+					Transform weaponTransform = pWeapon ? ((Component)pWeapon).transform : transform.root;
+					Vector3 sPos = new Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
 					Vector3 dirV3 = (lastPos - sPos);
 					float dirLength = dirV3.magnitude;
 					RaycastHit hit = new RaycastHit();
 					// The origin is pulled back 0.4 along the weapon's forward axis. The extra 0.1
 					// on the length lets the ray reach colliders touching the target.
-					if (UnityEngine.Physics.Raycast(sPos - ((Component)pWeapon).transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1.0f)) * 0.4f, dirV3.normalized, out hit, dirLength + 0.1f, npc59))
+					if (UnityEngine.Physics.Raycast(sPos - weaponTransform.TransformDirection(new UnityEngine.Vector3(0, 0, 1.0f)) * 0.4f, dirV3.normalized, out hit, dirLength + 0.1f, npc59))
 					{
 						if (((!(hit.collider.isTrigger)) && ((!(hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_d8728d6079903859f67c56e80cbe81eb71c60d16f()))) && (!(hit.collider.CompareTag(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_a712c48df83a6b271aec17ffbdbb5b6c1aade0a2f()))))))
 						{
