@@ -29,7 +29,6 @@ public partial class BoardToken : MonoBehaviour
 		QUAREFEN_6fa07eaf012aa040cc781f32ddc5e3b520fd9908 = RuntimeServices.UnboxSingle(fDelay);
 		QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38 = new List<GameObject>();
 		QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
-		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(anime);
 		gameObject.SetActive(true); 
 		wSelected = RuntimeServices.UnboxInt32(wsel); 

@@ -60,7 +60,6 @@ public partial class PlayerUI : MonoBehaviour
 		QUAREFEN_e16259017e1509d72b12f35628b3fc88d8166e2f = (int)cachedHPWithSneak;
 		QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
 		QUAREFEN_e8606fc3e94337a0eed51c4849e029501df9cbf1 = 82;
-		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		QUAREFEN_632c60dec667ae0dd4479ec197d29044dfb10f33 = (int)(42.5f + QUAREFEN_905de128f5684818b5dc87b410dd3dbccd027c60);
 		QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(sneak);
 		QUAREFEN_e6b546ecf6404010b0f5c04260b0139c52c3e8f9 = (int)cachedEmptyHealthBarRadioWidth;

@@ -101,7 +101,6 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 		// This is also recreated on every setup, together with the GameObject list above.
 		QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new List<bool>();
 		QUAREFEN_a084999fdab419f5101a5b930bf09424edf794dc = (int)seedE;
-		chainsawSetting = RuntimeServices.UnboxInt32(chainsaw);
 		QUAREFEN_65b43774485d0032d652090a49961d72ade898ae = (float)(7 + QUAREFEN_0bf4a927beff46425be13aac7fa0e3f0b88b50bb);
 		QUAREFEN_549a3898259e70c543e573ad382c0a1fbeef38c4 = RuntimeServices.UnboxBoolean(secondFlag);
 		QUAREFEN_675e16d6ee17e1b6bcbd0b6e89afd6b2c4a80152 = (int)seedF;

@@ -16,8 +16,9 @@ public class QUAREFEN_5459d20d0ceddf35a820b6af9ba6ae1a3e16f7f9 : MonoBehaviour
 
     public void Start()
     {
-        // Zoom is kept negative; its magnitude is the distance along the initial offset direction: the default offset has magnitude
-        // about 17.3, giving -17.3, which the first Update clamps to -15.
+        // Zoom is kept negative; its magnitude is the distance along the initial offset direction.
+        // The default offset has magnitude about 17.3, giving -17.3, which the first Update clamps
+        // to -15.
         currentZoom = -offset.magnitude;
         baseOffsetDirection = offset.normalized;
     }
