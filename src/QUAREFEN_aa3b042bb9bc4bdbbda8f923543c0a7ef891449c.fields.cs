@@ -380,7 +380,7 @@ public partial class QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c : MonoBeh
         ZombieRushManager.TriggerRush(count);
     }
 
-    /// <summary>Clears the rush enemies more than radius away from the player on both axes.</summary>
+    /// <summary>Clears the rush enemies more than radius away from the player on either axis.</summary>
     public static void DespawnRushAround(GameObject player, float radius, int playerNum) {
         ZombieRushManager.DespawnAround(player, radius, playerNum);
     }

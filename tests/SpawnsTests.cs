@@ -520,5 +520,17 @@ namespace Tests
             Assert.Equal(new Vector3(3, 0, 4), Slots.QUAREFEN_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[23]);
             slots[23] = null;
         }
+
+        [Fact]
+        public void DespawnReturnsALiveEnemyFarFromThePlayerToItsPool()
+        {
+            var player = Game();
+            Tables.BeginRush(1);
+            var enemy = Live.Single();
+            enemy.transform.position = new Vector3(100, 0, 170);
+            Tables.DespawnRushAround(player, 30f, 0);
+            Assert.False(enemy.activeSelf);
+            Assert.Empty(Live);
+        }
     }
 }
