@@ -80,9 +80,9 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		}
 		weather = QUAREFEN_54740e1f55c018a08016a21e225dc67a80b1a450((string)weatherName);
 		// Returns early only when weather, time, indoor flag and map name all match the values
-		// stored at the end of the last full pass. The stored weather and time start at "-1", so
-		// the first call always runs unless it is given "-1" itself. The weather is compared after
-		// remapping, so two different inputs that remap to the same value count as no change.
+		// stored by the last pass. The stored weather and time start at "-1", so the first call
+		// always runs unless it is given "-1" itself. The weather is compared after remapping, so
+		// two different inputs that remap to the same value count as no change.
 		if (RuntimeServices.EqualityOperator(weather, currentWeather) && RuntimeServices.EqualityOperator(QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54, timeOfDay) && RuntimeServices.EqualityOperator(indoors, wasIndoors) && lastMapName == QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.currentMapName)
 		{
 			return;
@@ -128,6 +128,9 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		{
 			timeName = RuntimeServices.Coerce(timeName, typeof(string));
 		}
+		// The stored time is updated here too, before the time, map and weather steps and the HUD
+		// icon refresh, because they read it to pick their time-specific values.
+		QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = (string)timeName;
 		// Must run before the map step. The map step overwrites or adds to the base values this
 		// writes, for example adding 0.2 to the base intensity.
 		SetTimeOfDayTargets((string)timeName);
@@ -189,15 +192,9 @@ public class QUAREFEN_01ccf70c689f3bda50abc63c6496c74a008ef902 : UnityEngine.Mon
 		// here. They fade in through the transition method.
 		ApplyAmbientLight();
 		QUAREFEN_9db546c7778e90ecaac67cc7c01f66108a3cc800.QUAREFEN_009f0e83a5d76a7360ca53b89d0e140f186530e0();
-		object newTime = timeOfDay;
-		if (!(timeOfDay is string))
-		{
-			newTime = RuntimeServices.Coerce(newTime, typeof(string));
-		}
-		// The time, indoor flag and map name are stored only at the end. The early return compares
-		// against these, so an exception before this point leaves the old values and the next call
-		// repeats the whole pass.
-		QUAREFEN_908b5ab0cfeb56db235af8efa3fb251b633b0e54 = (string)newTime;
+		// The indoor flag and map name are stored only at the end. The early return compares
+		// against these, so an exception before this point leaves their old values and, if either
+		// changed, the next call repeats the whole pass.
 		// UnboxBoolean expects a boxed bool. A non-bool indoors value fails here, after the
 		// lighting state has already been changed.
 		wasIndoors = RuntimeServices.UnboxBoolean(indoors);

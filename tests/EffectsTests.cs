@@ -454,5 +454,14 @@ namespace Tests
             Assert.Contains(Engine.Log.Skip(before), l => l.StartsWith("WWW error"));
             Assert.Same(music.sirenClip, source.clip);
         }
+
+        [Fact]
+        public void AMapsSunTakesTheTimeOfThisPassNotTheLastOne()
+        {
+            Game();   // the start's pass: night
+            Map.currentMapName = S.QUAREFEN_25aff1d965a7c4b12d9f3d7d8190a2e597f31c5af();
+            Environment.ApplyEnvironment(S.QUAREFEN_f9c0ba2fc31665b05d6f044dedcd6b9291fc0a68f(), string.Empty, false);
+            Assert.Equal(0.3f, Environment.baseSunIntensity);
+        }
     }
 }
