@@ -587,5 +587,28 @@ namespace Tests
             Assert.Contains(screen, e => e.StartsWith("Label (10,110,400,20)"));
             Assert.DoesNotContain(screen, e => e.Contains("hudHealth"));        // hidden during the fade
         }
+
+        [Fact]
+        public void AnOtherPlayersDotOfTheLocalTeamIsTintedCyan()
+        {
+            CloseScreens();
+            StartRun.Run("--scene", "game", "--frames", "1");
+            var mate = new GameObject("Mate");
+            mate.SetActive(false);   // only its slot records are read
+            var info = mate.AddComponent<QUAREFEN_48bd24209627bab5522c49ab1ed5f018cefce1a8>();
+            mate.AddComponent<QUAREFEN_919cbed360a0346efad261516f3776d5b9d747d2>();
+            info.QUAREFEN_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = "team";
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[5] = mate;
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[5] = info;
+            Hud.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9 = "team";
+            var dot = new GameObject("MateDot");
+            dot.AddComponent<MeshRenderer>();
+            dot.AddComponent<miniplayer>().SetPlayer(5);
+            Engine.Run(1);
+            Hud.QUAREFEN_e2525eeba434d39dd504aee146645c15b8838bf9 = string.Empty;
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotObjects[5] = null;
+            QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[5] = null;
+            Assert.Equal(Hud.Colour_status_cyan, dot.GetComponent<MeshRenderer>().material.color);
+        }
     }
 }
