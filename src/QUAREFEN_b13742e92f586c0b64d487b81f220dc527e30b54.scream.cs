@@ -29,14 +29,12 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
                         // snow wind-up from state 2.
                         return PlayScream();
                     case 4:
-                        DealScreamDamage();
                         ajw = 0;
                         return ScreamPulse();
                     case 5:
                         ajw++;
                         // Four pulses run in total: one from state 4 plus three more here (ajw
-                        // counts 1, 2, 3). The damage call in state 4 adds one more hit, so the
-                        // frost variant deals five area hits.
+                        // counts 1, 2, 3).
                         if (ajw < 4)
                         {
                             return ScreamPulse();

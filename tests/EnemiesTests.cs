@@ -624,5 +624,23 @@ namespace Tests
             Assert.Equal(1, controller.animationMesh[AnimationNames.OverlayC()].layer);
             NoEnemyFaults();
         }
+
+        [Fact]
+        public void FrostScreamsFirstPulseHitsOnceAsTheNextDo()
+        {
+            Scene();
+            var current = new GameObject("snowCurrent"); current.SetActive(false);
+            attack.isFrostbiteSiren = true; attack.snowScreamStart = new GameObject("snowStart"); attack.snowScreamCurrent = current;
+            attack.screamRatio = 1;
+            body.explodeDamage = Store.EncodeStored(5f);
+            Assert.True(RunUntil(() => current.activeSelf, 3f));
+            // Each pulse hurts the player standing by once, the first as the second.
+            int hits = PlayerHits;
+            Assert.True(RunUntil(() => PlayerHits > hits, 0.5f));
+            int first = PlayerHits - hits; hits = PlayerHits;
+            Assert.True(RunUntil(() => PlayerHits > hits, 1f));
+            Assert.Equal(PlayerHits - hits, first);
+            NoEnemyFaults();
+        }
     }
 }
