@@ -21,7 +21,6 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 					QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_d3047d7a7fc26a55f693c7d8a7a4aee654703176 = (int)(QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_d3047d7a7fc26a55f693c7d8a7a4aee654703176 + QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941.QUAREFEN_2c01524bbe77858d30c6ec68215cca49aa294c13);
 					return BeginScream();
 				case 4:
-					ExplodeIfDamaging();
 					this.bpo = 0;
 					return NextBurst();
 				case 5:
@@ -100,8 +99,8 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 				// Spacing for the bursts: a quarter of 70% of the clip plus 0.25 s; e.g. a 2 s
 				// clip gives 0.25 + 1.4 / 4 = 0.6 s.
 				this.bpn = 0.25f + (this.bpp.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f);
-				// After 0.15 s state 4 fires the first burst and resets the counter, so the frost
-				// variant deals five bursts in all: one there and four from NextBurst.
+				// After 0.15 s state 4 resets the counter and NextBurst fires the first of the frost
+				// variant's four bursts.
 				return Yield(4, new WaitForSeconds(0.15f));
 			}
 			
