@@ -201,9 +201,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                 // a 2-second clip, 0.25 + 1.4 / 4 = 0.6 seconds.
                 float snowScreamInterval = 0.25f + animationMesh[profile.screamAnimation].length * 0.7f / (4);
                 yield return new WaitForSeconds(0.15f);
-                // One pulse comes before the loop, so a positive explode damage hits five times in
-                // total, each with radius 4.
-                if (DamageUtil.Resolve(stunComp.explodeDamage) > 0) AreaDamage.CommitDamage(this.transform.position, 0, DamageUtil.Resolve(stunComp.explodeDamage), 4f, true, director);
+                // A positive explode damage hits four times, each with radius 4.
                 for (int i = 0; i < 4; i++)
                 {
                     if (DamageUtil.Resolve(stunComp.explodeDamage) > 0) AreaDamage.CommitDamage(this.transform.position, 0, DamageUtil.Resolve(stunComp.explodeDamage), 4f, true, director);
