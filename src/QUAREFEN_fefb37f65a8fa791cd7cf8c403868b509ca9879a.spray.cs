@@ -232,10 +232,7 @@ public partial class QUAREFEN_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBeh
                     // 0.25 s. For example, a 2 s clip gives 0.25 + 2*0.7/4 = 0.6 s.
                     float pulseDelay = 0.25f + siren.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f;
                     yield return new WaitForSeconds(0.15f);
-                    // One burst goes out before the loop, so the frost scream deals 5 bursts in
-                    // total. Each one is skipped when the computed damage is zero or less.
-                    if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0))
-                        CombatEffects.EnemyAreaBlast(siren.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(siren.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, siren.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                    // Four bursts, each skipped when the computed damage is zero or less.
                     // The loop takes 4 times pulseDelay, which is 4 * 0.25 s longer than the 70%
                     // share the non-frost branch waits on line 208.
                     for (int pulse = 0; pulse < 4; pulse++)
