@@ -206,10 +206,8 @@ public static class EnemyAttackSteps
 				float pulseDelay = 0.25f + o.animationMesh[QUAREFEN_aa3b042bb9bc4bdbbda8f923543c0a7ef891449c.screamAnimName].length * 0.7f / 4f;
 				yield return new WaitForSeconds(0.15f);
 
-				// One blast fires here and four more in the loop, so five in all, each of
-				// radius 4 at the enemy's position. No blast fires while the damage value is 0
-				// or less.
-				if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+				// Four blasts, each of radius 4 at the enemy's position. No blast fires while the
+				// damage value is 0 or less.
 				// The wait follows each blast, so the last blast is also followed by a full
 				// pulseDelay before the rush starts.
 				for (int pulse = 0; pulse < 4; pulse++)
