@@ -250,13 +250,8 @@ public partial class SirenMonster : MonoBehaviour {
                 // s. For example, a 2 s animation gives 0.25 + 2 * 0.7 / 4 = 0.6 s per pulse.
                 var pulseInterval = 0.25f + animationMesh[monsterDirector.screamAnimation].length * 0.7f / 4f;
                 yield return new WaitForSeconds(0.15f);
-                // One explosion fires before the loop and one more on each of its 4 passes, so 5
-                // spawn in total. Each spawn is skipped when the scaled explode damage is zero or
-                // less.
-                if (!(DifficultyScaling.Scale(statusComp.explodeDamage) <= 0))
-                {
-                    ExplosionSpawner.Spawn(GetComponent<Component>().transform.position, 0, DifficultyScaling.Scale(statusComp.explodeDamage), 4f, true, monsterBase);
-                }
+                // One explosion on each of the loop's 4 passes. Each spawn is skipped when the scaled
+                // explode damage is zero or less.
                 var pulseIndex = 0;
                 while ((pulseIndex < 4))
                 {
