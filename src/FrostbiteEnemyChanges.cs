@@ -211,12 +211,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
                 // is 0.25 + 0.35 = 0.6 s.
                 float pulseDelay = 0.25f + animationMesh[attackWhileRushing.scream].length * 0.7f / 4;
                 yield return new WaitForSeconds(0.15f);
-                // One pulse fires right away, and the loop adds four more, so five pulses are sent
-                // when explodeDamage is above zero.
-                if (stats.GetFloat(AI_Data.explodeDamage) > 0)
-                    soundSys.CreateTempSoundEffect(transform.position, 0,
-                        stats.GetFloat(AI_Data.explodeDamage), 4f, true, screenFaderObj);
-
+                // The loop sends four pulses when explodeDamage is above zero.
                 for (int i = 0; i < 4; i++)
                 {
                     if (stats.GetFloat(AI_Data.explodeDamage) > 0)
