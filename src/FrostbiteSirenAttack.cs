@@ -99,9 +99,7 @@ public partial class FrostbiteSirenAttack : MonoBehaviour
                 // Example: a 2 s clip gives 0.25 + 0.35 = 0.6 s.
                 float delayScream = .25f + animationMesh[thisData.attackLoop].length * .7f / 4;
                 yield return new WaitForSeconds(.15f);
-                // One explosion before the loop and four inside it make five in all; zero or
-                // negative damage skips them.
-                if (!(ValueConverter.ToNumber(enemyStats.explodeDamage) <= 0)) explosionManager.CreateExplosion(transform.position, 0, ValueConverter.ToNumber(enemyStats.explodeDamage), 4f, true, cutsceneManager);
+                // Four explosions; zero or negative damage skips them.
                 for (int i = 0; i < 4; i++)
                 {
                     if (!(ValueConverter.ToNumber(enemyStats.explodeDamage) <= 0)) explosionManager.CreateExplosion(transform.position, 0, ValueConverter.ToNumber(enemyStats.explodeDamage), 4f, true, cutsceneManager);
