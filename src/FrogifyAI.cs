@@ -176,9 +176,8 @@ public partial class FrogifyAI : MonoBehaviour
 				// Gap between the four damage pulses. For a 2 s clip: 0.25 + 2 × 0.7 / 4 = 0.6 s.
 				float pulseDelay = 0.25f + animationMesh[hordeDirector.screamAnimation].length * 0.7f / 4;
 				yield return new WaitForSeconds(0.15f);
-		// Together with the loop, a frostbite scream deals five hits of radius 4; a scaled damage
-		// of zero or less skips them.
-		if(DifficultyScaler.Scale(enemyStatus.explodeDamage) > 0) AreaDamage.Apply(transform.position, 0, DifficultyScaler.Scale(enemyStatus.explodeDamage), 4f, true, fps);
+		// The loop deals a frostbite scream's four hits of radius 4; a scaled damage of zero or
+		// less skips them.
 		var pulseCount = 0;
 		while (pulseCount < 4) 	 	
 		{
