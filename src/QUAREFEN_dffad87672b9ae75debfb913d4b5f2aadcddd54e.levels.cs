@@ -21,9 +21,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 			QUAREFEN_763053f4dcc1afda13db49c8dfdb8b9296ab971c = QUAREFEN_bbf26964aaaf9f468b458af1524db4e9c3e98376+QUAREFEN_49bb6f5ce01136d4a37df2cb22cddaf21655ca0f;
 			UnityEngine.Application.LoadLevelAdditive( QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_8e65a9348e61f132c2a426c2735c56981354291af() );
 			QUAREFEN_e3da0ca05d6181b8af0ec61f322aeb7522a9731b = 50.75f-QUAREFEN_b4c4baa91f15481eadf79421b572ae6dcc749359;
-			// Despite the loop, this runs for exactly one frame because break is unconditional.
-			// Tiles are placed only if loading has already finished after a single yield;
-			// otherwise they keep their scene positions.
+			// Waits one frame at a time until loading is done, then moves the tiles once.
 			for( ;; ) {
 				yield return null;
 				QUAREFEN_ee66b14b1e2a92c2676c607e53525d7605005e6a = (int)( valueA );
@@ -50,8 +48,8 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 						fourthTile.transform.position=new UnityEngine.Vector3( 136.4f , 0.03f , 61f );
 						QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa = 15.5f;
 					}
+					break;
 				}
-				break;
 			}
 		}
 		UnityEngine.GameObject levelRoot = null;
