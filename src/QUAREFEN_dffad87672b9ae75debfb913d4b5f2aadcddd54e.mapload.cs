@@ -95,8 +95,7 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 					{
 						QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_ee66b14b1e2a92c2676c607e53525d7605005e6a = ((int)(valueA));
 						// Quarters are only positioned once loading has finished. If loading is
-						// still running here, this step skips placement entirely and does not
-						// retry.
+						// still running here, this step yields and runs again next frame.
 						if (!(UnityEngine.Application.isLoadingLevel))
 						{
 							this.topLeft = UnityEngine.GameObject.Find(QUAREFEN_3935c38c7086d3a2bd6da2acc6720108f9f2b961.QUAREFEN_612e74ff0ffd347293c348af7cb56587da0e9741f());
@@ -131,6 +130,10 @@ public partial class QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e : UnityEn
 								this.bottomRight.transform.position = new UnityEngine.Vector3(136.4f, 0.03f, 61f);
 								QUAREFEN_dffad87672b9ae75debfb913d4b5f2aadcddd54e.QUAREFEN_a07096d4afe683428a668cacbad9a28bd184f7aa = 15.5f;
 							}
+						}
+						else
+						{
+							return this.YieldDefault(2);
 						}
 						
 						// Cleared so that step 3 never sees a root left over from an earlier run.
