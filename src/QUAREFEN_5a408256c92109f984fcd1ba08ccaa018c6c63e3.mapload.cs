@@ -93,8 +93,7 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 				case 2:
 					QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_21698eede7b5bc406f006699ebb45673c703ca87 = (int)valueC;
 					// The pieces are placed only when no level load is still in progress. If a
-					// load is still running, this step skips them and they are never placed by
-					// this coroutine.
+					// load is still running, this step yields and runs again next frame.
 					if (!Application.isLoadingLevel)
 					{
 						// GameObject.Find returns null when no active object has that name. Each
@@ -127,6 +126,10 @@ public partial class QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : MonoBeh
 							bottomRightPiece.transform.position = new Vector3(136.4f, 0.03f, 61f);
 							QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_b0456abc4cd8bef474722382455794626ff45da8 = QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_e7218e21b3d4f78ab6a6b158239a7094e55e897e - QUAREFEN_5a408256c92109f984fcd1ba08ccaa018c6c63e3.QUAREFEN_687b9c66050618523b8374b04740dd0f43fd69c9;
 						}
+					}
+					else
+					{
+						return YieldDefault(2);
 					}
 					mapRoot = null;
 					return YieldDefault(3);
