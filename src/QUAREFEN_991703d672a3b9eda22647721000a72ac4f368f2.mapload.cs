@@ -119,6 +119,10 @@ public partial class QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2 : MonoBeh
 							QUAREFEN_991703d672a3b9eda22647721000a72ac4f368f2.QUAREFEN_5ce3908c6d8bc9bc02fe7923641df35745d8a151 = -9;
 						}
 					}
+					else
+					{
+						return YieldDefault(2);
+					}
 					levelRoot = null;
 					return YieldDefault(3);
 				case 3:
