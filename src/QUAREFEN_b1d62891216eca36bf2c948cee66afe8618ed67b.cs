@@ -114,9 +114,9 @@ public partial class QUAREFEN_b1d62891216eca36bf2c948cee66afe8618ed67b : MonoBeh
         if ((!this.enlargedMinimap && !this.enlargeMinimapAFKVersion) && (this.minimapButtonPressCount >= 1))
         {
             this.minimapButtonTimer += Time.deltaTime;
-            // Time.deltaTime is never negative, so this check passes on the first frame the press
-            // count is at least one. Presses are resolved in the frame they are counted.
-            if (this.minimapButtonTimer >= 0f)
+            // Presses are gathered for 0.3 seconds after the first one, so a second press in that
+            // time is counted before they are resolved.
+            if (this.minimapButtonTimer >= 0.3f)
             {
                 // Two or more presses in one resolve start the idle-mode countdown instead of a
                 // plain toggle, and only while the referenced flag is set. Otherwise any count

@@ -610,5 +610,21 @@ namespace Tests
             QUAREFEN_2761e409935fc13f0018946b25faac5dacffce36.playerSlotInfos[5] = null;
             Assert.Equal(Hud.Colour_status_cyan, dot.GetComponent<MeshRenderer>().material.color);
         }
+
+        [Fact]
+        public void TwoQuickMapButtonPressesStartTheIdleMapCountdown()
+        {
+            CloseScreens();
+            var map = S.QUAREFEN_eb5806c542022066f6624cd5d97cbea4aaa481a0f();
+            QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 = true;
+            try
+            {
+                StartRun.Run("--scene", "game", "--frames", "30", "--input", StartRun.InputFile(
+                    "5 button " + map + " down", "6 button " + map + " up", "8 button " + map + " down", "9 button " + map + " up"));
+            }
+            finally { QUAREFEN_0e1be3f3a897543bdfbc71c10f470be6b97232b7.QUAREFEN_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false; }
+            Assert.True(MinimapCtl.instance.enlargeMinimapAFKVersion);
+            Assert.False(MinimapCtl.instance.enlargedMinimap);
+        }
     }
 }
