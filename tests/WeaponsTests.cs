@@ -603,5 +603,25 @@ namespace Tests
             Engine.Run(1);
             Assert.Equal(enemy.transform.position.z - 0.5f, Object.FindObjectOfType<Explosion>().transform.position.z, 3);
         }
+
+        [Fact]
+        public void ExplosiveVolleyScattersEachExtraBlastAroundTheOneBefore()
+        {
+            // FireExplosiveShots: each extra blast of a six-shot volley lands within 0.12 of the
+            // accuracy (10) of the blast before it, either way on both ground axes.
+            var weapon = Gun(5);
+            weapon.wExplosive = Enc(120);
+            weapon.wShotsFired = Enc(6);
+            weapon.fAccuracy = Enc(10);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(Weapon).GetMethod("FireExplosiveShots", flags).Invoke(weapon, new object[] { 10f, 1f });
+            var blasts = Object.FindObjectsOfType<Explosion>().Select(b => b.transform.position).ToArray();
+            Assert.Equal(6, blasts.Length);
+            for (int i = 1; i < blasts.Length; i++)
+            {
+                Assert.InRange(blasts[i].x - blasts[i - 1].x, -1.21f, 1.21f);
+                Assert.InRange(blasts[i].z - blasts[i - 1].z, -1.21f, 1.21f);
+            }
+        }
     }
 }
