@@ -33,9 +33,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 				for (int i = 2; i <= w.GetStat(wShotsFired); i++)
 				{
 					// Extra pellets land around the hit point at height 1 rather than the hit
-					// height. Each axis offset is (Rand(0, 7a) - a) * 0.12 for accuracy a, so a =
-					// 10 gives roughly -1.2 to +7.2, which is not centred on the hit.
-					ShotEffects.Projectile(new Vector3(hit.point.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f, 1, hit.point.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f), 0.01f, shotViewID, shotPvpStatus, float.Parse(w.GetStat(wShotSize)) / 40f, playerNum, memberID, pvpStatus, w.weaponName, shotOwner, shotOwnerStats, this, _weaponUser.isABandit, w.GetStat(wElementalType), w.GetStat(wElementalAmount), w.GetStat(wElementalDuration), wUniqueAttributes, true, direction, projectileBounces);
+					// height. Each axis offset is (Rand(0, 2a) - a) * 0.12 for accuracy a, so a =
+					// 10 gives -1.2 to +1.2, centred on the hit.
+					ShotEffects.Projectile(new Vector3(hit.point.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f, 1, hit.point.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f), 0.01f, shotViewID, shotPvpStatus, float.Parse(w.GetStat(wShotSize)) / 40f, playerNum, memberID, pvpStatus, w.weaponName, shotOwner, shotOwnerStats, this, _weaponUser.isABandit, w.GetStat(wElementalType), w.GetStat(wElementalAmount), w.GetStat(wElementalDuration), wUniqueAttributes, true, direction, projectileBounces);
 				}
 
 
@@ -85,9 +85,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 						for (int i = 2; i <= w.GetStat(wShotsFired); i++)
 						{
 							//SPAWN BALL
-							ShotEffects.Projectile(new Vector3(reflectionRayHit.point.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f
+							ShotEffects.Projectile(new Vector3(reflectionRayHit.point.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f
 																, 1
-																, reflectionRayHit.point.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f), 0.01f, shotViewID, shotPvpStatus, float.Parse(w.GetStat(wShotSize)) / 40f, playerNum, memberID, pvpStatus, w.weaponName, shotOwner, shotOwnerStats, this, _weaponUser.isABandit, w.GetStat(wElementalType), w.GetStat(wElementalAmount), w.GetStat(wElementalDuration), wUniqueAttributes, true, reflectionVector, projectileBounces);
+																, reflectionRayHit.point.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f), 0.01f, shotViewID, shotPvpStatus, float.Parse(w.GetStat(wShotSize)) / 40f, playerNum, memberID, pvpStatus, w.weaponName, shotOwner, shotOwnerStats, this, _weaponUser.isABandit, w.GetStat(wElementalType), w.GetStat(wElementalAmount), w.GetStat(wElementalDuration), wUniqueAttributes, true, reflectionVector, projectileBounces);
 						}
 					}
 					else
@@ -113,9 +113,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 						{
 							// Each explosion offsets from the previous one, not from the bounce
 							// end, so the scatter drifts as a chain and widens with wShotsFired.
-							firstExpPoint = new Vector3(firstExpPoint.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f 
+							firstExpPoint = new Vector3(firstExpPoint.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f 
 																				, 1
-																				, firstExpPoint.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f);
+																				, firstExpPoint.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f);
 
 							startFirePoint = curFireBaseOffset + fireBaseOffset;
 
@@ -150,9 +150,9 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8
 					{
 						// As with the bounce-hit explosions, each point builds on the last spawn
 						// point.
-						spawnPoint = new Vector3(spawnPoint.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f 
+						spawnPoint = new Vector3(spawnPoint.x + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f 
 													, 1
-													, spawnPoint.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 7) - w.GetStat(fAccuracy)) * 0.12f);
+													, spawnPoint.z + (NetworkManager.Rand(0, w.GetStat(fAccuracy) * 2) - w.GetStat(fAccuracy)) * 0.12f);
 
 						missFireBaseOffset = reflectFireOffset + missFireStartPoint;
 

@@ -623,5 +623,23 @@ namespace Tests
                 Assert.InRange(blasts[i].z - blasts[i - 1].z, -1.21f, 1.21f);
             }
         }
+
+        [Fact]
+        public void BouncingRoundsExtraPelletsLandAroundTheStruckPoint()
+        {
+            // WeaponShot: a struck enemy gets the first pellet one shot-size past the point struck
+            // and the other five within 0.12 of the accuracy (10) of that point on both ground axes.
+            var weapon = Gun(5);
+            weapon.wShotSize = Enc(40);
+            weapon.wShotsFired = Enc(6);
+            weapon.fAccuracy = Enc(10);
+            Enemy(weapon.gNozz.transform.position + new Vector3(0, -1, 6));
+            var shoot = typeof(Weapon).GetMethod("ShootShotgun", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            shoot.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 20f, Physics.DefaultRaycastLayers });
+            var blasts = Object.FindObjectsOfType<Explosion>().Select(b => b.transform.position).ToArray();
+            Assert.Equal(6, blasts.Length);
+            var struck = blasts[0] - Vector3.forward;
+            Assert.All(blasts.Skip(1), b => { Assert.InRange(b.x - struck.x, -1.21f, 1.21f); Assert.InRange(b.z - struck.z, -1.21f, 1.21f); });
+        }
     }
 }
