@@ -144,8 +144,6 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           // when the setting is non-empty, so splitFactors stays null otherwise.
           if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireSplit) != String.Empty) splitFactors = QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.wSelectiveFireSplit).Split(new char[]{";"[0]});
           shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", damage, fireAmount));
-          // The divided force is computed but never used below. Each shot is passed the undivided
-          // force argument.
           shotForce = (Vector3) RuntimeServices.InvokeBinaryOperator("op_Division", force, fireAmount);
           break;
         }
@@ -249,7 +247,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
         if (owner.QUAREFEN_02f84c89f45dd7a8b264fe85413bd240cdb008f2 > 1) owner.UseRound(owner.activeSlot);
         // The main pellet passes false as the last argument. The extra pellets in the loop pass
         // true.
-        owner.FireOneShot(direction, shotDamage, force, arg4, arg5, arg6, arg7, false);
+        owner.FireOneShot(direction, shotDamage, shotForce, arg4, arg5, arg6, arg7, false);
         QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6bf8a32d0faf114e89ead6aaa1d283ad947d2eda = (int) filler3;
         // The loop starts at 2 because the main pellet already fired. A value of 1 or less fires
         // no extra pellets.
@@ -272,7 +270,7 @@ public partial class QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8 : MonoBeh
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_f1acb10e8a4c422921dcabb948b0a0d9fc630425 = (int) (QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_6d1d91ff6c8515d76a8229c0fa40454fb11f240f + QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_cdc3c4d662c8d439d4eea109564642458935788f);
           direction = owner.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86a587eb509e9593b00238bfab41f4c88fbe235b = 152.75f;
-          owner.FireOneShot(direction, shotDamage, force, arg4, arg5, arg6, arg7, true);
+          owner.FireOneShot(direction, shotDamage, shotForce, arg4, arg5, arg6, arg7, true);
           QUAREFEN_b5780532d1b39f46b3ab9d03c1ecca68e3a3e4d8.QUAREFEN_86b4be5bbe538479763445b8b097b3476de2b900 = -24;
         }
         

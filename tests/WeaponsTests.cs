@@ -641,5 +641,20 @@ namespace Tests
             var struck = blasts[0] - Vector3.forward;
             Assert.All(blasts.Skip(1), b => { Assert.InRange(b.x - struck.x, -1.21f, 1.21f); Assert.InRange(b.z - struck.z, -1.21f, 1.21f); });
         }
+
+        [Fact]
+        public void BurstShotPushesTheEnemyWithItsShareOfTheForce()
+        {
+            // A three-shot burst of a shot whose push is 10 (its damage): each shot pushes with a third.
+            var weapon = Gun(5);
+            weapon.wSelectiveFireType = Store.EncodeStored(S.QUAREFEN_0532cba858649cf7c03ff7db8d164472e15a5bc1f());
+            weapon.wSelectiveFireAmount = Enc(3f);
+            weapon.wSelectiveFireDuration = Enc(0.1f);
+            var enemy = Enemy(weapon.transform.position + new Vector3(0, 0, 6));
+            weapon.Fire(Password, 0);
+            Engine.Run(2);
+            var push = (Vector3)typeof(EnemyBody).GetField("lastHitDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(enemy.GetComponent<EnemyBody>());
+            Assert.Equal(10f / 3, push.magnitude, 3);
+        }
     }
 }
