@@ -13,9 +13,9 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 		float npc54 = 34.75f;
 		float npc55 = -46.25f;
 		float npc56 = 107.5f;
-		// maxDist is never lowered in the loop, so closeInt ends as the last live entry within
-		// 1000 units, not the closest.
+		// closeInt ends as the closest live entry within 1000 units; closeDist is its distance.
 		float maxDist = 1000;
+		float closeDist = maxDist;
 		int closeInt = (-1);
 		System.Collections.Generic.List<GameObject> targetsInRange = new System.Collections.Generic.List<GameObject>();
 		System.Collections.Generic.List<int> targetIndices = new System.Collections.Generic.List<int>();
@@ -45,7 +45,11 @@ public partial class QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89 : MonoBeh
 				QUAREFEN_2965dc3a11a934becac52aeb00da2795477a1689 = ((int) (97f + QUAREFEN_11cec842aa2e1edef5081feb4caff5d011e60aaa));
 				if (cDist < maxDist)
 				{
-					closeInt = i;
+					if (cDist < closeDist)
+					{
+						closeInt = i;
+						closeDist = cDist;
+					}
 					QUAREFEN_498e5005310a3bfe806010278a5ac754709360ba = ((int) (npc51));
 					// This compares how many targets were added, so destroyed or distant entries
 					// do not use up slots.

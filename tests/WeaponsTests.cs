@@ -656,5 +656,22 @@ namespace Tests
             var push = (Vector3)typeof(EnemyBody).GetField("lastHitDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(enemy.GetComponent<EnemyBody>());
             Assert.Equal(10f / 3, push.magnitude, 3);
         }
+
+        [Fact]
+        public void HitBoxStrikeJudgesByTheNearestTargetItHolds()
+        {
+            // QUAREFEN_f1259e19's strike holds an enemy one unit away and, after it, the player two
+            // units away: the nearest, the enemy, is not a player, so the enemies are struck.
+            var weapon = Gun(5);
+            var box = new GameObject("box").AddComponent<QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89>();
+            box.transform.position = weapon.transform.root.position + new Vector3(0, 0, 2);
+            var enemy = Enemy(box.transform.position + new Vector3(0, 0, 1));
+            box.QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38 = new System.Collections.Generic.List<GameObject> { enemy, weapon.transform.root.gameObject };
+            box.QUAREFEN_647d826174d8cc5d1d552b37222d7b7407f1d9a5 = new System.Collections.Generic.List<bool> { false, true };
+            box.QUAREFEN_b027bbfd3c4023856148717700a7cb0dc352ee15 = 10f;
+            typeof(QUAREFEN_f1259e1948a3748094fc0c783a9a83cd65182c89).GetMethod("QUAREFEN_0db424dabc739c4faa3cfc8f322b0924ad0d42e6", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, null);
+            Engine.Run(1);
+            Assert.Equal(140f, enemy.GetComponent<EnemyBody>().currentHealth);
+        }
     }
 }
