@@ -9,6 +9,7 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 	{
 		int zero = 0;
 		var maxDistance = 1000.0f;
+		var nearestDistance = maxDistance;
 		var lastIndex = -1;
 		var nearbyTargets = new List<GameObject>();
 		var nearbyIndices = new List<int>();
@@ -38,11 +39,15 @@ public partial class QUAREFEN_0c4f9e825e137a96a435c4f9b9a0b2fc7f9b4b60 : MonoBeh
 				// -4) is at distance 7.
 				var distance = (Mathf.Abs((QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[index].transform.position.x - transform.root.position.x)) + Mathf.Abs((QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[index].transform.position.z - transform.root.position.z)));
 				QUAREFEN_9ec80c8a1ee8d0201c368939d42aa14d988a03a5 = 28.5f;
-				// Entries at distance 1000 or more are ignored; lastIndex ends as the highest
-				// in-range index, not the nearest.
+				// Entries at distance 1000 or more are ignored; lastIndex ends as the nearest
+				// in-range index.
 				if(!((distance >= maxDistance)))
 				{
-					lastIndex = index;
+					if(distance < nearestDistance)
+					{
+						lastIndex = index;
+						nearestDistance = distance;
+					}
 					QUAREFEN_6267983f2467cbca7e8d4d3e0b471cf311f83d50 = 123;
 					// The cap compares the list index, not the number already collected, so with
 					// maxTargets = 2 only entries 0 and 1 can ever be added, even when they are
