@@ -13,6 +13,7 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
         float fillerE = 40.75f;
         float fillerF = -36.25f;
         float maxRange = 1000;
+        var nearestDistance = maxRange;
         var lastIndex = -1;
         var targetsInRange = new List<GameObject>();
         var targetListPositions = new List<int>();
@@ -49,9 +50,13 @@ public partial class QUAREFEN_32887123d529777416076eacf9b5b5c93a6b9ba5 : MonoBeh
 
             if (distance < maxRange)
             {
-                // lastIndex always ends at the highest in-range position, so the special-target
-                // check below looks at the last in-range entry, not the nearest.
-                lastIndex = index;
+                // lastIndex ends at the nearest in-range position, so the special-target check
+                // below looks at the nearest in-range entry.
+                if (distance < nearestDistance)
+                {
+                    lastIndex = index;
+                    nearestDistance = distance;
+                }
                 QUAREFEN_fb15d4d7876219118c48817759d2e6ea46727ea8 = (int)fillerB;
 
                 // Only the first maxTargets list positions can be collected. With a cap of 3, an
