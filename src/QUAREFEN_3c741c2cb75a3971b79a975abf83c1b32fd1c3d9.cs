@@ -14,6 +14,7 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
     {
         float penaltyValue = -8.5f;
         float maxDistance = 1000f;
+        float nearestDistance = maxDistance;
         int targetIndex = -1;
         List<GameObject> targets = new List<GameObject>();
         List<int> targetIndices = new List<int>();
@@ -40,11 +41,14 @@ public partial class QUAREFEN_3c741c2cb75a3971b79a975abf83c1b32fd1c3d9 : MonoBeh
                 // 7, not 5.
                 float distance = Mathf.Abs(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[index].transform.position.x - transform.root.position.x) + Mathf.Abs(QUAREFEN_1d3f7061e133d3d443c0429cf544932928abae38[index].transform.position.z - transform.root.position.z);
                 QUAREFEN_306022c32a038172adc2af64378384f5f746ce94 = (int)(QUAREFEN_e30dc6735821bda40ab91bde7a7cc6f8989485d0 - QUAREFEN_6d7728bfc93b1d78b88b3b233b47c451220157ed);
-    		    // Every candidate inside the limit overwrites targetIndex, so the last one in list
-    		    // order within reach becomes the single-target candidate used below.
+    		    // The nearest candidate within reach becomes the single-target candidate used below.
     		    if (distance < maxDistance)
                 {
-    			    targetIndex = index;
+    			    if (distance < nearestDistance)
+                    {
+    				    targetIndex = index;
+                        nearestDistance = distance;
+                    }
                     QUAREFEN_7d07304ceec839df81bd06c105a2971099f84a41 = (int)(89 - QUAREFEN_06c11fee03568e642d447017447b8a140eb1c6c3);
     			    // The cap compares the list index, not the count of targets added. Entries at
     			    // positions maxTargets and beyond are never collected, even if earlier entries
