@@ -90,6 +90,18 @@ public partial class SirenMonster : MonoBehaviour {
             yield return new WaitForSeconds(0.9f);
             fillerValueJ = (int)(fillerValueK - fillerValueC);
             CheckStunInterrupt();
+            // A stun seen at either check has called the attack off (isAttacking cleared), so the
+            // routine ends here before the hit; movement comes back when the stun ends.
+            if ((isAttacking == false))
+            {
+                if (attackWhileMoving
+                            && (movementComp != null))
+                {
+                    movementComp.state = previousState;
+                }
+                isBusy = false;
+                yield break;
+            }
             fillerValueL = (int)seedA;
             if (((isDead == false) 
                         && GetComponent<Component>().gameObject.activeSelf))
@@ -333,8 +345,8 @@ public partial class SirenMonster : MonoBehaviour {
     }
     /// <summary>
     /// A stun only stops the damage, the emission and isAttacking, then switches to the stunned
-    /// animation and state. It does not end the running coroutine, and isBusy stays set until the
-    /// routine finishes.
+    /// animation and state. It does not end the running coroutine itself: the vomit routine ends
+    /// after its wind-up check when isAttacking was cleared, and isBusy stays set until then.
     /// </summary>
     private void CheckStunInterrupt() {
         float seed;
