@@ -59,6 +59,14 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
             yield return new WaitForSeconds(0.9f);
             afterVomitValue = (int)afterVomitPreset;
             CancelAttackIfStunned();
+            // A stun seen at either check has called the attack off (isAttacking cleared), so the
+            // sequence ends here before the hit; movement comes back when the stun ends.
+            if (!isAttacking)
+            {
+                if (attackWhileMoving && movementComp) movementComp.state = oldMovementState;
+                isInvulnerable = false;
+                yield break;
+            }
 
             vomitRadiusIndex = -1;
             // Damage is checked only once, after the 0.9 second wind-up, not on every frame of the

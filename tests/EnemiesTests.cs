@@ -128,6 +128,36 @@ namespace Tests
         }
 
         [Fact]
+        public void StunDuringTheSpraysWindUpEndsItBeforeTheHit()
+        {
+            Scene();
+            enemy.SetActive(false);
+            QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 siren = null; Body sirenBody = null;
+            Engine.LoadScene(() =>
+            {
+                var go = Start.Scenes.PlaceEnemy("siren", P + new Vector3(0f, 0f, Start.Scenes.EnemyDistance), Vector3.back, "QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360");
+                // The siren sprays with the placed spray, in place of the enemy's own attack.
+                var own = go.GetComponent<Attack>();
+                siren = go.GetComponent<QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360>();
+                siren.vEm = own.vEm; siren.vBx = own.vBx; siren.vRad = 2f; siren.QUAREFEN_292cf08656007122e6144114b49b21561bfa7ac6 = Store.EncodeStored(10f);
+                own.enabled = false; siren.screamRatio = 100000;
+                sirenBody = go.GetComponent<Body>();
+            });
+            Assert.True(RunUntil(() => siren.vEm.emit, 3f));
+            // The siren stands back: the player is past its nozzle's ray (1.5 radii), which would
+            // take the player for a wall here, but within its reach (2.5 radii) and its spray box.
+            sirenBody.transform.position = P + new Vector3(0f, 0f, 4.6f);
+            int hits = PlayerHits;
+            // A staggering hit stuns the siren for 2 s, within the spray's 0.9 s wind-up.
+            sirenBody.QUAREFEN_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(1f, Vector3.zero, 0, 0, false, 1, null, false, false, string.Empty, 0f, 0f, null, sirenBody.transform.position, 2f);
+            Engine.Run(1);
+            Assert.True(sirenBody.isStunned);
+            Assert.False(RunUntil(() => PlayerHits > hits, 1.5f));
+            Assert.False(siren.vEm.emit);
+            NoEnemyFaults();
+        }
+
+        [Fact]
         public void NoSprayThroughAWall()
         {
             Scene();
