@@ -40,13 +40,22 @@ public partial class FrogifyAI : MonoBehaviour
 			filler6 = 6;
 			vomitEmitter.emit = true;
 			filler7 = -4;
-			// CancelIfStunned is checked at each stage, but it does not end this coroutine; later
-			// steps still run after a stun.
+			// CancelIfStunned is checked at each stage; a stun seen before the hit ends this
+			// coroutine after the wind-up.
 			CancelIfStunned();
 			filler6 = 27;
 			yield return new WaitForSeconds(0.9f);
 			filler8 = 39;
 			CancelIfStunned();
+			// A stun seen at either check has called the attack off (isAttacking cleared), so it
+			// ends here before the hit; movement comes back when the stun ends.
+			if(!isAttacking)
+			{
+				if(attackWhileMoving && movementComp)
+					movementComp.state = previousState;
+				isBusy = false;
+				yield break;
+			}
 			filler9 = 92 + filler7;
 			if(!isDisabled && transform.gameObject.activeSelf)
 			{
