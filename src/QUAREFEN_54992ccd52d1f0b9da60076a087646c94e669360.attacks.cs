@@ -212,7 +212,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
                 // A positive explode damage hits four times, each with radius 4.
                 for (int i = 0; i < 4; i++)
                 {
-                    if (DamageUtil.Resolve(stunComp.explodeDamage) > 0) AreaDamage.CommitDamage(this.transform.position, 0, DamageUtil.Resolve(stunComp.explodeDamage), 4f, true, director);
+                    if (stunComp && DamageUtil.Resolve(stunComp.explodeDamage) > 0) AreaDamage.CommitDamage(this.transform.position, 0, DamageUtil.Resolve(stunComp.explodeDamage), 4f, true, director);
                     yield return new WaitForSeconds(snowScreamInterval);
                 }
             }
@@ -285,7 +285,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
             // resumes normally once the stun ends.
             stunComp.lastKnownMovementState = GameStrings.GetRegularState();
             burnLength = vomitRadiusIndex - gasIdleOffset;
-            movementComp.target = stunComp.targetBeforeStun;
+            if (movementComp) movementComp.target = stunComp.targetBeforeStun;
             screamVolume = (int)(4.75f + attackLoopCount);
         }
     }

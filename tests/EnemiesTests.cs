@@ -200,6 +200,27 @@ namespace Tests
         }
 
         [Fact]
+        public void FrostScreamWithoutAStunBodyEndsAndFreesTheSiren()
+        {
+            Scene();
+            // A siren (the readable attack copy) on an enemy that has no body with its stun and burst damage.
+            QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 siren = null;
+            Engine.LoadScene(() =>
+            {
+                var go = Start.Scenes.PlaceEnemy("siren", P + new Vector3(4f, 0f, 4f), Vector3.back, "QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360");
+                UnityEngine.Object.DestroyImmediate(go.GetComponent<Attack>());
+                UnityEngine.Object.DestroyImmediate(go.GetComponent<Body>());
+                siren = go.GetComponent<QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360>();
+            });
+            var current = new GameObject("snowCurrent"); current.SetActive(false);
+            siren.isFrostbiteSiren = true; siren.snowScreamStart = new GameObject("snowStart"); siren.snowScreamCurrent = current;
+            siren.screamRatio = 1;
+            Assert.True(RunUntil(() => current.activeSelf, 3f));
+            // The pulses pass, the snow goes, and the siren is neither attacking nor invulnerable.
+            Assert.True(RunUntil(() => !current.activeSelf && !siren.QUAREFEN_838d60511d010fd626b12ebaee5b0c5110600871 && !siren.QUAREFEN_e7d3ab52012aa4df17ad51064443ea7aedfe69aa, 4f));
+        }
+
+        [Fact]
         public void BodyTakesDamageIsStunnedAndDies()
         {
             Scene();
