@@ -267,7 +267,7 @@ public partial class SirenMonster : MonoBehaviour {
                 var pulseIndex = 0;
                 while ((pulseIndex < 4))
                 {
-                    if (!(DifficultyScaling.Scale(statusComp.explodeDamage) <= 0))
+                    if ((statusComp != null && !(DifficultyScaling.Scale(statusComp.explodeDamage) <= 0)))
                     {
                         ExplosionSpawner.Spawn(GetComponent<Component>().transform.position, 0, DifficultyScaling.Scale(statusComp.explodeDamage), 4f, true, monsterBase);
                     }
@@ -370,7 +370,10 @@ public partial class SirenMonster : MonoBehaviour {
             statusComp.lastKnownMovementState = GameStrings.StunnedMovementState();
             fillerValueZ = fillerValueO + fillerValueG;
             // The movement target is restored to whatever was being followed before the stun.
-            movementComp.target = statusComp.targetBeforeStun;
+            if ((movementComp != null))
+            {
+                movementComp.target = statusComp.targetBeforeStun;
+            }
             fillerValueA = fillerValueY + fillerValueY;
         }
     }
