@@ -190,7 +190,7 @@ public partial class QUAREFEN_54992ccd52d1f0b9da60076a087646c94e669360 : EnemyAt
 					yield return new WaitForSeconds(0.15f);
 					// Four damage pulses, each only when the computed damage is above zero.
 					for (int burst = 0; burst < 4; burst++) {
-						if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) CombatEffects.EnemyAreaBlast((object)self.transform.position, (object)0, (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), (object)4f, (object)true, self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+						if ((bool)self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0) CombatEffects.EnemyAreaBlast((object)self.transform.position, (object)0, (object)QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(self.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), (object)4f, (object)true, self.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 						yield return new WaitForSeconds(burstInterval);
 					}
 				}
