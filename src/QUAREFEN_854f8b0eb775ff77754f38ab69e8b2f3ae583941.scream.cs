@@ -107,7 +107,7 @@ public partial class QUAREFEN_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : QUAREFE
 			private void ExplodeIfDamaging(){
 				// Damage is applied only when the computed explode damage is positive, so zero or
 				// negative values skip the area hit entirely.
-				if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
+				if (this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
 				{
 					CombatEffects.EnemyAreaBlast(this.bpp.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(this.bpp.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, this.bpp.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 				}
