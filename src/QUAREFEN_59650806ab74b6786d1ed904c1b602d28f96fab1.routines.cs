@@ -251,7 +251,7 @@ public partial class QUAREFEN_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBeh
                     // pulseDelay before the rush starts.
                     for (int pulse = 0; pulse < 4; pulse++)
                     {
-                        if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(owner.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+                        if ((bool)owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(owner.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(owner.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, owner.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                         yield return new WaitForSeconds(pulseDelay);
                     }
                 }
