@@ -130,7 +130,7 @@ public partial class QUAREFEN_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBeh
             /// </summary>
             private void DealScreamDamage()
             {
-                if (QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
+                if (ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) > 0)
                 {
                     CombatEffects.EnemyAreaBlast(ajx.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(ajx.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, ajx.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
                 }
