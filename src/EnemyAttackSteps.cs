@@ -212,7 +212,7 @@ public static class EnemyAttackSteps
 				// pulseDelay before the rush starts.
 				for (int pulse = 0; pulse < 4; pulse++)
 				{
-					if (!(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
+					if ((bool)o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && !(QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage) <= 0)) CombatEffects.EnemyAreaBlast(o.transform.position, 0, QUAREFEN_52bb3c81ce4bbf74e2463c14386d6c498c6081b4.DecodeStored(o.QUAREFEN_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage), 4f, true, o.QUAREFEN_94d1acf7457543e4a0bb940846d8c1a1c9673392);
 					yield return new WaitForSeconds(pulseDelay);
 				}
 			}
