@@ -102,7 +102,7 @@ public partial class FrostbiteSirenAttack : MonoBehaviour
                 // Four explosions; zero or negative damage skips them.
                 for (int i = 0; i < 4; i++)
                 {
-                    if (!(ValueConverter.ToNumber(enemyStats.explodeDamage) <= 0)) explosionManager.CreateExplosion(transform.position, 0, ValueConverter.ToNumber(enemyStats.explodeDamage), 4f, true, cutsceneManager);
+                    if (enemyStats && !(ValueConverter.ToNumber(enemyStats.explodeDamage) <= 0)) explosionManager.CreateExplosion(transform.position, 0, ValueConverter.ToNumber(enemyStats.explodeDamage), 4f, true, cutsceneManager);
                     yield return new WaitForSeconds(delayScream);
                 }
             }
