@@ -190,7 +190,7 @@ public partial class FrogifyAI : MonoBehaviour
 		var pulseCount = 0;
 		while (pulseCount < 4) 	 	
 		{
-			if(DifficultyScaler.Scale(enemyStatus.explodeDamage) > 0) AreaDamage.Apply(transform.position, 0, DifficultyScaler.Scale(enemyStatus.explodeDamage), 4f, true, fps);
+			if(enemyStatus && DifficultyScaler.Scale(enemyStatus.explodeDamage) > 0) AreaDamage.Apply(transform.position, 0, DifficultyScaler.Scale(enemyStatus.explodeDamage), 4f, true, fps);
 			yield return new WaitForSeconds(pulseDelay);
 		pulseCount ++;}
 			}
@@ -248,7 +248,7 @@ public partial class FrogifyAI : MonoBehaviour
 			filler44 = 16;}
 			enemyStatus.lastKnownMovementState = HiddenStrings.InterruptedMovementState();
 			filler2 = -72.5f;
-			movementComp.target = enemyStatus.targetBeforeStun;
+			if(movementComp) movementComp.target = enemyStatus.targetBeforeStun;
 			filler38 = filler1 - filler29;
 		}
 	}
