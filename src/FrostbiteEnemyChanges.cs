@@ -214,7 +214,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
                 // The loop sends four pulses when explodeDamage is above zero.
                 for (int i = 0; i < 4; i++)
                 {
-                    if (stats.GetFloat(AI_Data.explodeDamage) > 0)
+                    if (AI_Data && stats.GetFloat(AI_Data.explodeDamage) > 0)
                         soundSys.CreateTempSoundEffect(transform.position, 0,
                             stats.GetFloat(AI_Data.explodeDamage), 4f, true, screenFaderObj);
 
@@ -298,7 +298,7 @@ public partial class FrostbiteEnemyChanges : MonoBehaviour
 
             AI_Data.lastKnownMovementState = FrostbiteThings.ChaseState();
             scratch26 = 95.75f;
-            movementComp.target = AI_Data.targetBeforeStun;
+            if (movementComp) movementComp.target = AI_Data.targetBeforeStun;
             scratch7 = (int)(15f + scratch18);
         }
     }
