@@ -16,7 +16,7 @@ public class SpeedDisplay : MonoBehaviour
 
     private float timer;
 
-    private bool showSpeeds;
+    public bool showSpeeds;
 
     private Camera speedCamera;
 

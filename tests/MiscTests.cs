@@ -93,10 +93,16 @@ namespace Tests
         {
             NewRun();
             GUI.RecordFrames.Add(30);
-            new GameObject("speeds").AddComponent<SpeedDisplay>();
+            var speeds = new GameObject("speeds").AddComponent<SpeedDisplay>();
             Engine.Run(30);
-            // Nothing turns the speed overlay on, so its panel never draws.
+            // The speed overlay is off until the scene turns it on, so its panel does not draw.
             Assert.DoesNotContain(GUI.Screens[30], e => e.Kind == "Label");
+            // Turned on as a scene would, each 0.5 s check lists a tagged object's speed on the panel.
+            speeds.showSpeeds = true;
+            new GameObject("walker") { tag = enemyTags.LAZER() };
+            GUI.RecordFrames.Add(60);
+            Engine.Run(30);
+            Assert.Contains(GUI.Screens[60], e => e.Kind == "Label" && e.Text.StartsWith("walker"));
             TankMove.QUAREFEN_6b89f0bfb1a46a7b23d09f91db282c8fc7046a27 = 2;
             TankMove.QUAREFEN_fb3a4042df37c2697e1cf624b6bc77329525f616 = 3;
             // The engine runs the script's top-level code (Main) when the object is loaded.
